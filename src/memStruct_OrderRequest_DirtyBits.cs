@@ -1,0 +1,49 @@
+namespace Torvano.Contracts.Trade
+{
+
+using System;
+using Torvano.Shared.Common;
+using Torvano.Shared.Serialization.Base;
+
+/// <summary>
+/// Change flags for an OrderRequest record, three bytes wide.
+/// </summary>
+public class memStruct_OrderRequest_DirtyBits : Torvano.Shared.Serialization.Base.IDataEntityDirtyBits, IDirtyMergeable, System.ICloneable
+{
+	public const int ENTITY_TYPE = 13;
+	private string m_Key;
+	public memStruct_OrderRequest_DirtyBits(string key)
+	{
+		m_Key = key;
+	}
+	internal byte[] m_DirtyBits = new byte[3];
+
+	public int TypeId { get { return ENTITY_TYPE; } }
+
+	public string Key { get { return m_Key; } }
+
+	public DataEntityType EntityType { get { return DataEntityType.memStruct_OrderRequest_Type; } }
+	/// <summary>
+	/// Bytewise OR of the other's flags; the argument must be this same type.
+	/// </summary>
+	public IDirtyMergeable Merge(IDirtyMergeable mergeable) {
+		memStruct_OrderRequest_DirtyBits o = (memStruct_OrderRequest_DirtyBits)mergeable;
+		m_DirtyBits[0] |= o.m_DirtyBits[0];
+		m_DirtyBits[1] |= o.m_DirtyBits[1];
+		m_DirtyBits[2] |= o.m_DirtyBits[2];
+		return this;
+	}
+	/// <summary>
+	/// Independent copy under the same Key.
+	/// </summary>
+	public object Clone() {
+		memStruct_OrderRequest_DirtyBits o = new memStruct_OrderRequest_DirtyBits(Key);
+		o.m_DirtyBits[0] = m_DirtyBits[0];
+		o.m_DirtyBits[1] = m_DirtyBits[1];
+		o.m_DirtyBits[2] = m_DirtyBits[2];
+		return o;
+	}
+
+} // !memStruct_OrderRequest_DirtyBits
+
+} // !namespace Torvano.Contracts.Trade
