@@ -1,0 +1,50 @@
+namespace Torvano.Shared.Serialization.Base
+{
+	/// <summary>
+	/// A wire type code.
+	/// </summary>
+	public enum DataType
+	{
+		DOUBLE = 1,
+		INT64 = 2,
+		DECIMAL_MONEY = 3,
+		DECIMAL_MONEY_1000 = 4,
+		DECIMAL_MONEY_10000 = 5,
+		DECIMAL_MONEY_100000 = 6,
+		DECIMAL_MONEY_1000000 = 7,
+		DECIMAL_MONEY_10000000 = 8,
+		INT32 = 9,
+		UINT32 = 10,
+		UINT64 = 11,
+		INT16 = 12,
+		UINT16 = 13,
+		BYTE = 14,
+		SINGLE = 15,
+		DECIMAL_MONEY_10 = 16,
+		DECIMAL_MONEY_100 = 17,
+		DECIMAL_MONEY_1K = 18,
+		DECIMAL_MONEY_10K = 19,
+		DECIMAL_MONEY_100K = 20,
+		DECIMAL_MONEY_1M = 21,
+		FLOAT_FIXED3 = 22,
+		FIXED10 = 23,
+		FIXED3 = 24,
+		FIXED4 = 25,
+		FIXED5 = 26,
+		FIXED6 = 27,
+		FIXED7 = 28,
+		FLOAT = 29,
+		FLOAT_FIXED10 = 30,
+		FLOAT_FIXED4 = 31,
+		FLOAT_FIXED5 = 32,
+		FLOAT_FIXED6 = 33,
+		FLOAT_FIXED7 = 34,
+		ARRAY = 35,
+		STRUCT = 36,
+		STR_ASCII = 37,
+		END = 38,
+		BOOL = 39,
+		DATETIME = 40,
+		Vector = 41
+	}
+}
