@@ -3,7 +3,6 @@ using Torvano.Shared.Serialization.Base;
 using System.Collections.Generic;
 namespace Torvano.Contracts.Trade
 {
-	[StrongTypeEntityAttribute(23)]
 	public partial class memStruct_Participation: memStruct_AdvancedOrder, IDataEntity, IMergeable, ICloneable
 	{
 		const string ENTITY_HASH = "1a986c0b7399f20460deb30468d2d93f";

@@ -4,17 +4,6 @@ using System;
 using System.Globalization;
 using Torvano.Shared.Serialization;
 using Torvano.Shared.Serialization.Base;
-using Torvano.Shared.Serialization.CommandProcessing;
-using Torvano.Shared.Serialization.Protocol;
-using Torvano.Shared.Serialization.Provider;
-using Torvano.Shared.Serialization.Queries;
-using Torvano.Shared.Serialization.Reflection;
-using Torvano.Shared.Serialization.Security;
-using Torvano.Shared.Serialization.Serialization;
-using Torvano.Shared.Serialization.ServiceContracts;
-using Torvano.Shared.Serialization.Sessions;
-using Torvano.Shared.Serialization.Streaming;
-using Torvano.Shared.Serialization.StreamingData;
 
 public partial class _memStruct_OTOCommandStats : IDataEntity, IMergeable, ICloneable
 {

@@ -13,13 +13,13 @@ namespace Torvano.Contracts.Trade
             int origoffs = offs;
             
             int size = 0;
-            Converter.ToUInt32(bytes, offs, out size);
+            Converter.ToUInt32(bytes, offs, ref size);
             offs += size;
             
             while(true)
             {
                 int size_0 = 0;;
-                uint tag = Converter.ToUInt32(bytes, offs, out size_0);;
+                uint tag = Converter.ToUInt32(bytes, offs, ref size_0);;
                 offs += size_0;
                 if (tag == 0)
                 { 
@@ -34,7 +34,7 @@ namespace Torvano.Contracts.Trade
                 case 33:
                 {
                     int size_2 = 0;
-                    int size_3 = Converter.ToInt32(bytes, offs, out size_2);
+                    int size_3 = Converter.ToInt32(bytes, offs, ref size_2);
                     this.accountNameH_Prop =  System.Text.Encoding.UTF8.GetString(bytes, offs + size_2, size_3);
                     offs += size_3 + size_2;
                     break;
@@ -43,7 +43,7 @@ namespace Torvano.Contracts.Trade
                 case 65:
                 {
                     int size_4 = 0;
-                    int size_5 = Converter.ToInt32(bytes, offs, out size_4);
+                    int size_5 = Converter.ToInt32(bytes, offs, ref size_4);
                     this.telCodeID_Prop =  System.Text.Encoding.UTF8.GetString(bytes, offs + size_4, size_5);
                     offs += size_5 + size_4;
                     break;
@@ -59,122 +59,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.Branch_Prop = Converter.ToInt32(bytes, offs, out size_6);
+                            this.Branch_Prop = Converter.ToInt32(bytes, offs, ref size_6);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.Branch_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, out size_6);
+                            this.Branch_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref size_6);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.Branch_Prop = (System.Int32)Converter.ToInt64(bytes, offs, out size_6);
+                            this.Branch_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref size_6);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.Branch_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, out size_6);
+                            this.Branch_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref size_6);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.Branch_Prop = Converter.ToInt16(bytes, offs, out size_6);
+                            this.Branch_Prop = Converter.ToInt16(bytes, offs, ref size_6);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.Branch_Prop = Converter.ToUInt16(bytes, offs, out size_6);
+                            this.Branch_Prop = Converter.ToUInt16(bytes, offs, ref size_6);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.Branch_Prop = Converter.ToByte(bytes, offs, out size_6);
+                            this.Branch_Prop = Converter.ToByte(bytes, offs, ref size_6);
                             break;
                         
                         
                         case 12: 
                             
-                            this.Branch_Prop = (System.Int32)Converter.ToDouble(bytes, offs, out size_6);
+                            this.Branch_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref size_6);
                             break;
                         
                         
                         case 13: 
                             
-                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_6)) / 10.0M);
+                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_6)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_6)) / 100.0M);
+                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_6)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_6)) / 1000.0M);
+                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_6)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_6)) / 10000.0M);
+                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_6)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_6)) / 100000.0M);
+                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_6)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_6)) / 1000000.0M);
+                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_6)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.Branch_Prop = (System.Int32)Converter.ToSingle(bytes, offs, out size_6);
+                            this.Branch_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref size_6);
                             break;
                         
                         case 20: 
                             
-                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_6)) / 10.0M);
+                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_6)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_6)) / 100.0M);
+                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_6)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_6)) / 1000.0M);
+                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_6)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_6)) / 10000.0M);
+                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_6)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_6)) / 100000.0M);
+                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_6)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_6)) / 1000000.0M);
+                            this.Branch_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_6)) / 1000000.0M);
                             break;
                         
                         
@@ -197,122 +197,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.Account_Prop = Converter.ToInt32(bytes, offs, out size_7);
+                            this.Account_Prop = Converter.ToInt32(bytes, offs, ref size_7);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.Account_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, out size_7);
+                            this.Account_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref size_7);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.Account_Prop = (System.Int32)Converter.ToInt64(bytes, offs, out size_7);
+                            this.Account_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref size_7);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.Account_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, out size_7);
+                            this.Account_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref size_7);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.Account_Prop = Converter.ToInt16(bytes, offs, out size_7);
+                            this.Account_Prop = Converter.ToInt16(bytes, offs, ref size_7);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.Account_Prop = Converter.ToUInt16(bytes, offs, out size_7);
+                            this.Account_Prop = Converter.ToUInt16(bytes, offs, ref size_7);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.Account_Prop = Converter.ToByte(bytes, offs, out size_7);
+                            this.Account_Prop = Converter.ToByte(bytes, offs, ref size_7);
                             break;
                         
                         
                         case 12: 
                             
-                            this.Account_Prop = (System.Int32)Converter.ToDouble(bytes, offs, out size_7);
+                            this.Account_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref size_7);
                             break;
                         
                         
                         case 13: 
                             
-                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_7)) / 10.0M);
+                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_7)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_7)) / 100.0M);
+                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_7)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_7)) / 1000.0M);
+                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_7)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_7)) / 10000.0M);
+                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_7)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_7)) / 100000.0M);
+                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_7)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_7)) / 1000000.0M);
+                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_7)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.Account_Prop = (System.Int32)Converter.ToSingle(bytes, offs, out size_7);
+                            this.Account_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref size_7);
                             break;
                         
                         case 20: 
                             
-                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_7)) / 10.0M);
+                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_7)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_7)) / 100.0M);
+                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_7)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_7)) / 1000.0M);
+                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_7)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_7)) / 10000.0M);
+                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_7)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_7)) / 100000.0M);
+                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_7)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, out size_7)) / 1000000.0M);
+                            this.Account_Prop = (System.Int32)(((decimal)Converter.ToInt64(bytes, offs, ref size_7)) / 1000000.0M);
                             break;
                         
                         
@@ -335,122 +335,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.morningCash_Prop = Converter.ToInt32(bytes, offs, out size_8);
+                            this.morningCash_Prop = Converter.ToInt32(bytes, offs, ref size_8);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.morningCash_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_8);
+                            this.morningCash_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_8);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.morningCash_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_8);
+                            this.morningCash_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_8);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.morningCash_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_8);
+                            this.morningCash_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_8);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.morningCash_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_8);
+                            this.morningCash_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_8);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.morningCash_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_8);
+                            this.morningCash_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_8);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.morningCash_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_8);
+                            this.morningCash_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_8);
                             break;
                         
                         
                         case 12: 
                             
-                            this.morningCash_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_8);
+                            this.morningCash_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_8);
                             break;
                         
                         
                         case 13: 
                             
-                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_8)) / 10.0M);
+                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_8)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_8)) / 100.0M);
+                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_8)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_8)) / 1000.0M);
+                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_8)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_8)) / 10000.0M);
+                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_8)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_8)) / 100000.0M);
+                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_8)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_8)) / 1000000.0M);
+                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_8)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.morningCash_Prop = Converter.ToSingle(bytes, offs, out size_8);
+                            this.morningCash_Prop = Converter.ToSingle(bytes, offs, ref size_8);
                             break;
                         
                         case 20: 
                             
-                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_8)) / 10.0M);
+                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_8)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_8)) / 100.0M);
+                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_8)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_8)) / 1000.0M);
+                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_8)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_8)) / 10000.0M);
+                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_8)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_8)) / 100000.0M);
+                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_8)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_8)) / 1000000.0M);
+                            this.morningCash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_8)) / 1000000.0M);
                             break;
                         
                         
@@ -473,122 +473,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.morningVL_Prop = Converter.ToInt32(bytes, offs, out size_9);
+                            this.morningVL_Prop = Converter.ToInt32(bytes, offs, ref size_9);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.morningVL_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_9);
+                            this.morningVL_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_9);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.morningVL_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_9);
+                            this.morningVL_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_9);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.morningVL_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_9);
+                            this.morningVL_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_9);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.morningVL_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_9);
+                            this.morningVL_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_9);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.morningVL_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_9);
+                            this.morningVL_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_9);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.morningVL_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_9);
+                            this.morningVL_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_9);
                             break;
                         
                         
                         case 12: 
                             
-                            this.morningVL_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_9);
+                            this.morningVL_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_9);
                             break;
                         
                         
                         case 13: 
                             
-                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_9)) / 10.0M);
+                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_9)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_9)) / 100.0M);
+                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_9)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_9)) / 1000.0M);
+                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_9)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_9)) / 10000.0M);
+                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_9)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_9)) / 100000.0M);
+                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_9)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_9)) / 1000000.0M);
+                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_9)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.morningVL_Prop = Converter.ToSingle(bytes, offs, out size_9);
+                            this.morningVL_Prop = Converter.ToSingle(bytes, offs, ref size_9);
                             break;
                         
                         case 20: 
                             
-                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_9)) / 10.0M);
+                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_9)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_9)) / 100.0M);
+                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_9)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_9)) / 1000.0M);
+                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_9)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_9)) / 10000.0M);
+                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_9)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_9)) / 100000.0M);
+                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_9)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_9)) / 1000000.0M);
+                            this.morningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_9)) / 1000000.0M);
                             break;
                         
                         
@@ -611,122 +611,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.cash_Prop = Converter.ToInt32(bytes, offs, out size_10);
+                            this.cash_Prop = Converter.ToInt32(bytes, offs, ref size_10);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.cash_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_10);
+                            this.cash_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_10);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.cash_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_10);
+                            this.cash_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_10);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.cash_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_10);
+                            this.cash_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_10);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.cash_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_10);
+                            this.cash_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_10);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.cash_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_10);
+                            this.cash_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_10);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.cash_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_10);
+                            this.cash_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_10);
                             break;
                         
                         
                         case 12: 
                             
-                            this.cash_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_10);
+                            this.cash_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_10);
                             break;
                         
                         
                         case 13: 
                             
-                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_10)) / 10.0M);
+                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_10)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_10)) / 100.0M);
+                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_10)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_10)) / 1000.0M);
+                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_10)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_10)) / 10000.0M);
+                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_10)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_10)) / 100000.0M);
+                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_10)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_10)) / 1000000.0M);
+                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_10)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.cash_Prop = Converter.ToSingle(bytes, offs, out size_10);
+                            this.cash_Prop = Converter.ToSingle(bytes, offs, ref size_10);
                             break;
                         
                         case 20: 
                             
-                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_10)) / 10.0M);
+                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_10)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_10)) / 100.0M);
+                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_10)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_10)) / 1000.0M);
+                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_10)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_10)) / 10000.0M);
+                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_10)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_10)) / 100000.0M);
+                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_10)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_10)) / 1000000.0M);
+                            this.cash_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_10)) / 1000000.0M);
                             break;
                         
                         
@@ -749,122 +749,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.existingCollateral_Prop = Converter.ToInt32(bytes, offs, out size_11);
+                            this.existingCollateral_Prop = Converter.ToInt32(bytes, offs, ref size_11);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.existingCollateral_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_11);
+                            this.existingCollateral_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_11);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.existingCollateral_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_11);
+                            this.existingCollateral_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_11);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.existingCollateral_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_11);
+                            this.existingCollateral_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_11);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.existingCollateral_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_11);
+                            this.existingCollateral_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_11);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.existingCollateral_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_11);
+                            this.existingCollateral_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_11);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.existingCollateral_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_11);
+                            this.existingCollateral_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_11);
                             break;
                         
                         
                         case 12: 
                             
-                            this.existingCollateral_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_11);
+                            this.existingCollateral_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_11);
                             break;
                         
                         
                         case 13: 
                             
-                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_11)) / 10.0M);
+                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_11)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_11)) / 100.0M);
+                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_11)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_11)) / 1000.0M);
+                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_11)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_11)) / 10000.0M);
+                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_11)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_11)) / 100000.0M);
+                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_11)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_11)) / 1000000.0M);
+                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_11)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.existingCollateral_Prop = Converter.ToSingle(bytes, offs, out size_11);
+                            this.existingCollateral_Prop = Converter.ToSingle(bytes, offs, ref size_11);
                             break;
                         
                         case 20: 
                             
-                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_11)) / 10.0M);
+                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_11)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_11)) / 100.0M);
+                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_11)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_11)) / 1000.0M);
+                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_11)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_11)) / 10000.0M);
+                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_11)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_11)) / 100000.0M);
+                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_11)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_11)) / 1000000.0M);
+                            this.existingCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_11)) / 1000000.0M);
                             break;
                         
                         
@@ -887,122 +887,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.generalMargin_Prop = Converter.ToInt32(bytes, offs, out size_12);
+                            this.generalMargin_Prop = Converter.ToInt32(bytes, offs, ref size_12);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.generalMargin_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_12);
+                            this.generalMargin_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_12);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.generalMargin_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_12);
+                            this.generalMargin_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_12);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.generalMargin_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_12);
+                            this.generalMargin_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_12);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.generalMargin_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_12);
+                            this.generalMargin_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_12);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.generalMargin_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_12);
+                            this.generalMargin_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_12);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.generalMargin_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_12);
+                            this.generalMargin_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_12);
                             break;
                         
                         
                         case 12: 
                             
-                            this.generalMargin_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_12);
+                            this.generalMargin_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_12);
                             break;
                         
                         
                         case 13: 
                             
-                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_12)) / 10.0M);
+                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_12)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_12)) / 100.0M);
+                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_12)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_12)) / 1000.0M);
+                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_12)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_12)) / 10000.0M);
+                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_12)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_12)) / 100000.0M);
+                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_12)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_12)) / 1000000.0M);
+                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_12)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.generalMargin_Prop = Converter.ToSingle(bytes, offs, out size_12);
+                            this.generalMargin_Prop = Converter.ToSingle(bytes, offs, ref size_12);
                             break;
                         
                         case 20: 
                             
-                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_12)) / 10.0M);
+                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_12)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_12)) / 100.0M);
+                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_12)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_12)) / 1000.0M);
+                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_12)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_12)) / 10000.0M);
+                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_12)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_12)) / 100000.0M);
+                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_12)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_12)) / 1000000.0M);
+                            this.generalMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_12)) / 1000000.0M);
                             break;
                         
                         
@@ -1025,122 +1025,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.extraLONGAddition_Prop = Converter.ToInt32(bytes, offs, out size_13);
+                            this.extraLONGAddition_Prop = Converter.ToInt32(bytes, offs, ref size_13);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_13);
+                            this.extraLONGAddition_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_13);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_13);
+                            this.extraLONGAddition_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_13);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_13);
+                            this.extraLONGAddition_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_13);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_13);
+                            this.extraLONGAddition_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_13);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_13);
+                            this.extraLONGAddition_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_13);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_13);
+                            this.extraLONGAddition_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_13);
                             break;
                         
                         
                         case 12: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_13);
+                            this.extraLONGAddition_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_13);
                             break;
                         
                         
                         case 13: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_13)) / 10.0M);
+                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_13)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_13)) / 100.0M);
+                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_13)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_13)) / 1000.0M);
+                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_13)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_13)) / 10000.0M);
+                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_13)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_13)) / 100000.0M);
+                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_13)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_13)) / 1000000.0M);
+                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_13)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.extraLONGAddition_Prop = Converter.ToSingle(bytes, offs, out size_13);
+                            this.extraLONGAddition_Prop = Converter.ToSingle(bytes, offs, ref size_13);
                             break;
                         
                         case 20: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_13)) / 10.0M);
+                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_13)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_13)) / 100.0M);
+                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_13)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_13)) / 1000.0M);
+                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_13)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_13)) / 10000.0M);
+                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_13)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_13)) / 100000.0M);
+                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_13)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_13)) / 1000000.0M);
+                            this.extraLONGAddition_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_13)) / 1000000.0M);
                             break;
                         
                         
@@ -1163,122 +1163,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.income_Prop = Converter.ToInt32(bytes, offs, out size_14);
+                            this.income_Prop = Converter.ToInt32(bytes, offs, ref size_14);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.income_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_14);
+                            this.income_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_14);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.income_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_14);
+                            this.income_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_14);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.income_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_14);
+                            this.income_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_14);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.income_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_14);
+                            this.income_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_14);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.income_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_14);
+                            this.income_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_14);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.income_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_14);
+                            this.income_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_14);
                             break;
                         
                         
                         case 12: 
                             
-                            this.income_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_14);
+                            this.income_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_14);
                             break;
                         
                         
                         case 13: 
                             
-                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_14)) / 10.0M);
+                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_14)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_14)) / 100.0M);
+                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_14)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_14)) / 1000.0M);
+                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_14)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_14)) / 10000.0M);
+                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_14)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_14)) / 100000.0M);
+                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_14)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_14)) / 1000000.0M);
+                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_14)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.income_Prop = Converter.ToSingle(bytes, offs, out size_14);
+                            this.income_Prop = Converter.ToSingle(bytes, offs, ref size_14);
                             break;
                         
                         case 20: 
                             
-                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_14)) / 10.0M);
+                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_14)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_14)) / 100.0M);
+                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_14)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_14)) / 1000.0M);
+                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_14)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_14)) / 10000.0M);
+                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_14)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_14)) / 100000.0M);
+                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_14)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_14)) / 1000000.0M);
+                            this.income_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_14)) / 1000000.0M);
                             break;
                         
                         
@@ -1301,122 +1301,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.accountVL_Prop = Converter.ToInt32(bytes, offs, out size_15);
+                            this.accountVL_Prop = Converter.ToInt32(bytes, offs, ref size_15);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.accountVL_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_15);
+                            this.accountVL_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_15);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.accountVL_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_15);
+                            this.accountVL_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_15);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.accountVL_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_15);
+                            this.accountVL_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_15);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.accountVL_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_15);
+                            this.accountVL_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_15);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.accountVL_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_15);
+                            this.accountVL_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_15);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.accountVL_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_15);
+                            this.accountVL_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_15);
                             break;
                         
                         
                         case 12: 
                             
-                            this.accountVL_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_15);
+                            this.accountVL_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_15);
                             break;
                         
                         
                         case 13: 
                             
-                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_15)) / 10.0M);
+                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_15)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_15)) / 100.0M);
+                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_15)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_15)) / 1000.0M);
+                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_15)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_15)) / 10000.0M);
+                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_15)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_15)) / 100000.0M);
+                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_15)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_15)) / 1000000.0M);
+                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_15)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.accountVL_Prop = Converter.ToSingle(bytes, offs, out size_15);
+                            this.accountVL_Prop = Converter.ToSingle(bytes, offs, ref size_15);
                             break;
                         
                         case 20: 
                             
-                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_15)) / 10.0M);
+                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_15)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_15)) / 100.0M);
+                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_15)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_15)) / 1000.0M);
+                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_15)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_15)) / 10000.0M);
+                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_15)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_15)) / 100000.0M);
+                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_15)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_15)) / 1000000.0M);
+                            this.accountVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_15)) / 1000000.0M);
                             break;
                         
                         
@@ -1439,122 +1439,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.creditUtilization_Prop = Converter.ToInt32(bytes, offs, out size_16);
+                            this.creditUtilization_Prop = Converter.ToInt32(bytes, offs, ref size_16);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.creditUtilization_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_16);
+                            this.creditUtilization_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_16);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.creditUtilization_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_16);
+                            this.creditUtilization_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_16);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.creditUtilization_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_16);
+                            this.creditUtilization_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_16);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.creditUtilization_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_16);
+                            this.creditUtilization_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_16);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.creditUtilization_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_16);
+                            this.creditUtilization_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_16);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.creditUtilization_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_16);
+                            this.creditUtilization_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_16);
                             break;
                         
                         
                         case 12: 
                             
-                            this.creditUtilization_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_16);
+                            this.creditUtilization_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_16);
                             break;
                         
                         
                         case 13: 
                             
-                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_16)) / 10.0M);
+                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_16)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_16)) / 100.0M);
+                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_16)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_16)) / 1000.0M);
+                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_16)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_16)) / 10000.0M);
+                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_16)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_16)) / 100000.0M);
+                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_16)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_16)) / 1000000.0M);
+                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_16)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.creditUtilization_Prop = Converter.ToSingle(bytes, offs, out size_16);
+                            this.creditUtilization_Prop = Converter.ToSingle(bytes, offs, ref size_16);
                             break;
                         
                         case 20: 
                             
-                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_16)) / 10.0M);
+                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_16)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_16)) / 100.0M);
+                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_16)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_16)) / 1000.0M);
+                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_16)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_16)) / 10000.0M);
+                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_16)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_16)) / 100000.0M);
+                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_16)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_16)) / 1000000.0M);
+                            this.creditUtilization_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_16)) / 1000000.0M);
                             break;
                         
                         
@@ -1577,122 +1577,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.requestedCollateral_Prop = Converter.ToInt32(bytes, offs, out size_17);
+                            this.requestedCollateral_Prop = Converter.ToInt32(bytes, offs, ref size_17);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.requestedCollateral_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_17);
+                            this.requestedCollateral_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_17);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.requestedCollateral_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_17);
+                            this.requestedCollateral_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_17);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.requestedCollateral_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_17);
+                            this.requestedCollateral_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_17);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.requestedCollateral_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_17);
+                            this.requestedCollateral_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_17);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.requestedCollateral_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_17);
+                            this.requestedCollateral_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_17);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.requestedCollateral_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_17);
+                            this.requestedCollateral_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_17);
                             break;
                         
                         
                         case 12: 
                             
-                            this.requestedCollateral_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_17);
+                            this.requestedCollateral_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_17);
                             break;
                         
                         
                         case 13: 
                             
-                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_17)) / 10.0M);
+                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_17)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_17)) / 100.0M);
+                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_17)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_17)) / 1000.0M);
+                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_17)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_17)) / 10000.0M);
+                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_17)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_17)) / 100000.0M);
+                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_17)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_17)) / 1000000.0M);
+                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_17)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.requestedCollateral_Prop = Converter.ToSingle(bytes, offs, out size_17);
+                            this.requestedCollateral_Prop = Converter.ToSingle(bytes, offs, ref size_17);
                             break;
                         
                         case 20: 
                             
-                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_17)) / 10.0M);
+                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_17)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_17)) / 100.0M);
+                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_17)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_17)) / 1000.0M);
+                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_17)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_17)) / 10000.0M);
+                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_17)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_17)) / 100000.0M);
+                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_17)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_17)) / 1000000.0M);
+                            this.requestedCollateral_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_17)) / 1000000.0M);
                             break;
                         
                         
@@ -1715,122 +1715,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.buyingPowerOL_Prop = Converter.ToInt32(bytes, offs, out size_18);
+                            this.buyingPowerOL_Prop = Converter.ToInt32(bytes, offs, ref size_18);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_18);
+                            this.buyingPowerOL_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_18);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_18);
+                            this.buyingPowerOL_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_18);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_18);
+                            this.buyingPowerOL_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_18);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_18);
+                            this.buyingPowerOL_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_18);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_18);
+                            this.buyingPowerOL_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_18);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_18);
+                            this.buyingPowerOL_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_18);
                             break;
                         
                         
                         case 12: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_18);
+                            this.buyingPowerOL_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_18);
                             break;
                         
                         
                         case 13: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_18)) / 10.0M);
+                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_18)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_18)) / 100.0M);
+                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_18)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_18)) / 1000.0M);
+                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_18)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_18)) / 10000.0M);
+                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_18)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_18)) / 100000.0M);
+                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_18)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_18)) / 1000000.0M);
+                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_18)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.buyingPowerOL_Prop = Converter.ToSingle(bytes, offs, out size_18);
+                            this.buyingPowerOL_Prop = Converter.ToSingle(bytes, offs, ref size_18);
                             break;
                         
                         case 20: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_18)) / 10.0M);
+                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_18)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_18)) / 100.0M);
+                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_18)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_18)) / 1000.0M);
+                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_18)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_18)) / 10000.0M);
+                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_18)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_18)) / 100000.0M);
+                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_18)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_18)) / 1000000.0M);
+                            this.buyingPowerOL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_18)) / 1000000.0M);
                             break;
                         
                         
@@ -1853,122 +1853,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.accountVLMorning_Prop = Converter.ToInt32(bytes, offs, out size_19);
+                            this.accountVLMorning_Prop = Converter.ToInt32(bytes, offs, ref size_19);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.accountVLMorning_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_19);
+                            this.accountVLMorning_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_19);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.accountVLMorning_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_19);
+                            this.accountVLMorning_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_19);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.accountVLMorning_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_19);
+                            this.accountVLMorning_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_19);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.accountVLMorning_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_19);
+                            this.accountVLMorning_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_19);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.accountVLMorning_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_19);
+                            this.accountVLMorning_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_19);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.accountVLMorning_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_19);
+                            this.accountVLMorning_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_19);
                             break;
                         
                         
                         case 12: 
                             
-                            this.accountVLMorning_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_19);
+                            this.accountVLMorning_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_19);
                             break;
                         
                         
                         case 13: 
                             
-                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_19)) / 10.0M);
+                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_19)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_19)) / 100.0M);
+                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_19)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_19)) / 1000.0M);
+                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_19)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_19)) / 10000.0M);
+                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_19)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_19)) / 100000.0M);
+                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_19)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_19)) / 1000000.0M);
+                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_19)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.accountVLMorning_Prop = Converter.ToSingle(bytes, offs, out size_19);
+                            this.accountVLMorning_Prop = Converter.ToSingle(bytes, offs, ref size_19);
                             break;
                         
                         case 20: 
                             
-                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_19)) / 10.0M);
+                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_19)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_19)) / 100.0M);
+                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_19)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_19)) / 1000.0M);
+                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_19)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_19)) / 10000.0M);
+                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_19)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_19)) / 100000.0M);
+                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_19)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_19)) / 1000000.0M);
+                            this.accountVLMorning_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_19)) / 1000000.0M);
                             break;
                         
                         
@@ -1991,122 +1991,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.misgeretEquities_Prop = Converter.ToInt32(bytes, offs, out size_20);
+                            this.misgeretEquities_Prop = Converter.ToInt32(bytes, offs, ref size_20);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.misgeretEquities_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_20);
+                            this.misgeretEquities_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_20);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.misgeretEquities_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_20);
+                            this.misgeretEquities_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_20);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.misgeretEquities_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_20);
+                            this.misgeretEquities_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_20);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.misgeretEquities_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_20);
+                            this.misgeretEquities_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_20);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.misgeretEquities_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_20);
+                            this.misgeretEquities_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_20);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.misgeretEquities_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_20);
+                            this.misgeretEquities_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_20);
                             break;
                         
                         
                         case 12: 
                             
-                            this.misgeretEquities_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_20);
+                            this.misgeretEquities_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_20);
                             break;
                         
                         
                         case 13: 
                             
-                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_20)) / 10.0M);
+                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_20)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_20)) / 100.0M);
+                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_20)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_20)) / 1000.0M);
+                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_20)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_20)) / 10000.0M);
+                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_20)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_20)) / 100000.0M);
+                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_20)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_20)) / 1000000.0M);
+                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_20)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.misgeretEquities_Prop = Converter.ToSingle(bytes, offs, out size_20);
+                            this.misgeretEquities_Prop = Converter.ToSingle(bytes, offs, ref size_20);
                             break;
                         
                         case 20: 
                             
-                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_20)) / 10.0M);
+                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_20)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_20)) / 100.0M);
+                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_20)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_20)) / 1000.0M);
+                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_20)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_20)) / 10000.0M);
+                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_20)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_20)) / 100000.0M);
+                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_20)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_20)) / 1000000.0M);
+                            this.misgeretEquities_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_20)) / 1000000.0M);
                             break;
                         
                         
@@ -2129,122 +2129,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.misgeretNigzarim_Prop = Converter.ToInt32(bytes, offs, out size_21);
+                            this.misgeretNigzarim_Prop = Converter.ToInt32(bytes, offs, ref size_21);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_21);
+                            this.misgeretNigzarim_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_21);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_21);
+                            this.misgeretNigzarim_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_21);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_21);
+                            this.misgeretNigzarim_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_21);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_21);
+                            this.misgeretNigzarim_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_21);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_21);
+                            this.misgeretNigzarim_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_21);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_21);
+                            this.misgeretNigzarim_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_21);
                             break;
                         
                         
                         case 12: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_21);
+                            this.misgeretNigzarim_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_21);
                             break;
                         
                         
                         case 13: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_21)) / 10.0M);
+                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_21)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_21)) / 100.0M);
+                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_21)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_21)) / 1000.0M);
+                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_21)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_21)) / 10000.0M);
+                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_21)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_21)) / 100000.0M);
+                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_21)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_21)) / 1000000.0M);
+                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_21)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.misgeretNigzarim_Prop = Converter.ToSingle(bytes, offs, out size_21);
+                            this.misgeretNigzarim_Prop = Converter.ToSingle(bytes, offs, ref size_21);
                             break;
                         
                         case 20: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_21)) / 10.0M);
+                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_21)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_21)) / 100.0M);
+                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_21)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_21)) / 1000.0M);
+                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_21)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_21)) / 10000.0M);
+                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_21)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_21)) / 100000.0M);
+                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_21)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_21)) / 1000000.0M);
+                            this.misgeretNigzarim_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_21)) / 1000000.0M);
                             break;
                         
                         
@@ -2267,122 +2267,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.dailySellsMargin_Prop = Converter.ToInt32(bytes, offs, out size_22);
+                            this.dailySellsMargin_Prop = Converter.ToInt32(bytes, offs, ref size_22);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_22);
+                            this.dailySellsMargin_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_22);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_22);
+                            this.dailySellsMargin_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_22);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_22);
+                            this.dailySellsMargin_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_22);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_22);
+                            this.dailySellsMargin_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_22);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_22);
+                            this.dailySellsMargin_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_22);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_22);
+                            this.dailySellsMargin_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_22);
                             break;
                         
                         
                         case 12: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_22);
+                            this.dailySellsMargin_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_22);
                             break;
                         
                         
                         case 13: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_22)) / 10.0M);
+                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_22)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_22)) / 100.0M);
+                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_22)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_22)) / 1000.0M);
+                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_22)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_22)) / 10000.0M);
+                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_22)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_22)) / 100000.0M);
+                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_22)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_22)) / 1000000.0M);
+                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_22)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.dailySellsMargin_Prop = Converter.ToSingle(bytes, offs, out size_22);
+                            this.dailySellsMargin_Prop = Converter.ToSingle(bytes, offs, ref size_22);
                             break;
                         
                         case 20: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_22)) / 10.0M);
+                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_22)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_22)) / 100.0M);
+                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_22)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_22)) / 1000.0M);
+                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_22)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_22)) / 10000.0M);
+                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_22)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_22)) / 100000.0M);
+                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_22)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_22)) / 1000000.0M);
+                            this.dailySellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_22)) / 1000000.0M);
                             break;
                         
                         
@@ -2405,122 +2405,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.dailyBuysMargin_Prop = Converter.ToInt32(bytes, offs, out size_23);
+                            this.dailyBuysMargin_Prop = Converter.ToInt32(bytes, offs, ref size_23);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_23);
+                            this.dailyBuysMargin_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_23);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_23);
+                            this.dailyBuysMargin_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_23);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_23);
+                            this.dailyBuysMargin_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_23);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_23);
+                            this.dailyBuysMargin_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_23);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_23);
+                            this.dailyBuysMargin_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_23);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_23);
+                            this.dailyBuysMargin_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_23);
                             break;
                         
                         
                         case 12: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_23);
+                            this.dailyBuysMargin_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_23);
                             break;
                         
                         
                         case 13: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_23)) / 10.0M);
+                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_23)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_23)) / 100.0M);
+                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_23)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_23)) / 1000.0M);
+                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_23)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_23)) / 10000.0M);
+                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_23)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_23)) / 100000.0M);
+                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_23)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_23)) / 1000000.0M);
+                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_23)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.dailyBuysMargin_Prop = Converter.ToSingle(bytes, offs, out size_23);
+                            this.dailyBuysMargin_Prop = Converter.ToSingle(bytes, offs, ref size_23);
                             break;
                         
                         case 20: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_23)) / 10.0M);
+                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_23)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_23)) / 100.0M);
+                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_23)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_23)) / 1000.0M);
+                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_23)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_23)) / 10000.0M);
+                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_23)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_23)) / 100000.0M);
+                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_23)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_23)) / 1000000.0M);
+                            this.dailyBuysMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_23)) / 1000000.0M);
                             break;
                         
                         
@@ -2543,122 +2543,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.dailyBuysSellsMargin_Prop = Converter.ToInt32(bytes, offs, out size_24);
+                            this.dailyBuysSellsMargin_Prop = Converter.ToInt32(bytes, offs, ref size_24);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_24);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_24);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_24);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_24);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_24);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_24);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_24);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_24);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_24);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_24);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_24);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_24);
                             break;
                         
                         
                         case 12: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_24);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_24);
                             break;
                         
                         
                         case 13: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_24)) / 10.0M);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_24)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_24)) / 100.0M);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_24)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_24)) / 1000.0M);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_24)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_24)) / 10000.0M);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_24)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_24)) / 100000.0M);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_24)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_24)) / 1000000.0M);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_24)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.dailyBuysSellsMargin_Prop = Converter.ToSingle(bytes, offs, out size_24);
+                            this.dailyBuysSellsMargin_Prop = Converter.ToSingle(bytes, offs, ref size_24);
                             break;
                         
                         case 20: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_24)) / 10.0M);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_24)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_24)) / 100.0M);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_24)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_24)) / 1000.0M);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_24)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_24)) / 10000.0M);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_24)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_24)) / 100000.0M);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_24)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_24)) / 1000000.0M);
+                            this.dailyBuysSellsMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_24)) / 1000000.0M);
                             break;
                         
                         
@@ -2681,122 +2681,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = Converter.ToInt32(bytes, offs, out size_25);
+                            this.dailyBuysSellsNetoMargin_Prop = Converter.ToInt32(bytes, offs, ref size_25);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_25);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_25);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_25);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_25);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_25);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_25);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_25);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_25);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_25);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_25);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_25);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_25);
                             break;
                         
                         
                         case 12: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_25);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_25);
                             break;
                         
                         
                         case 13: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_25)) / 10.0M);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_25)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_25)) / 100.0M);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_25)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_25)) / 1000.0M);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_25)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_25)) / 10000.0M);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_25)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_25)) / 100000.0M);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_25)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_25)) / 1000000.0M);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_25)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = Converter.ToSingle(bytes, offs, out size_25);
+                            this.dailyBuysSellsNetoMargin_Prop = Converter.ToSingle(bytes, offs, ref size_25);
                             break;
                         
                         case 20: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_25)) / 10.0M);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_25)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_25)) / 100.0M);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_25)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_25)) / 1000.0M);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_25)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_25)) / 10000.0M);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_25)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_25)) / 100000.0M);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_25)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_25)) / 1000000.0M);
+                            this.dailyBuysSellsNetoMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_25)) / 1000000.0M);
                             break;
                         
                         
@@ -2819,122 +2819,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.dailySellsShortMargin_Prop = Converter.ToInt32(bytes, offs, out size_26);
+                            this.dailySellsShortMargin_Prop = Converter.ToInt32(bytes, offs, ref size_26);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_26);
+                            this.dailySellsShortMargin_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_26);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_26);
+                            this.dailySellsShortMargin_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_26);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_26);
+                            this.dailySellsShortMargin_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_26);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_26);
+                            this.dailySellsShortMargin_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_26);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_26);
+                            this.dailySellsShortMargin_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_26);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_26);
+                            this.dailySellsShortMargin_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_26);
                             break;
                         
                         
                         case 12: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_26);
+                            this.dailySellsShortMargin_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_26);
                             break;
                         
                         
                         case 13: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_26)) / 10.0M);
+                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_26)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_26)) / 100.0M);
+                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_26)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_26)) / 1000.0M);
+                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_26)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_26)) / 10000.0M);
+                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_26)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_26)) / 100000.0M);
+                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_26)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_26)) / 1000000.0M);
+                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_26)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.dailySellsShortMargin_Prop = Converter.ToSingle(bytes, offs, out size_26);
+                            this.dailySellsShortMargin_Prop = Converter.ToSingle(bytes, offs, ref size_26);
                             break;
                         
                         case 20: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_26)) / 10.0M);
+                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_26)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_26)) / 100.0M);
+                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_26)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_26)) / 1000.0M);
+                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_26)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_26)) / 10000.0M);
+                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_26)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_26)) / 100000.0M);
+                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_26)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_26)) / 1000000.0M);
+                            this.dailySellsShortMargin_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_26)) / 1000000.0M);
                             break;
                         
                         
@@ -2957,122 +2957,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.portfolioMorningVL_Prop = Converter.ToInt32(bytes, offs, out size_27);
+                            this.portfolioMorningVL_Prop = Converter.ToInt32(bytes, offs, ref size_27);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_27);
+                            this.portfolioMorningVL_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_27);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_27);
+                            this.portfolioMorningVL_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_27);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_27);
+                            this.portfolioMorningVL_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_27);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_27);
+                            this.portfolioMorningVL_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_27);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_27);
+                            this.portfolioMorningVL_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_27);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_27);
+                            this.portfolioMorningVL_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_27);
                             break;
                         
                         
                         case 12: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_27);
+                            this.portfolioMorningVL_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_27);
                             break;
                         
                         
                         case 13: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_27)) / 10.0M);
+                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_27)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_27)) / 100.0M);
+                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_27)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_27)) / 1000.0M);
+                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_27)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_27)) / 10000.0M);
+                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_27)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_27)) / 100000.0M);
+                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_27)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_27)) / 1000000.0M);
+                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_27)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.portfolioMorningVL_Prop = Converter.ToSingle(bytes, offs, out size_27);
+                            this.portfolioMorningVL_Prop = Converter.ToSingle(bytes, offs, ref size_27);
                             break;
                         
                         case 20: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_27)) / 10.0M);
+                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_27)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_27)) / 100.0M);
+                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_27)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_27)) / 1000.0M);
+                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_27)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_27)) / 10000.0M);
+                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_27)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_27)) / 100000.0M);
+                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_27)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_27)) / 1000000.0M);
+                            this.portfolioMorningVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_27)) / 1000000.0M);
                             break;
                         
                         
@@ -3095,122 +3095,122 @@ namespace Torvano.Contracts.Trade
                     {
                         case 3: 
                             
-                            this.portfolioVL_Prop = Converter.ToInt32(bytes, offs, out size_28);
+                            this.portfolioVL_Prop = Converter.ToInt32(bytes, offs, ref size_28);
                             break;
                         
                         
                         
                         case 4: 
                             
-                            this.portfolioVL_Prop = (System.Double)Converter.ToUInt32(bytes, offs, out size_28);
+                            this.portfolioVL_Prop = (System.Double)Converter.ToUInt32(bytes, offs, ref size_28);
                             break;
                         
                         
                         
                         case 5: 
                             
-                            this.portfolioVL_Prop = (System.Double)Converter.ToInt64(bytes, offs, out size_28);
+                            this.portfolioVL_Prop = (System.Double)Converter.ToInt64(bytes, offs, ref size_28);
                             break;
                         
                         
                         
                         case 6: 
                             
-                            this.portfolioVL_Prop = (System.Double)Converter.ToUInt64(bytes, offs, out size_28);
+                            this.portfolioVL_Prop = (System.Double)Converter.ToUInt64(bytes, offs, ref size_28);
                             break;
                         
                         
                         
                         case 7: 
                             
-                            this.portfolioVL_Prop = (System.Double)Converter.ToInt16(bytes, offs, out size_28);
+                            this.portfolioVL_Prop = (System.Double)Converter.ToInt16(bytes, offs, ref size_28);
                             break;
                         
                         
                         
                         case 8: 
                             
-                            this.portfolioVL_Prop = (System.Double)Converter.ToUInt16(bytes, offs, out size_28);
+                            this.portfolioVL_Prop = (System.Double)Converter.ToUInt16(bytes, offs, ref size_28);
                             break;
                         
                         
                         
                         case 9: 
                             
-                            this.portfolioVL_Prop = (System.Double)Converter.ToByte(bytes, offs, out size_28);
+                            this.portfolioVL_Prop = (System.Double)Converter.ToByte(bytes, offs, ref size_28);
                             break;
                         
                         
                         case 12: 
                             
-                            this.portfolioVL_Prop = (System.Double)Converter.ToDouble(bytes, offs, out size_28);
+                            this.portfolioVL_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref size_28);
                             break;
                         
                         
                         case 13: 
                             
-                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_28)) / 10.0M);
+                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_28)) / 10.0M);
                             break;
                         
                         case 14: 
                             
-                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_28)) / 100.0M);
+                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_28)) / 100.0M);
                             break;
                         
                         case 15: 
                             
-                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_28)) / 1000.0M);
+                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_28)) / 1000.0M);
                             break;
                         
                         case 16: 
                             
-                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_28)) / 10000.0M);
+                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_28)) / 10000.0M);
                             break;
                         
                         case 17: 
                             
-                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_28)) / 100000.0M);
+                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_28)) / 100000.0M);
                             break;
                         
                         case 18: 
                             
-                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_28)) / 1000000.0M);
+                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_28)) / 1000000.0M);
                             break;
                         
                         
                         case 19: 
                             
-                            this.portfolioVL_Prop = Converter.ToSingle(bytes, offs, out size_28);
+                            this.portfolioVL_Prop = Converter.ToSingle(bytes, offs, ref size_28);
                             break;
                         
                         case 20: 
                             
-                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_28)) / 10.0M);
+                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_28)) / 10.0M);
                             break;
                         
                         case 21: 
                             
-                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_28)) / 100.0M);
+                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_28)) / 100.0M);
                             break;
                         
                         case 22: 
                             
-                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_28)) / 1000.0M);
+                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_28)) / 1000.0M);
                             break;
                         
                         case 23: 
                             
-                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_28)) / 10000.0M);
+                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_28)) / 10000.0M);
                             break;
                         
                         case 24: 
                             
-                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_28)) / 100000.0M);
+                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_28)) / 100000.0M);
                             break;
                         
                         case 25: 
                             
-                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, out size_28)) / 1000000.0M);
+                            this.portfolioVL_Prop = (System.Double)(((decimal)Converter.ToInt64(bytes, offs, ref size_28)) / 1000000.0M);
                             break;
                         
                         
@@ -3226,7 +3226,7 @@ namespace Torvano.Contracts.Trade
                 case 833:
                 {
                     int size_29 = 0;
-                    int size_30 = Converter.ToInt32(bytes, offs, out size_29);
+                    int size_30 = Converter.ToInt32(bytes, offs, ref size_29);
                     this.currencyCode_Prop =  System.Text.Encoding.UTF8.GetString(bytes, offs + size_29, size_30);
                     offs += size_30 + size_29;
                     break;

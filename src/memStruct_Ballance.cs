@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing.Design;
 using Torvano.Shared.Serialization.Base;
-using Torvano.Shared.Serialization.MemStruct;
 using System.Xml.Serialization;
 using System.Globalization;
 namespace Torvano.Contracts.Trade

@@ -5,7 +5,6 @@ using Torvano.Shared.Serialization.Base;
 
 namespace Torvano.Contracts.Trade
 {
-    [StrongTypeEntity(25)]
     public partial class memStruct_BeFirst : memStruct_AdvancedOrder, IDataEntity, IMergeable, ICloneable
     {
         /// <summary>

@@ -459,7 +459,7 @@ namespace Torvano.Contracts.Trade
 			case "account": account_Set((int)value); break;
 			case "equitynumber": equityNumber_Set((string)value); break;
 			case "equityname": equityName_Set((string)value); break;
-			case "direction": direction_Set((Torvano.Contracts.Primitive.OrderDirection)value); break;
+			case "direction": direction_Set((OrderDirection)value); break;
 			case "amount": amount_Set((int)value); break;
 			case "summ": summ_Set((long)value); break;
 			case "bysumm": bySumm_Set((bool)value); break;
@@ -507,7 +507,7 @@ namespace Torvano.Contracts.Trade
 			case "account": return typeof(int);
 			case "equitynumber": return typeof(string);
 			case "equityname": return typeof(string);
-			case "direction": return typeof(Torvano.Contracts.Primitive.OrderDirection);
+			case "direction": return typeof(OrderDirection);
 			case "amount": return typeof(int);
 			case "summ": return typeof(long);
 			case "bysumm": return typeof(bool);

@@ -7,7 +7,6 @@ namespace Torvano.Contracts.Trade
 	/// Класс сериализации с типом 26 - memStruct_BeFirstCommandStats 
 	/// </summary>
 	
-	[StrongTypeEntity(26)]
 	public partial class memStruct_BeFirstCommandStats : IDataEntity, IMergeable, ICloneable
 	{
 		/// <summary>

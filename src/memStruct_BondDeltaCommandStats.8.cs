@@ -1,16 +1,7 @@
 namespace Torvano.Contracts.Trade
 {
     using System;
-    using Microsoft.Win32;
-    using Torvano.Contracts.TradeTypeSystem;
     using Torvano.Contracts.Trade;
-    using Torvano.Contracts.Pub;
-    using Torvano.Contracts.TradeCalendar;
-    using Torvano.Contracts.User;
-    using Torvano.Contracts.Entitlement;
-    using Torvano.Contracts.Process;
-    using Torvano.Contracts.Execution;
-    using Torvano.Contracts.Workflow;
     using Torvano.Shared.Serialization.Base;
 
     public partial class memStruct_BondDeltaCommandStats : IDataEntity, IMergeable, ICloneable

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using Torvano.Shared.Enumerators;
 using Torvano.Shared.Serialization.Base;
 using Torvano.Contracts.Trade;
 using Torvano.Contracts;

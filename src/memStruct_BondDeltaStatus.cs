@@ -168,7 +168,6 @@ namespace Torvano.Contracts.Trade {
         
         private int MarketVWAPBounded_TypeCode = 12;
         
-        private static IDataEntityConverter m_IDataEntityConverter;
         
         /// <summary>
         /// The parameterless constructor leaves CommandId at its default, so Key would be built

@@ -5,8 +5,7 @@ using System.Collections.Generic;
 
 namespace Torvano.Contracts.Trade
 {
-	[StrongTypeEntity(47)]
-	public class memStruct_Bracket : memStruct_AdvancedOrder, IDataEntity, IMergeable, ICloneable
+	public partial class memStruct_Bracket : memStruct_AdvancedOrder, IDataEntity, IMergeable, ICloneable
 	{	
 		#region ICloneable implementation
 

@@ -10,7 +10,6 @@ namespace Torvano.Contracts.Trade
     /// <summary>
     /// Статистика по брекет-ордеру.
     /// </summary>
-    [StrongTypeEntity(48)]
     public partial class memStruct_BracketCommandStats : IDataEntity, IMergeable, ICloneable
     {
         /// <summary>

@@ -4,7 +4,6 @@ using Torvano.Shared.Serialization.Base;
 
 namespace Torvano.Contracts.Trade
 {
-	[StrongTypeEntityAttribute(49)]
 	public partial class memStruct_BracketStatus : memStruct_OrderStatusBase, IDataEntity, IMergeable, ICloneable
 	{
         /// <summary>

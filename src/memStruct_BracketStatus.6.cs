@@ -3,8 +3,7 @@ namespace Torvano.Contracts.Trade {
 /// The number given to this attribute is the same one written first by ToBytes, so the two must be
 /// changed together.
 /// </summary>
-[global::Torvano.Shared.Serialization.Base.StrongTypeEntityAttribute(49)]
-public class memStruct_BracketStatus:memStruct_OrderStatusBase,global::Torvano.Shared.Serialization.Base.IDataEntity,global::Torvano.Shared.Serialization.Base.IMergeable,global::System.ICloneable {
+public partial class memStruct_BracketStatus:memStruct_OrderStatusBase,global::Torvano.Shared.Serialization.Base.IDataEntity,global::Torvano.Shared.Serialization.Base.IMergeable,global::System.ICloneable {
 /// <summary>
 /// Writes a header and then only the fields whose dirty bits are set, each as a tag followed by its
 /// value. The message always ends with a single 0x0 byte. The reader depends on these tags and this

@@ -6,7 +6,6 @@ using Torvano.Shared.Serialization.Base;
 
 namespace Torvano.Contracts.Trade
 {
-    [StrongTypeEntity(49)]
     public partial class memStruct_BracketStatus : memStruct_OrderStatusBase, IDataEntity, IMergeable, ICloneable
     {
         /// <summary>

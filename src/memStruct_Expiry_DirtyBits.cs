@@ -2,7 +2,6 @@ namespace Torvano.Contracts.Trade
 {
 
 using System;
-using Torvano.Shared.Common;
 using Torvano.Shared.Serialization.Base;
 
 /// <summary>

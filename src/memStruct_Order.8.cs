@@ -8,8 +8,7 @@ namespace Torvano.Contracts.Trade
 /// in the name switches. Adding, removing or reordering a field means updating Clone, both IsDirty
 /// methods, both ClearDirty methods and every name switch together.
 /// </summary>
-[StrongTypeEntity(10)]
-public class memStruct_Order : memStruct_OrderBase, IDataEntity, IMergeable, System.ICloneable
+public partial class memStruct_Order : memStruct_OrderBase, IDataEntity, IMergeable, System.ICloneable
 {
     /// <summary>
     /// This is a field-by-field copy into a new instance. Reference fields such as the strings are

@@ -9,7 +9,6 @@ namespace Torvano.Contracts.Trade
     /// <summary>
     /// Big MemStruct for Trade 
     /// </summary>
-    [Torvano.Shared.Serialization.Base.StrongTypeEntity(10)]
     public partial class memStruct_Order : memStruct_OrderBase, Torvano.Shared.Serialization.Base.IDataEntity, Torvano.Shared.Serialization.Base.IMergeable, ICloneable
     {
         /// <summary>

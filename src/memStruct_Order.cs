@@ -1267,7 +1267,6 @@ namespace Torvano.Contracts.Trade {
             return result.ToArray();
         }
 		
-		private static IDataEntityConverter m_IDataEntityConverter;
 		public IDataEntityConverter DataEntityConverter { get { return m_IDataEntityConverter; } }
 		public DataEntityType EntityType		{ 
 				get

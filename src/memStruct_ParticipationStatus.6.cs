@@ -5,8 +5,7 @@ using System.Text;
 using Torvano.Shared.Serialization.Base;
 namespace Torvano.Contracts.Trade
 {
-	[StrongTypeEntityAttribute(33)]
-	public class memStruct_ParticipationStatus: memStruct_OrderStatusBase, IDataEntity, IMergeable, ICloneable
+	public partial class memStruct_ParticipationStatus: memStruct_OrderStatusBase, IDataEntity, IMergeable, ICloneable
 	{
 		[StrongTypeFieldAttribute(12)]
 		public long TotalTurnover;

@@ -540,13 +540,13 @@ namespace Torvano.Contracts.Trade
         {
             int initOffs = offs;
             int l1 = 0;
-            UInt32 size = Converter.ToUInt32(bytes, offs, out l1);
+            UInt32 size = Converter.ToUInt32(bytes, offs, ref l1);
             offs += l1;
 
             for (; ; )
             {
                 int ll = 0;
-                UInt32 tag = Converter.ToUInt32(bytes, offs, out ll);
+                UInt32 tag = Converter.ToUInt32(bytes, offs, ref ll);
                 offs += ll;
                 if (tag == 0)
                 {
@@ -593,28 +593,28 @@ namespace Torvano.Contracts.Trade
                                 case 3:
                                     // Id is set through Id_Prop, which sets no dirty bit, so
                                     // reading the key never makes the record look changed.
-                                    Id_Prop = Converter.ToInt32(bytes, offs, out l);
+                                    Id_Prop = Converter.ToInt32(bytes, offs, ref l);
                                     break;
                                 case 4:
-                                    Id_Prop = (Int32)Converter.ToUInt32(bytes, offs, out l);
+                                    Id_Prop = (Int32)Converter.ToUInt32(bytes, offs, ref l);
                                     break;
                                 case 5:
-                                    Id_Prop = (Int32)Converter.ToInt64(bytes, offs, out l);
+                                    Id_Prop = (Int32)Converter.ToInt64(bytes, offs, ref l);
                                     break;
                                 case 6:
-                                    Id_Prop = (Int32)Converter.ToUInt64(bytes, offs, out l);
+                                    Id_Prop = (Int32)Converter.ToUInt64(bytes, offs, ref l);
                                     break;
                                 case 7:
-                                    Id_Prop = (Int32)Converter.ToInt16(bytes, offs, out l);
+                                    Id_Prop = (Int32)Converter.ToInt16(bytes, offs, ref l);
                                     break;
                                 case 8:
-                                    Id_Prop = (Int32)Converter.ToUInt16(bytes, offs, out l);
+                                    Id_Prop = (Int32)Converter.ToUInt16(bytes, offs, ref l);
                                     break;
                                 case 9:
-                                    Id_Prop = (Int32)Converter.ToByte(bytes, offs, out l);
+                                    Id_Prop = (Int32)Converter.ToByte(bytes, offs, ref l);
                                     break;
                                 case 12:
-                                    Id_Prop = (Int32)Converter.ToDouble(bytes, offs, out l);
+                                    Id_Prop = (Int32)Converter.ToDouble(bytes, offs, ref l);
                                     break;
                                 case 13:
                                     // Types 13..18 and 20..25 carry an Int64 scaled by 10^1..10^6.
@@ -622,43 +622,43 @@ namespace Torvano.Contracts.Trade
                                     // For example, stored 12345 with type 15 gives 12345 / 1000 =
                                     // 12.345, and for Id the (Int32) cast then truncates that to
                                     // 12.
-                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, out l) / 10m);
+                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, ref l) / 10m);
                                     break;
                                 case 14:
-                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, out l) / 100m);
+                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, ref l) / 100m);
                                     break;
                                 case 15:
-                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, out l) / 1000m);
+                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, ref l) / 1000m);
                                     break;
                                 case 16:
-                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, out l) / 10000m);
+                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, ref l) / 10000m);
                                     break;
                                 case 17:
-                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, out l) / 100000m);
+                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, ref l) / 100000m);
                                     break;
                                 case 18:
-                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, out l) / 1000000m);
+                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, ref l) / 1000000m);
                                     break;
                                 case 19:
-                                    Id_Prop = (Int32)Converter.ToSingle(bytes, offs, out l);
+                                    Id_Prop = (Int32)Converter.ToSingle(bytes, offs, ref l);
                                     break;
                                 case 20:
-                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, out l) / 10m);
+                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, ref l) / 10m);
                                     break;
                                 case 21:
-                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, out l) / 100m);
+                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, ref l) / 100m);
                                     break;
                                 case 22:
-                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, out l) / 1000m);
+                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, ref l) / 1000m);
                                     break;
                                 case 23:
-                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, out l) / 10000m);
+                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, ref l) / 10000m);
                                     break;
                                 case 24:
-                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, out l) / 100000m);
+                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, ref l) / 100000m);
                                     break;
                                 case 25:
-                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, out l) / 1000000m);
+                                    Id_Prop = (Int32)((decimal)Converter.ToInt64(bytes, offs, ref l) / 1000000m);
                                     break;
                                 default:
                                     // An unknown wire type sets the field to 0 and leaves l at 0,
@@ -698,67 +698,67 @@ namespace Torvano.Contracts.Trade
                                     // Values are assigned through BaseAssetValue_Prop, so each
                                     // field read from the stream sets its dirty bit, and a later
                                     // ToBytes writes it again.
-                                    BaseAssetValue_Prop = (Double)Converter.ToInt32(bytes, offs, out l);
+                                    BaseAssetValue_Prop = (Double)Converter.ToInt32(bytes, offs, ref l);
                                     break;
                                 case 4:
-                                    BaseAssetValue_Prop = (Double)Converter.ToUInt32(bytes, offs, out l);
+                                    BaseAssetValue_Prop = (Double)Converter.ToUInt32(bytes, offs, ref l);
                                     break;
                                 case 5:
-                                    BaseAssetValue_Prop = (Double)Converter.ToInt64(bytes, offs, out l);
+                                    BaseAssetValue_Prop = (Double)Converter.ToInt64(bytes, offs, ref l);
                                     break;
                                 case 6:
-                                    BaseAssetValue_Prop = (Double)Converter.ToUInt64(bytes, offs, out l);
+                                    BaseAssetValue_Prop = (Double)Converter.ToUInt64(bytes, offs, ref l);
                                     break;
                                 case 7:
-                                    BaseAssetValue_Prop = (Double)Converter.ToInt16(bytes, offs, out l);
+                                    BaseAssetValue_Prop = (Double)Converter.ToInt16(bytes, offs, ref l);
                                     break;
                                 case 8:
-                                    BaseAssetValue_Prop = (Double)Converter.ToUInt16(bytes, offs, out l);
+                                    BaseAssetValue_Prop = (Double)Converter.ToUInt16(bytes, offs, ref l);
                                     break;
                                 case 9:
-                                    BaseAssetValue_Prop = (Double)Converter.ToByte(bytes, offs, out l);
+                                    BaseAssetValue_Prop = (Double)Converter.ToByte(bytes, offs, ref l);
                                     break;
                                 case 12:
-                                    BaseAssetValue_Prop = (Double)Converter.ToDouble(bytes, offs, out l);
+                                    BaseAssetValue_Prop = (Double)Converter.ToDouble(bytes, offs, ref l);
                                     break;
                                 case 13:
-                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 10m);
+                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 10m);
                                     break;
                                 case 14:
-                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 100m);
+                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 100m);
                                     break;
                                 case 15:
-                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 1000m);
+                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 1000m);
                                     break;
                                 case 16:
-                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 10000m);
+                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 10000m);
                                     break;
                                 case 17:
-                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 100000m);
+                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 100000m);
                                     break;
                                 case 18:
-                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 1000000m);
+                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 1000000m);
                                     break;
                                 case 19:
-                                    BaseAssetValue_Prop = (Double)Converter.ToSingle(bytes, offs, out l);
+                                    BaseAssetValue_Prop = (Double)Converter.ToSingle(bytes, offs, ref l);
                                     break;
                                 case 20:
-                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 10m);
+                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 10m);
                                     break;
                                 case 21:
-                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 100m);
+                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 100m);
                                     break;
                                 case 22:
-                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 1000m);
+                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 1000m);
                                     break;
                                 case 23:
-                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 10000m);
+                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 10000m);
                                     break;
                                 case 24:
-                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 100000m);
+                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 100000m);
                                     break;
                                 case 25:
-                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 1000000m);
+                                    BaseAssetValue_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 1000000m);
                                     break;
                                 default:
                                     BaseAssetValue_Prop = (Double)0;
@@ -793,67 +793,67 @@ namespace Torvano.Contracts.Trade
                             switch (tagType)
                             {
                                 case 3:
-                                    Security_Prop = (Double)Converter.ToInt32(bytes, offs, out l);
+                                    Security_Prop = (Double)Converter.ToInt32(bytes, offs, ref l);
                                     break;
                                 case 4:
-                                    Security_Prop = (Double)Converter.ToUInt32(bytes, offs, out l);
+                                    Security_Prop = (Double)Converter.ToUInt32(bytes, offs, ref l);
                                     break;
                                 case 5:
-                                    Security_Prop = (Double)Converter.ToInt64(bytes, offs, out l);
+                                    Security_Prop = (Double)Converter.ToInt64(bytes, offs, ref l);
                                     break;
                                 case 6:
-                                    Security_Prop = (Double)Converter.ToUInt64(bytes, offs, out l);
+                                    Security_Prop = (Double)Converter.ToUInt64(bytes, offs, ref l);
                                     break;
                                 case 7:
-                                    Security_Prop = (Double)Converter.ToInt16(bytes, offs, out l);
+                                    Security_Prop = (Double)Converter.ToInt16(bytes, offs, ref l);
                                     break;
                                 case 8:
-                                    Security_Prop = (Double)Converter.ToUInt16(bytes, offs, out l);
+                                    Security_Prop = (Double)Converter.ToUInt16(bytes, offs, ref l);
                                     break;
                                 case 9:
-                                    Security_Prop = (Double)Converter.ToByte(bytes, offs, out l);
+                                    Security_Prop = (Double)Converter.ToByte(bytes, offs, ref l);
                                     break;
                                 case 12:
-                                    Security_Prop = (Double)Converter.ToDouble(bytes, offs, out l);
+                                    Security_Prop = (Double)Converter.ToDouble(bytes, offs, ref l);
                                     break;
                                 case 13:
-                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 10m);
+                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 10m);
                                     break;
                                 case 14:
-                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 100m);
+                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 100m);
                                     break;
                                 case 15:
-                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 1000m);
+                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 1000m);
                                     break;
                                 case 16:
-                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 10000m);
+                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 10000m);
                                     break;
                                 case 17:
-                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 100000m);
+                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 100000m);
                                     break;
                                 case 18:
-                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 1000000m);
+                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 1000000m);
                                     break;
                                 case 19:
-                                    Security_Prop = (Double)Converter.ToSingle(bytes, offs, out l);
+                                    Security_Prop = (Double)Converter.ToSingle(bytes, offs, ref l);
                                     break;
                                 case 20:
-                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 10m);
+                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 10m);
                                     break;
                                 case 21:
-                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 100m);
+                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 100m);
                                     break;
                                 case 22:
-                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 1000m);
+                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 1000m);
                                     break;
                                 case 23:
-                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 10000m);
+                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 10000m);
                                     break;
                                 case 24:
-                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 100000m);
+                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 100000m);
                                     break;
                                 case 25:
-                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 1000000m);
+                                    Security_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 1000000m);
                                     break;
                                 default:
                                     Security_Prop = (Double)0;
@@ -888,67 +888,67 @@ namespace Torvano.Contracts.Trade
                             switch (tagType)
                             {
                                 case 3:
-                                    Deviation_Prop = (Double)Converter.ToInt32(bytes, offs, out l);
+                                    Deviation_Prop = (Double)Converter.ToInt32(bytes, offs, ref l);
                                     break;
                                 case 4:
-                                    Deviation_Prop = (Double)Converter.ToUInt32(bytes, offs, out l);
+                                    Deviation_Prop = (Double)Converter.ToUInt32(bytes, offs, ref l);
                                     break;
                                 case 5:
-                                    Deviation_Prop = (Double)Converter.ToInt64(bytes, offs, out l);
+                                    Deviation_Prop = (Double)Converter.ToInt64(bytes, offs, ref l);
                                     break;
                                 case 6:
-                                    Deviation_Prop = (Double)Converter.ToUInt64(bytes, offs, out l);
+                                    Deviation_Prop = (Double)Converter.ToUInt64(bytes, offs, ref l);
                                     break;
                                 case 7:
-                                    Deviation_Prop = (Double)Converter.ToInt16(bytes, offs, out l);
+                                    Deviation_Prop = (Double)Converter.ToInt16(bytes, offs, ref l);
                                     break;
                                 case 8:
-                                    Deviation_Prop = (Double)Converter.ToUInt16(bytes, offs, out l);
+                                    Deviation_Prop = (Double)Converter.ToUInt16(bytes, offs, ref l);
                                     break;
                                 case 9:
-                                    Deviation_Prop = (Double)Converter.ToByte(bytes, offs, out l);
+                                    Deviation_Prop = (Double)Converter.ToByte(bytes, offs, ref l);
                                     break;
                                 case 12:
-                                    Deviation_Prop = (Double)Converter.ToDouble(bytes, offs, out l);
+                                    Deviation_Prop = (Double)Converter.ToDouble(bytes, offs, ref l);
                                     break;
                                 case 13:
-                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 10m);
+                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 10m);
                                     break;
                                 case 14:
-                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 100m);
+                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 100m);
                                     break;
                                 case 15:
-                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 1000m);
+                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 1000m);
                                     break;
                                 case 16:
-                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 10000m);
+                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 10000m);
                                     break;
                                 case 17:
-                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 100000m);
+                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 100000m);
                                     break;
                                 case 18:
-                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 1000000m);
+                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 1000000m);
                                     break;
                                 case 19:
-                                    Deviation_Prop = (Double)Converter.ToSingle(bytes, offs, out l);
+                                    Deviation_Prop = (Double)Converter.ToSingle(bytes, offs, ref l);
                                     break;
                                 case 20:
-                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 10m);
+                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 10m);
                                     break;
                                 case 21:
-                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 100m);
+                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 100m);
                                     break;
                                 case 22:
-                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 1000m);
+                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 1000m);
                                     break;
                                 case 23:
-                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 10000m);
+                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 10000m);
                                     break;
                                 case 24:
-                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 100000m);
+                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 100000m);
                                     break;
                                 case 25:
-                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, out l) / 1000000m);
+                                    Deviation_Prop = (Double)((decimal)Converter.ToInt64(bytes, offs, ref l) / 1000000m);
                                     break;
                                 default:
                                     Deviation_Prop = (Double)0;

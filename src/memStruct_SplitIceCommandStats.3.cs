@@ -1,7 +1,6 @@
 using System;
 using Torvano.Shared.Serialization.Base;
 namespace Torvano.Contracts.Trade {
-      [StrongTypeEntity(28)]
       public partial class memStruct_SplitIceCommandStats : IDataEntity,IMergeable,ICloneable {
 		public string SellLimit4_Name() { return "SellLimit4"; }
         /// <summary>

@@ -5,8 +5,7 @@ using System.Text;
 using Torvano.Shared.Serialization.Base;
 
 namespace Torvano.Contracts.Trade {
-	[StrongTypeEntity(28)]
-	public class memStruct_SplitIceCommandStats : IDataEntity, IMergeable, ICloneable {
+	public partial class memStruct_SplitIceCommandStats : IDataEntity, IMergeable, ICloneable {
 			/// <exclude/>
 		public byte[] ToBytes1() {
 			Int32 currentField = 1;

@@ -51,7 +51,6 @@ namespace Torvano.Contracts.Trade
         /// <summary>
         /// Static, so every instance reports the same converter.
         /// </summary>
-        static IDataEntityConverter m_IDataEntityConverter;
         public IDataEntityConverter DataEntityConverter { get{return m_IDataEntityConverter;} }
 
         /// <summary>

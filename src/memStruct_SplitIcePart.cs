@@ -502,13 +502,13 @@ namespace Torvano.Contracts.Trade
             int tmp = 0;
             
             // Skips the leading type id without checking that it is 29.
-            Converter.ToUInt32( bytes, offs, out tmp );
+            Converter.ToUInt32( bytes, offs, ref tmp );
             offs += tmp;
             
             while( true )
             {
                 tmp = 0;
-                uint type = Converter.ToUInt32( bytes, offs, out tmp );
+                uint type = Converter.ToUInt32( bytes, offs, ref tmp );
                 offs += tmp;
                 // A zero tag is the terminator written by ToBytes; it is the only way out of the
                 // loop, so input that lacks it runs past the end of the array.
@@ -556,71 +556,71 @@ namespace Torvano.Contracts.Trade
                         switch( fieldType )
                         {
                             case 3:
-                                 Amount_Prop = (Converter.ToInt32(bytes, offs, out tmp1));
+                                 Amount_Prop = (Converter.ToInt32(bytes, offs, ref tmp1));
                                 break;
                             case 4:
                                  // Casts are unchecked, so a wider value outside the int range
                                  // wraps instead of throwing.
-                                 Amount_Prop = (int) (Converter.ToUInt32(bytes, offs, out tmp1));
+                                 Amount_Prop = (int) (Converter.ToUInt32(bytes, offs, ref tmp1));
                                 break;
                             case 5:
-                                 Amount_Prop = (int) (Converter.ToInt64(bytes, offs, out tmp1));
+                                 Amount_Prop = (int) (Converter.ToInt64(bytes, offs, ref tmp1));
                                 break;
                             case 6:
-                                 Amount_Prop = (int) (Converter.ToUInt64(bytes, offs, out tmp1));
+                                 Amount_Prop = (int) (Converter.ToUInt64(bytes, offs, ref tmp1));
                                 break;
                             case 7:
-                                 Amount_Prop = (Converter.ToInt16(bytes, offs, out tmp1));
+                                 Amount_Prop = (Converter.ToInt16(bytes, offs, ref tmp1));
                                 break;
                             case 8:
-                                 Amount_Prop = (Converter.ToUInt16(bytes, offs, out tmp1));
+                                 Amount_Prop = (Converter.ToUInt16(bytes, offs, ref tmp1));
                                 break;
                             case 9:
-                                 Amount_Prop = (Converter.ToByte(bytes, offs, out tmp1));
+                                 Amount_Prop = (Converter.ToByte(bytes, offs, ref tmp1));
                                 break;
                             case 12:
                                  // Converting a double or float to int truncates toward zero, so
                                  // 2.9 becomes 2 and -2.9 becomes -2.
-                                 Amount_Prop = (int) (Converter.ToDouble(bytes, offs, out tmp1));
+                                 Amount_Prop = (int) (Converter.ToDouble(bytes, offs, ref tmp1));
                                 break;
                             case 13:
-                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp1)/(decimal)10000000);
+                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp1)/(decimal)10000000);
                                 break;
                             case 14:
-                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp1)/(decimal)1000000);
+                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp1)/(decimal)1000000);
                                 break;
                             case 15:
-                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp1)/(decimal)100000);
+                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp1)/(decimal)100000);
                                 break;
                             case 16:
-                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp1)/(decimal)10000);
+                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp1)/(decimal)10000);
                                 break;
                             case 17:
-                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp1)/(decimal)1000);
+                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp1)/(decimal)1000);
                                 break;
                             case 18:
-                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp1)/(decimal)100);
+                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp1)/(decimal)100);
                                 break;
                             case 19:
-                                 Amount_Prop = (int) (Converter.ToSingle(bytes, offs, out tmp1));
+                                 Amount_Prop = (int) (Converter.ToSingle(bytes, offs, ref tmp1));
                                 break;
                             case 20:
-                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp1)/(decimal)10000000);
+                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp1)/(decimal)10000000);
                                 break;
                             case 21:
-                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp1)/(decimal)1000000);
+                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp1)/(decimal)1000000);
                                 break;
                             case 22:
-                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp1)/(decimal)100000);
+                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp1)/(decimal)100000);
                                 break;
                             case 23:
-                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp1)/(decimal)10000);
+                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp1)/(decimal)10000);
                                 break;
                             case 24:
-                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp1)/(decimal)1000);
+                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp1)/(decimal)1000);
                                 break;
                             case 25:
-                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp1)/(decimal)100);
+                                 Amount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp1)/(decimal)100);
                                 break;
                             default:
                                  // Never reached, because the case labels above list only the
@@ -657,67 +657,67 @@ namespace Torvano.Contracts.Trade
                         switch( fieldType )
                         {
                             case 3:
-                                 InitialAmount_Prop = (Converter.ToInt32(bytes, offs, out tmp2));
+                                 InitialAmount_Prop = (Converter.ToInt32(bytes, offs, ref tmp2));
                                 break;
                             case 4:
-                                 InitialAmount_Prop = (int) (Converter.ToUInt32(bytes, offs, out tmp2));
+                                 InitialAmount_Prop = (int) (Converter.ToUInt32(bytes, offs, ref tmp2));
                                 break;
                             case 5:
-                                 InitialAmount_Prop = (int) (Converter.ToInt64(bytes, offs, out tmp2));
+                                 InitialAmount_Prop = (int) (Converter.ToInt64(bytes, offs, ref tmp2));
                                 break;
                             case 6:
-                                 InitialAmount_Prop = (int) (Converter.ToUInt64(bytes, offs, out tmp2));
+                                 InitialAmount_Prop = (int) (Converter.ToUInt64(bytes, offs, ref tmp2));
                                 break;
                             case 7:
-                                 InitialAmount_Prop = (Converter.ToInt16(bytes, offs, out tmp2));
+                                 InitialAmount_Prop = (Converter.ToInt16(bytes, offs, ref tmp2));
                                 break;
                             case 8:
-                                 InitialAmount_Prop = (Converter.ToUInt16(bytes, offs, out tmp2));
+                                 InitialAmount_Prop = (Converter.ToUInt16(bytes, offs, ref tmp2));
                                 break;
                             case 9:
-                                 InitialAmount_Prop = (Converter.ToByte(bytes, offs, out tmp2));
+                                 InitialAmount_Prop = (Converter.ToByte(bytes, offs, ref tmp2));
                                 break;
                             case 12:
-                                 InitialAmount_Prop = (int) (Converter.ToDouble(bytes, offs, out tmp2));
+                                 InitialAmount_Prop = (int) (Converter.ToDouble(bytes, offs, ref tmp2));
                                 break;
                             case 13:
-                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp2)/(decimal)10000000);
+                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp2)/(decimal)10000000);
                                 break;
                             case 14:
-                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp2)/(decimal)1000000);
+                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp2)/(decimal)1000000);
                                 break;
                             case 15:
-                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp2)/(decimal)100000);
+                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp2)/(decimal)100000);
                                 break;
                             case 16:
-                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp2)/(decimal)10000);
+                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp2)/(decimal)10000);
                                 break;
                             case 17:
-                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp2)/(decimal)1000);
+                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp2)/(decimal)1000);
                                 break;
                             case 18:
-                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp2)/(decimal)100);
+                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp2)/(decimal)100);
                                 break;
                             case 19:
-                                 InitialAmount_Prop = (int) (Converter.ToSingle(bytes, offs, out tmp2));
+                                 InitialAmount_Prop = (int) (Converter.ToSingle(bytes, offs, ref tmp2));
                                 break;
                             case 20:
-                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp2)/(decimal)10000000);
+                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp2)/(decimal)10000000);
                                 break;
                             case 21:
-                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp2)/(decimal)1000000);
+                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp2)/(decimal)1000000);
                                 break;
                             case 22:
-                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp2)/(decimal)100000);
+                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp2)/(decimal)100000);
                                 break;
                             case 23:
-                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp2)/(decimal)10000);
+                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp2)/(decimal)10000);
                                 break;
                             case 24:
-                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp2)/(decimal)1000);
+                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp2)/(decimal)1000);
                                 break;
                             case 25:
-                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp2)/(decimal)100);
+                                 InitialAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp2)/(decimal)100);
                                 break;
                             default:
                                  InitialAmount_Prop = (int) 0;
@@ -752,67 +752,67 @@ namespace Torvano.Contracts.Trade
                         switch( fieldType )
                         {
                             case 3:
-                                 NextAmount_Prop = (Converter.ToInt32(bytes, offs, out tmp3));
+                                 NextAmount_Prop = (Converter.ToInt32(bytes, offs, ref tmp3));
                                 break;
                             case 4:
-                                 NextAmount_Prop = (int) (Converter.ToUInt32(bytes, offs, out tmp3));
+                                 NextAmount_Prop = (int) (Converter.ToUInt32(bytes, offs, ref tmp3));
                                 break;
                             case 5:
-                                 NextAmount_Prop = (int) (Converter.ToInt64(bytes, offs, out tmp3));
+                                 NextAmount_Prop = (int) (Converter.ToInt64(bytes, offs, ref tmp3));
                                 break;
                             case 6:
-                                 NextAmount_Prop = (int) (Converter.ToUInt64(bytes, offs, out tmp3));
+                                 NextAmount_Prop = (int) (Converter.ToUInt64(bytes, offs, ref tmp3));
                                 break;
                             case 7:
-                                 NextAmount_Prop = (Converter.ToInt16(bytes, offs, out tmp3));
+                                 NextAmount_Prop = (Converter.ToInt16(bytes, offs, ref tmp3));
                                 break;
                             case 8:
-                                 NextAmount_Prop = (Converter.ToUInt16(bytes, offs, out tmp3));
+                                 NextAmount_Prop = (Converter.ToUInt16(bytes, offs, ref tmp3));
                                 break;
                             case 9:
-                                 NextAmount_Prop = (Converter.ToByte(bytes, offs, out tmp3));
+                                 NextAmount_Prop = (Converter.ToByte(bytes, offs, ref tmp3));
                                 break;
                             case 12:
-                                 NextAmount_Prop = (int) (Converter.ToDouble(bytes, offs, out tmp3));
+                                 NextAmount_Prop = (int) (Converter.ToDouble(bytes, offs, ref tmp3));
                                 break;
                             case 13:
-                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp3)/(decimal)10000000);
+                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp3)/(decimal)10000000);
                                 break;
                             case 14:
-                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp3)/(decimal)1000000);
+                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp3)/(decimal)1000000);
                                 break;
                             case 15:
-                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp3)/(decimal)100000);
+                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp3)/(decimal)100000);
                                 break;
                             case 16:
-                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp3)/(decimal)10000);
+                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp3)/(decimal)10000);
                                 break;
                             case 17:
-                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp3)/(decimal)1000);
+                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp3)/(decimal)1000);
                                 break;
                             case 18:
-                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp3)/(decimal)100);
+                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp3)/(decimal)100);
                                 break;
                             case 19:
-                                 NextAmount_Prop = (int) (Converter.ToSingle(bytes, offs, out tmp3));
+                                 NextAmount_Prop = (int) (Converter.ToSingle(bytes, offs, ref tmp3));
                                 break;
                             case 20:
-                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp3)/(decimal)10000000);
+                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp3)/(decimal)10000000);
                                 break;
                             case 21:
-                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp3)/(decimal)1000000);
+                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp3)/(decimal)1000000);
                                 break;
                             case 22:
-                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp3)/(decimal)100000);
+                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp3)/(decimal)100000);
                                 break;
                             case 23:
-                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp3)/(decimal)10000);
+                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp3)/(decimal)10000);
                                 break;
                             case 24:
-                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp3)/(decimal)1000);
+                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp3)/(decimal)1000);
                                 break;
                             case 25:
-                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, out tmp3)/(decimal)100);
+                                 NextAmount_Prop = (int)((decimal) Converter.ToInt64(bytes, offs, ref tmp3)/(decimal)100);
                                 break;
                             default:
                                  NextAmount_Prop = (int) 0;

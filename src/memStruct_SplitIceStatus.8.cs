@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using Torvano.Shared.Serialization.DataEntity;
 using Torvano.Shared.Serialization.Base;
 
 namespace Torvano.Contracts.Trade

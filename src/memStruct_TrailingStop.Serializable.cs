@@ -11,13 +11,13 @@ namespace Torvano.Contracts.Trade
 	    {
 	        int o = offs;
 	        int len = 0;
-	        Converter.ToUInt32(bytes, offs, out len);
+	        Converter.ToUInt32(bytes, offs, ref len);
 	        offs += len;
 	        
             while(true)
             {
                 int _tlen = 0;
-                uint _hdr = Converter.ToUInt32(bytes, offs, out _tlen);
+                uint _hdr = Converter.ToUInt32(bytes, offs, ref _tlen);
                 offs += _tlen;
                 if (_hdr == 0)
                 {
@@ -31,7 +31,7 @@ namespace Torvano.Contracts.Trade
     case 58:
 			{
                 int tlen = 0;
-                timeSent_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, out tlen));
+                timeSent_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref tlen));
 		        offs += tlen;
 		        break;
 			}
@@ -67,67 +67,67 @@ namespace Torvano.Contracts.Trade
                 switch(_fieldType)
                 {
                     case 3:
-                        bracketLimit_Prop = Converter.ToInt32(bytes, offs, out tlen);
+                        bracketLimit_Prop = Converter.ToInt32(bytes, offs, ref tlen);
                         break;
                     case 4:
-                        bracketLimit_Prop = Converter.ToUInt32(bytes, offs, out tlen);
+                        bracketLimit_Prop = Converter.ToUInt32(bytes, offs, ref tlen);
                         break;
                     case 5:
-                        bracketLimit_Prop = Converter.ToInt64(bytes, offs, out tlen);
+                        bracketLimit_Prop = Converter.ToInt64(bytes, offs, ref tlen);
                         break;
                     case 6:
-                        bracketLimit_Prop = Converter.ToUInt64(bytes, offs, out tlen);
+                        bracketLimit_Prop = Converter.ToUInt64(bytes, offs, ref tlen);
                         break;
                     case 7:
-                        bracketLimit_Prop = Converter.ToInt16(bytes, offs, out tlen);
+                        bracketLimit_Prop = Converter.ToInt16(bytes, offs, ref tlen);
                         break;
                     case 8:
-                        bracketLimit_Prop = Converter.ToUInt16(bytes, offs, out tlen);
+                        bracketLimit_Prop = Converter.ToUInt16(bytes, offs, ref tlen);
                         break;
                     case 9:
-                        bracketLimit_Prop = Converter.ToByte(bytes, offs, out tlen);
+                        bracketLimit_Prop = Converter.ToByte(bytes, offs, ref tlen);
                         break;
                     case 12:
-                        bracketLimit_Prop = Converter.ToDouble(bytes, offs, out tlen);
+                        bracketLimit_Prop = Converter.ToDouble(bytes, offs, ref tlen);
                         break;
                     case 13:
-                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 14:
-                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 15:
-                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 16:
-                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 17:
-                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 18:
-                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     case 19:
-                        bracketLimit_Prop = Converter.ToSingle(bytes, offs, out tlen);
+                        bracketLimit_Prop = Converter.ToSingle(bytes, offs, ref tlen);
                         break;
                     case 20:
-                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 21:
-                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 22:
-                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 23:
-                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 24:
-                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 25:
-                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        bracketLimit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     default:
                         bracketLimit_Prop = 0;
@@ -162,67 +162,67 @@ namespace Torvano.Contracts.Trade
                 switch(_fieldType)
                 {
                     case 3:
-                        triggerValue_Prop = Converter.ToInt32(bytes, offs, out tlen);
+                        triggerValue_Prop = Converter.ToInt32(bytes, offs, ref tlen);
                         break;
                     case 4:
-                        triggerValue_Prop = Converter.ToUInt32(bytes, offs, out tlen);
+                        triggerValue_Prop = Converter.ToUInt32(bytes, offs, ref tlen);
                         break;
                     case 5:
-                        triggerValue_Prop = Converter.ToInt64(bytes, offs, out tlen);
+                        triggerValue_Prop = Converter.ToInt64(bytes, offs, ref tlen);
                         break;
                     case 6:
-                        triggerValue_Prop = Converter.ToUInt64(bytes, offs, out tlen);
+                        triggerValue_Prop = Converter.ToUInt64(bytes, offs, ref tlen);
                         break;
                     case 7:
-                        triggerValue_Prop = Converter.ToInt16(bytes, offs, out tlen);
+                        triggerValue_Prop = Converter.ToInt16(bytes, offs, ref tlen);
                         break;
                     case 8:
-                        triggerValue_Prop = Converter.ToUInt16(bytes, offs, out tlen);
+                        triggerValue_Prop = Converter.ToUInt16(bytes, offs, ref tlen);
                         break;
                     case 9:
-                        triggerValue_Prop = Converter.ToByte(bytes, offs, out tlen);
+                        triggerValue_Prop = Converter.ToByte(bytes, offs, ref tlen);
                         break;
                     case 12:
-                        triggerValue_Prop = Converter.ToDouble(bytes, offs, out tlen);
+                        triggerValue_Prop = Converter.ToDouble(bytes, offs, ref tlen);
                         break;
                     case 13:
-                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 14:
-                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 15:
-                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 16:
-                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 17:
-                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 18:
-                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     case 19:
-                        triggerValue_Prop = Converter.ToSingle(bytes, offs, out tlen);
+                        triggerValue_Prop = Converter.ToSingle(bytes, offs, ref tlen);
                         break;
                     case 20:
-                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 21:
-                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 22:
-                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 23:
-                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 24:
-                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 25:
-                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        triggerValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     default:
                         triggerValue_Prop = 0;
@@ -257,67 +257,67 @@ namespace Torvano.Contracts.Trade
                 switch(_fieldType)
                 {
                     case 3:
-                        priceSpread_Prop = Converter.ToInt32(bytes, offs, out tlen);
+                        priceSpread_Prop = Converter.ToInt32(bytes, offs, ref tlen);
                         break;
                     case 4:
-                        priceSpread_Prop = Converter.ToUInt32(bytes, offs, out tlen);
+                        priceSpread_Prop = Converter.ToUInt32(bytes, offs, ref tlen);
                         break;
                     case 5:
-                        priceSpread_Prop = Converter.ToInt64(bytes, offs, out tlen);
+                        priceSpread_Prop = Converter.ToInt64(bytes, offs, ref tlen);
                         break;
                     case 6:
-                        priceSpread_Prop = Converter.ToUInt64(bytes, offs, out tlen);
+                        priceSpread_Prop = Converter.ToUInt64(bytes, offs, ref tlen);
                         break;
                     case 7:
-                        priceSpread_Prop = Converter.ToInt16(bytes, offs, out tlen);
+                        priceSpread_Prop = Converter.ToInt16(bytes, offs, ref tlen);
                         break;
                     case 8:
-                        priceSpread_Prop = Converter.ToUInt16(bytes, offs, out tlen);
+                        priceSpread_Prop = Converter.ToUInt16(bytes, offs, ref tlen);
                         break;
                     case 9:
-                        priceSpread_Prop = Converter.ToByte(bytes, offs, out tlen);
+                        priceSpread_Prop = Converter.ToByte(bytes, offs, ref tlen);
                         break;
                     case 12:
-                        priceSpread_Prop = Converter.ToDouble(bytes, offs, out tlen);
+                        priceSpread_Prop = Converter.ToDouble(bytes, offs, ref tlen);
                         break;
                     case 13:
-                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 14:
-                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 15:
-                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 16:
-                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 17:
-                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 18:
-                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     case 19:
-                        priceSpread_Prop = Converter.ToSingle(bytes, offs, out tlen);
+                        priceSpread_Prop = Converter.ToSingle(bytes, offs, ref tlen);
                         break;
                     case 20:
-                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 21:
-                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 22:
-                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 23:
-                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 24:
-                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 25:
-                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        priceSpread_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     default:
                         priceSpread_Prop = 0;
@@ -349,7 +349,7 @@ namespace Torvano.Contracts.Trade
     case 217:
 			{
                 int tlen = 0;
-                triggerType_Prop = (TrailingStopTriggerType)Converter.ToInt32(bytes, offs, out tlen);
+                triggerType_Prop = (TrailingStopTriggerType)Converter.ToInt32(bytes, offs, ref tlen);
 		        offs += tlen;
 		        break;
 			}
@@ -379,67 +379,67 @@ namespace Torvano.Contracts.Trade
                 switch(_fieldType)
                 {
                     case 3:
-                        checkValue_Prop = Converter.ToInt32(bytes, offs, out tlen);
+                        checkValue_Prop = Converter.ToInt32(bytes, offs, ref tlen);
                         break;
                     case 4:
-                        checkValue_Prop = Converter.ToUInt32(bytes, offs, out tlen);
+                        checkValue_Prop = Converter.ToUInt32(bytes, offs, ref tlen);
                         break;
                     case 5:
-                        checkValue_Prop = Converter.ToInt64(bytes, offs, out tlen);
+                        checkValue_Prop = Converter.ToInt64(bytes, offs, ref tlen);
                         break;
                     case 6:
-                        checkValue_Prop = Converter.ToUInt64(bytes, offs, out tlen);
+                        checkValue_Prop = Converter.ToUInt64(bytes, offs, ref tlen);
                         break;
                     case 7:
-                        checkValue_Prop = Converter.ToInt16(bytes, offs, out tlen);
+                        checkValue_Prop = Converter.ToInt16(bytes, offs, ref tlen);
                         break;
                     case 8:
-                        checkValue_Prop = Converter.ToUInt16(bytes, offs, out tlen);
+                        checkValue_Prop = Converter.ToUInt16(bytes, offs, ref tlen);
                         break;
                     case 9:
-                        checkValue_Prop = Converter.ToByte(bytes, offs, out tlen);
+                        checkValue_Prop = Converter.ToByte(bytes, offs, ref tlen);
                         break;
                     case 12:
-                        checkValue_Prop = Converter.ToDouble(bytes, offs, out tlen);
+                        checkValue_Prop = Converter.ToDouble(bytes, offs, ref tlen);
                         break;
                     case 13:
-                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 14:
-                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 15:
-                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 16:
-                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 17:
-                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 18:
-                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     case 19:
-                        checkValue_Prop = Converter.ToSingle(bytes, offs, out tlen);
+                        checkValue_Prop = Converter.ToSingle(bytes, offs, ref tlen);
                         break;
                     case 20:
-                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 21:
-                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 22:
-                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 23:
-                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 24:
-                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 25:
-                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        checkValue_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     default:
                         checkValue_Prop = 0;
@@ -474,67 +474,67 @@ namespace Torvano.Contracts.Trade
                 switch(_fieldType)
                 {
                     case 3:
-                        trigger_Prop = Converter.ToInt32(bytes, offs, out tlen);
+                        trigger_Prop = Converter.ToInt32(bytes, offs, ref tlen);
                         break;
                     case 4:
-                        trigger_Prop = Converter.ToUInt32(bytes, offs, out tlen);
+                        trigger_Prop = Converter.ToUInt32(bytes, offs, ref tlen);
                         break;
                     case 5:
-                        trigger_Prop = Converter.ToInt64(bytes, offs, out tlen);
+                        trigger_Prop = Converter.ToInt64(bytes, offs, ref tlen);
                         break;
                     case 6:
-                        trigger_Prop = Converter.ToUInt64(bytes, offs, out tlen);
+                        trigger_Prop = Converter.ToUInt64(bytes, offs, ref tlen);
                         break;
                     case 7:
-                        trigger_Prop = Converter.ToInt16(bytes, offs, out tlen);
+                        trigger_Prop = Converter.ToInt16(bytes, offs, ref tlen);
                         break;
                     case 8:
-                        trigger_Prop = Converter.ToUInt16(bytes, offs, out tlen);
+                        trigger_Prop = Converter.ToUInt16(bytes, offs, ref tlen);
                         break;
                     case 9:
-                        trigger_Prop = Converter.ToByte(bytes, offs, out tlen);
+                        trigger_Prop = Converter.ToByte(bytes, offs, ref tlen);
                         break;
                     case 12:
-                        trigger_Prop = Converter.ToDouble(bytes, offs, out tlen);
+                        trigger_Prop = Converter.ToDouble(bytes, offs, ref tlen);
                         break;
                     case 13:
-                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 14:
-                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 15:
-                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 16:
-                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 17:
-                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 18:
-                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     case 19:
-                        trigger_Prop = Converter.ToSingle(bytes, offs, out tlen);
+                        trigger_Prop = Converter.ToSingle(bytes, offs, ref tlen);
                         break;
                     case 20:
-                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 21:
-                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 22:
-                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 23:
-                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 24:
-                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 25:
-                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        trigger_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     default:
                         trigger_Prop = 0;
@@ -569,67 +569,67 @@ namespace Torvano.Contracts.Trade
                 switch(_fieldType)
                 {
                     case 3:
-                        executedPrice_Prop = Converter.ToInt32(bytes, offs, out tlen);
+                        executedPrice_Prop = Converter.ToInt32(bytes, offs, ref tlen);
                         break;
                     case 4:
-                        executedPrice_Prop = Converter.ToUInt32(bytes, offs, out tlen);
+                        executedPrice_Prop = Converter.ToUInt32(bytes, offs, ref tlen);
                         break;
                     case 5:
-                        executedPrice_Prop = Converter.ToInt64(bytes, offs, out tlen);
+                        executedPrice_Prop = Converter.ToInt64(bytes, offs, ref tlen);
                         break;
                     case 6:
-                        executedPrice_Prop = Converter.ToUInt64(bytes, offs, out tlen);
+                        executedPrice_Prop = Converter.ToUInt64(bytes, offs, ref tlen);
                         break;
                     case 7:
-                        executedPrice_Prop = Converter.ToInt16(bytes, offs, out tlen);
+                        executedPrice_Prop = Converter.ToInt16(bytes, offs, ref tlen);
                         break;
                     case 8:
-                        executedPrice_Prop = Converter.ToUInt16(bytes, offs, out tlen);
+                        executedPrice_Prop = Converter.ToUInt16(bytes, offs, ref tlen);
                         break;
                     case 9:
-                        executedPrice_Prop = Converter.ToByte(bytes, offs, out tlen);
+                        executedPrice_Prop = Converter.ToByte(bytes, offs, ref tlen);
                         break;
                     case 12:
-                        executedPrice_Prop = Converter.ToDouble(bytes, offs, out tlen);
+                        executedPrice_Prop = Converter.ToDouble(bytes, offs, ref tlen);
                         break;
                     case 13:
-                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 14:
-                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 15:
-                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 16:
-                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 17:
-                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 18:
-                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     case 19:
-                        executedPrice_Prop = Converter.ToSingle(bytes, offs, out tlen);
+                        executedPrice_Prop = Converter.ToSingle(bytes, offs, ref tlen);
                         break;
                     case 20:
-                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 21:
-                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 22:
-                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 23:
-                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 24:
-                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 25:
-                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        executedPrice_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     default:
                         executedPrice_Prop = 0;
@@ -664,67 +664,67 @@ namespace Torvano.Contracts.Trade
                 switch(_fieldType)
                 {
                     case 3:
-                        executedAmount_Prop = Converter.ToInt32(bytes, offs, out tlen);
+                        executedAmount_Prop = Converter.ToInt32(bytes, offs, ref tlen);
                         break;
                     case 4:
-                        executedAmount_Prop = (int) Converter.ToUInt32(bytes, offs, out tlen);
+                        executedAmount_Prop = (int) Converter.ToUInt32(bytes, offs, ref tlen);
                         break;
                     case 5:
-                        executedAmount_Prop = (int) Converter.ToInt64(bytes, offs, out tlen);
+                        executedAmount_Prop = (int) Converter.ToInt64(bytes, offs, ref tlen);
                         break;
                     case 6:
-                        executedAmount_Prop = (int) Converter.ToUInt64(bytes, offs, out tlen);
+                        executedAmount_Prop = (int) Converter.ToUInt64(bytes, offs, ref tlen);
                         break;
                     case 7:
-                        executedAmount_Prop = Converter.ToInt16(bytes, offs, out tlen);
+                        executedAmount_Prop = Converter.ToInt16(bytes, offs, ref tlen);
                         break;
                     case 8:
-                        executedAmount_Prop = Converter.ToUInt16(bytes, offs, out tlen);
+                        executedAmount_Prop = Converter.ToUInt16(bytes, offs, ref tlen);
                         break;
                     case 9:
-                        executedAmount_Prop = Converter.ToByte(bytes, offs, out tlen);
+                        executedAmount_Prop = Converter.ToByte(bytes, offs, ref tlen);
                         break;
                     case 12:
-                        executedAmount_Prop = (int) Converter.ToDouble(bytes, offs, out tlen);
+                        executedAmount_Prop = (int) Converter.ToDouble(bytes, offs, ref tlen);
                         break;
                     case 13:
-                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 14:
-                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 15:
-                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 16:
-                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 17:
-                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 18:
-                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     case 19:
-                        executedAmount_Prop = (int) Converter.ToSingle(bytes, offs, out tlen);
+                        executedAmount_Prop = (int) Converter.ToSingle(bytes, offs, ref tlen);
                         break;
                     case 20:
-                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 21:
-                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 22:
-                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 23:
-                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 24:
-                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 25:
-                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        executedAmount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     default:
                         executedAmount_Prop = 0;
@@ -756,7 +756,7 @@ namespace Torvano.Contracts.Trade
     case 377:
 			{
                 int tlen = 0;
-                conditionalOrderTriggerBase_Prop = (ConditionalOrderTriggerBase)Converter.ToInt32(bytes, offs, out tlen);
+                conditionalOrderTriggerBase_Prop = (ConditionalOrderTriggerBase)Converter.ToInt32(bytes, offs, ref tlen);
 		        offs += tlen;
 		        break;
 			}
@@ -786,67 +786,67 @@ namespace Torvano.Contracts.Trade
                 switch(_fieldType)
                 {
                     case 3:
-                        orderId_Prop = Converter.ToInt32(bytes, offs, out tlen);
+                        orderId_Prop = Converter.ToInt32(bytes, offs, ref tlen);
                         break;
                     case 4:
-                        orderId_Prop = (int) Converter.ToUInt32(bytes, offs, out tlen);
+                        orderId_Prop = (int) Converter.ToUInt32(bytes, offs, ref tlen);
                         break;
                     case 5:
-                        orderId_Prop = (int) Converter.ToInt64(bytes, offs, out tlen);
+                        orderId_Prop = (int) Converter.ToInt64(bytes, offs, ref tlen);
                         break;
                     case 6:
-                        orderId_Prop = (int) Converter.ToUInt64(bytes, offs, out tlen);
+                        orderId_Prop = (int) Converter.ToUInt64(bytes, offs, ref tlen);
                         break;
                     case 7:
-                        orderId_Prop = Converter.ToInt16(bytes, offs, out tlen);
+                        orderId_Prop = Converter.ToInt16(bytes, offs, ref tlen);
                         break;
                     case 8:
-                        orderId_Prop = Converter.ToUInt16(bytes, offs, out tlen);
+                        orderId_Prop = Converter.ToUInt16(bytes, offs, ref tlen);
                         break;
                     case 9:
-                        orderId_Prop = Converter.ToByte(bytes, offs, out tlen);
+                        orderId_Prop = Converter.ToByte(bytes, offs, ref tlen);
                         break;
                     case 12:
-                        orderId_Prop = (int) Converter.ToDouble(bytes, offs, out tlen);
+                        orderId_Prop = (int) Converter.ToDouble(bytes, offs, ref tlen);
                         break;
                     case 13:
-                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 14:
-                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 15:
-                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 16:
-                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 17:
-                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 18:
-                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     case 19:
-                        orderId_Prop = (int) Converter.ToSingle(bytes, offs, out tlen);
+                        orderId_Prop = (int) Converter.ToSingle(bytes, offs, ref tlen);
                         break;
                     case 20:
-                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 21:
-                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 22:
-                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 23:
-                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 24:
-                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 25:
-                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        orderId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     default:
                         orderId_Prop = 0;
@@ -907,67 +907,67 @@ namespace Torvano.Contracts.Trade
                 switch(_fieldType)
                 {
                     case 3:
-                        branch_Prop = Converter.ToInt32(bytes, offs, out tlen);
+                        branch_Prop = Converter.ToInt32(bytes, offs, ref tlen);
                         break;
                     case 4:
-                        branch_Prop = (int) Converter.ToUInt32(bytes, offs, out tlen);
+                        branch_Prop = (int) Converter.ToUInt32(bytes, offs, ref tlen);
                         break;
                     case 5:
-                        branch_Prop = (int) Converter.ToInt64(bytes, offs, out tlen);
+                        branch_Prop = (int) Converter.ToInt64(bytes, offs, ref tlen);
                         break;
                     case 6:
-                        branch_Prop = (int) Converter.ToUInt64(bytes, offs, out tlen);
+                        branch_Prop = (int) Converter.ToUInt64(bytes, offs, ref tlen);
                         break;
                     case 7:
-                        branch_Prop = Converter.ToInt16(bytes, offs, out tlen);
+                        branch_Prop = Converter.ToInt16(bytes, offs, ref tlen);
                         break;
                     case 8:
-                        branch_Prop = Converter.ToUInt16(bytes, offs, out tlen);
+                        branch_Prop = Converter.ToUInt16(bytes, offs, ref tlen);
                         break;
                     case 9:
-                        branch_Prop = Converter.ToByte(bytes, offs, out tlen);
+                        branch_Prop = Converter.ToByte(bytes, offs, ref tlen);
                         break;
                     case 12:
-                        branch_Prop = (int) Converter.ToDouble(bytes, offs, out tlen);
+                        branch_Prop = (int) Converter.ToDouble(bytes, offs, ref tlen);
                         break;
                     case 13:
-                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 14:
-                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 15:
-                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 16:
-                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 17:
-                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 18:
-                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     case 19:
-                        branch_Prop = (int) Converter.ToSingle(bytes, offs, out tlen);
+                        branch_Prop = (int) Converter.ToSingle(bytes, offs, ref tlen);
                         break;
                     case 20:
-                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 21:
-                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 22:
-                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 23:
-                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 24:
-                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 25:
-                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        branch_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     default:
                         branch_Prop = 0;
@@ -1002,67 +1002,67 @@ namespace Torvano.Contracts.Trade
                 switch(_fieldType)
                 {
                     case 3:
-                        account_Prop = Converter.ToInt32(bytes, offs, out tlen);
+                        account_Prop = Converter.ToInt32(bytes, offs, ref tlen);
                         break;
                     case 4:
-                        account_Prop = (int) Converter.ToUInt32(bytes, offs, out tlen);
+                        account_Prop = (int) Converter.ToUInt32(bytes, offs, ref tlen);
                         break;
                     case 5:
-                        account_Prop = (int) Converter.ToInt64(bytes, offs, out tlen);
+                        account_Prop = (int) Converter.ToInt64(bytes, offs, ref tlen);
                         break;
                     case 6:
-                        account_Prop = (int) Converter.ToUInt64(bytes, offs, out tlen);
+                        account_Prop = (int) Converter.ToUInt64(bytes, offs, ref tlen);
                         break;
                     case 7:
-                        account_Prop = Converter.ToInt16(bytes, offs, out tlen);
+                        account_Prop = Converter.ToInt16(bytes, offs, ref tlen);
                         break;
                     case 8:
-                        account_Prop = Converter.ToUInt16(bytes, offs, out tlen);
+                        account_Prop = Converter.ToUInt16(bytes, offs, ref tlen);
                         break;
                     case 9:
-                        account_Prop = Converter.ToByte(bytes, offs, out tlen);
+                        account_Prop = Converter.ToByte(bytes, offs, ref tlen);
                         break;
                     case 12:
-                        account_Prop = (int) Converter.ToDouble(bytes, offs, out tlen);
+                        account_Prop = (int) Converter.ToDouble(bytes, offs, ref tlen);
                         break;
                     case 13:
-                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 14:
-                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 15:
-                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 16:
-                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 17:
-                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 18:
-                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     case 19:
-                        account_Prop = (int) Converter.ToSingle(bytes, offs, out tlen);
+                        account_Prop = (int) Converter.ToSingle(bytes, offs, ref tlen);
                         break;
                     case 20:
-                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 21:
-                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 22:
-                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 23:
-                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 24:
-                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 25:
-                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        account_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     default:
                         account_Prop = 0;
@@ -1074,7 +1074,7 @@ namespace Torvano.Contracts.Trade
     case 3361:
 			{
                 int tlen = 0;
-                int strLen = Converter.ToInt32(bytes, offs, out tlen);
+                int strLen = Converter.ToInt32(bytes, offs, ref tlen);
 		        equityNumber_Prop = Encoding.UTF8.GetString(bytes, offs + tlen, strLen);
 		        offs += tlen + strLen;
 		        break;
@@ -1082,7 +1082,7 @@ namespace Torvano.Contracts.Trade
     case 3393:
 			{
                 int tlen = 0;
-                int strLen = Converter.ToInt32(bytes, offs, out tlen);
+                int strLen = Converter.ToInt32(bytes, offs, ref tlen);
 		        equityName_Prop = Encoding.UTF8.GetString(bytes, offs + tlen, strLen);
 		        offs += tlen + strLen;
 		        break;
@@ -1139,67 +1139,67 @@ namespace Torvano.Contracts.Trade
                 switch(_fieldType)
                 {
                     case 3:
-                        amount_Prop = Converter.ToInt32(bytes, offs, out tlen);
+                        amount_Prop = Converter.ToInt32(bytes, offs, ref tlen);
                         break;
                     case 4:
-                        amount_Prop = (int) Converter.ToUInt32(bytes, offs, out tlen);
+                        amount_Prop = (int) Converter.ToUInt32(bytes, offs, ref tlen);
                         break;
                     case 5:
-                        amount_Prop = (int) Converter.ToInt64(bytes, offs, out tlen);
+                        amount_Prop = (int) Converter.ToInt64(bytes, offs, ref tlen);
                         break;
                     case 6:
-                        amount_Prop = (int) Converter.ToUInt64(bytes, offs, out tlen);
+                        amount_Prop = (int) Converter.ToUInt64(bytes, offs, ref tlen);
                         break;
                     case 7:
-                        amount_Prop = Converter.ToInt16(bytes, offs, out tlen);
+                        amount_Prop = Converter.ToInt16(bytes, offs, ref tlen);
                         break;
                     case 8:
-                        amount_Prop = Converter.ToUInt16(bytes, offs, out tlen);
+                        amount_Prop = Converter.ToUInt16(bytes, offs, ref tlen);
                         break;
                     case 9:
-                        amount_Prop = Converter.ToByte(bytes, offs, out tlen);
+                        amount_Prop = Converter.ToByte(bytes, offs, ref tlen);
                         break;
                     case 12:
-                        amount_Prop = (int) Converter.ToDouble(bytes, offs, out tlen);
+                        amount_Prop = (int) Converter.ToDouble(bytes, offs, ref tlen);
                         break;
                     case 13:
-                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 14:
-                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 15:
-                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 16:
-                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 17:
-                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 18:
-                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     case 19:
-                        amount_Prop = (int) Converter.ToSingle(bytes, offs, out tlen);
+                        amount_Prop = (int) Converter.ToSingle(bytes, offs, ref tlen);
                         break;
                     case 20:
-                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 21:
-                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 22:
-                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 23:
-                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 24:
-                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 25:
-                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        amount_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     default:
                         amount_Prop = 0;
@@ -1234,67 +1234,67 @@ namespace Torvano.Contracts.Trade
                 switch(_fieldType)
                 {
                     case 3:
-                        summ_Prop = Converter.ToInt32(bytes, offs, out tlen);
+                        summ_Prop = Converter.ToInt32(bytes, offs, ref tlen);
                         break;
                     case 4:
-                        summ_Prop = Converter.ToUInt32(bytes, offs, out tlen);
+                        summ_Prop = Converter.ToUInt32(bytes, offs, ref tlen);
                         break;
                     case 5:
-                        summ_Prop = Converter.ToInt64(bytes, offs, out tlen);
+                        summ_Prop = Converter.ToInt64(bytes, offs, ref tlen);
                         break;
                     case 6:
-                        summ_Prop = (long) Converter.ToUInt64(bytes, offs, out tlen);
+                        summ_Prop = (long) Converter.ToUInt64(bytes, offs, ref tlen);
                         break;
                     case 7:
-                        summ_Prop = Converter.ToInt16(bytes, offs, out tlen);
+                        summ_Prop = Converter.ToInt16(bytes, offs, ref tlen);
                         break;
                     case 8:
-                        summ_Prop = Converter.ToUInt16(bytes, offs, out tlen);
+                        summ_Prop = Converter.ToUInt16(bytes, offs, ref tlen);
                         break;
                     case 9:
-                        summ_Prop = Converter.ToByte(bytes, offs, out tlen);
+                        summ_Prop = Converter.ToByte(bytes, offs, ref tlen);
                         break;
                     case 12:
-                        summ_Prop = (long) Converter.ToDouble(bytes, offs, out tlen);
+                        summ_Prop = (long) Converter.ToDouble(bytes, offs, ref tlen);
                         break;
                     case 13:
-                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 14:
-                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 15:
-                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 16:
-                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 17:
-                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 18:
-                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     case 19:
-                        summ_Prop = (long) Converter.ToSingle(bytes, offs, out tlen);
+                        summ_Prop = (long) Converter.ToSingle(bytes, offs, ref tlen);
                         break;
                     case 20:
-                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 21:
-                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 22:
-                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 23:
-                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 24:
-                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 25:
-                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        summ_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     default:
                         summ_Prop = 0;
@@ -1335,67 +1335,67 @@ namespace Torvano.Contracts.Trade
                 switch(_fieldType)
                 {
                     case 3:
-                        limit_Prop = Converter.ToInt32(bytes, offs, out tlen);
+                        limit_Prop = Converter.ToInt32(bytes, offs, ref tlen);
                         break;
                     case 4:
-                        limit_Prop = Converter.ToUInt32(bytes, offs, out tlen);
+                        limit_Prop = Converter.ToUInt32(bytes, offs, ref tlen);
                         break;
                     case 5:
-                        limit_Prop = Converter.ToInt64(bytes, offs, out tlen);
+                        limit_Prop = Converter.ToInt64(bytes, offs, ref tlen);
                         break;
                     case 6:
-                        limit_Prop = Converter.ToUInt64(bytes, offs, out tlen);
+                        limit_Prop = Converter.ToUInt64(bytes, offs, ref tlen);
                         break;
                     case 7:
-                        limit_Prop = Converter.ToInt16(bytes, offs, out tlen);
+                        limit_Prop = Converter.ToInt16(bytes, offs, ref tlen);
                         break;
                     case 8:
-                        limit_Prop = Converter.ToUInt16(bytes, offs, out tlen);
+                        limit_Prop = Converter.ToUInt16(bytes, offs, ref tlen);
                         break;
                     case 9:
-                        limit_Prop = Converter.ToByte(bytes, offs, out tlen);
+                        limit_Prop = Converter.ToByte(bytes, offs, ref tlen);
                         break;
                     case 12:
-                        limit_Prop = Converter.ToDouble(bytes, offs, out tlen);
+                        limit_Prop = Converter.ToDouble(bytes, offs, ref tlen);
                         break;
                     case 13:
-                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 14:
-                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 15:
-                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 16:
-                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 17:
-                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 18:
-                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     case 19:
-                        limit_Prop = Converter.ToSingle(bytes, offs, out tlen);
+                        limit_Prop = Converter.ToSingle(bytes, offs, ref tlen);
                         break;
                     case 20:
-                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 21:
-                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 22:
-                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 23:
-                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 24:
-                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 25:
-                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        limit_Prop = (double) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     default:
                         limit_Prop = 0;
@@ -1407,21 +1407,21 @@ namespace Torvano.Contracts.Trade
     case 3610:
 			{
                 int tlen = 0;
-                startDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, out tlen));
+                startDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref tlen));
 		        offs += tlen;
 		        break;
 			}
     case 3642:
 			{
                 int tlen = 0;
-                endDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, out tlen));
+                endDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref tlen));
 		        offs += tlen;
 		        break;
 			}
     case 3674:
 			{
                 int tlen = 0;
-                updateTime_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, out tlen));
+                updateTime_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref tlen));
 		        offs += tlen;
 		        break;
 			}
@@ -1451,67 +1451,67 @@ namespace Torvano.Contracts.Trade
                 switch(_fieldType)
                 {
                     case 3:
-                        timeStamp_Prop = Converter.ToInt32(bytes, offs, out tlen);
+                        timeStamp_Prop = Converter.ToInt32(bytes, offs, ref tlen);
                         break;
                     case 4:
-                        timeStamp_Prop = Converter.ToUInt32(bytes, offs, out tlen);
+                        timeStamp_Prop = Converter.ToUInt32(bytes, offs, ref tlen);
                         break;
                     case 5:
-                        timeStamp_Prop = Converter.ToInt64(bytes, offs, out tlen);
+                        timeStamp_Prop = Converter.ToInt64(bytes, offs, ref tlen);
                         break;
                     case 6:
-                        timeStamp_Prop = (long) Converter.ToUInt64(bytes, offs, out tlen);
+                        timeStamp_Prop = (long) Converter.ToUInt64(bytes, offs, ref tlen);
                         break;
                     case 7:
-                        timeStamp_Prop = Converter.ToInt16(bytes, offs, out tlen);
+                        timeStamp_Prop = Converter.ToInt16(bytes, offs, ref tlen);
                         break;
                     case 8:
-                        timeStamp_Prop = Converter.ToUInt16(bytes, offs, out tlen);
+                        timeStamp_Prop = Converter.ToUInt16(bytes, offs, ref tlen);
                         break;
                     case 9:
-                        timeStamp_Prop = Converter.ToByte(bytes, offs, out tlen);
+                        timeStamp_Prop = Converter.ToByte(bytes, offs, ref tlen);
                         break;
                     case 12:
-                        timeStamp_Prop = (long) Converter.ToDouble(bytes, offs, out tlen);
+                        timeStamp_Prop = (long) Converter.ToDouble(bytes, offs, ref tlen);
                         break;
                     case 13:
-                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 14:
-                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 15:
-                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 16:
-                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 17:
-                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 18:
-                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     case 19:
-                        timeStamp_Prop = (long) Converter.ToSingle(bytes, offs, out tlen);
+                        timeStamp_Prop = (long) Converter.ToSingle(bytes, offs, ref tlen);
                         break;
                     case 20:
-                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 21:
-                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 22:
-                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 23:
-                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 24:
-                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 25:
-                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        timeStamp_Prop = (long) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     default:
                         timeStamp_Prop = 0;
@@ -1584,67 +1584,67 @@ namespace Torvano.Contracts.Trade
                 switch(_fieldType)
                 {
                     case 3:
-                        amountRemainder_Prop = Converter.ToInt32(bytes, offs, out tlen);
+                        amountRemainder_Prop = Converter.ToInt32(bytes, offs, ref tlen);
                         break;
                     case 4:
-                        amountRemainder_Prop = Converter.ToUInt32(bytes, offs, out tlen);
+                        amountRemainder_Prop = Converter.ToUInt32(bytes, offs, ref tlen);
                         break;
                     case 5:
-                        amountRemainder_Prop = Converter.ToInt64(bytes, offs, out tlen);
+                        amountRemainder_Prop = Converter.ToInt64(bytes, offs, ref tlen);
                         break;
                     case 6:
-                        amountRemainder_Prop = Converter.ToUInt64(bytes, offs, out tlen);
+                        amountRemainder_Prop = Converter.ToUInt64(bytes, offs, ref tlen);
                         break;
                     case 7:
-                        amountRemainder_Prop = Converter.ToInt16(bytes, offs, out tlen);
+                        amountRemainder_Prop = Converter.ToInt16(bytes, offs, ref tlen);
                         break;
                     case 8:
-                        amountRemainder_Prop = Converter.ToUInt16(bytes, offs, out tlen);
+                        amountRemainder_Prop = Converter.ToUInt16(bytes, offs, ref tlen);
                         break;
                     case 9:
-                        amountRemainder_Prop = Converter.ToByte(bytes, offs, out tlen);
+                        amountRemainder_Prop = Converter.ToByte(bytes, offs, ref tlen);
                         break;
                     case 12:
-                        amountRemainder_Prop = (float) Converter.ToDouble(bytes, offs, out tlen);
+                        amountRemainder_Prop = (float) Converter.ToDouble(bytes, offs, ref tlen);
                         break;
                     case 13:
-                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 14:
-                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 15:
-                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 16:
-                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 17:
-                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 18:
-                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     case 19:
-                        amountRemainder_Prop = Converter.ToSingle(bytes, offs, out tlen);
+                        amountRemainder_Prop = Converter.ToSingle(bytes, offs, ref tlen);
                         break;
                     case 20:
-                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 21:
-                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 22:
-                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 23:
-                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 24:
-                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 25:
-                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        amountRemainder_Prop = (float) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     default:
                         amountRemainder_Prop = 0;
@@ -1679,67 +1679,67 @@ namespace Torvano.Contracts.Trade
                 switch(_fieldType)
                 {
                     case 3:
-                        parentId_Prop = Converter.ToInt32(bytes, offs, out tlen);
+                        parentId_Prop = Converter.ToInt32(bytes, offs, ref tlen);
                         break;
                     case 4:
-                        parentId_Prop = (int) Converter.ToUInt32(bytes, offs, out tlen);
+                        parentId_Prop = (int) Converter.ToUInt32(bytes, offs, ref tlen);
                         break;
                     case 5:
-                        parentId_Prop = (int) Converter.ToInt64(bytes, offs, out tlen);
+                        parentId_Prop = (int) Converter.ToInt64(bytes, offs, ref tlen);
                         break;
                     case 6:
-                        parentId_Prop = (int) Converter.ToUInt64(bytes, offs, out tlen);
+                        parentId_Prop = (int) Converter.ToUInt64(bytes, offs, ref tlen);
                         break;
                     case 7:
-                        parentId_Prop = Converter.ToInt16(bytes, offs, out tlen);
+                        parentId_Prop = Converter.ToInt16(bytes, offs, ref tlen);
                         break;
                     case 8:
-                        parentId_Prop = Converter.ToUInt16(bytes, offs, out tlen);
+                        parentId_Prop = Converter.ToUInt16(bytes, offs, ref tlen);
                         break;
                     case 9:
-                        parentId_Prop = Converter.ToByte(bytes, offs, out tlen);
+                        parentId_Prop = Converter.ToByte(bytes, offs, ref tlen);
                         break;
                     case 12:
-                        parentId_Prop = (int) Converter.ToDouble(bytes, offs, out tlen);
+                        parentId_Prop = (int) Converter.ToDouble(bytes, offs, ref tlen);
                         break;
                     case 13:
-                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 14:
-                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 15:
-                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 16:
-                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 17:
-                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 18:
-                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     case 19:
-                        parentId_Prop = (int) Converter.ToSingle(bytes, offs, out tlen);
+                        parentId_Prop = (int) Converter.ToSingle(bytes, offs, ref tlen);
                         break;
                     case 20:
-                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10m);
+                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10m);
                         break;
                     case 21:
-                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100m);
+                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100m);
                         break;
                     case 22:
-                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000m);
+                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000m);
                         break;
                     case 23:
-                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 10000m);
+                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 10000m);
                         break;
                     case 24:
-                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 100000m);
+                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 100000m);
                         break;
                     case 25:
-                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, out tlen) / 1000000m);
+                        parentId_Prop = (int) ((decimal) Converter.ToInt64(bytes, offs, ref tlen) / 1000000m);
                         break;
                     default:
                         parentId_Prop = 0;
@@ -1751,7 +1751,7 @@ namespace Torvano.Contracts.Trade
     case 3873:
 			{
                 int tlen = 0;
-                int strLen = Converter.ToInt32(bytes, offs, out tlen);
+                int strLen = Converter.ToInt32(bytes, offs, ref tlen);
 		        currencyCode_Prop = Encoding.UTF8.GetString(bytes, offs + tlen, strLen);
 		        offs += tlen + strLen;
 		        break;
@@ -1763,7 +1763,7 @@ namespace Torvano.Contracts.Trade
                 if(ct == 29)
                 {
                     int tlen = 0;
-                    int count = Converter.ToInt32(bytes, offs, out tlen);
+                    int count = Converter.ToInt32(bytes, offs, ref tlen);
                     offs += tlen;
                     var detailsList = new System.Collections.Generic.List<memStruct_AdvancedOrderDetail>(count);
                     for(int i = 0; i < count; i++)
@@ -1784,7 +1784,7 @@ namespace Torvano.Contracts.Trade
     case 3937:
 			{
                 int tlen = 0;
-                int strLen = Converter.ToInt32(bytes, offs, out tlen);
+                int strLen = Converter.ToInt32(bytes, offs, ref tlen);
 		        Username_Prop = Encoding.UTF8.GetString(bytes, offs + tlen, strLen);
 		        offs += tlen + strLen;
 		        break;

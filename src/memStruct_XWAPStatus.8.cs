@@ -4,7 +4,6 @@ using Torvano.Shared.Serialization.Base;
 
 namespace Torvano.Contracts.Trade
 {
-    [StrongTypeEntity(46)]
     public partial class memStruct_XWAPStatus : memStruct_OrderStatusBase, IDataEntity, IMergeable, ICloneable
     {
         #region ICloneable Members
