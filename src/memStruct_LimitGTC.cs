@@ -18,6 +18,40 @@ namespace Torvano.Contracts.Trade
 	{
 		readonly DateTime ENTITY_DATE = new DateTime(2020, 10, 1, 13, 24, 53);		private const string ENTITY_HASH = "7580b47bf3239714eefb85ab497c69d6";		public const int ENTITY_TYPE = (int)DataEntityType.memStruct_LimitGTC_Type;
 		private MergeHint m_MergeHints = MergeHint.Scalar;
+		/// <summary>
+		/// Field ids of the StrongTypeField attributes here and in memStruct_AdvancedOrder, shifted
+		/// above the five type-code bits that ToBytes and FromBytes OR into each tag.
+		/// </summary>
+		private enum DataField : uint
+		{
+			memStruct_LimitGTC_orderType_Field = 1 << 5,
+			memStruct_LimitGTC_executedPrice_Field = 2 << 5,
+			memStruct_LimitGTC_executedAmount_Field = 3 << 5,
+			memStruct_LimitGTC_orderId_Field = 101 << 5,
+			memStruct_AdvancedOrder_orderStatus_Field = 102 << 5,
+			memStruct_AdvancedOrder_branch_Field = 103 << 5,
+			memStruct_AdvancedOrder_account_Field = 104 << 5,
+			memStruct_AdvancedOrder_equityNumber_Field = 105 << 5,
+			memStruct_AdvancedOrder_equityName_Field = 106 << 5,
+			memStruct_AdvancedOrder_direction_Field = 107 << 5,
+			memStruct_AdvancedOrder_amount_Field = 108 << 5,
+			memStruct_AdvancedOrder_summ_Field = 109 << 5,
+			memStruct_AdvancedOrder_bySumm_Field = 110 << 5,
+			memStruct_AdvancedOrder_limit_Field = 111 << 5,
+			memStruct_AdvancedOrder_startDate_Field = 112 << 5,
+			memStruct_AdvancedOrder_endDate_Field = 113 << 5,
+			memStruct_AdvancedOrder_updateTime_Field = 114 << 5,
+			memStruct_AdvancedOrder_timeStamp_Field = 115 << 5,
+			memStruct_AdvancedOrder_sendSMS_Field = 116 << 5,
+			memStruct_AdvancedOrder_advancedOrderType_Field = 117 << 5,
+			memStruct_LimitGTC_ShortConfirmed_Field = 118 << 5,
+			memStruct_AdvancedOrder_amountRemainder_Field = 119 << 5,
+			memStruct_AdvancedOrder_parentId_Field = 120 << 5,
+			memStruct_AdvancedOrder_currencyCode_Field = 121 << 5,
+			memStruct_AdvancedOrder_details_Field = 122 << 5,
+			memStruct_AdvancedOrder_Username_Field = 123 << 5
+		}
+
 
 		/// <summary>
 		/// Set only by FromBytes and read through DeserializedSize. It stays 0 until a successful

@@ -464,6 +464,9 @@ memStruct_OrderStatusBase
 	/// </summary>
 	private byte[] m_DirtyBits = new byte[5];
 	
+	// Wire type code of a raw double: the *_Precision setters pick 12 for an unscaled price.
+	private enum DataTypeCode { Double = 12 }
+
 	/// <exclude/>
 	private int ExecutedPrice_TypeCode = (int)DataTypeCode.Double;
 	/// <exclude/>

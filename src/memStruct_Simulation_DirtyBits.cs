@@ -9,7 +9,7 @@ namespace Torvano.Contracts.Trade
     /// Tracks which fields of one memStruct_Simulation record changed, as bits in a two-byte array,
     /// so 16 flags at most.
     /// </summary>
-    public class memStruct_Simulation_DirtyBits : IDataEntityDirtyBits
+    public class memStruct_Simulation_DirtyBits : IDataEntityDirtyBits, IDirtyMergeable
     {
         public const int ENTITY_TYPE = 17;
         private string m_Key;

@@ -19,7 +19,7 @@ namespace Torvano.Contracts.Trade
     /// <summary>
     /// Change flags for memStruct_TradeValidity in one byte, so at most eight fields are tracked.
     /// </summary>
-    public class memStruct_TradeValidity_DirtyBits : IDataEntityDirtyBits
+    public class memStruct_TradeValidity_DirtyBits : IDataEntityDirtyBits, IDirtyMergeable
     {
         public const int ENTITY_TYPE = 22;
         private string m_Key;

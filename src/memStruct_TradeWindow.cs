@@ -19,7 +19,7 @@ namespace Torvano.Contracts.Trade
     /// <summary>
     /// Change flags for memStruct_TradeWindow in two bytes, room for 16 fields.
     /// </summary>
-    public class memStruct_TradeWindow_DirtyBits : IDataEntityDirtyBits
+    public class memStruct_TradeWindow_DirtyBits : IDataEntityDirtyBits, IDirtyMergeable
     {
         public const int ENTITY_TYPE = 19;
         private string m_Key;

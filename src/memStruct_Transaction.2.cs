@@ -19,7 +19,7 @@ namespace Torvano.Contracts.Trade
     /// <summary>
     /// Change flags for memStruct_Transaction in two bytes, room for 16 fields.
     /// </summary>
-    public class memStruct_Transaction_DirtyBits : IDataEntityDirtyBits
+    public class memStruct_Transaction_DirtyBits : IDataEntityDirtyBits, IDirtyMergeable
     {
         public const int ENTITY_TYPE = 21;
         private string m_Key;
