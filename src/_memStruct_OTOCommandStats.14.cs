@@ -11,7 +11,7 @@ namespace Torvano.Contracts.Trade
         }
     }
     
-    public class _memStruct_OTOCommandStats_DirtyBits : IDataEntityDirtyBits
+    public class _memStruct_OTOCommandStats_DirtyBits : IDataEntityDirtyBits, IDirtyMergeable
     {
         public const int ENTITY_TYPE = 51;
         string m_Key;

@@ -5,6 +5,13 @@ namespace Torvano.Contracts.Trade
 {
     public partial class _memStruct_OTOCommandStats : IDataEntity, IMergeable, ICloneable
     {
+        // Type codes of the precision switches below, in the order every other switch of this class uses:
+        // raw double 12, unscaled Int64 5, then Int64 scaled by 10 to 1000000 as 13 to 18.
+        private static class FullTypeCode
+        {
+            public const int Single = 12, Double = 5, Decimal = 13, Decimal1 = 14, Decimal2 = 15, Decimal3 = 16, Decimal4 = 17, Decimal5 = 18;
+        }
+
         #region SellLimit3 - 0-0-3 - 
 
 

@@ -67,7 +67,7 @@ namespace Torvano.Contracts.Trade
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(64 | this.BaseRate_TypeCode)));
                     // A precision below 1 means no scaling: the value goes out in its native form
                     // instead of as an Int64, under the same tag.
-                    if (this.BaseRate_precision >= 1)
+                    if ((int)this.BaseRate_precision >= 1)
                     {
                         // Scales by the precision multiplier and adds 0.5 away from zero before
                         // the Int64 cast, which truncates toward zero, so the result rounds half
@@ -76,7 +76,7 @@ namespace Torvano.Contracts.Trade
                         // is written as -12346. The scaled value must fit in Int64, because in an
                         // unchecked context an out-of-range double-to-long cast gives an
                         // unspecified value instead of throwing.
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.BaseRate * this.BaseRate_precision + ((this.BaseRate < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.BaseRate * (int)this.BaseRate_precision + ((this.BaseRate < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -88,9 +88,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x0] & (Byte)0x04) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(96 | this.Rate_TypeCode)));
-                    if (this.Rate_precision >= 1)
+                    if ((int)this.Rate_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.Rate * this.Rate_precision + ((this.Rate < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.Rate * (int)this.Rate_precision + ((this.Rate < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -189,9 +189,9 @@ namespace Torvano.Contracts.Trade
                     // Same scaling and rounding as BaseRate, using this field's own precision and
                     // type code.
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(448 | this.BuyLimit1_TypeCode)));
-                    if (this.BuyLimit1_precision >= 1)
+                    if ((int)this.BuyLimit1_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.BuyLimit1 * this.BuyLimit1_precision + ((this.BuyLimit1 < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.BuyLimit1 * (int)this.BuyLimit1_precision + ((this.BuyLimit1 < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -213,9 +213,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x2] & (Byte)0x01) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(480 | this.BuyLimit2_TypeCode)));
-                    if (this.BuyLimit2_precision >= 1)
+                    if ((int)this.BuyLimit2_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.BuyLimit2 * this.BuyLimit2_precision + ((this.BuyLimit2 < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.BuyLimit2 * (int)this.BuyLimit2_precision + ((this.BuyLimit2 < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -227,9 +227,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x2] & (Byte)0x02) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(512 | this.BuyLimit3_TypeCode)));
-                    if (this.BuyLimit3_precision >= 1)
+                    if ((int)this.BuyLimit3_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.BuyLimit3 * this.BuyLimit3_precision + ((this.BuyLimit3 < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.BuyLimit3 * (int)this.BuyLimit3_precision + ((this.BuyLimit3 < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -241,9 +241,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x2] & (Byte)0x04) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(544 | this.BuyLimit4_TypeCode)));
-                    if (this.BuyLimit4_precision >= 1)
+                    if ((int)this.BuyLimit4_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.BuyLimit4 * this.BuyLimit4_precision + ((this.BuyLimit4 < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.BuyLimit4 * (int)this.BuyLimit4_precision + ((this.BuyLimit4 < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -255,9 +255,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x2] & (Byte)0x08) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(576 | this.BuyLimit5_TypeCode)));
-                    if (this.BuyLimit5_precision >= 1)
+                    if ((int)this.BuyLimit5_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.BuyLimit5 * this.BuyLimit5_precision + ((this.BuyLimit5 < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.BuyLimit5 * (int)this.BuyLimit5_precision + ((this.BuyLimit5 < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -269,9 +269,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x2] & (Byte)0x10) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(608 | this.SellLimit1_TypeCode)));
-                    if (this.SellLimit1_precision >= 1)
+                    if ((int)this.SellLimit1_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.SellLimit1 * this.SellLimit1_precision + ((this.SellLimit1 < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.SellLimit1 * (int)this.SellLimit1_precision + ((this.SellLimit1 < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -283,9 +283,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x2] & (Byte)0x20) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(640 | this.SellLimit2_TypeCode)));
-                    if (this.SellLimit2_precision >= 1)
+                    if ((int)this.SellLimit2_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.SellLimit2 * this.SellLimit2_precision + ((this.SellLimit2 < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.SellLimit2 * (int)this.SellLimit2_precision + ((this.SellLimit2 < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -297,9 +297,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x2] & (Byte)0x40) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(672 | this.SellLimit3_TypeCode)));
-                    if (this.SellLimit3_precision >= 1)
+                    if ((int)this.SellLimit3_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.SellLimit3 * this.SellLimit3_precision + ((this.SellLimit3 < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.SellLimit3 * (int)this.SellLimit3_precision + ((this.SellLimit3 < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -321,9 +321,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x3] & (Byte)0x01) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(704 | this.SellLimit4_TypeCode)));
-                    if (this.SellLimit4_precision >= 1)
+                    if ((int)this.SellLimit4_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.SellLimit4 * this.SellLimit4_precision + ((this.SellLimit4 < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.SellLimit4 * (int)this.SellLimit4_precision + ((this.SellLimit4 < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -335,9 +335,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x3] & (Byte)0x02) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(736 | this.SellLimit5_TypeCode)));
-                    if (this.SellLimit5_precision >= 1)
+                    if ((int)this.SellLimit5_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.SellLimit5 * this.SellLimit5_precision + ((this.SellLimit5 < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.SellLimit5 * (int)this.SellLimit5_precision + ((this.SellLimit5 < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -349,9 +349,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x3] & (Byte)0x04) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(768 | this.Limit_TypeCode)));
-                    if (this.Limit_precision >= 1)
+                    if ((int)this.Limit_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.Limit * this.Limit_precision + ((this.Limit < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.Limit * (int)this.Limit_precision + ((this.Limit < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -377,9 +377,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x3] & (Byte)0x20) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(864 | this.BookLimit_TypeCode)));
-                    if (this.BookLimit_precision >= 1)
+                    if ((int)this.BookLimit_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.BookLimit * this.BookLimit_precision + ((this.BookLimit < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.BookLimit * (int)this.BookLimit_precision + ((this.BookLimit < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -391,9 +391,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x3] & (Byte)0x40) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(896 | this.BookAmount_TypeCode)));
-                    if (this.BookAmount_precision >= 1)
+                    if ((int)this.BookAmount_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.BookAmount * this.BookAmount_precision + ((this.BookAmount < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.BookAmount * (int)this.BookAmount_precision + ((this.BookAmount < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -415,9 +415,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x4] & (Byte)0x01) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(928 | this.OffloadBookLimit_TypeCode)));
-                    if (this.OffloadBookLimit_precision >= 1)
+                    if ((int)this.OffloadBookLimit_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.OffloadBookLimit * this.OffloadBookLimit_precision + ((this.OffloadBookLimit < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.OffloadBookLimit * (int)this.OffloadBookLimit_precision + ((this.OffloadBookLimit < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -464,9 +464,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x4] & (Byte)0x40) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(1376 | this.OffloadExecutedPrice_TypeCode)));
-                    if (this.OffloadExecutedPrice_precision >= 1)
+                    if ((int)this.OffloadExecutedPrice_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.OffloadExecutedPrice * this.OffloadExecutedPrice_precision + ((this.OffloadExecutedPrice < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.OffloadExecutedPrice * (int)this.OffloadExecutedPrice_precision + ((this.OffloadExecutedPrice < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -495,9 +495,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x5] & (Byte)0x02) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(1440 | this.StopLossTrigger_TypeCode)));
-                    if (this.StopLossTrigger_precision >= 1)
+                    if ((int)this.StopLossTrigger_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.StopLossTrigger * this.StopLossTrigger_precision + ((this.StopLossTrigger < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.StopLossTrigger * (int)this.StopLossTrigger_precision + ((this.StopLossTrigger < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -509,9 +509,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x5] & (Byte)0x04) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(1472 | this.StopLossLimit_TypeCode)));
-                    if (this.StopLossLimit_precision >= 1)
+                    if ((int)this.StopLossLimit_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.StopLossLimit * this.StopLossLimit_precision + ((this.StopLossLimit < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.StopLossLimit * (int)this.StopLossLimit_precision + ((this.StopLossLimit < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -523,9 +523,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x5] & (Byte)0x08) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(1504 | this.TakeProfitTrigger_TypeCode)));
-                    if (this.TakeProfitTrigger_precision >= 1)
+                    if ((int)this.TakeProfitTrigger_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.TakeProfitTrigger * this.TakeProfitTrigger_precision + ((this.TakeProfitTrigger < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.TakeProfitTrigger * (int)this.TakeProfitTrigger_precision + ((this.TakeProfitTrigger < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -537,9 +537,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x5] & (Byte)0x10) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(1536 | this.TakeProfitLimit_TypeCode)));
-                    if (this.TakeProfitLimit_precision >= 1)
+                    if ((int)this.TakeProfitLimit_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.TakeProfitLimit * this.TakeProfitLimit_precision + ((this.TakeProfitLimit < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.TakeProfitLimit * (int)this.TakeProfitLimit_precision + ((this.TakeProfitLimit < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -650,9 +650,9 @@ namespace Torvano.Contracts.Trade
                 if ((this.m_DirtyBits[0x7] & (Byte)0x01) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)(1856 | this.ExecutedPrice_TypeCode)));
-                    if (this.ExecutedPrice_precision >= 1)
+                    if ((int)this.ExecutedPrice_precision >= 1)
                     {
-                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.ExecutedPrice * this.ExecutedPrice_precision + ((this.ExecutedPrice < 0) ? -0.5 : 0.5))));
+                        entityMarkup.AddRange(Converter.GetBytes((Int64)(this.ExecutedPrice * (int)this.ExecutedPrice_precision + ((this.ExecutedPrice < 0) ? -0.5 : 0.5))));
                     }
                     else
                     {

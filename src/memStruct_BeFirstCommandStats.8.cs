@@ -60,14 +60,14 @@ namespace Torvano.Contracts.Trade
                     // fixed-point value, rounding half away from zero. For example, 1.23456 with
                     // precision 10000 gives 12345.6 + 0.5, which truncates to 12346. A value of
                     // -1.5 with precision 1 gives -2. Otherwise the raw double is written.
-                    if (BaseRate_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(BaseRate * BaseRate_precision + (BaseRate < 0 ? -0.5 : +0.5)))); }
+                    if ((int)BaseRate_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(BaseRate * (int)BaseRate_precision + (BaseRate < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(BaseRate)); }
                 }
 
                 if ((m_DirtyBits[0] & 4) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(96 | Rate_TypeCode)));
-                    if (Rate_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(Rate * Rate_precision + (Rate < 0 ? -0.5 : +0.5)))); }
+                    if ((int)Rate_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(Rate * (int)Rate_precision + (Rate < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(Rate)); }
                 }
 
@@ -154,7 +154,7 @@ namespace Torvano.Contracts.Trade
                     // This tag base is 448, which is 14 * 32. The pattern continues through every
                     // scaled field that follows.
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(448 | BuyLimit1_TypeCode)));
-                    if (BuyLimit1_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(BuyLimit1 * BuyLimit1_precision + (BuyLimit1 < 0 ? -0.5 : +0.5)))); }
+                    if ((int)BuyLimit1_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(BuyLimit1 * (int)BuyLimit1_precision + (BuyLimit1 < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(BuyLimit1)); }
                 }
 
@@ -174,49 +174,49 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[2] & 1) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(480 | BuyLimit2_TypeCode)));
-                    if (BuyLimit2_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(BuyLimit2 * BuyLimit2_precision + (BuyLimit2 < 0 ? -0.5 : +0.5)))); }
+                    if ((int)BuyLimit2_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(BuyLimit2 * (int)BuyLimit2_precision + (BuyLimit2 < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(BuyLimit2)); }
                 }
 
                 if ((m_DirtyBits[2] & 2) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(512 | BuyLimit3_TypeCode)));
-                    if (BuyLimit3_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(BuyLimit3 * BuyLimit3_precision + (BuyLimit3 < 0 ? -0.5 : +0.5)))); }
+                    if ((int)BuyLimit3_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(BuyLimit3 * (int)BuyLimit3_precision + (BuyLimit3 < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(BuyLimit3)); }
                 }
 
                 if ((m_DirtyBits[2] & 4) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(544 | BuyLimit4_TypeCode)));
-                    if (BuyLimit4_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(BuyLimit4 * BuyLimit4_precision + (BuyLimit4 < 0 ? -0.5 : +0.5)))); }
+                    if ((int)BuyLimit4_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(BuyLimit4 * (int)BuyLimit4_precision + (BuyLimit4 < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(BuyLimit4)); }
                 }
 
                 if ((m_DirtyBits[2] & 8) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(576 | BuyLimit5_TypeCode)));
-                    if (BuyLimit5_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(BuyLimit5 * BuyLimit5_precision + (BuyLimit5 < 0 ? -0.5 : +0.5)))); }
+                    if ((int)BuyLimit5_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(BuyLimit5 * (int)BuyLimit5_precision + (BuyLimit5 < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(BuyLimit5)); }
                 }
 
                 if ((m_DirtyBits[2] & 16) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(608 | SellLimit1_TypeCode)));
-                    if (SellLimit1_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(SellLimit1 * SellLimit1_precision + (SellLimit1 < 0 ? -0.5 : +0.5)))); }
+                    if ((int)SellLimit1_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(SellLimit1 * (int)SellLimit1_precision + (SellLimit1 < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(SellLimit1)); }
                 }
 
                 if ((m_DirtyBits[2] & 32) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(640 | SellLimit2_TypeCode)));
-                    if (SellLimit2_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(SellLimit2 * SellLimit2_precision + (SellLimit2 < 0 ? -0.5 : +0.5)))); }
+                    if ((int)SellLimit2_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(SellLimit2 * (int)SellLimit2_precision + (SellLimit2 < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(SellLimit2)); }
                 }
 
                 if ((m_DirtyBits[2] & 64) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(672 | SellLimit3_TypeCode)));
-                    if (SellLimit3_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(SellLimit3 * SellLimit3_precision + (SellLimit3 < 0 ? -0.5 : +0.5)))); }
+                    if ((int)SellLimit3_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(SellLimit3 * (int)SellLimit3_precision + (SellLimit3 < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(SellLimit3)); }
                 }
 
@@ -236,28 +236,28 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & 1) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(704 | SellLimit4_TypeCode)));
-                    if (SellLimit4_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(SellLimit4 * SellLimit4_precision + (SellLimit4 < 0 ? -0.5 : +0.5)))); }
+                    if ((int)SellLimit4_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(SellLimit4 * (int)SellLimit4_precision + (SellLimit4 < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(SellLimit4)); }
                 }
 
                 if ((m_DirtyBits[3] & 2) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(736 | SellLimit5_TypeCode)));
-                    if (SellLimit5_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(SellLimit5 * SellLimit5_precision + (SellLimit5 < 0 ? -0.5 : +0.5)))); }
+                    if ((int)SellLimit5_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(SellLimit5 * (int)SellLimit5_precision + (SellLimit5 < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(SellLimit5)); }
                 }
 
                 if ((m_DirtyBits[3] & 4) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(768 | UpperLimit_TypeCode)));
-                    if (UpperLimit_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(UpperLimit * UpperLimit_precision + (UpperLimit < 0 ? -0.5 : +0.5)))); }
+                    if ((int)UpperLimit_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(UpperLimit * (int)UpperLimit_precision + (UpperLimit < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(UpperLimit)); }
                 }
 
                 if ((m_DirtyBits[3] & 8) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(800 | LowerLimit_TypeCode)));
-                    if (LowerLimit_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(LowerLimit * LowerLimit_precision + (LowerLimit < 0 ? -0.5 : +0.5)))); }
+                    if ((int)LowerLimit_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(LowerLimit * (int)LowerLimit_precision + (LowerLimit < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(LowerLimit)); }
                 }
 
@@ -276,7 +276,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & 64) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(896 | BookLimit_TypeCode)));
-                    if (BookLimit_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(BookLimit * BookLimit_precision + (BookLimit < 0 ? -0.5 : +0.5)))); }
+                    if ((int)BookLimit_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(BookLimit * (int)BookLimit_precision + (BookLimit < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(BookLimit)); }
                 }
 
@@ -296,7 +296,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[4] & 1) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(928 | BookAmount_TypeCode)));
-                    if (BookAmount_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(BookAmount * BookAmount_precision + (BookAmount < 0 ? -0.5 : +0.5)))); }
+                    if ((int)BookAmount_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(BookAmount * (int)BookAmount_precision + (BookAmount < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(BookAmount)); }
                 }
 
@@ -373,14 +373,14 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[5] & 8) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(1248 | MaxOrderSizeRandomPercent_TypeCode)));
-                    if (MaxOrderSizeRandomPercent_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(MaxOrderSizeRandomPercent * MaxOrderSizeRandomPercent_precision + (MaxOrderSizeRandomPercent < 0 ? -0.5 : +0.5)))); }
+                    if ((int)MaxOrderSizeRandomPercent_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(MaxOrderSizeRandomPercent * (int)MaxOrderSizeRandomPercent_precision + (MaxOrderSizeRandomPercent < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(MaxOrderSizeRandomPercent)); }
                 }
 
                 if ((m_DirtyBits[5] & 16) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(1280 | MaxOrderSizeRenewPercent_TypeCode)));
-                    if (MaxOrderSizeRenewPercent_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(MaxOrderSizeRenewPercent * MaxOrderSizeRenewPercent_precision + (MaxOrderSizeRenewPercent < 0 ? -0.5 : +0.5)))); }
+                    if ((int)MaxOrderSizeRenewPercent_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(MaxOrderSizeRenewPercent * (int)MaxOrderSizeRenewPercent_precision + (MaxOrderSizeRenewPercent < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(MaxOrderSizeRenewPercent)); }
                 }
 
@@ -412,7 +412,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[6] & 1) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(1376 | OvertakePercent_TypeCode)));
-                    if (OvertakePercent_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(OvertakePercent * OvertakePercent_precision + (OvertakePercent < 0 ? -0.5 : +0.5)))); }
+                    if ((int)OvertakePercent_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(OvertakePercent * (int)OvertakePercent_precision + (OvertakePercent < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(OvertakePercent)); }
                 }
 
@@ -528,7 +528,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[8] & 1) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(1824 | ExecutedPrice_TypeCode)));
-                    if (ExecutedPrice_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(ExecutedPrice * ExecutedPrice_precision + (ExecutedPrice < 0 ? -0.5 : +0.5)))); }
+                    if ((int)ExecutedPrice_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(ExecutedPrice * (int)ExecutedPrice_precision + (ExecutedPrice < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(ExecutedPrice)); }
                 }
 
@@ -541,7 +541,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[8] & 4) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(1888 | MarketVWAP_TypeCode)));
-                    if (MarketVWAP_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(MarketVWAP * MarketVWAP_precision + (MarketVWAP < 0 ? -0.5 : +0.5)))); }
+                    if ((int)MarketVWAP_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(MarketVWAP * (int)MarketVWAP_precision + (MarketVWAP < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(MarketVWAP)); }
                 }
 
@@ -566,7 +566,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[8] & 64) != 0)
                 {
                     memberBytes.AddRange(Converter.GetBytes((UInt32)(2016 | MarketVWAPBounded_TypeCode)));
-                    if (MarketVWAPBounded_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(MarketVWAPBounded * MarketVWAPBounded_precision + (MarketVWAPBounded < 0 ? -0.5 : +0.5)))); }
+                    if ((int)MarketVWAPBounded_precision >= 1) { memberBytes.AddRange(Converter.GetBytes((Int64)(MarketVWAPBounded * (int)MarketVWAPBounded_precision + (MarketVWAPBounded < 0 ? -0.5 : +0.5)))); }
                     else { memberBytes.AddRange(Converter.GetBytes(MarketVWAPBounded)); }
                 }
 

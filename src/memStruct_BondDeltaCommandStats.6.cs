@@ -4,6 +4,268 @@ using Torvano.Shared.Serialization.Base;
 namespace Torvano.Contracts.Trade {
 public partial class memStruct_BondDeltaCommandStats : IDataEntity, IMergeable, ICloneable
 {
+	public void EquityNum_Set(string EquityNum_new){
+		EquityNum = EquityNum_new;
+		m_DirtyBits[0]|=0x80;
+		m_DirtyBits[1]|=0x80;
+		m_DirtyBits[2]|=0x80;
+		m_DirtyBits[3]|=0x80;
+		m_DirtyBits[4]|=0x80;
+		m_DirtyBits[5]|=0x80;
+		m_DirtyBits[6]|=0x08;
+	}
+
+	public bool EquityNum_EqualsObj(object EquityNum_value){
+		return EquityNum == (string)EquityNum_value;
+	}
+
+	public void EquityNum_ClearDirty(){
+		m_DirtyBits[6]=(byte) (m_DirtyBits[6]&~0x08);
+		if (m_DirtyBits[6]==0) {m_DirtyBits[5]=(byte) (m_DirtyBits[5]&~0x80);}
+		if (m_DirtyBits[5]==0) {m_DirtyBits[4]=(byte) (m_DirtyBits[4]&~0x80);}
+		if (m_DirtyBits[4]==0) {m_DirtyBits[3]=(byte) (m_DirtyBits[3]&~0x80);}
+		if (m_DirtyBits[3]==0) {m_DirtyBits[2]=(byte) (m_DirtyBits[2]&~0x80);}
+		if (m_DirtyBits[2]==0) {m_DirtyBits[1]=(byte) (m_DirtyBits[1]&~0x80);}
+		if (m_DirtyBits[1]==0) {m_DirtyBits[0]=(byte) (m_DirtyBits[0]&~0x80);}
+	}
+
+	public void Spread_Set(double Spread_new){
+		Spread = Spread_new;
+		m_DirtyBits[0]|=0x80;
+		m_DirtyBits[1]|=0x80;
+		m_DirtyBits[2]|=0x80;
+		m_DirtyBits[3]|=0x80;
+		m_DirtyBits[4]|=0x80;
+		m_DirtyBits[5]|=0x80;
+		m_DirtyBits[6]|=0x10;
+	}
+
+	public bool Spread_EqualsObj(object Spread_value){
+		return Spread == (double)Spread_value;
+	}
+
+	public void Spread_ClearDirty(){
+		m_DirtyBits[6]=(byte) (m_DirtyBits[6]&~0x10);
+		if (m_DirtyBits[6]==0) {m_DirtyBits[5]=(byte) (m_DirtyBits[5]&~0x80);}
+		if (m_DirtyBits[5]==0) {m_DirtyBits[4]=(byte) (m_DirtyBits[4]&~0x80);}
+		if (m_DirtyBits[4]==0) {m_DirtyBits[3]=(byte) (m_DirtyBits[3]&~0x80);}
+		if (m_DirtyBits[3]==0) {m_DirtyBits[2]=(byte) (m_DirtyBits[2]&~0x80);}
+		if (m_DirtyBits[2]==0) {m_DirtyBits[1]=(byte) (m_DirtyBits[1]&~0x80);}
+		if (m_DirtyBits[1]==0) {m_DirtyBits[0]=(byte) (m_DirtyBits[0]&~0x80);}
+	}
+
+	public void MaxOrderSize_Set(long MaxOrderSize_new){
+		MaxOrderSize = MaxOrderSize_new;
+		m_DirtyBits[0]|=0x80;
+		m_DirtyBits[1]|=0x80;
+		m_DirtyBits[2]|=0x80;
+		m_DirtyBits[3]|=0x80;
+		m_DirtyBits[4]|=0x80;
+		m_DirtyBits[5]|=0x80;
+		m_DirtyBits[6]|=0x20;
+	}
+
+	public bool MaxOrderSize_EqualsObj(object MaxOrderSize_value){
+		return MaxOrderSize == (long)MaxOrderSize_value;
+	}
+
+	public void MaxOrderSize_ClearDirty(){
+		m_DirtyBits[6]=(byte) (m_DirtyBits[6]&~0x20);
+		if (m_DirtyBits[6]==0) {m_DirtyBits[5]=(byte) (m_DirtyBits[5]&~0x80);}
+		if (m_DirtyBits[5]==0) {m_DirtyBits[4]=(byte) (m_DirtyBits[4]&~0x80);}
+		if (m_DirtyBits[4]==0) {m_DirtyBits[3]=(byte) (m_DirtyBits[3]&~0x80);}
+		if (m_DirtyBits[3]==0) {m_DirtyBits[2]=(byte) (m_DirtyBits[2]&~0x80);}
+		if (m_DirtyBits[2]==0) {m_DirtyBits[1]=(byte) (m_DirtyBits[1]&~0x80);}
+		if (m_DirtyBits[1]==0) {m_DirtyBits[0]=(byte) (m_DirtyBits[0]&~0x80);}
+	}
+
+	public void YieldDeltaByDuration_Set(double YieldDeltaByDuration_new){
+		YieldDeltaByDuration = YieldDeltaByDuration_new;
+		m_DirtyBits[0]|=0x80;
+		m_DirtyBits[1]|=0x80;
+		m_DirtyBits[2]|=0x80;
+		m_DirtyBits[3]|=0x80;
+		m_DirtyBits[4]|=0x80;
+		m_DirtyBits[5]|=0x80;
+		m_DirtyBits[6]|=0x40;
+	}
+
+	public bool YieldDeltaByDuration_EqualsObj(object YieldDeltaByDuration_value){
+		return YieldDeltaByDuration == (double)YieldDeltaByDuration_value;
+	}
+
+	public void YieldDeltaByDuration_ClearDirty(){
+		m_DirtyBits[6]=(byte) (m_DirtyBits[6]&~0x40);
+		if (m_DirtyBits[6]==0) {m_DirtyBits[5]=(byte) (m_DirtyBits[5]&~0x80);}
+		if (m_DirtyBits[5]==0) {m_DirtyBits[4]=(byte) (m_DirtyBits[4]&~0x80);}
+		if (m_DirtyBits[4]==0) {m_DirtyBits[3]=(byte) (m_DirtyBits[3]&~0x80);}
+		if (m_DirtyBits[3]==0) {m_DirtyBits[2]=(byte) (m_DirtyBits[2]&~0x80);}
+		if (m_DirtyBits[2]==0) {m_DirtyBits[1]=(byte) (m_DirtyBits[1]&~0x80);}
+		if (m_DirtyBits[1]==0) {m_DirtyBits[0]=(byte) (m_DirtyBits[0]&~0x80);}
+	}
+
+	public void Status_Set(AdvOrderStatus Status_new){
+		Status = Status_new;
+		m_DirtyBits[0]|=0x80;
+		m_DirtyBits[1]|=0x80;
+		m_DirtyBits[2]|=0x80;
+		m_DirtyBits[3]|=0x80;
+		m_DirtyBits[4]|=0x80;
+		m_DirtyBits[5]|=0x80;
+		m_DirtyBits[6]|=0x80;
+		m_DirtyBits[7]|=0x01;
+	}
+
+	public bool Status_EqualsObj(object Status_value){
+		return Status == (AdvOrderStatus)Status_value;
+	}
+
+	public void Status_ClearDirty(){
+		m_DirtyBits[7]=(byte) (m_DirtyBits[7]&~0x01);
+		if (m_DirtyBits[7]==0) {m_DirtyBits[6]=(byte) (m_DirtyBits[6]&~0x80);}
+		if (m_DirtyBits[6]==0) {m_DirtyBits[5]=(byte) (m_DirtyBits[5]&~0x80);}
+		if (m_DirtyBits[5]==0) {m_DirtyBits[4]=(byte) (m_DirtyBits[4]&~0x80);}
+		if (m_DirtyBits[4]==0) {m_DirtyBits[3]=(byte) (m_DirtyBits[3]&~0x80);}
+		if (m_DirtyBits[3]==0) {m_DirtyBits[2]=(byte) (m_DirtyBits[2]&~0x80);}
+		if (m_DirtyBits[2]==0) {m_DirtyBits[1]=(byte) (m_DirtyBits[1]&~0x80);}
+		if (m_DirtyBits[1]==0) {m_DirtyBits[0]=(byte) (m_DirtyBits[0]&~0x80);}
+	}
+
+	public void StartDate_Set(DateTime StartDate_new){
+		StartDate = StartDate_new;
+		m_DirtyBits[0]|=0x80;
+		m_DirtyBits[1]|=0x80;
+		m_DirtyBits[2]|=0x80;
+		m_DirtyBits[3]|=0x80;
+		m_DirtyBits[4]|=0x80;
+		m_DirtyBits[5]|=0x80;
+		m_DirtyBits[6]|=0x80;
+		m_DirtyBits[7]|=0x02;
+	}
+
+	public bool StartDate_EqualsObj(object StartDate_value){
+		return StartDate == (DateTime)StartDate_value;
+	}
+
+	public void StartDate_ClearDirty(){
+		m_DirtyBits[7]=(byte) (m_DirtyBits[7]&~0x02);
+		if (m_DirtyBits[7]==0) {m_DirtyBits[6]=(byte) (m_DirtyBits[6]&~0x80);}
+		if (m_DirtyBits[6]==0) {m_DirtyBits[5]=(byte) (m_DirtyBits[5]&~0x80);}
+		if (m_DirtyBits[5]==0) {m_DirtyBits[4]=(byte) (m_DirtyBits[4]&~0x80);}
+		if (m_DirtyBits[4]==0) {m_DirtyBits[3]=(byte) (m_DirtyBits[3]&~0x80);}
+		if (m_DirtyBits[3]==0) {m_DirtyBits[2]=(byte) (m_DirtyBits[2]&~0x80);}
+		if (m_DirtyBits[2]==0) {m_DirtyBits[1]=(byte) (m_DirtyBits[1]&~0x80);}
+		if (m_DirtyBits[1]==0) {m_DirtyBits[0]=(byte) (m_DirtyBits[0]&~0x80);}
+	}
+
+	public void EndDate_Set(DateTime EndDate_new){
+		EndDate = EndDate_new;
+		m_DirtyBits[0]|=0x80;
+		m_DirtyBits[1]|=0x80;
+		m_DirtyBits[2]|=0x80;
+		m_DirtyBits[3]|=0x80;
+		m_DirtyBits[4]|=0x80;
+		m_DirtyBits[5]|=0x80;
+		m_DirtyBits[6]|=0x80;
+		m_DirtyBits[7]|=0x04;
+	}
+
+	public bool EndDate_EqualsObj(object EndDate_value){
+		return EndDate == (DateTime)EndDate_value;
+	}
+
+	public void EndDate_ClearDirty(){
+		m_DirtyBits[7]=(byte) (m_DirtyBits[7]&~0x04);
+		if (m_DirtyBits[7]==0) {m_DirtyBits[6]=(byte) (m_DirtyBits[6]&~0x80);}
+		if (m_DirtyBits[6]==0) {m_DirtyBits[5]=(byte) (m_DirtyBits[5]&~0x80);}
+		if (m_DirtyBits[5]==0) {m_DirtyBits[4]=(byte) (m_DirtyBits[4]&~0x80);}
+		if (m_DirtyBits[4]==0) {m_DirtyBits[3]=(byte) (m_DirtyBits[3]&~0x80);}
+		if (m_DirtyBits[3]==0) {m_DirtyBits[2]=(byte) (m_DirtyBits[2]&~0x80);}
+		if (m_DirtyBits[2]==0) {m_DirtyBits[1]=(byte) (m_DirtyBits[1]&~0x80);}
+		if (m_DirtyBits[1]==0) {m_DirtyBits[0]=(byte) (m_DirtyBits[0]&~0x80);}
+	}
+
+	public void BySumm_Set(bool BySumm_new){
+		BySumm = BySumm_new;
+		m_DirtyBits[0]|=0x80;
+		m_DirtyBits[1]|=0x80;
+		m_DirtyBits[2]|=0x80;
+		m_DirtyBits[3]|=0x80;
+		m_DirtyBits[4]|=0x80;
+		m_DirtyBits[5]|=0x80;
+		m_DirtyBits[6]|=0x80;
+		m_DirtyBits[7]|=0x08;
+	}
+
+	public bool BySumm_EqualsObj(object BySumm_value){
+		return BySumm == (bool)BySumm_value;
+	}
+
+	public void BySumm_ClearDirty(){
+		m_DirtyBits[7]=(byte) (m_DirtyBits[7]&~0x08);
+		if (m_DirtyBits[7]==0) {m_DirtyBits[6]=(byte) (m_DirtyBits[6]&~0x80);}
+		if (m_DirtyBits[6]==0) {m_DirtyBits[5]=(byte) (m_DirtyBits[5]&~0x80);}
+		if (m_DirtyBits[5]==0) {m_DirtyBits[4]=(byte) (m_DirtyBits[4]&~0x80);}
+		if (m_DirtyBits[4]==0) {m_DirtyBits[3]=(byte) (m_DirtyBits[3]&~0x80);}
+		if (m_DirtyBits[3]==0) {m_DirtyBits[2]=(byte) (m_DirtyBits[2]&~0x80);}
+		if (m_DirtyBits[2]==0) {m_DirtyBits[1]=(byte) (m_DirtyBits[1]&~0x80);}
+		if (m_DirtyBits[1]==0) {m_DirtyBits[0]=(byte) (m_DirtyBits[0]&~0x80);}
+	}
+
+	public void Summ_Set(long Summ_new){
+		Summ = Summ_new;
+		m_DirtyBits[0]|=0x80;
+		m_DirtyBits[1]|=0x80;
+		m_DirtyBits[2]|=0x80;
+		m_DirtyBits[3]|=0x80;
+		m_DirtyBits[4]|=0x80;
+		m_DirtyBits[5]|=0x80;
+		m_DirtyBits[6]|=0x80;
+		m_DirtyBits[7]|=0x10;
+	}
+
+	public bool Summ_EqualsObj(object Summ_value){
+		return Summ == (long)Summ_value;
+	}
+
+	public void Summ_ClearDirty(){
+		m_DirtyBits[7]=(byte) (m_DirtyBits[7]&~0x10);
+		if (m_DirtyBits[7]==0) {m_DirtyBits[6]=(byte) (m_DirtyBits[6]&~0x80);}
+		if (m_DirtyBits[6]==0) {m_DirtyBits[5]=(byte) (m_DirtyBits[5]&~0x80);}
+		if (m_DirtyBits[5]==0) {m_DirtyBits[4]=(byte) (m_DirtyBits[4]&~0x80);}
+		if (m_DirtyBits[4]==0) {m_DirtyBits[3]=(byte) (m_DirtyBits[3]&~0x80);}
+		if (m_DirtyBits[3]==0) {m_DirtyBits[2]=(byte) (m_DirtyBits[2]&~0x80);}
+		if (m_DirtyBits[2]==0) {m_DirtyBits[1]=(byte) (m_DirtyBits[1]&~0x80);}
+		if (m_DirtyBits[1]==0) {m_DirtyBits[0]=(byte) (m_DirtyBits[0]&~0x80);}
+	}
+
+	public void RemainingSumm_Set(long RemainingSumm_new){
+		RemainingSumm = RemainingSumm_new;
+		m_DirtyBits[0]|=0x80;
+		m_DirtyBits[1]|=0x80;
+		m_DirtyBits[2]|=0x80;
+		m_DirtyBits[3]|=0x80;
+		m_DirtyBits[4]|=0x80;
+		m_DirtyBits[5]|=0x80;
+		m_DirtyBits[6]|=0x80;
+		m_DirtyBits[7]|=0x20;
+	}
+
+	public bool RemainingSumm_EqualsObj(object RemainingSumm_value){
+		return RemainingSumm == (long)RemainingSumm_value;
+	}
+
+	public void RemainingSumm_ClearDirty(){
+		m_DirtyBits[7]=(byte) (m_DirtyBits[7]&~0x20);
+		if (m_DirtyBits[7]==0) {m_DirtyBits[6]=(byte) (m_DirtyBits[6]&~0x80);}
+		if (m_DirtyBits[6]==0) {m_DirtyBits[5]=(byte) (m_DirtyBits[5]&~0x80);}
+		if (m_DirtyBits[5]==0) {m_DirtyBits[4]=(byte) (m_DirtyBits[4]&~0x80);}
+		if (m_DirtyBits[4]==0) {m_DirtyBits[3]=(byte) (m_DirtyBits[3]&~0x80);}
+		if (m_DirtyBits[3]==0) {m_DirtyBits[2]=(byte) (m_DirtyBits[2]&~0x80);}
+		if (m_DirtyBits[2]==0) {m_DirtyBits[1]=(byte) (m_DirtyBits[1]&~0x80);}
+		if (m_DirtyBits[1]==0) {m_DirtyBits[0]=(byte) (m_DirtyBits[0]&~0x80);}
+	}
+
 	public void RemainingSumm_Set(string RemainingSumm_new){
 		long tmpvalue;
 		// An unparsable string, including null, leaves both the value and the dirty flags

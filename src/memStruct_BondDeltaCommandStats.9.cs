@@ -65,13 +65,13 @@ namespace Torvano.Contracts.Trade
                     // With a precision of at least 1, the value is sent as a scaled, rounded long
                     // instead of a double. The reader has to divide by the same precision to get
                     // the value back.
-                    if (Rate_precision >= 1)
+                    if ((int)Rate_precision >= 1)
                     {
                         // The rounding is half away from zero. Rate 1.23456 with precision 10000
                         // gives 12345.6 + 0.5, truncated to 12346. Rate -1.23456 gives -12345.6 -
                         // 0.5, truncated to -12346. A value times precision beyond the long range
                         // does not fit this encoding.
-                        result.AddRange(Converter.GetBytes((long)(Rate * Rate_precision + (Rate < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(Rate * (int)Rate_precision + (Rate < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -83,9 +83,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[0] & (1U << 4)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(160 | BaseRate_TypeCode)));
-                    if (BaseRate_precision >= 1)
+                    if ((int)BaseRate_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(BaseRate * BaseRate_precision + (BaseRate < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(BaseRate * (int)BaseRate_precision + (BaseRate < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -96,9 +96,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[0] & (1U << 5)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(192 | Yield_TypeCode)));
-                    if (Yield_precision >= 1)
+                    if ((int)Yield_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(Yield * Yield_precision + (Yield < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(Yield * (int)Yield_precision + (Yield < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -109,9 +109,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[0] & (1U << 6)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(224 | YieldBuy1_TypeCode)));
-                    if (YieldBuy1_precision >= 1)
+                    if ((int)YieldBuy1_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(YieldBuy1 * YieldBuy1_precision + (YieldBuy1 < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(YieldBuy1 * (int)YieldBuy1_precision + (YieldBuy1 < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -136,9 +136,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[1] & (1U << 0)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(256 | YieldBuy2_TypeCode)));
-                    if (YieldBuy2_precision >= 1)
+                    if ((int)YieldBuy2_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(YieldBuy2 * YieldBuy2_precision + (YieldBuy2 < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(YieldBuy2 * (int)YieldBuy2_precision + (YieldBuy2 < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -149,9 +149,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[1] & (1U << 1)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(288 | YieldBuy3_TypeCode)));
-                    if (YieldBuy3_precision >= 1)
+                    if ((int)YieldBuy3_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(YieldBuy3 * YieldBuy3_precision + (YieldBuy3 < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(YieldBuy3 * (int)YieldBuy3_precision + (YieldBuy3 < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -162,9 +162,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[1] & (1U << 2)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(320 | YieldSell1_TypeCode)));
-                    if (YieldSell1_precision >= 1)
+                    if ((int)YieldSell1_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(YieldSell1 * YieldSell1_precision + (YieldSell1 < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(YieldSell1 * (int)YieldSell1_precision + (YieldSell1 < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -175,9 +175,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[1] & (1U << 3)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(352 | YieldSell2_TypeCode)));
-                    if (YieldSell2_precision >= 1)
+                    if ((int)YieldSell2_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(YieldSell2 * YieldSell2_precision + (YieldSell2 < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(YieldSell2 * (int)YieldSell2_precision + (YieldSell2 < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -188,9 +188,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[1] & (1U << 4)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(384 | YieldSell3_TypeCode)));
-                    if (YieldSell3_precision >= 1)
+                    if ((int)YieldSell3_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(YieldSell3 * YieldSell3_precision + (YieldSell3 < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(YieldSell3 * (int)YieldSell3_precision + (YieldSell3 < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -283,9 +283,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & (1U << 1)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(736 | BuyLimit1_TypeCode)));
-                    if (BuyLimit1_precision >= 1)
+                    if ((int)BuyLimit1_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(BuyLimit1 * BuyLimit1_precision + (BuyLimit1 < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(BuyLimit1 * (int)BuyLimit1_precision + (BuyLimit1 < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -296,9 +296,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & (1U << 2)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(768 | BuyLimit2_TypeCode)));
-                    if (BuyLimit2_precision >= 1)
+                    if ((int)BuyLimit2_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(BuyLimit2 * BuyLimit2_precision + (BuyLimit2 < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(BuyLimit2 * (int)BuyLimit2_precision + (BuyLimit2 < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -309,9 +309,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & (1U << 3)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(800 | BuyLimit3_TypeCode)));
-                    if (BuyLimit3_precision >= 1)
+                    if ((int)BuyLimit3_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(BuyLimit3 * BuyLimit3_precision + (BuyLimit3 < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(BuyLimit3 * (int)BuyLimit3_precision + (BuyLimit3 < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -322,9 +322,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & (1U << 4)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(832 | BuyLimit4_TypeCode)));
-                    if (BuyLimit4_precision >= 1)
+                    if ((int)BuyLimit4_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(BuyLimit4 * BuyLimit4_precision + (BuyLimit4 < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(BuyLimit4 * (int)BuyLimit4_precision + (BuyLimit4 < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -335,9 +335,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & (1U << 5)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(864 | BuyLimit5_TypeCode)));
-                    if (BuyLimit5_precision >= 1)
+                    if ((int)BuyLimit5_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(BuyLimit5 * BuyLimit5_precision + (BuyLimit5 < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(BuyLimit5 * (int)BuyLimit5_precision + (BuyLimit5 < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -348,9 +348,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & (1U << 6)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(896 | SellLimit1_TypeCode)));
-                    if (SellLimit1_precision >= 1)
+                    if ((int)SellLimit1_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(SellLimit1 * SellLimit1_precision + (SellLimit1 < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(SellLimit1 * (int)SellLimit1_precision + (SellLimit1 < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -371,9 +371,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[4] & (1U << 0)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(928 | SellLimit2_TypeCode)));
-                    if (SellLimit2_precision >= 1)
+                    if ((int)SellLimit2_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(SellLimit2 * SellLimit2_precision + (SellLimit2 < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(SellLimit2 * (int)SellLimit2_precision + (SellLimit2 < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -384,9 +384,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[4] & (1U << 1)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(960 | SellLimit3_TypeCode)));
-                    if (SellLimit3_precision >= 1)
+                    if ((int)SellLimit3_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(SellLimit3 * SellLimit3_precision + (SellLimit3 < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(SellLimit3 * (int)SellLimit3_precision + (SellLimit3 < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -397,9 +397,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[4] & (1U << 2)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(992 | SellLimit4_TypeCode)));
-                    if (SellLimit4_precision >= 1)
+                    if ((int)SellLimit4_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(SellLimit4 * SellLimit4_precision + (SellLimit4 < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(SellLimit4 * (int)SellLimit4_precision + (SellLimit4 < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -410,9 +410,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[4] & (1U << 3)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(1024 | SellLimit5_TypeCode)));
-                    if (SellLimit5_precision >= 1)
+                    if ((int)SellLimit5_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(SellLimit5 * SellLimit5_precision + (SellLimit5 < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(SellLimit5 * (int)SellLimit5_precision + (SellLimit5 < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -423,9 +423,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[4] & (1U << 4)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(1056 | Limit_TypeCode)));
-                    if (Limit_precision >= 1)
+                    if ((int)Limit_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(Limit * Limit_precision + (Limit < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(Limit * (int)Limit_precision + (Limit < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -442,9 +442,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[4] & (1U << 6)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(1120 | BookLimit_TypeCode)));
-                    if (BookLimit_precision >= 1)
+                    if ((int)BookLimit_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(BookLimit * BookLimit_precision + (BookLimit < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(BookLimit * (int)BookLimit_precision + (BookLimit < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -465,9 +465,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[5] & (1U << 0)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(1152 | BookAmount_TypeCode)));
-                    if (BookAmount_precision >= 1)
+                    if ((int)BookAmount_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(BookAmount * BookAmount_precision + (BookAmount < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(BookAmount * (int)BookAmount_precision + (BookAmount < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -478,9 +478,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[5] & (1U << 1)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(1248 | TrackLimit_TypeCode)));
-                    if (TrackLimit_precision >= 1)
+                    if ((int)TrackLimit_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(TrackLimit * TrackLimit_precision + (TrackLimit < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(TrackLimit * (int)TrackLimit_precision + (TrackLimit < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -491,9 +491,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[5] & (1U << 2)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(1280 | TrackAmount_TypeCode)));
-                    if (TrackAmount_precision >= 1)
+                    if ((int)TrackAmount_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(TrackAmount * TrackAmount_precision + (TrackAmount < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(TrackAmount * (int)TrackAmount_precision + (TrackAmount < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -504,9 +504,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[5] & (1U << 3)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(1312 | TheoreticBookLimit_TypeCode)));
-                    if (TheoreticBookLimit_precision >= 1)
+                    if ((int)TheoreticBookLimit_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(TheoreticBookLimit * TheoreticBookLimit_precision + (TheoreticBookLimit < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(TheoreticBookLimit * (int)TheoreticBookLimit_precision + (TheoreticBookLimit < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -517,9 +517,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[5] & (1U << 4)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(1344 | TheoreticBookAmount_TypeCode)));
-                    if (TheoreticBookAmount_precision >= 1)
+                    if ((int)TheoreticBookAmount_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(TheoreticBookAmount * TheoreticBookAmount_precision + (TheoreticBookAmount < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(TheoreticBookAmount * (int)TheoreticBookAmount_precision + (TheoreticBookAmount < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -552,9 +552,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[6] & (1U << 0)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(1440 | OrderedLimit_TypeCode)));
-                    if (OrderedLimit_precision >= 1)
+                    if ((int)OrderedLimit_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(OrderedLimit * OrderedLimit_precision + (OrderedLimit < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(OrderedLimit * (int)OrderedLimit_precision + (OrderedLimit < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -588,9 +588,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[6] & (1U << 4)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(1568 | Spread_TypeCode)));
-                    if (Spread_precision >= 1)
+                    if ((int)Spread_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(Spread * Spread_precision + (Spread < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(Spread * (int)Spread_precision + (Spread < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -607,9 +607,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[6] & (1U << 6)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(1632 | YieldDeltaByDuration_TypeCode)));
-                    if (YieldDeltaByDuration_precision >= 1)
+                    if ((int)YieldDeltaByDuration_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(YieldDeltaByDuration * YieldDeltaByDuration_precision + (YieldDeltaByDuration < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(YieldDeltaByDuration * (int)YieldDeltaByDuration_precision + (YieldDeltaByDuration < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -685,9 +685,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[8] & (1U << 0)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(1888 | ExecutedPrice_TypeCode)));
-                    if (ExecutedPrice_precision >= 1)
+                    if ((int)ExecutedPrice_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(ExecutedPrice * ExecutedPrice_precision + (ExecutedPrice < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(ExecutedPrice * (int)ExecutedPrice_precision + (ExecutedPrice < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -704,9 +704,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[8] & (1U << 2)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(1952 | ExecutedYield_TypeCode)));
-                    if (ExecutedYield_precision >= 1)
+                    if ((int)ExecutedYield_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(ExecutedYield * ExecutedYield_precision + (ExecutedYield < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(ExecutedYield * (int)ExecutedYield_precision + (ExecutedYield < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -717,9 +717,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[8] & (1U << 3)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(1984 | ExecutedDiff_TypeCode)));
-                    if (ExecutedDiff_precision >= 1)
+                    if ((int)ExecutedDiff_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(ExecutedDiff * ExecutedDiff_precision + (ExecutedDiff < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(ExecutedDiff * (int)ExecutedDiff_precision + (ExecutedDiff < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -737,9 +737,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[8] & (1U << 5)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(2048 | MarketVWAP_TypeCode)));
-                    if (MarketVWAP_precision >= 1)
+                    if ((int)MarketVWAP_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(MarketVWAP * MarketVWAP_precision + (MarketVWAP < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(MarketVWAP * (int)MarketVWAP_precision + (MarketVWAP < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {
@@ -778,9 +778,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[9] & (1U << 2)) != 0)
                 {
                     result.AddRange(Converter.GetBytes((uint)(2176 | MarketVWAPBounded_TypeCode)));
-                    if (MarketVWAPBounded_precision >= 1)
+                    if ((int)MarketVWAPBounded_precision >= 1)
                     {
-                        result.AddRange(Converter.GetBytes((long)(MarketVWAPBounded * MarketVWAPBounded_precision + (MarketVWAPBounded < 0 ? -0.5 : 0.5))));
+                        result.AddRange(Converter.GetBytes((long)(MarketVWAPBounded * (int)MarketVWAPBounded_precision + (MarketVWAPBounded < 0 ? -0.5 : 0.5))));
                     }
                     else
                     {

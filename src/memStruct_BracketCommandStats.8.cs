@@ -56,7 +56,7 @@ namespace Torvano.Contracts.Trade
                     // Scaled fields take their type code from the field's own TypeCode member
                     // rather than a fixed code. For example, 64 | code is field 2.
                     data.AddRange(Converter.GetBytes((uint)(64u | BaseRate_TypeCode)));
-                    if (BaseRate_precision >= 1)
+                    if ((int)BaseRate_precision >= 1)
                     {
                         // When a precision of 1 or more is set, the value is multiplied by it and
                         // stored as an Int64. Adding ±0.5 before the truncating cast rounds half
@@ -74,7 +74,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[0] & 0x00000002) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(96u | Rate_TypeCode)));
-                    if (Rate_precision >= 1)
+                    if ((int)Rate_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(Rate * (int)Rate_precision + (Rate >= 0 ? 0.5 : -0.5))));
                     }
@@ -150,7 +150,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[1] & 0x00000020) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(448u | BuyLimit1_TypeCode)));
-                    if (BuyLimit1_precision >= 1)
+                    if ((int)BuyLimit1_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(BuyLimit1 * (int)BuyLimit1_precision + (BuyLimit1 >= 0 ? 0.5 : -0.5))));
                     }
@@ -162,7 +162,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[1] & 0x00000040) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(480u | BuyLimit2_TypeCode)));
-                    if (BuyLimit2_precision >= 1)
+                    if ((int)BuyLimit2_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(BuyLimit2 * (int)BuyLimit2_precision + (BuyLimit2 >= 0 ? 0.5 : -0.5))));
                     }
@@ -187,7 +187,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[2] & 0x00000001) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(512u | BuyLimit3_TypeCode)));
-                    if (BuyLimit3_precision >= 1)
+                    if ((int)BuyLimit3_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(BuyLimit3 * (int)BuyLimit3_precision + (BuyLimit3 >= 0 ? 0.5 : -0.5))));
                     }
@@ -199,7 +199,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[2] & 0x00000002) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(544u | BuyLimit4_TypeCode)));
-                    if (BuyLimit4_precision >= 1)
+                    if ((int)BuyLimit4_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(BuyLimit4 * (int)BuyLimit4_precision + (BuyLimit4 >= 0 ? 0.5 : -0.5))));
                     }
@@ -211,7 +211,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[2] & 0x00000004) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(576u | BuyLimit5_TypeCode)));
-                    if (BuyLimit5_precision >= 1)
+                    if ((int)BuyLimit5_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(BuyLimit5 * (int)BuyLimit5_precision + (BuyLimit5 >= 0 ? 0.5 : -0.5))));
                     }
@@ -223,7 +223,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[2] & 0x00000008) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(608u | SellLimit1_TypeCode)));
-                    if (SellLimit1_precision >= 1)
+                    if ((int)SellLimit1_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(SellLimit1 * (int)SellLimit1_precision + (SellLimit1 >= 0 ? 0.5 : -0.5))));
                     }
@@ -235,7 +235,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[2] & 0x00000010) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(640u | SellLimit2_TypeCode)));
-                    if (SellLimit2_precision >= 1)
+                    if ((int)SellLimit2_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(SellLimit2 * (int)SellLimit2_precision + (SellLimit2 >= 0 ? 0.5 : -0.5))));
                     }
@@ -247,7 +247,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[2] & 0x00000020) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(672u | SellLimit3_TypeCode)));
-                    if (SellLimit3_precision >= 1)
+                    if ((int)SellLimit3_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(SellLimit3 * (int)SellLimit3_precision + (SellLimit3 >= 0 ? 0.5 : -0.5))));
                     }
@@ -259,7 +259,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[2] & 0x00000040) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(704u | SellLimit4_TypeCode)));
-                    if (SellLimit4_precision >= 1)
+                    if ((int)SellLimit4_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(SellLimit4 * (int)SellLimit4_precision + (SellLimit4 >= 0 ? 0.5 : -0.5))));
                     }
@@ -282,7 +282,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & 0x00000001) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(736u | SellLimit5_TypeCode)));
-                    if (SellLimit5_precision >= 1)
+                    if ((int)SellLimit5_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(SellLimit5 * (int)SellLimit5_precision + (SellLimit5 >= 0 ? 0.5 : -0.5))));
                     }
@@ -294,7 +294,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & 0x00000002) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(768u | Limit_TypeCode)));
-                    if (Limit_precision >= 1)
+                    if ((int)Limit_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(Limit * (int)Limit_precision + (Limit >= 0 ? 0.5 : -0.5))));
                     }
@@ -319,7 +319,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & 0x00000010) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(864u | BookLimit_TypeCode)));
-                    if (BookLimit_precision >= 1)
+                    if ((int)BookLimit_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(BookLimit * (int)BookLimit_precision + (BookLimit >= 0 ? 0.5 : -0.5))));
                     }
@@ -331,7 +331,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & 0x00000020) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(896u | BookAmount_TypeCode)));
-                    if (BookAmount_precision >= 1)
+                    if ((int)BookAmount_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(BookAmount * (int)BookAmount_precision + (BookAmount >= 0 ? 0.5 : -0.5))));
                     }
@@ -343,7 +343,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & 0x00000040) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(928u | OffloadBookLimit_TypeCode)));
-                    if (OffloadBookLimit_precision >= 1)
+                    if ((int)OffloadBookLimit_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(OffloadBookLimit * (int)OffloadBookLimit_precision + (OffloadBookLimit >= 0 ? 0.5 : -0.5))));
                     }
@@ -395,7 +395,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[4] & 0x00000020) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(1376u | OffloadExecutedPrice_TypeCode)));
-                    if (OffloadExecutedPrice_precision >= 1)
+                    if ((int)OffloadExecutedPrice_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(OffloadExecutedPrice * (int)OffloadExecutedPrice_precision + (OffloadExecutedPrice >= 0 ? 0.5 : -0.5))));
                     }
@@ -424,7 +424,7 @@ namespace Torvano.Contracts.Trade
                 {
                     // Field numbers 45 to 51 (tags 1440 to 1632).
                     data.AddRange(Converter.GetBytes((uint)(1440u | StopLossTrigger_TypeCode)));
-                    if (StopLossTrigger_precision >= 1)
+                    if ((int)StopLossTrigger_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(StopLossTrigger * (int)StopLossTrigger_precision + (StopLossTrigger >= 0 ? 0.5 : -0.5))));
                     }
@@ -436,7 +436,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[5] & 0x00000002) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(1472u | StopLossLimit_TypeCode)));
-                    if (StopLossLimit_precision >= 1)
+                    if ((int)StopLossLimit_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(StopLossLimit * (int)StopLossLimit_precision + (StopLossLimit >= 0 ? 0.5 : -0.5))));
                     }
@@ -448,7 +448,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[5] & 0x00000004) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(1504u | TakeProfitTrigger_TypeCode)));
-                    if (TakeProfitTrigger_precision >= 1)
+                    if ((int)TakeProfitTrigger_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(TakeProfitTrigger * (int)TakeProfitTrigger_precision + (TakeProfitTrigger >= 0 ? 0.5 : -0.5))));
                     }
@@ -460,7 +460,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[5] & 0x00000008) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(1536u | TakeProfitLimit_TypeCode)));
-                    if (TakeProfitLimit_precision >= 1)
+                    if ((int)TakeProfitLimit_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(TakeProfitLimit * (int)TakeProfitLimit_precision + (TakeProfitLimit >= 0 ? 0.5 : -0.5))));
                     }
@@ -542,7 +542,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[6] & 0x00000040) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(1856u | ExecutedPrice_TypeCode)));
-                    if (ExecutedPrice_precision >= 1)
+                    if ((int)ExecutedPrice_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(ExecutedPrice * (int)ExecutedPrice_precision + (ExecutedPrice >= 0 ? 0.5 : -0.5))));
                     }
@@ -573,7 +573,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[7] & 0x00000002) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(1920u | MarketVWAP_TypeCode)));
-                    if (MarketVWAP_precision >= 1)
+                    if ((int)MarketVWAP_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(MarketVWAP * (int)MarketVWAP_precision + (MarketVWAP >= 0 ? 0.5 : -0.5))));
                     }
@@ -601,7 +601,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[7] & 0x00000020) != 0)
                 {
                     data.AddRange(Converter.GetBytes((uint)(2048u | MarketVWAPBounded_TypeCode)));
-                    if (MarketVWAPBounded_precision >= 1)
+                    if ((int)MarketVWAPBounded_precision >= 1)
                     {
                         data.AddRange(Converter.GetBytes((Int64)(MarketVWAPBounded * (int)MarketVWAPBounded_precision + (MarketVWAPBounded >= 0 ? 0.5 : -0.5))));
                     }

@@ -183,8 +183,8 @@ namespace Torvano.Contracts.Trade
                     // passes through double, so very large values or precisions can lose digits or
                     // overflow the long. When precision is below 1, the raw value is written
                     // instead.
-                    if (BuyLimit1_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)BuyLimit1*BuyLimit1_precision+(BuyLimit1<0?-0.5:.5))));
+                    if ((int)BuyLimit1_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)BuyLimit1*(int)BuyLimit1_precision+(BuyLimit1<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(BuyLimit1));
                 }
@@ -192,8 +192,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[2] & 16) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(608 | BuyLimit2_TypeCode)));
-                    if (BuyLimit2_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)BuyLimit2*BuyLimit2_precision+(BuyLimit2<0?-0.5:.5))));
+                    if ((int)BuyLimit2_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)BuyLimit2*(int)BuyLimit2_precision+(BuyLimit2<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(BuyLimit2));
                 }
@@ -201,8 +201,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[2] & 32) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(640 | BuyLimit3_TypeCode)));
-                    if (BuyLimit3_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)BuyLimit3*BuyLimit3_precision+(BuyLimit3<0?-0.5:.5))));
+                    if ((int)BuyLimit3_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)BuyLimit3*(int)BuyLimit3_precision+(BuyLimit3<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(BuyLimit3));
                 }
@@ -210,8 +210,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[2] & 64) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(672 | BuyLimit4_TypeCode)));
-                    if (BuyLimit4_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)BuyLimit4*BuyLimit4_precision+(BuyLimit4<0?-0.5:.5))));
+                    if ((int)BuyLimit4_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)BuyLimit4*(int)BuyLimit4_precision+(BuyLimit4<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(BuyLimit4));
                 }
@@ -229,8 +229,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & 1) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(704 | BuyLimit5_TypeCode)));
-                    if (BuyLimit5_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)BuyLimit5*BuyLimit5_precision+(BuyLimit5<0?-0.5:.5))));
+                    if ((int)BuyLimit5_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)BuyLimit5*(int)BuyLimit5_precision+(BuyLimit5<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(BuyLimit5));
                 }
@@ -238,8 +238,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & 2) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(736 | SellLimit1_TypeCode)));
-                    if (SellLimit1_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)SellLimit1*SellLimit1_precision+(SellLimit1<0?-0.5:.5))));
+                    if ((int)SellLimit1_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)SellLimit1*(int)SellLimit1_precision+(SellLimit1<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(SellLimit1));
                 }
@@ -247,8 +247,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & 4) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(768 | SellLimit2_TypeCode)));
-                    if (SellLimit2_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)SellLimit2*SellLimit2_precision+(SellLimit2<0?-0.5:.5))));
+                    if ((int)SellLimit2_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)SellLimit2*(int)SellLimit2_precision+(SellLimit2<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(SellLimit2));
                 }
@@ -256,8 +256,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & 8) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(800 | SellLimit3_TypeCode)));
-                    if (SellLimit3_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)SellLimit3*SellLimit3_precision+(SellLimit3<0?-0.5:.5))));
+                    if ((int)SellLimit3_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)SellLimit3*(int)SellLimit3_precision+(SellLimit3<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(SellLimit3));
                 }
@@ -265,8 +265,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & 16) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(832 | SellLimit4_TypeCode)));
-                    if (SellLimit4_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)SellLimit4*SellLimit4_precision+(SellLimit4<0?-0.5:.5))));
+                    if ((int)SellLimit4_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)SellLimit4*(int)SellLimit4_precision+(SellLimit4<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(SellLimit4));
                 }
@@ -274,8 +274,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & 32) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(864 | SellLimit5_TypeCode)));
-                    if (SellLimit5_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)SellLimit5*SellLimit5_precision+(SellLimit5<0?-0.5:.5))));
+                    if ((int)SellLimit5_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)SellLimit5*(int)SellLimit5_precision+(SellLimit5<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(SellLimit5));
                 }
@@ -283,8 +283,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & 64) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(896 | OurLimit1_TypeCode)));
-                    if (OurLimit1_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)OurLimit1*OurLimit1_precision+(OurLimit1<0?-0.5:.5))));
+                    if ((int)OurLimit1_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)OurLimit1*(int)OurLimit1_precision+(OurLimit1<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(OurLimit1));
                 }
@@ -301,8 +301,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[4] & 1) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(928 | OurLimit2_TypeCode)));
-                    if (OurLimit2_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)OurLimit2*OurLimit2_precision+(OurLimit2<0?-0.5:.5))));
+                    if ((int)OurLimit2_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)OurLimit2*(int)OurLimit2_precision+(OurLimit2<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(OurLimit2));
                 }
@@ -310,8 +310,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[4] & 2) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(960 | OurLimit3_TypeCode)));
-                    if (OurLimit3_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)OurLimit3*OurLimit3_precision+(OurLimit3<0?-0.5:.5))));
+                    if ((int)OurLimit3_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)OurLimit3*(int)OurLimit3_precision+(OurLimit3<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(OurLimit3));
                 }
@@ -319,8 +319,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[4] & 4) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(992 | OurLimit4_TypeCode)));
-                    if (OurLimit4_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)OurLimit4*OurLimit4_precision+(OurLimit4<0?-0.5:.5))));
+                    if ((int)OurLimit4_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)OurLimit4*(int)OurLimit4_precision+(OurLimit4<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(OurLimit4));
                 }
@@ -328,8 +328,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[4] & 8) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(1024 | OurLimit5_TypeCode)));
-                    if (OurLimit5_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)OurLimit5*OurLimit5_precision+(OurLimit5<0?-0.5:.5))));
+                    if ((int)OurLimit5_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)OurLimit5*(int)OurLimit5_precision+(OurLimit5<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(OurLimit5));
                 }
@@ -380,8 +380,8 @@ namespace Torvano.Contracts.Trade
                     // The lower and upper limits and the participation bounds use the same
                     // scaled-integer rule as the price limits.
                     l.AddRange(Converter.GetBytes((uint)(1216 | LowerLimit_TypeCode)));
-                    if (LowerLimit_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)LowerLimit*LowerLimit_precision+(LowerLimit<0?-0.5:.5))));
+                    if ((int)LowerLimit_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)LowerLimit*(int)LowerLimit_precision+(LowerLimit<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(LowerLimit));
                 }
@@ -389,8 +389,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[5] & 8) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(1248 | UpperLimit_TypeCode)));
-                    if (UpperLimit_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)UpperLimit*UpperLimit_precision+(UpperLimit<0?-0.5:.5))));
+                    if ((int)UpperLimit_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)UpperLimit*(int)UpperLimit_precision+(UpperLimit<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(UpperLimit));
                 }
@@ -404,8 +404,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[5] & 32) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(1312 | MaxParticipation_TypeCode)));
-                    if (MaxParticipation_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)MaxParticipation*MaxParticipation_precision+(MaxParticipation<0?-0.5:.5))));
+                    if ((int)MaxParticipation_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)MaxParticipation*(int)MaxParticipation_precision+(MaxParticipation<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(MaxParticipation));
                 }
@@ -413,8 +413,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[5] & 64) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(1344 | MinParticipation_TypeCode)));
-                    if (MinParticipation_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)MinParticipation*MinParticipation_precision+(MinParticipation<0?-0.5:.5))));
+                    if ((int)MinParticipation_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)MinParticipation*(int)MinParticipation_precision+(MinParticipation<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(MinParticipation));
                 }
@@ -431,8 +431,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[6] & 1) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(1376 | Rate_TypeCode)));
-                    if (Rate_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)Rate*Rate_precision+(Rate<0?-0.5:.5))));
+                    if ((int)Rate_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)Rate*(int)Rate_precision+(Rate<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(Rate));
                 }
@@ -440,8 +440,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[6] & 2) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(1408 | BaseRate_TypeCode)));
-                    if (BaseRate_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)BaseRate*BaseRate_precision+(BaseRate<0?-0.5:.5))));
+                    if ((int)BaseRate_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)BaseRate*(int)BaseRate_precision+(BaseRate<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(BaseRate));
                 }
@@ -527,8 +527,8 @@ namespace Torvano.Contracts.Trade
                     // The executed price is scaled like the limits. A precision of 0 sends the
                     // unscaled value.
                     l.AddRange(Converter.GetBytes((uint)(1760 | ExecutedPrice_TypeCode)));
-                    if (ExecutedPrice_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)ExecutedPrice*ExecutedPrice_precision+(ExecutedPrice<0?-0.5:.5))));
+                    if ((int)ExecutedPrice_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)ExecutedPrice*(int)ExecutedPrice_precision+(ExecutedPrice<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(ExecutedPrice));
                 }
@@ -561,8 +561,8 @@ namespace Torvano.Contracts.Trade
                     // Both VWAP fields follow the scaled-integer rule and carry their own type
                     // code in the tag.
                     l.AddRange(Converter.GetBytes((uint)(1888 | MarketVWAP_TypeCode)));
-                    if (MarketVWAP_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)MarketVWAP*MarketVWAP_precision+(MarketVWAP<0?-0.5:.5))));
+                    if ((int)MarketVWAP_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)MarketVWAP*(int)MarketVWAP_precision+(MarketVWAP<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(MarketVWAP));
                 }
@@ -588,8 +588,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[8] & 32) != 0)
                 {
                     l.AddRange(Converter.GetBytes((uint)(2016 | MarketVWAPBounded_TypeCode)));
-                    if (MarketVWAPBounded_precision >= 1)
-                        l.AddRange(Converter.GetBytes((long)((double)MarketVWAPBounded*MarketVWAPBounded_precision+(MarketVWAPBounded<0?-0.5:.5))));
+                    if ((int)MarketVWAPBounded_precision >= 1)
+                        l.AddRange(Converter.GetBytes((long)((double)MarketVWAPBounded*(int)MarketVWAPBounded_precision+(MarketVWAPBounded<0?-0.5:.5))));
                     else
                         l.AddRange(Converter.GetBytes(MarketVWAPBounded));
                 }

@@ -6,6 +6,60 @@ namespace Torvano.Contracts.Trade
 	public partial class memStruct_SplitIceCommandStats : IDataEntity, IMergeable, ICloneable
 	{
 		private static IDataEntityConverter m_IDataEntityConverter = new DataEntityConverter();
+		// Dirty-flag bits used by Merge, GetRealChanges and GetChangesByDirtyBits: field n (in
+		// declaration order, from 0) is bit 1 << (n % 7) of byte n / 7, as the _Set methods raise
+		// it; 0x80 (_nextFlag) marks that a later byte is in use.
+		private const int m_DirtyBitsLength = 8;
+		private const byte _nextFlag = 0x80;
+		private const byte _CommandId_DirtyFlag = 0x01; // byte 0
+		private const byte _BaseRate_DirtyFlag = 0x02; // byte 0
+		private const byte _Rate_DirtyFlag = 0x04; // byte 0
+		private const byte _BuyAmount1_DirtyFlag = 0x08; // byte 0
+		private const byte _BuyAmount2_DirtyFlag = 0x10; // byte 0
+		private const byte _BuyAmount3_DirtyFlag = 0x20; // byte 0
+		private const byte _BuyAmount4_DirtyFlag = 0x40; // byte 0
+		private const byte _BuyAmount5_DirtyFlag = 0x01; // byte 1
+		private const byte _SellAmount1_DirtyFlag = 0x02; // byte 1
+		private const byte _SellAmount2_DirtyFlag = 0x04; // byte 1
+		private const byte _SellAmount3_DirtyFlag = 0x08; // byte 1
+		private const byte _SellAmount4_DirtyFlag = 0x10; // byte 1
+		private const byte _SellAmount5_DirtyFlag = 0x20; // byte 1
+		private const byte _BuyLimit1_DirtyFlag = 0x40; // byte 1
+		private const byte _BuyLimit2_DirtyFlag = 0x01; // byte 2
+		private const byte _BuyLimit3_DirtyFlag = 0x02; // byte 2
+		private const byte _BuyLimit4_DirtyFlag = 0x04; // byte 2
+		private const byte _BuyLimit5_DirtyFlag = 0x08; // byte 2
+		private const byte _SellLimit1_DirtyFlag = 0x10; // byte 2
+		private const byte _SellLimit2_DirtyFlag = 0x20; // byte 2
+		private const byte _SellLimit3_DirtyFlag = 0x40; // byte 2
+		private const byte _SellLimit4_DirtyFlag = 0x01; // byte 3
+		private const byte _SellLimit5_DirtyFlag = 0x02; // byte 3
+		private const byte _Limit_DirtyFlag = 0x04; // byte 3
+		private const byte _Amount_DirtyFlag = 0x08; // byte 3
+		private const byte _BookLimit_DirtyFlag = 0x10; // byte 3
+		private const byte _BookAmount_DirtyFlag = 0x20; // byte 3
+		private const byte _Buy_DirtyFlag = 0x40; // byte 3
+		private const byte _ExecutedAmount_DirtyFlag = 0x01; // byte 4
+		private const byte _TotalAmount_DirtyFlag = 0x02; // byte 4
+		private const byte _OrderedAmount_DirtyFlag = 0x04; // byte 4
+		private const byte _InitialAmount_DirtyFlag = 0x08; // byte 4
+		private const byte _AdditionalAmount_DirtyFlag = 0x10; // byte 4
+		private const byte _NumSplits_DirtyFlag = 0x20; // byte 4
+		private const byte _Completed_DirtyFlag = 0x40; // byte 4
+		private const byte _Status_DirtyFlag = 0x01; // byte 5
+		private const byte _StartDate_DirtyFlag = 0x02; // byte 5
+		private const byte _EndDate_DirtyFlag = 0x04; // byte 5
+		private const byte _Summ_DirtyFlag = 0x08; // byte 5
+		private const byte _ExecutedSumm_DirtyFlag = 0x10; // byte 5
+		private const byte _RemainingSumm_DirtyFlag = 0x20; // byte 5
+		private const byte _BySumm_DirtyFlag = 0x40; // byte 5
+		private const byte _ExecutedPrice_DirtyFlag = 0x01; // byte 6
+		private const byte _ShortConfirmed_DirtyFlag = 0x02; // byte 6
+		private const byte _MarketVWAP_DirtyFlag = 0x04; // byte 6
+		private const byte _MarketVolume_DirtyFlag = 0x08; // byte 6
+		private const byte _StartDealsIndex_DirtyFlag = 0x10; // byte 6
+		private const byte _EndDealsIndex_DirtyFlag = 0x20; // byte 6
+		private const byte _MarketVWAPBounded_DirtyFlag = 0x40; // byte 6
 
 		/// <summary>
 		/// Folds another entity of the same type into this one and returns this same instance. The

@@ -19,7 +19,7 @@ namespace Torvano.Contracts.Trade
     /// Change flags for memStruct_SplitIceCommandStats, held in eight bytes, the widest set in
     /// these files, room for 64 fields.
     /// </summary>
-    public class memStruct_SplitIceCommandStats_DirtyBits : IDataEntityDirtyBits
+    public class memStruct_SplitIceCommandStats_DirtyBits : IDataEntityDirtyBits, IDirtyMergeable
     {
         public const int ENTITY_TYPE = 28;
         private string m_Key;

@@ -35,12 +35,12 @@ namespace Torvano.Contracts.Trade {
 		/// set, byte 3 stays nonzero and the 0x80 bits in bytes 0 to 2 are kept.
 		/// </summary>
 		public void SellLimit4_ClearDirty() {
-			m_DirtyBits[3] &= (byte)~0x01;
+			m_DirtyBits[3] &= unchecked((byte)~0x01);
 			// The order matters. Each test reads the byte just changed by the line above, so
 			// running these in another order would leave stale summary bits or drop live ones.
-			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= (byte)~0x80;
-			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= (byte)~0x80;
-			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= (byte)~0x80;
+			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= unchecked((byte)~0x80);
 		}
 /// <summary>
 /// On a parse failure the value and the dirty flags are both left untouched, so a bad string is
@@ -95,10 +95,10 @@ SellLimit4_precision = value;
 		public bool SellLimit5_EqualsObj(object SellLimit5_value) { return SellLimit5 == (double)SellLimit5_value; }
 		public Type SellLimit5_Type {get { return typeof(double); } }
 		public void SellLimit5_ClearDirty() {
-			m_DirtyBits[3] &= (byte)~0x02;
-			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= (byte)~0x80;
-			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= (byte)~0x80;
-			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= (byte)~0x80;
+			m_DirtyBits[3] &= unchecked((byte)~0x02);
+			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= unchecked((byte)~0x80);
 		}
 public void SellLimit5_Set(string SellLimit5_new) {
 	double SellLimit5_new_parsed;
@@ -136,10 +136,10 @@ SellLimit5_precision = value;
 		public bool Limit_EqualsObj(object Limit_value) { return Limit == (double)Limit_value; }
 		public Type Limit_Type {get { return typeof(double); } }
 		public void Limit_ClearDirty() {
-			m_DirtyBits[3] &= (byte)~0x04;
-			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= (byte)~0x80;
-			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= (byte)~0x80;
-			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= (byte)~0x80;
+			m_DirtyBits[3] &= unchecked((byte)~0x04);
+			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= unchecked((byte)~0x80);
 		}
 public void Limit_Set(string Limit_new) {
 	double Limit_new_parsed;
@@ -180,10 +180,10 @@ Limit_precision = value;
 		public bool Amount_EqualsObj(object Amount_value) { return Amount == (int)Amount_value; }
 		public Type Amount_Type {get { return typeof(int); } }
 		public void Amount_ClearDirty() {
-			m_DirtyBits[3] &= (byte)~0x08;
-			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= (byte)~0x80;
-			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= (byte)~0x80;
-			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= (byte)~0x80;
+			m_DirtyBits[3] &= unchecked((byte)~0x08);
+			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= unchecked((byte)~0x80);
 		}
 public void Amount_Set(string Amount_new) {
 	int Amount_new_parsed;
@@ -209,10 +209,10 @@ Amount = Amount_new_parsed;	m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_Di
 		public bool BookLimit_EqualsObj(object BookLimit_value) { return BookLimit == (double)BookLimit_value; }
 		public Type BookLimit_Type {get { return typeof(double); } }
 		public void BookLimit_ClearDirty() {
-			m_DirtyBits[3] &= (byte)~0x10;
-			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= (byte)~0x80;
-			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= (byte)~0x80;
-			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= (byte)~0x80;
+			m_DirtyBits[3] &= unchecked((byte)~0x10);
+			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= unchecked((byte)~0x80);
 		}
 public void BookLimit_Set(string BookLimit_new) {
 	double BookLimit_new_parsed;
@@ -250,10 +250,10 @@ BookLimit_precision = value;
 		public bool BookAmount_EqualsObj(object BookAmount_value) { return BookAmount == (int)BookAmount_value; }
 		public Type BookAmount_Type {get { return typeof(int); } }
 		public void BookAmount_ClearDirty() {
-			m_DirtyBits[3] &= (byte)~0x20;
-			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= (byte)~0x80;
-			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= (byte)~0x80;
-			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= (byte)~0x80;
+			m_DirtyBits[3] &= unchecked((byte)~0x20);
+			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= unchecked((byte)~0x80);
 		}
 public void BookAmount_Set(string BookAmount_new) {
 	int BookAmount_new_parsed;
@@ -277,10 +277,10 @@ BookAmount = BookAmount_new_parsed;	m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x
 		public bool Buy_EqualsObj(object Buy_value) { return Buy == (bool)Buy_value; }
 		public Type Buy_Type {get { return typeof(bool); } }
 		public void Buy_ClearDirty() {
-			m_DirtyBits[3] &= (byte)~0x40;
-			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= (byte)~0x80;
-			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= (byte)~0x80;
-			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= (byte)~0x80;
+			m_DirtyBits[3] &= unchecked((byte)~0x40);
+			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= unchecked((byte)~0x80);
 		}
 /// <summary>
 /// bool.TryParse accepts only "True" or "False" in any letter case, ignoring surrounding white
@@ -314,13 +314,13 @@ Buy = Buy_new_parsed;	m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBit
 		/// when byte 4 is empty, and byte 3 can still stay nonzero because of its own field bits.
 		/// </summary>
 		public void ExecutedAmount_ClearDirty() {
-			m_DirtyBits[4] &= (byte)~0x01;
+			m_DirtyBits[4] &= unchecked((byte)~0x01);
 			// Example: with ExecutedAmount and TotalAmount dirty, byte 4 is 0x03. Clearing this
 			// field leaves 0x02, so the cascade stops at once.
-			if(m_DirtyBits[4] == 0) m_DirtyBits[3] &= (byte)~0x80;
-			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= (byte)~0x80;
-			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= (byte)~0x80;
-			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= (byte)~0x80;
+			if(m_DirtyBits[4] == 0) m_DirtyBits[3] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= unchecked((byte)~0x80);
 		}
 public void ExecutedAmount_Set(string ExecutedAmount_new) {
 	int ExecutedAmount_new_parsed;
@@ -344,11 +344,11 @@ ExecutedAmount = ExecutedAmount_new_parsed;	m_DirtyBits[0] |= 0x80; m_DirtyBits[
 		public bool TotalAmount_EqualsObj(object TotalAmount_value) { return TotalAmount == (int)TotalAmount_value; }
 		public Type TotalAmount_Type {get { return typeof(int); } }
 		public void TotalAmount_ClearDirty() {
-			m_DirtyBits[4] &= (byte)~0x02;
-			if(m_DirtyBits[4] == 0) m_DirtyBits[3] &= (byte)~0x80;
-			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= (byte)~0x80;
-			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= (byte)~0x80;
-			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= (byte)~0x80;
+			m_DirtyBits[4] &= unchecked((byte)~0x02);
+			if(m_DirtyBits[4] == 0) m_DirtyBits[3] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= unchecked((byte)~0x80);
 		}
 public void TotalAmount_Set(string TotalAmount_new) {
 	int TotalAmount_new_parsed;
@@ -372,11 +372,11 @@ TotalAmount = TotalAmount_new_parsed;	m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 
 		public bool OrderedAmount_EqualsObj(object OrderedAmount_value) { return OrderedAmount == (int)OrderedAmount_value; }
 		public Type OrderedAmount_Type {get { return typeof(int); } }
 		public void OrderedAmount_ClearDirty() {
-			m_DirtyBits[4] &= (byte)~0x04;
-			if(m_DirtyBits[4] == 0) m_DirtyBits[3] &= (byte)~0x80;
-			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= (byte)~0x80;
-			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= (byte)~0x80;
-			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= (byte)~0x80;
+			m_DirtyBits[4] &= unchecked((byte)~0x04);
+			if(m_DirtyBits[4] == 0) m_DirtyBits[3] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= unchecked((byte)~0x80);
 		}
 public void OrderedAmount_Set(string OrderedAmount_new) {
 	int OrderedAmount_new_parsed;
@@ -404,11 +404,11 @@ OrderedAmount = OrderedAmount_new_parsed;	m_DirtyBits[0] |= 0x80; m_DirtyBits[1]
 		/// cleared, all bytes end at zero.
 		/// </summary>
 		public void InitialAmount_ClearDirty() {
-			m_DirtyBits[4] &= (byte)~0x08;
-			if(m_DirtyBits[4] == 0) m_DirtyBits[3] &= (byte)~0x80;
-			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= (byte)~0x80;
-			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= (byte)~0x80;
-			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= (byte)~0x80;
+			m_DirtyBits[4] &= unchecked((byte)~0x08);
+			if(m_DirtyBits[4] == 0) m_DirtyBits[3] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[3] == 0) m_DirtyBits[2] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[2] == 0) m_DirtyBits[1] &= unchecked((byte)~0x80);
+			if(m_DirtyBits[1] == 0) m_DirtyBits[0] &= unchecked((byte)~0x80);
 		}
 public void InitialAmount_Set(string InitialAmount_new) {
 	int InitialAmount_new_parsed;

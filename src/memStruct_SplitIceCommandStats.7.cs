@@ -6,6 +6,44 @@ using Torvano.Shared.Serialization.Base;
 
 namespace Torvano.Contracts.Trade {
 	public partial class memStruct_SplitIceCommandStats : IDataEntity, IMergeable, ICloneable {
+		/// <summary>
+		/// The tags ToBytes1 writes for fields sent without a precision: (field id << 5) | type code,
+		/// the same values ToBytes writes and FromBytes switches on.
+		/// </summary>
+		enum MemberNum : uint {
+			CommandId = 35,
+			BuyAmount1 = 131,
+			BuyAmount2 = 163,
+			BuyAmount3 = 195,
+			BuyAmount4 = 227,
+			BuyAmount5 = 259,
+			SellAmount1 = 291,
+			SellAmount2 = 323,
+			SellAmount3 = 355,
+			SellAmount4 = 387,
+			SellAmount5 = 419,
+			Amount = 803,
+			BookAmount = 867,
+			Buy = 898,
+			ExecutedAmount = 931,
+			TotalAmount = 963,
+			OrderedAmount = 995,
+			InitialAmount = 1027,
+			AdditionalAmount = 1059,
+			NumSplits = 1091,
+			Completed = 1122,
+			Status = 1161,
+			StartDate = 1210,
+			EndDate = 1242,
+			Summ = 1637,
+			ExecutedSumm = 1669,
+			RemainingSumm = 1701,
+			BySumm = 1730,
+			ShortConfirmed = 1794,
+			MarketVolume = 1925,
+			StartDealsIndex = 1955,
+			EndDealsIndex = 1987,
+		}
 			/// <exclude/>
 		public byte[] ToBytes1() {
 			Int32 currentField = 1;
@@ -51,15 +89,15 @@ namespace Torvano.Contracts.Trade {
 					// from zero, then written as Int64. Example: 1.23456 with precision 10000
 					// becomes 12345.6 + 0.5, which truncates to 12346, and -1.23456 becomes
 					// -12346. Below 1, the raw double is written.
-					if(BaseRate_precision >= 1)
-						subResult.AddRange(Converter.GetBytes((Int64)(BaseRate * BaseRate_precision + (BaseRate < 0.0 ? -0.5 : + 0.5))));
+					if((int)BaseRate_precision >= 1)
+						subResult.AddRange(Converter.GetBytes((Int64)(BaseRate * (int)BaseRate_precision + (BaseRate < 0.0 ? -0.5 : + 0.5))));
 					else
 						subResult.AddRange(Converter.GetBytes(BaseRate));
 				}
 				if((m_DirtyBits[0] & 0x04) == 0x04) {
 					subResult.AddRange(Converter.GetBytes((UInt32)(0x60 | (byte)Rate_TypeCode)));
-					if(Rate_precision >= 1)
-						subResult.AddRange(Converter.GetBytes((Int64)(Rate * Rate_precision + (Rate < 0.0 ? -0.5 : + 0.5))));
+					if((int)Rate_precision >= 1)
+						subResult.AddRange(Converter.GetBytes((Int64)(Rate * (int)Rate_precision + (Rate < 0.0 ? -0.5 : + 0.5))));
 					else
 						subResult.AddRange(Converter.GetBytes(Rate));
 				}
@@ -118,8 +156,8 @@ namespace Torvano.Contracts.Trade {
 				if((m_DirtyBits[1] & 0x40) == 0x40) {
 					// Field 14 (group 1, bit 0x40) shifted by five gives 0x1c0.
 					subResult.AddRange(Converter.GetBytes((UInt32)(0x1c0 | (byte)BuyLimit1_TypeCode)));
-					if(BuyLimit1_precision >= 1)
-						subResult.AddRange(Converter.GetBytes((Int64)(BuyLimit1 * BuyLimit1_precision + (BuyLimit1 < 0.0 ? -0.5 : + 0.5))));
+					if((int)BuyLimit1_precision >= 1)
+						subResult.AddRange(Converter.GetBytes((Int64)(BuyLimit1 * (int)BuyLimit1_precision + (BuyLimit1 < 0.0 ? -0.5 : + 0.5))));
 					else
 						subResult.AddRange(Converter.GetBytes(BuyLimit1));
 				}
@@ -136,50 +174,50 @@ namespace Torvano.Contracts.Trade {
 					// Fields 15 to 21 of group 2 are all rounded limits, with headers 0x1e0
 					// through 0x2a0 in steps of 0x20.
 					subResult.AddRange(Converter.GetBytes((UInt32)(0x1e0 | (byte)BuyLimit2_TypeCode)));
-					if(BuyLimit2_precision >= 1)
-						subResult.AddRange(Converter.GetBytes((Int64)(BuyLimit2 * BuyLimit2_precision + (BuyLimit2 < 0.0 ? -0.5 : + 0.5))));
+					if((int)BuyLimit2_precision >= 1)
+						subResult.AddRange(Converter.GetBytes((Int64)(BuyLimit2 * (int)BuyLimit2_precision + (BuyLimit2 < 0.0 ? -0.5 : + 0.5))));
 					else
 						subResult.AddRange(Converter.GetBytes(BuyLimit2));
 				}
 				if((m_DirtyBits[2] & 0x02) == 0x02) {
 					subResult.AddRange(Converter.GetBytes((UInt32)(0x200 | (byte)BuyLimit3_TypeCode)));
-					if(BuyLimit3_precision >= 1)
-						subResult.AddRange(Converter.GetBytes((Int64)(BuyLimit3 * BuyLimit3_precision + (BuyLimit3 < 0.0 ? -0.5 : + 0.5))));
+					if((int)BuyLimit3_precision >= 1)
+						subResult.AddRange(Converter.GetBytes((Int64)(BuyLimit3 * (int)BuyLimit3_precision + (BuyLimit3 < 0.0 ? -0.5 : + 0.5))));
 					else
 						subResult.AddRange(Converter.GetBytes(BuyLimit3));
 				}
 				if((m_DirtyBits[2] & 0x04) == 0x04) {
 					subResult.AddRange(Converter.GetBytes((UInt32)(0x220 | (byte)BuyLimit4_TypeCode)));
-					if(BuyLimit4_precision >= 1)
-						subResult.AddRange(Converter.GetBytes((Int64)(BuyLimit4 * BuyLimit4_precision + (BuyLimit4 < 0.0 ? -0.5 : + 0.5))));
+					if((int)BuyLimit4_precision >= 1)
+						subResult.AddRange(Converter.GetBytes((Int64)(BuyLimit4 * (int)BuyLimit4_precision + (BuyLimit4 < 0.0 ? -0.5 : + 0.5))));
 					else
 						subResult.AddRange(Converter.GetBytes(BuyLimit4));
 				}
 				if((m_DirtyBits[2] & 0x08) == 0x08) {
 					subResult.AddRange(Converter.GetBytes((UInt32)(0x240 | (byte)BuyLimit5_TypeCode)));
-					if(BuyLimit5_precision >= 1)
-						subResult.AddRange(Converter.GetBytes((Int64)(BuyLimit5 * BuyLimit5_precision + (BuyLimit5 < 0.0 ? -0.5 : + 0.5))));
+					if((int)BuyLimit5_precision >= 1)
+						subResult.AddRange(Converter.GetBytes((Int64)(BuyLimit5 * (int)BuyLimit5_precision + (BuyLimit5 < 0.0 ? -0.5 : + 0.5))));
 					else
 						subResult.AddRange(Converter.GetBytes(BuyLimit5));
 				}
 				if((m_DirtyBits[2] & 0x10) == 0x10) {
 					subResult.AddRange(Converter.GetBytes((UInt32)(0x260 | (byte)SellLimit1_TypeCode)));
-					if(SellLimit1_precision >= 1)
-						subResult.AddRange(Converter.GetBytes((Int64)(SellLimit1 * SellLimit1_precision + (SellLimit1 < 0.0 ? -0.5 : + 0.5))));
+					if((int)SellLimit1_precision >= 1)
+						subResult.AddRange(Converter.GetBytes((Int64)(SellLimit1 * (int)SellLimit1_precision + (SellLimit1 < 0.0 ? -0.5 : + 0.5))));
 					else
 						subResult.AddRange(Converter.GetBytes(SellLimit1));
 				}
 				if((m_DirtyBits[2] & 0x20) == 0x20) {
 					subResult.AddRange(Converter.GetBytes((UInt32)(0x280 | (byte)SellLimit2_TypeCode)));
-					if(SellLimit2_precision >= 1)
-						subResult.AddRange(Converter.GetBytes((Int64)(SellLimit2 * SellLimit2_precision + (SellLimit2 < 0.0 ? -0.5 : + 0.5))));
+					if((int)SellLimit2_precision >= 1)
+						subResult.AddRange(Converter.GetBytes((Int64)(SellLimit2 * (int)SellLimit2_precision + (SellLimit2 < 0.0 ? -0.5 : + 0.5))));
 					else
 						subResult.AddRange(Converter.GetBytes(SellLimit2));
 				}
 				if((m_DirtyBits[2] & 0x40) == 0x40) {
 					subResult.AddRange(Converter.GetBytes((UInt32)(0x2a0 | (byte)SellLimit3_TypeCode)));
-					if(SellLimit3_precision >= 1)
-						subResult.AddRange(Converter.GetBytes((Int64)(SellLimit3 * SellLimit3_precision + (SellLimit3 < 0.0 ? -0.5 : + 0.5))));
+					if((int)SellLimit3_precision >= 1)
+						subResult.AddRange(Converter.GetBytes((Int64)(SellLimit3 * (int)SellLimit3_precision + (SellLimit3 < 0.0 ? -0.5 : + 0.5))));
 					else
 						subResult.AddRange(Converter.GetBytes(SellLimit3));
 				}
@@ -196,22 +234,22 @@ namespace Torvano.Contracts.Trade {
 					// Fields 22, 23, 24 and 26 are rounded. Fields 25, 27 and 28 use their plain
 					// MemberNum.
 					subResult.AddRange(Converter.GetBytes((UInt32)(0x2c0 | (byte)SellLimit4_TypeCode)));
-					if(SellLimit4_precision >= 1)
-						subResult.AddRange(Converter.GetBytes((Int64)(SellLimit4 * SellLimit4_precision + (SellLimit4 < 0.0 ? -0.5 : + 0.5))));
+					if((int)SellLimit4_precision >= 1)
+						subResult.AddRange(Converter.GetBytes((Int64)(SellLimit4 * (int)SellLimit4_precision + (SellLimit4 < 0.0 ? -0.5 : + 0.5))));
 					else
 						subResult.AddRange(Converter.GetBytes(SellLimit4));
 				}
 				if((m_DirtyBits[3] & 0x02) == 0x02) {
 					subResult.AddRange(Converter.GetBytes((UInt32)(0x2e0 | (byte)SellLimit5_TypeCode)));
-					if(SellLimit5_precision >= 1)
-						subResult.AddRange(Converter.GetBytes((Int64)(SellLimit5 * SellLimit5_precision + (SellLimit5 < 0.0 ? -0.5 : + 0.5))));
+					if((int)SellLimit5_precision >= 1)
+						subResult.AddRange(Converter.GetBytes((Int64)(SellLimit5 * (int)SellLimit5_precision + (SellLimit5 < 0.0 ? -0.5 : + 0.5))));
 					else
 						subResult.AddRange(Converter.GetBytes(SellLimit5));
 				}
 				if((m_DirtyBits[3] & 0x04) == 0x04) {
 					subResult.AddRange(Converter.GetBytes((UInt32)(0x300 | (byte)Limit_TypeCode)));
-					if(Limit_precision >= 1)
-						subResult.AddRange(Converter.GetBytes((Int64)(Limit * Limit_precision + (Limit < 0.0 ? -0.5 : + 0.5))));
+					if((int)Limit_precision >= 1)
+						subResult.AddRange(Converter.GetBytes((Int64)(Limit * (int)Limit_precision + (Limit < 0.0 ? -0.5 : + 0.5))));
 					else
 						subResult.AddRange(Converter.GetBytes(Limit));
 				}
@@ -221,8 +259,8 @@ namespace Torvano.Contracts.Trade {
 				}
 				if((m_DirtyBits[3] & 0x10) == 0x10) {
 					subResult.AddRange(Converter.GetBytes((UInt32)(0x340 | (byte)BookLimit_TypeCode)));
-					if(BookLimit_precision >= 1)
-						subResult.AddRange(Converter.GetBytes((Int64)(BookLimit * BookLimit_precision + (BookLimit < 0.0 ? -0.5 : + 0.5))));
+					if((int)BookLimit_precision >= 1)
+						subResult.AddRange(Converter.GetBytes((Int64)(BookLimit * (int)BookLimit_precision + (BookLimit < 0.0 ? -0.5 : + 0.5))));
 					else
 						subResult.AddRange(Converter.GetBytes(BookLimit));
 				}
@@ -325,8 +363,8 @@ namespace Torvano.Contracts.Trade {
 					// Field 43 (group 6, bit 0x01) shifted by five gives 0x6e0. MarketVWAP is
 					// field 45 (0x760) and MarketVWAPBounded is field 49 (0x7e0).
 					subResult.AddRange(Converter.GetBytes((UInt32)(0x6e0 | (byte)ExecutedPrice_TypeCode)));
-					if(ExecutedPrice_precision >= 1)
-						subResult.AddRange(Converter.GetBytes((Int64)(ExecutedPrice * ExecutedPrice_precision + (ExecutedPrice < 0.0 ? -0.5 : + 0.5))));
+					if((int)ExecutedPrice_precision >= 1)
+						subResult.AddRange(Converter.GetBytes((Int64)(ExecutedPrice * (int)ExecutedPrice_precision + (ExecutedPrice < 0.0 ? -0.5 : + 0.5))));
 					else
 						subResult.AddRange(Converter.GetBytes(ExecutedPrice));
 				}
@@ -336,8 +374,8 @@ namespace Torvano.Contracts.Trade {
 				}
 				if((m_DirtyBits[6] & 0x04) == 0x04) {
 					subResult.AddRange(Converter.GetBytes((UInt32)(0x760 | (byte)MarketVWAP_TypeCode)));
-					if(MarketVWAP_precision >= 1)
-						subResult.AddRange(Converter.GetBytes((Int64)(MarketVWAP * MarketVWAP_precision + (MarketVWAP < 0.0 ? -0.5 : + 0.5))));
+					if((int)MarketVWAP_precision >= 1)
+						subResult.AddRange(Converter.GetBytes((Int64)(MarketVWAP * (int)MarketVWAP_precision + (MarketVWAP < 0.0 ? -0.5 : + 0.5))));
 					else
 						subResult.AddRange(Converter.GetBytes(MarketVWAP));
 				}
@@ -355,8 +393,8 @@ namespace Torvano.Contracts.Trade {
 				}
 				if((m_DirtyBits[6] & 0x40) == 0x40) {
 					subResult.AddRange(Converter.GetBytes((UInt32)(0x7e0 | (byte)MarketVWAPBounded_TypeCode)));
-					if(MarketVWAPBounded_precision >= 1)
-						subResult.AddRange(Converter.GetBytes((Int64)(MarketVWAPBounded * MarketVWAPBounded_precision + (MarketVWAPBounded < 0.0 ? -0.5 : + 0.5))));
+					if((int)MarketVWAPBounded_precision >= 1)
+						subResult.AddRange(Converter.GetBytes((Int64)(MarketVWAPBounded * (int)MarketVWAPBounded_precision + (MarketVWAPBounded < 0.0 ? -0.5 : + 0.5))));
 					else
 						subResult.AddRange(Converter.GetBytes(MarketVWAPBounded));
 				}

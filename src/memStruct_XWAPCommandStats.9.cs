@@ -88,14 +88,14 @@ namespace Torvano.Contracts.Trade
                     // through double, so values whose scaled size goes beyond double precision or
                     // the long range do not come through exactly. With a precision below 1, the
                     // raw value is written.
-                    if (BaseRate_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)BaseRate * (int)BaseRate_precision + (BaseRate < 0 ? -0.5 : 0.5))));
+                    if ((int)BaseRate_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)BaseRate * (int)BaseRate_precision + (BaseRate < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(BaseRate));
                 }
 
                 if ((m_DirtyBits[0] & 1 << 2) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(96 | Rate_TypeCode)));
-                    if (Rate_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)Rate * (int)Rate_precision + (Rate < 0 ? -0.5 : 0.5))));
+                    if ((int)Rate_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)Rate * (int)Rate_precision + (Rate < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(Rate));
                 }
 
@@ -178,7 +178,7 @@ namespace Torvano.Contracts.Trade
                 {
                     // This decimal field uses the same tag and scaling scheme as BaseRate.
                     SubSource.AddRange(Converter.GetBytes((uint)(448 | BuyLimit1_TypeCode)));
-                    if (BuyLimit1_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)BuyLimit1 * (int)BuyLimit1_precision + (BuyLimit1 < 0 ? -0.5 : 0.5))));
+                    if ((int)BuyLimit1_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)BuyLimit1 * (int)BuyLimit1_precision + (BuyLimit1 < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(BuyLimit1));
                 }
             }
@@ -197,49 +197,49 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[2] & 1) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(480 | BuyLimit2_TypeCode)));
-                    if (BuyLimit2_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)BuyLimit2 * (int)BuyLimit2_precision + (BuyLimit2 < 0 ? -0.5 : 0.5))));
+                    if ((int)BuyLimit2_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)BuyLimit2 * (int)BuyLimit2_precision + (BuyLimit2 < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(BuyLimit2));
                 }
 
                 if ((m_DirtyBits[2] & 1 << 1) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(512 | BuyLimit3_TypeCode)));
-                    if (BuyLimit3_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)BuyLimit3 * (int)BuyLimit3_precision + (BuyLimit3 < 0 ? -0.5 : 0.5))));
+                    if ((int)BuyLimit3_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)BuyLimit3 * (int)BuyLimit3_precision + (BuyLimit3 < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(BuyLimit3));
                 }
 
                 if ((m_DirtyBits[2] & 1 << 2) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(544 | BuyLimit4_TypeCode)));
-                    if (BuyLimit4_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)BuyLimit4 * (int)BuyLimit4_precision + (BuyLimit4 < 0 ? -0.5 : 0.5))));
+                    if ((int)BuyLimit4_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)BuyLimit4 * (int)BuyLimit4_precision + (BuyLimit4 < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(BuyLimit4));
                 }
 
                 if ((m_DirtyBits[2] & 1 << 3) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(576 | BuyLimit5_TypeCode)));
-                    if (BuyLimit5_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)BuyLimit5 * (int)BuyLimit5_precision + (BuyLimit5 < 0 ? -0.5 : 0.5))));
+                    if ((int)BuyLimit5_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)BuyLimit5 * (int)BuyLimit5_precision + (BuyLimit5 < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(BuyLimit5));
                 }
 
                 if ((m_DirtyBits[2] & 1 << 4) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(608 | SellLimit1_TypeCode)));
-                    if (SellLimit1_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)SellLimit1 * (int)SellLimit1_precision + (SellLimit1 < 0 ? -0.5 : 0.5))));
+                    if ((int)SellLimit1_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)SellLimit1 * (int)SellLimit1_precision + (SellLimit1 < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(SellLimit1));
                 }
 
                 if ((m_DirtyBits[2] & 1 << 5) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(640 | SellLimit2_TypeCode)));
-                    if (SellLimit2_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)SellLimit2 * (int)SellLimit2_precision + (SellLimit2 < 0 ? -0.5 : 0.5))));
+                    if ((int)SellLimit2_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)SellLimit2 * (int)SellLimit2_precision + (SellLimit2 < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(SellLimit2));
                 }
 
                 if ((m_DirtyBits[2] & 1 << 6) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(672 | SellLimit3_TypeCode)));
-                    if (SellLimit3_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)SellLimit3 * (int)SellLimit3_precision + (SellLimit3 < 0 ? -0.5 : 0.5))));
+                    if ((int)SellLimit3_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)SellLimit3 * (int)SellLimit3_precision + (SellLimit3 < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(SellLimit3));
                 }
             }
@@ -257,21 +257,21 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & 1) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(704 | SellLimit4_TypeCode)));
-                    if (SellLimit4_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)SellLimit4 * (int)SellLimit4_precision + (SellLimit4 < 0 ? -0.5 : 0.5))));
+                    if ((int)SellLimit4_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)SellLimit4 * (int)SellLimit4_precision + (SellLimit4 < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(SellLimit4));
                 }
 
                 if ((m_DirtyBits[3] & 1 << 1) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(736 | SellLimit5_TypeCode)));
-                    if (SellLimit5_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)SellLimit5 * (int)SellLimit5_precision + (SellLimit5 < 0 ? -0.5 : 0.5))));
+                    if ((int)SellLimit5_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)SellLimit5 * (int)SellLimit5_precision + (SellLimit5 < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(SellLimit5));
                 }
 
                 if ((m_DirtyBits[3] & 1 << 2) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(768 | Limit_TypeCode)));
-                    if (Limit_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)Limit * (int)Limit_precision + (Limit < 0 ? -0.5 : 0.5))));
+                    if ((int)Limit_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)Limit * (int)Limit_precision + (Limit < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(Limit));
                 }
 
@@ -290,14 +290,14 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & 1 << 5) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(864 | BookLimit_TypeCode)));
-                    if (BookLimit_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)BookLimit * (int)BookLimit_precision + (BookLimit < 0 ? -0.5 : 0.5))));
+                    if ((int)BookLimit_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)BookLimit * (int)BookLimit_precision + (BookLimit < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(BookLimit));
                 }
 
                 if ((m_DirtyBits[3] & 1 << 6) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(896 | BookAmount_TypeCode)));
-                    if (BookAmount_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)BookAmount * (int)BookAmount_precision + (BookAmount < 0 ? -0.5 : 0.5))));
+                    if ((int)BookAmount_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)BookAmount * (int)BookAmount_precision + (BookAmount < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(BookAmount));
                 }
             }
@@ -382,28 +382,28 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[5] & 1 << 2) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(1312 | MaxParticipation_TypeCode)));
-                    if (MaxParticipation_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)MaxParticipation * (int)MaxParticipation_precision + (MaxParticipation < 0 ? -0.5 : 0.5))));
+                    if ((int)MaxParticipation_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)MaxParticipation * (int)MaxParticipation_precision + (MaxParticipation < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(MaxParticipation));
                 }
 
                 if ((m_DirtyBits[5] & 1 << 3) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(1344 | UpperLimit_TypeCode)));
-                    if (UpperLimit_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)UpperLimit * (int)UpperLimit_precision + (UpperLimit < 0 ? -0.5 : 0.5))));
+                    if ((int)UpperLimit_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)UpperLimit * (int)UpperLimit_precision + (UpperLimit < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(UpperLimit));
                 }
 
                 if ((m_DirtyBits[5] & 1 << 4) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(1376 | LowerLimit_TypeCode)));
-                    if (LowerLimit_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)LowerLimit * (int)LowerLimit_precision + (LowerLimit < 0 ? -0.5 : 0.5))));
+                    if ((int)LowerLimit_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)LowerLimit * (int)LowerLimit_precision + (LowerLimit < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(LowerLimit));
                 }
 
                 if ((m_DirtyBits[5] & 1 << 5) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(1408 | IWouldPrice_TypeCode)));
-                    if (IWouldPrice_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)IWouldPrice * (int)IWouldPrice_precision + (IWouldPrice < 0 ? -0.5 : 0.5))));
+                    if ((int)IWouldPrice_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)IWouldPrice * (int)IWouldPrice_precision + (IWouldPrice < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(IWouldPrice));
                 }
 
@@ -490,7 +490,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[7] & 1 << 1) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(1728 | ExecutedPrice_TypeCode)));
-                    if (ExecutedPrice_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)ExecutedPrice * (int)ExecutedPrice_precision + (ExecutedPrice < 0 ? -0.5 : 0.5))));
+                    if ((int)ExecutedPrice_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)ExecutedPrice * (int)ExecutedPrice_precision + (ExecutedPrice < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(ExecutedPrice));
                 }
 
@@ -503,7 +503,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[7] & 1 << 3) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(1792 | Progress_TypeCode)));
-                    if (Progress_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)Progress * (int)Progress_precision + (Progress < 0 ? -0.5 : 0.5))));
+                    if ((int)Progress_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)Progress * (int)Progress_precision + (Progress < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(Progress));
                 }
 
@@ -522,7 +522,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[7] & 1 << 6) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(1888 | EquityAverageRate_TypeCode)));
-                    if (EquityAverageRate_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)EquityAverageRate * (int)EquityAverageRate_precision + (EquityAverageRate < 0 ? -0.5 : 0.5))));
+                    if ((int)EquityAverageRate_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)EquityAverageRate * (int)EquityAverageRate_precision + (EquityAverageRate < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(EquityAverageRate));
                 }
             }
@@ -546,7 +546,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[8] & 1 << 1) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(1952 | ActualParticipation_TypeCode)));
-                    if (ActualParticipation_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)ActualParticipation * (int)ActualParticipation_precision + (ActualParticipation < 0 ? -0.5 : 0.5))));
+                    if ((int)ActualParticipation_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)ActualParticipation * (int)ActualParticipation_precision + (ActualParticipation < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(ActualParticipation));
                 }
 
@@ -561,7 +561,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[8] & 1 << 3) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(2016 | MarketVWAP_TypeCode)));
-                    if (MarketVWAP_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)MarketVWAP * (int)MarketVWAP_precision + (MarketVWAP < 0 ? -0.5 : 0.5))));
+                    if ((int)MarketVWAP_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)MarketVWAP * (int)MarketVWAP_precision + (MarketVWAP < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(MarketVWAP));
                 }
 
@@ -598,7 +598,7 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[9] & 1) != 0)
                 {
                     SubSource.AddRange(Converter.GetBytes((uint)(2144 | MarketVWAPBounded_TypeCode)));
-                    if (MarketVWAPBounded_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)MarketVWAPBounded * (int)MarketVWAPBounded_precision + (MarketVWAPBounded < 0 ? -0.5 : 0.5))));
+                    if ((int)MarketVWAPBounded_precision >= 1) SubSource.AddRange(Converter.GetBytes((long)((double)MarketVWAPBounded * (int)MarketVWAPBounded_precision + (MarketVWAPBounded < 0 ? -0.5 : 0.5))));
                     else SubSource.AddRange(Converter.GetBytes(MarketVWAPBounded));
                 }
             }
