@@ -143,6 +143,11 @@ namespace Torvano.Contracts.Trade
 			m_DirtyBits[3] |= 0x80;
 			m_DirtyBits[4] |= 0x08;
 		}
+		// Wire type codes for amountRemainder: 19 raw Single, 3 Int32, 20 to 25 Single scaled by 10 to 1000000.
+		private static class InternalTypeCode
+		{
+			public const int Int32 = 3, Single = 19, PFloat1 = 20, PFloat2 = 21, PFloat3 = 22, PFloat4 = 23, PFloat5 = 24, PFloat6 = 25;
+		}
 		public Torvano.Shared.Serialization.Base.Precision amountRemainder_Precision
 		{
 			get

@@ -1936,7 +1936,7 @@ namespace Torvano.Contracts.Trade
 		/// Returns a fresh, clean instance of the same type. The key is copied only when asked,
 		/// otherwise orderId stays −1.
 		/// </summary>
-		public IDataEntity CreateInstance(bool copyKey)
+		public virtual IDataEntity CreateInstance(bool copyKey)
 		{
 			memStruct_AdvancedOrder o = new memStruct_AdvancedOrder();
 			
@@ -1949,7 +1949,7 @@ namespace Torvano.Contracts.Trade
 
 		// Convert to binary array
 		
-		public byte[] ToBytes ()
+		public virtual byte[] ToBytes ()
 		{
 			List<byte> bytes = new List<byte>();
 
@@ -2417,7 +2417,7 @@ namespace Torvano.Contracts.Trade
 		/// by the zero terminator instead. Each field read goes through a _Prop setter, so every
 		/// field found in the input comes out marked dirty.
 		/// </summary>
-		public int FromBytes(byte[] bytes, int offs)
+		public virtual int FromBytes(byte[] bytes, int offs)
 		{
 			int _start = offs;
 			int o = 0;

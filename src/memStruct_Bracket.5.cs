@@ -363,5 +363,1674 @@ namespace Torvano.Contracts.Trade
             writer.Add(0);
             return writer.ToArray();
         }
+        /// <summary>
+        /// Reads one record at offs, as ToBytes writes it: the type id, then (tag, value) pairs up to a
+        /// zero tag. Every field found is set through its _Prop setter; unknown tags are skipped. Returns
+        /// the bytes consumed.
+        /// </summary>
+        public int FromBytes(byte[] bytes, int offs)
+        {
+            int start = offs;
+            int o = 0;
+            Converter.ToUInt32(bytes, offs, ref o);
+            offs += o;
+            while (true)
+            {
+                o = 0;
+                uint value_uint = Converter.ToUInt32(bytes, offs, ref o);
+                offs += o;
+                if (value_uint == 0)
+                {
+                    m_DeserializedSize = offs - start;
+                    return m_DeserializedSize;
+                }
+                bool skip = false;
+                uint value_tag = value_uint & 31;
+                switch (value_uint)
+                {
+                    case (1 << 5) | 3:
+                    case (1 << 5) | 4:
+                    case (1 << 5) | 5:
+                    case (1 << 5) | 6:
+                    case (1 << 5) | 7:
+                    case (1 << 5) | 8:
+                    case (1 << 5) | 9:
+                    case (1 << 5) | 12:
+                    case (1 << 5) | 13:
+                    case (1 << 5) | 14:
+                    case (1 << 5) | 15:
+                    case (1 << 5) | 16:
+                    case (1 << 5) | 17:
+                    case (1 << 5) | 18:
+                    case (1 << 5) | 19:
+                    case (1 << 5) | 20:
+                    case (1 << 5) | 21:
+                    case (1 << 5) | 22:
+                    case (1 << 5) | 23:
+                    case (1 << 5) | 24:
+                    case (1 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: StopLossTrigger_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: StopLossTrigger_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: StopLossTrigger_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: StopLossTrigger_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: StopLossTrigger_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: StopLossTrigger_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: StopLossTrigger_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: StopLossTrigger_Prop = Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: StopLossTrigger_Prop = Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (2 << 5) | 3:
+                    case (2 << 5) | 4:
+                    case (2 << 5) | 5:
+                    case (2 << 5) | 6:
+                    case (2 << 5) | 7:
+                    case (2 << 5) | 8:
+                    case (2 << 5) | 9:
+                    case (2 << 5) | 12:
+                    case (2 << 5) | 13:
+                    case (2 << 5) | 14:
+                    case (2 << 5) | 15:
+                    case (2 << 5) | 16:
+                    case (2 << 5) | 17:
+                    case (2 << 5) | 18:
+                    case (2 << 5) | 19:
+                    case (2 << 5) | 20:
+                    case (2 << 5) | 21:
+                    case (2 << 5) | 22:
+                    case (2 << 5) | 23:
+                    case (2 << 5) | 24:
+                    case (2 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: StopLossLimit_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: StopLossLimit_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: StopLossLimit_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: StopLossLimit_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: StopLossLimit_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: StopLossLimit_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: StopLossLimit_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: StopLossLimit_Prop = Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: StopLossLimit_Prop = Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (3 << 5) | 3:
+                    case (3 << 5) | 4:
+                    case (3 << 5) | 5:
+                    case (3 << 5) | 6:
+                    case (3 << 5) | 7:
+                    case (3 << 5) | 8:
+                    case (3 << 5) | 9:
+                    case (3 << 5) | 12:
+                    case (3 << 5) | 13:
+                    case (3 << 5) | 14:
+                    case (3 << 5) | 15:
+                    case (3 << 5) | 16:
+                    case (3 << 5) | 17:
+                    case (3 << 5) | 18:
+                    case (3 << 5) | 19:
+                    case (3 << 5) | 20:
+                    case (3 << 5) | 21:
+                    case (3 << 5) | 22:
+                    case (3 << 5) | 23:
+                    case (3 << 5) | 24:
+                    case (3 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: TakeProfitTrigger_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: TakeProfitTrigger_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: TakeProfitTrigger_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: TakeProfitTrigger_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: TakeProfitTrigger_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: TakeProfitTrigger_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: TakeProfitTrigger_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: TakeProfitTrigger_Prop = Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: TakeProfitTrigger_Prop = Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (4 << 5) | 3:
+                    case (4 << 5) | 4:
+                    case (4 << 5) | 5:
+                    case (4 << 5) | 6:
+                    case (4 << 5) | 7:
+                    case (4 << 5) | 8:
+                    case (4 << 5) | 9:
+                    case (4 << 5) | 12:
+                    case (4 << 5) | 13:
+                    case (4 << 5) | 14:
+                    case (4 << 5) | 15:
+                    case (4 << 5) | 16:
+                    case (4 << 5) | 17:
+                    case (4 << 5) | 18:
+                    case (4 << 5) | 19:
+                    case (4 << 5) | 20:
+                    case (4 << 5) | 21:
+                    case (4 << 5) | 22:
+                    case (4 << 5) | 23:
+                    case (4 << 5) | 24:
+                    case (4 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: TakeProfitLimit_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: TakeProfitLimit_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: TakeProfitLimit_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: TakeProfitLimit_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: TakeProfitLimit_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: TakeProfitLimit_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: TakeProfitLimit_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: TakeProfitLimit_Prop = Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: TakeProfitLimit_Prop = Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (5 << 5) | 1:
+                    {
+                        int i = 0;
+                        int len = Converter.ToInt32(bytes, offs, ref i);
+                        StopLossMethod_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
+                        offs += len + i;
+                        break;
+                    }
+                    case (6 << 5) | 1:
+                    {
+                        int i = 0;
+                        int len = Converter.ToInt32(bytes, offs, ref i);
+                        TakeProfitMethod_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
+                        offs += len + i;
+                        break;
+                    }
+                    case (7 << 5) | 3:
+                    case (7 << 5) | 4:
+                    case (7 << 5) | 5:
+                    case (7 << 5) | 6:
+                    case (7 << 5) | 7:
+                    case (7 << 5) | 8:
+                    case (7 << 5) | 9:
+                    case (7 << 5) | 12:
+                    case (7 << 5) | 13:
+                    case (7 << 5) | 14:
+                    case (7 << 5) | 15:
+                    case (7 << 5) | 16:
+                    case (7 << 5) | 17:
+                    case (7 << 5) | 18:
+                    case (7 << 5) | 19:
+                    case (7 << 5) | 20:
+                    case (7 << 5) | 21:
+                    case (7 << 5) | 22:
+                    case (7 << 5) | 23:
+                    case (7 << 5) | 24:
+                    case (7 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: ExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: ExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: ExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: ExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: ExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: ExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: ExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: ExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: ExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (8 << 5) | 3:
+                    case (8 << 5) | 4:
+                    case (8 << 5) | 5:
+                    case (8 << 5) | 6:
+                    case (8 << 5) | 7:
+                    case (8 << 5) | 8:
+                    case (8 << 5) | 9:
+                    case (8 << 5) | 12:
+                    case (8 << 5) | 13:
+                    case (8 << 5) | 14:
+                    case (8 << 5) | 15:
+                    case (8 << 5) | 16:
+                    case (8 << 5) | 17:
+                    case (8 << 5) | 18:
+                    case (8 << 5) | 19:
+                    case (8 << 5) | 20:
+                    case (8 << 5) | 21:
+                    case (8 << 5) | 22:
+                    case (8 << 5) | 23:
+                    case (8 << 5) | 24:
+                    case (8 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: ExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: ExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: ExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: ExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: ExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: ExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: ExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: ExecutedPrice_Prop = Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: ExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (9 << 5) | 3:
+                    case (9 << 5) | 4:
+                    case (9 << 5) | 5:
+                    case (9 << 5) | 6:
+                    case (9 << 5) | 7:
+                    case (9 << 5) | 8:
+                    case (9 << 5) | 9:
+                    case (9 << 5) | 12:
+                    case (9 << 5) | 13:
+                    case (9 << 5) | 14:
+                    case (9 << 5) | 15:
+                    case (9 << 5) | 16:
+                    case (9 << 5) | 17:
+                    case (9 << 5) | 18:
+                    case (9 << 5) | 19:
+                    case (9 << 5) | 20:
+                    case (9 << 5) | 21:
+                    case (9 << 5) | 22:
+                    case (9 << 5) | 23:
+                    case (9 << 5) | 24:
+                    case (9 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: ExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: ExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: ExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: ExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: ExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: ExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: ExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: ExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: ExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (10 << 5) | 3:
+                    case (10 << 5) | 4:
+                    case (10 << 5) | 5:
+                    case (10 << 5) | 6:
+                    case (10 << 5) | 7:
+                    case (10 << 5) | 8:
+                    case (10 << 5) | 9:
+                    case (10 << 5) | 12:
+                    case (10 << 5) | 13:
+                    case (10 << 5) | 14:
+                    case (10 << 5) | 15:
+                    case (10 << 5) | 16:
+                    case (10 << 5) | 17:
+                    case (10 << 5) | 18:
+                    case (10 << 5) | 19:
+                    case (10 << 5) | 20:
+                    case (10 << 5) | 21:
+                    case (10 << 5) | 22:
+                    case (10 << 5) | 23:
+                    case (10 << 5) | 24:
+                    case (10 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: OffloadExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: OffloadExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: OffloadExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: OffloadExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: OffloadExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: OffloadExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: OffloadExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: OffloadExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: OffloadExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (11 << 5) | 3:
+                    case (11 << 5) | 4:
+                    case (11 << 5) | 5:
+                    case (11 << 5) | 6:
+                    case (11 << 5) | 7:
+                    case (11 << 5) | 8:
+                    case (11 << 5) | 9:
+                    case (11 << 5) | 12:
+                    case (11 << 5) | 13:
+                    case (11 << 5) | 14:
+                    case (11 << 5) | 15:
+                    case (11 << 5) | 16:
+                    case (11 << 5) | 17:
+                    case (11 << 5) | 18:
+                    case (11 << 5) | 19:
+                    case (11 << 5) | 20:
+                    case (11 << 5) | 21:
+                    case (11 << 5) | 22:
+                    case (11 << 5) | 23:
+                    case (11 << 5) | 24:
+                    case (11 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: OffloadExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: OffloadExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: OffloadExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: OffloadExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: OffloadExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: OffloadExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: OffloadExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: OffloadExecutedPrice_Prop = Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: OffloadExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (12 << 5) | 3:
+                    case (12 << 5) | 4:
+                    case (12 << 5) | 5:
+                    case (12 << 5) | 6:
+                    case (12 << 5) | 7:
+                    case (12 << 5) | 8:
+                    case (12 << 5) | 9:
+                    case (12 << 5) | 12:
+                    case (12 << 5) | 13:
+                    case (12 << 5) | 14:
+                    case (12 << 5) | 15:
+                    case (12 << 5) | 16:
+                    case (12 << 5) | 17:
+                    case (12 << 5) | 18:
+                    case (12 << 5) | 19:
+                    case (12 << 5) | 20:
+                    case (12 << 5) | 21:
+                    case (12 << 5) | 22:
+                    case (12 << 5) | 23:
+                    case (12 << 5) | 24:
+                    case (12 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: OffloadExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: OffloadExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: OffloadExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: OffloadExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: OffloadExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: OffloadExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: OffloadExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: OffloadExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: OffloadExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (13 << 5) | 3:
+                    case (13 << 5) | 4:
+                    case (13 << 5) | 5:
+                    case (13 << 5) | 6:
+                    case (13 << 5) | 7:
+                    case (13 << 5) | 8:
+                    case (13 << 5) | 9:
+                    case (13 << 5) | 12:
+                    case (13 << 5) | 13:
+                    case (13 << 5) | 14:
+                    case (13 << 5) | 15:
+                    case (13 << 5) | 16:
+                    case (13 << 5) | 17:
+                    case (13 << 5) | 18:
+                    case (13 << 5) | 19:
+                    case (13 << 5) | 20:
+                    case (13 << 5) | 21:
+                    case (13 << 5) | 22:
+                    case (13 << 5) | 23:
+                    case (13 << 5) | 24:
+                    case (13 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: RemainingAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: RemainingAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: RemainingAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: RemainingAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: RemainingAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: RemainingAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: RemainingAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: RemainingAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: RemainingAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (14 << 5) | 3:
+                    case (14 << 5) | 4:
+                    case (14 << 5) | 5:
+                    case (14 << 5) | 6:
+                    case (14 << 5) | 7:
+                    case (14 << 5) | 8:
+                    case (14 << 5) | 9:
+                    case (14 << 5) | 12:
+                    case (14 << 5) | 13:
+                    case (14 << 5) | 14:
+                    case (14 << 5) | 15:
+                    case (14 << 5) | 16:
+                    case (14 << 5) | 17:
+                    case (14 << 5) | 18:
+                    case (14 << 5) | 19:
+                    case (14 << 5) | 20:
+                    case (14 << 5) | 21:
+                    case (14 << 5) | 22:
+                    case (14 << 5) | 23:
+                    case (14 << 5) | 24:
+                    case (14 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: OffloadLimit_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: OffloadLimit_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: OffloadLimit_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: OffloadLimit_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: OffloadLimit_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: OffloadLimit_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: OffloadLimit_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: OffloadLimit_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: OffloadLimit_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (15 << 5) | 3:
+                    case (15 << 5) | 4:
+                    case (15 << 5) | 5:
+                    case (15 << 5) | 6:
+                    case (15 << 5) | 7:
+                    case (15 << 5) | 8:
+                    case (15 << 5) | 9:
+                    case (15 << 5) | 12:
+                    case (15 << 5) | 13:
+                    case (15 << 5) | 14:
+                    case (15 << 5) | 15:
+                    case (15 << 5) | 16:
+                    case (15 << 5) | 17:
+                    case (15 << 5) | 18:
+                    case (15 << 5) | 19:
+                    case (15 << 5) | 20:
+                    case (15 << 5) | 21:
+                    case (15 << 5) | 22:
+                    case (15 << 5) | 23:
+                    case (15 << 5) | 24:
+                    case (15 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: OffloadAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: OffloadAmount_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: OffloadAmount_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: OffloadAmount_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: OffloadAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: OffloadAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: OffloadAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: OffloadAmount_Prop = Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: OffloadAmount_Prop = Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (16 << 5) | 3:
+                    case (16 << 5) | 4:
+                    case (16 << 5) | 5:
+                    case (16 << 5) | 6:
+                    case (16 << 5) | 7:
+                    case (16 << 5) | 8:
+                    case (16 << 5) | 9:
+                    case (16 << 5) | 12:
+                    case (16 << 5) | 13:
+                    case (16 << 5) | 14:
+                    case (16 << 5) | 15:
+                    case (16 << 5) | 16:
+                    case (16 << 5) | 17:
+                    case (16 << 5) | 18:
+                    case (16 << 5) | 19:
+                    case (16 << 5) | 20:
+                    case (16 << 5) | 21:
+                    case (16 << 5) | 22:
+                    case (16 << 5) | 23:
+                    case (16 << 5) | 24:
+                    case (16 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: OffloadRemainingAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: OffloadRemainingAmount_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: OffloadRemainingAmount_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: OffloadRemainingAmount_Prop = (long)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: OffloadRemainingAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: OffloadRemainingAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: OffloadRemainingAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: OffloadRemainingAmount_Prop = (long)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: OffloadRemainingAmount_Prop = (long)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (17 << 5) | 3:
+                    case (17 << 5) | 4:
+                    case (17 << 5) | 5:
+                    case (17 << 5) | 6:
+                    case (17 << 5) | 7:
+                    case (17 << 5) | 8:
+                    case (17 << 5) | 9:
+                    case (17 << 5) | 12:
+                    case (17 << 5) | 13:
+                    case (17 << 5) | 14:
+                    case (17 << 5) | 15:
+                    case (17 << 5) | 16:
+                    case (17 << 5) | 17:
+                    case (17 << 5) | 18:
+                    case (17 << 5) | 19:
+                    case (17 << 5) | 20:
+                    case (17 << 5) | 21:
+                    case (17 << 5) | 22:
+                    case (17 << 5) | 23:
+                    case (17 << 5) | 24:
+                    case (17 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: StopLossExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: StopLossExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: StopLossExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: StopLossExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: StopLossExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: StopLossExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: StopLossExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: StopLossExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: StopLossExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (18 << 5) | 3:
+                    case (18 << 5) | 4:
+                    case (18 << 5) | 5:
+                    case (18 << 5) | 6:
+                    case (18 << 5) | 7:
+                    case (18 << 5) | 8:
+                    case (18 << 5) | 9:
+                    case (18 << 5) | 12:
+                    case (18 << 5) | 13:
+                    case (18 << 5) | 14:
+                    case (18 << 5) | 15:
+                    case (18 << 5) | 16:
+                    case (18 << 5) | 17:
+                    case (18 << 5) | 18:
+                    case (18 << 5) | 19:
+                    case (18 << 5) | 20:
+                    case (18 << 5) | 21:
+                    case (18 << 5) | 22:
+                    case (18 << 5) | 23:
+                    case (18 << 5) | 24:
+                    case (18 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: StopLossExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: StopLossExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: StopLossExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: StopLossExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: StopLossExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: StopLossExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: StopLossExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: StopLossExecutedPrice_Prop = Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: StopLossExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (19 << 5) | 3:
+                    case (19 << 5) | 4:
+                    case (19 << 5) | 5:
+                    case (19 << 5) | 6:
+                    case (19 << 5) | 7:
+                    case (19 << 5) | 8:
+                    case (19 << 5) | 9:
+                    case (19 << 5) | 12:
+                    case (19 << 5) | 13:
+                    case (19 << 5) | 14:
+                    case (19 << 5) | 15:
+                    case (19 << 5) | 16:
+                    case (19 << 5) | 17:
+                    case (19 << 5) | 18:
+                    case (19 << 5) | 19:
+                    case (19 << 5) | 20:
+                    case (19 << 5) | 21:
+                    case (19 << 5) | 22:
+                    case (19 << 5) | 23:
+                    case (19 << 5) | 24:
+                    case (19 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: StopLossExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: StopLossExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: StopLossExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: StopLossExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: StopLossExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: StopLossExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: StopLossExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: StopLossExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: StopLossExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (20 << 5) | 3:
+                    case (20 << 5) | 4:
+                    case (20 << 5) | 5:
+                    case (20 << 5) | 6:
+                    case (20 << 5) | 7:
+                    case (20 << 5) | 8:
+                    case (20 << 5) | 9:
+                    case (20 << 5) | 12:
+                    case (20 << 5) | 13:
+                    case (20 << 5) | 14:
+                    case (20 << 5) | 15:
+                    case (20 << 5) | 16:
+                    case (20 << 5) | 17:
+                    case (20 << 5) | 18:
+                    case (20 << 5) | 19:
+                    case (20 << 5) | 20:
+                    case (20 << 5) | 21:
+                    case (20 << 5) | 22:
+                    case (20 << 5) | 23:
+                    case (20 << 5) | 24:
+                    case (20 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: TakeProfitExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: TakeProfitExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: TakeProfitExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: TakeProfitExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: TakeProfitExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: TakeProfitExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: TakeProfitExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: TakeProfitExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: TakeProfitExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (21 << 5) | 3:
+                    case (21 << 5) | 4:
+                    case (21 << 5) | 5:
+                    case (21 << 5) | 6:
+                    case (21 << 5) | 7:
+                    case (21 << 5) | 8:
+                    case (21 << 5) | 9:
+                    case (21 << 5) | 12:
+                    case (21 << 5) | 13:
+                    case (21 << 5) | 14:
+                    case (21 << 5) | 15:
+                    case (21 << 5) | 16:
+                    case (21 << 5) | 17:
+                    case (21 << 5) | 18:
+                    case (21 << 5) | 19:
+                    case (21 << 5) | 20:
+                    case (21 << 5) | 21:
+                    case (21 << 5) | 22:
+                    case (21 << 5) | 23:
+                    case (21 << 5) | 24:
+                    case (21 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: TakeProfitExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: TakeProfitExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: TakeProfitExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: TakeProfitExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: TakeProfitExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: TakeProfitExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: TakeProfitExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: TakeProfitExecutedPrice_Prop = Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: TakeProfitExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (22 << 5) | 3:
+                    case (22 << 5) | 4:
+                    case (22 << 5) | 5:
+                    case (22 << 5) | 6:
+                    case (22 << 5) | 7:
+                    case (22 << 5) | 8:
+                    case (22 << 5) | 9:
+                    case (22 << 5) | 12:
+                    case (22 << 5) | 13:
+                    case (22 << 5) | 14:
+                    case (22 << 5) | 15:
+                    case (22 << 5) | 16:
+                    case (22 << 5) | 17:
+                    case (22 << 5) | 18:
+                    case (22 << 5) | 19:
+                    case (22 << 5) | 20:
+                    case (22 << 5) | 21:
+                    case (22 << 5) | 22:
+                    case (22 << 5) | 23:
+                    case (22 << 5) | 24:
+                    case (22 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: TakeProfitExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: TakeProfitExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: TakeProfitExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: TakeProfitExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: TakeProfitExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: TakeProfitExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: TakeProfitExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: TakeProfitExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: TakeProfitExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (101 << 5) | 3:
+                    case (101 << 5) | 4:
+                    case (101 << 5) | 5:
+                    case (101 << 5) | 6:
+                    case (101 << 5) | 7:
+                    case (101 << 5) | 8:
+                    case (101 << 5) | 9:
+                    case (101 << 5) | 12:
+                    case (101 << 5) | 13:
+                    case (101 << 5) | 14:
+                    case (101 << 5) | 15:
+                    case (101 << 5) | 16:
+                    case (101 << 5) | 17:
+                    case (101 << 5) | 18:
+                    case (101 << 5) | 19:
+                    case (101 << 5) | 20:
+                    case (101 << 5) | 21:
+                    case (101 << 5) | 22:
+                    case (101 << 5) | 23:
+                    case (101 << 5) | 24:
+                    case (101 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: orderId_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: orderId_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: orderId_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: orderId_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: orderId_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: orderId_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: orderId_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: orderId_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: orderId_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (102 << 5) | 3:
+                    case (102 << 5) | 4:
+                    case (102 << 5) | 5:
+                    case (102 << 5) | 6:
+                    case (102 << 5) | 7:
+                    case (102 << 5) | 8:
+                    case (102 << 5) | 9:
+                    case (102 << 5) | 12:
+                    case (102 << 5) | 13:
+                    case (102 << 5) | 14:
+                    case (102 << 5) | 15:
+                    case (102 << 5) | 16:
+                    case (102 << 5) | 17:
+                    case (102 << 5) | 18:
+                    case (102 << 5) | 19:
+                    case (102 << 5) | 20:
+                    case (102 << 5) | 21:
+                    case (102 << 5) | 22:
+                    case (102 << 5) | 23:
+                    case (102 << 5) | 24:
+                    case (102 << 5) | 25:
+                    {
+                        orderStatus_Prop = (AdvOrderStatus)bytes[offs];
+                        offs++;
+                        break;
+                    }
+                    case (103 << 5) | 3:
+                    case (103 << 5) | 4:
+                    case (103 << 5) | 5:
+                    case (103 << 5) | 6:
+                    case (103 << 5) | 7:
+                    case (103 << 5) | 8:
+                    case (103 << 5) | 9:
+                    case (103 << 5) | 12:
+                    case (103 << 5) | 13:
+                    case (103 << 5) | 14:
+                    case (103 << 5) | 15:
+                    case (103 << 5) | 16:
+                    case (103 << 5) | 17:
+                    case (103 << 5) | 18:
+                    case (103 << 5) | 19:
+                    case (103 << 5) | 20:
+                    case (103 << 5) | 21:
+                    case (103 << 5) | 22:
+                    case (103 << 5) | 23:
+                    case (103 << 5) | 24:
+                    case (103 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: branch_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: branch_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: branch_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: branch_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: branch_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: branch_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: branch_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: branch_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: branch_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (104 << 5) | 3:
+                    case (104 << 5) | 4:
+                    case (104 << 5) | 5:
+                    case (104 << 5) | 6:
+                    case (104 << 5) | 7:
+                    case (104 << 5) | 8:
+                    case (104 << 5) | 9:
+                    case (104 << 5) | 12:
+                    case (104 << 5) | 13:
+                    case (104 << 5) | 14:
+                    case (104 << 5) | 15:
+                    case (104 << 5) | 16:
+                    case (104 << 5) | 17:
+                    case (104 << 5) | 18:
+                    case (104 << 5) | 19:
+                    case (104 << 5) | 20:
+                    case (104 << 5) | 21:
+                    case (104 << 5) | 22:
+                    case (104 << 5) | 23:
+                    case (104 << 5) | 24:
+                    case (104 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: account_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: account_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: account_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: account_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: account_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: account_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: account_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: account_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: account_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (105 << 5) | 1:
+                    {
+                        int i = 0;
+                        int len = Converter.ToInt32(bytes, offs, ref i);
+                        equityNumber_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
+                        offs += len + i;
+                        break;
+                    }
+                    case (106 << 5) | 1:
+                    {
+                        int i = 0;
+                        int len = Converter.ToInt32(bytes, offs, ref i);
+                        equityName_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
+                        offs += len + i;
+                        break;
+                    }
+                    case (107 << 5) | 3:
+                    case (107 << 5) | 4:
+                    case (107 << 5) | 5:
+                    case (107 << 5) | 6:
+                    case (107 << 5) | 7:
+                    case (107 << 5) | 8:
+                    case (107 << 5) | 9:
+                    case (107 << 5) | 12:
+                    case (107 << 5) | 13:
+                    case (107 << 5) | 14:
+                    case (107 << 5) | 15:
+                    case (107 << 5) | 16:
+                    case (107 << 5) | 17:
+                    case (107 << 5) | 18:
+                    case (107 << 5) | 19:
+                    case (107 << 5) | 20:
+                    case (107 << 5) | 21:
+                    case (107 << 5) | 22:
+                    case (107 << 5) | 23:
+                    case (107 << 5) | 24:
+                    case (107 << 5) | 25:
+                    {
+                        direction_Prop = (OrderDirection)bytes[offs];
+                        offs++;
+                        break;
+                    }
+                    case (108 << 5) | 3:
+                    case (108 << 5) | 4:
+                    case (108 << 5) | 5:
+                    case (108 << 5) | 6:
+                    case (108 << 5) | 7:
+                    case (108 << 5) | 8:
+                    case (108 << 5) | 9:
+                    case (108 << 5) | 12:
+                    case (108 << 5) | 13:
+                    case (108 << 5) | 14:
+                    case (108 << 5) | 15:
+                    case (108 << 5) | 16:
+                    case (108 << 5) | 17:
+                    case (108 << 5) | 18:
+                    case (108 << 5) | 19:
+                    case (108 << 5) | 20:
+                    case (108 << 5) | 21:
+                    case (108 << 5) | 22:
+                    case (108 << 5) | 23:
+                    case (108 << 5) | 24:
+                    case (108 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: amount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: amount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: amount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: amount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: amount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: amount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: amount_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: amount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: amount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (109 << 5) | 3:
+                    case (109 << 5) | 4:
+                    case (109 << 5) | 5:
+                    case (109 << 5) | 6:
+                    case (109 << 5) | 7:
+                    case (109 << 5) | 8:
+                    case (109 << 5) | 9:
+                    case (109 << 5) | 12:
+                    case (109 << 5) | 13:
+                    case (109 << 5) | 14:
+                    case (109 << 5) | 15:
+                    case (109 << 5) | 16:
+                    case (109 << 5) | 17:
+                    case (109 << 5) | 18:
+                    case (109 << 5) | 19:
+                    case (109 << 5) | 20:
+                    case (109 << 5) | 21:
+                    case (109 << 5) | 22:
+                    case (109 << 5) | 23:
+                    case (109 << 5) | 24:
+                    case (109 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: summ_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: summ_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: summ_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: summ_Prop = (long)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: summ_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: summ_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: summ_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: summ_Prop = (long)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: summ_Prop = (long)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (110 << 5) | 2:
+                    {
+                        bySumm_Prop = Converter.ToBoolean(bytes, offs);
+                        offs++;
+                        break;
+                    }
+                    case (111 << 5) | 3:
+                    case (111 << 5) | 4:
+                    case (111 << 5) | 5:
+                    case (111 << 5) | 6:
+                    case (111 << 5) | 7:
+                    case (111 << 5) | 8:
+                    case (111 << 5) | 9:
+                    case (111 << 5) | 12:
+                    case (111 << 5) | 13:
+                    case (111 << 5) | 14:
+                    case (111 << 5) | 15:
+                    case (111 << 5) | 16:
+                    case (111 << 5) | 17:
+                    case (111 << 5) | 18:
+                    case (111 << 5) | 19:
+                    case (111 << 5) | 20:
+                    case (111 << 5) | 21:
+                    case (111 << 5) | 22:
+                    case (111 << 5) | 23:
+                    case (111 << 5) | 24:
+                    case (111 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: limit_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: limit_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: limit_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: limit_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: limit_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: limit_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: limit_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: limit_Prop = Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: limit_Prop = Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (112 << 5) | 26:
+                    {
+                        int i = 0;
+                        startDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref i));
+                        offs += i;
+                        break;
+                    }
+                    case (113 << 5) | 26:
+                    {
+                        int i = 0;
+                        endDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref i));
+                        offs += i;
+                        break;
+                    }
+                    case (114 << 5) | 26:
+                    {
+                        int i = 0;
+                        updateTime_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref i));
+                        offs += i;
+                        break;
+                    }
+                    case (115 << 5) | 3:
+                    case (115 << 5) | 4:
+                    case (115 << 5) | 5:
+                    case (115 << 5) | 6:
+                    case (115 << 5) | 7:
+                    case (115 << 5) | 8:
+                    case (115 << 5) | 9:
+                    case (115 << 5) | 12:
+                    case (115 << 5) | 13:
+                    case (115 << 5) | 14:
+                    case (115 << 5) | 15:
+                    case (115 << 5) | 16:
+                    case (115 << 5) | 17:
+                    case (115 << 5) | 18:
+                    case (115 << 5) | 19:
+                    case (115 << 5) | 20:
+                    case (115 << 5) | 21:
+                    case (115 << 5) | 22:
+                    case (115 << 5) | 23:
+                    case (115 << 5) | 24:
+                    case (115 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: timeStamp_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: timeStamp_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: timeStamp_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: timeStamp_Prop = (long)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: timeStamp_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: timeStamp_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: timeStamp_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: timeStamp_Prop = (long)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: timeStamp_Prop = (long)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (116 << 5) | 2:
+                    {
+                        sendSMS_Prop = Converter.ToBoolean(bytes, offs);
+                        offs++;
+                        break;
+                    }
+                    case (117 << 5) | 3:
+                    case (117 << 5) | 4:
+                    case (117 << 5) | 5:
+                    case (117 << 5) | 6:
+                    case (117 << 5) | 7:
+                    case (117 << 5) | 8:
+                    case (117 << 5) | 9:
+                    case (117 << 5) | 12:
+                    case (117 << 5) | 13:
+                    case (117 << 5) | 14:
+                    case (117 << 5) | 15:
+                    case (117 << 5) | 16:
+                    case (117 << 5) | 17:
+                    case (117 << 5) | 18:
+                    case (117 << 5) | 19:
+                    case (117 << 5) | 20:
+                    case (117 << 5) | 21:
+                    case (117 << 5) | 22:
+                    case (117 << 5) | 23:
+                    case (117 << 5) | 24:
+                    case (117 << 5) | 25:
+                    {
+                        advancedOrderType_Prop = (AdvancedOrderType)bytes[offs];
+                        offs++;
+                        break;
+                    }
+                    case (118 << 5) | 2:
+                    {
+                        ShortConfirmed_Prop = Converter.ToBoolean(bytes, offs);
+                        offs++;
+                        break;
+                    }
+                    case (119 << 5) | 3:
+                    case (119 << 5) | 4:
+                    case (119 << 5) | 5:
+                    case (119 << 5) | 6:
+                    case (119 << 5) | 7:
+                    case (119 << 5) | 8:
+                    case (119 << 5) | 9:
+                    case (119 << 5) | 12:
+                    case (119 << 5) | 13:
+                    case (119 << 5) | 14:
+                    case (119 << 5) | 15:
+                    case (119 << 5) | 16:
+                    case (119 << 5) | 17:
+                    case (119 << 5) | 18:
+                    case (119 << 5) | 19:
+                    case (119 << 5) | 20:
+                    case (119 << 5) | 21:
+                    case (119 << 5) | 22:
+                    case (119 << 5) | 23:
+                    case (119 << 5) | 24:
+                    case (119 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: amountRemainder_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: amountRemainder_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: amountRemainder_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: amountRemainder_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: amountRemainder_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: amountRemainder_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: amountRemainder_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: amountRemainder_Prop = (float)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: amountRemainder_Prop = Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (120 << 5) | 3:
+                    case (120 << 5) | 4:
+                    case (120 << 5) | 5:
+                    case (120 << 5) | 6:
+                    case (120 << 5) | 7:
+                    case (120 << 5) | 8:
+                    case (120 << 5) | 9:
+                    case (120 << 5) | 12:
+                    case (120 << 5) | 13:
+                    case (120 << 5) | 14:
+                    case (120 << 5) | 15:
+                    case (120 << 5) | 16:
+                    case (120 << 5) | 17:
+                    case (120 << 5) | 18:
+                    case (120 << 5) | 19:
+                    case (120 << 5) | 20:
+                    case (120 << 5) | 21:
+                    case (120 << 5) | 22:
+                    case (120 << 5) | 23:
+                    case (120 << 5) | 24:
+                    case (120 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: parentId_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: parentId_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: parentId_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: parentId_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: parentId_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: parentId_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: parentId_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: parentId_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: parentId_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (121 << 5) | 1:
+                    {
+                        int i = 0;
+                        int len = Converter.ToInt32(bytes, offs, ref i);
+                        currencyCode_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
+                        offs += len + i;
+                        break;
+                    }
+                    case (122 << 5) | 28:
+                    {
+                        if (Converter.ToByte(bytes, offs) != 29)
+                        {
+                            skip = true;
+                            break;
+                        }
+                        offs++;
+                        int i = 0;
+                        int count = Converter.ToInt32(bytes, offs, ref i);
+                        offs += i;
+                        List<memStruct_AdvancedOrderDetail> list = new List<memStruct_AdvancedOrderDetail>(count);
+                        for (int z = 0; z < count; z++)
+                        {
+                            memStruct_AdvancedOrderDetail item = new memStruct_AdvancedOrderDetail();
+                            offs += item.FromBytes(bytes, offs);
+                            list.Add(item);
+                        }
+                        details = list;
+                        break;
+                    }
+                    case (123 << 5) | 1:
+                    {
+                        int i = 0;
+                        int len = Converter.ToInt32(bytes, offs, ref i);
+                        Username_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
+                        offs += len + i;
+                        break;
+                    }
+                    default: skip = true; break;
+                }
+                if (skip)
+                {
+                    Converter.SkipField((int)value_tag, bytes, ref offs);
+                }
+            }
+        }
     }
 }

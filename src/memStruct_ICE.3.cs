@@ -260,5 +260,858 @@ namespace Torvano.Contracts.Trade
         {
             return FromBytes(bytes, 0);
         }
+        /// <summary>
+        /// Reads one record at offs, as ToBytes writes it: the type id, then (tag, value) pairs up to a
+        /// zero tag. Every field found is set through its _Prop setter; unknown tags are skipped. Returns
+        /// the bytes consumed.
+        /// </summary>
+        public int FromBytes(byte[] bytes, int offs)
+        {
+            int start = offs;
+            int o = 0;
+            Converter.ToUInt32(bytes, offs, ref o);
+            offs += o;
+            while (true)
+            {
+                o = 0;
+                uint value_uint = Converter.ToUInt32(bytes, offs, ref o);
+                offs += o;
+                if (value_uint == 0)
+                {
+                    m_DeserializedSize = offs - start;
+                    return m_DeserializedSize;
+                }
+                bool skip = false;
+                uint value_tag = value_uint & 31;
+                switch (value_uint)
+                {
+                    case (5 << 5) | 3:
+                    case (5 << 5) | 4:
+                    case (5 << 5) | 5:
+                    case (5 << 5) | 6:
+                    case (5 << 5) | 7:
+                    case (5 << 5) | 8:
+                    case (5 << 5) | 9:
+                    case (5 << 5) | 12:
+                    case (5 << 5) | 13:
+                    case (5 << 5) | 14:
+                    case (5 << 5) | 15:
+                    case (5 << 5) | 16:
+                    case (5 << 5) | 17:
+                    case (5 << 5) | 18:
+                    case (5 << 5) | 19:
+                    case (5 << 5) | 20:
+                    case (5 << 5) | 21:
+                    case (5 << 5) | 22:
+                    case (5 << 5) | 23:
+                    case (5 << 5) | 24:
+                    case (5 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: InitialAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: InitialAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: InitialAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: InitialAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: InitialAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: InitialAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: InitialAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: InitialAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: InitialAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (6 << 5) | 3:
+                    case (6 << 5) | 4:
+                    case (6 << 5) | 5:
+                    case (6 << 5) | 6:
+                    case (6 << 5) | 7:
+                    case (6 << 5) | 8:
+                    case (6 << 5) | 9:
+                    case (6 << 5) | 12:
+                    case (6 << 5) | 13:
+                    case (6 << 5) | 14:
+                    case (6 << 5) | 15:
+                    case (6 << 5) | 16:
+                    case (6 << 5) | 17:
+                    case (6 << 5) | 18:
+                    case (6 << 5) | 19:
+                    case (6 << 5) | 20:
+                    case (6 << 5) | 21:
+                    case (6 << 5) | 22:
+                    case (6 << 5) | 23:
+                    case (6 << 5) | 24:
+                    case (6 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: AdditionalAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: AdditionalAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: AdditionalAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: AdditionalAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: AdditionalAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: AdditionalAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: AdditionalAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: AdditionalAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: AdditionalAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (7 << 5) | 3:
+                    case (7 << 5) | 4:
+                    case (7 << 5) | 5:
+                    case (7 << 5) | 6:
+                    case (7 << 5) | 7:
+                    case (7 << 5) | 8:
+                    case (7 << 5) | 9:
+                    case (7 << 5) | 12:
+                    case (7 << 5) | 13:
+                    case (7 << 5) | 14:
+                    case (7 << 5) | 15:
+                    case (7 << 5) | 16:
+                    case (7 << 5) | 17:
+                    case (7 << 5) | 18:
+                    case (7 << 5) | 19:
+                    case (7 << 5) | 20:
+                    case (7 << 5) | 21:
+                    case (7 << 5) | 22:
+                    case (7 << 5) | 23:
+                    case (7 << 5) | 24:
+                    case (7 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: ExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: ExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: ExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: ExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: ExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: ExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: ExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: ExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: ExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (9 << 5) | 3:
+                    case (9 << 5) | 4:
+                    case (9 << 5) | 5:
+                    case (9 << 5) | 6:
+                    case (9 << 5) | 7:
+                    case (9 << 5) | 8:
+                    case (9 << 5) | 9:
+                    case (9 << 5) | 12:
+                    case (9 << 5) | 13:
+                    case (9 << 5) | 14:
+                    case (9 << 5) | 15:
+                    case (9 << 5) | 16:
+                    case (9 << 5) | 17:
+                    case (9 << 5) | 18:
+                    case (9 << 5) | 19:
+                    case (9 << 5) | 20:
+                    case (9 << 5) | 21:
+                    case (9 << 5) | 22:
+                    case (9 << 5) | 23:
+                    case (9 << 5) | 24:
+                    case (9 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: OsId_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: OsId_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: OsId_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: OsId_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: OsId_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: OsId_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: OsId_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: OsId_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: OsId_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (101 << 5) | 3:
+                    case (101 << 5) | 4:
+                    case (101 << 5) | 5:
+                    case (101 << 5) | 6:
+                    case (101 << 5) | 7:
+                    case (101 << 5) | 8:
+                    case (101 << 5) | 9:
+                    case (101 << 5) | 12:
+                    case (101 << 5) | 13:
+                    case (101 << 5) | 14:
+                    case (101 << 5) | 15:
+                    case (101 << 5) | 16:
+                    case (101 << 5) | 17:
+                    case (101 << 5) | 18:
+                    case (101 << 5) | 19:
+                    case (101 << 5) | 20:
+                    case (101 << 5) | 21:
+                    case (101 << 5) | 22:
+                    case (101 << 5) | 23:
+                    case (101 << 5) | 24:
+                    case (101 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: orderId_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: orderId_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: orderId_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: orderId_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: orderId_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: orderId_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: orderId_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: orderId_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: orderId_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (102 << 5) | 3:
+                    case (102 << 5) | 4:
+                    case (102 << 5) | 5:
+                    case (102 << 5) | 6:
+                    case (102 << 5) | 7:
+                    case (102 << 5) | 8:
+                    case (102 << 5) | 9:
+                    case (102 << 5) | 12:
+                    case (102 << 5) | 13:
+                    case (102 << 5) | 14:
+                    case (102 << 5) | 15:
+                    case (102 << 5) | 16:
+                    case (102 << 5) | 17:
+                    case (102 << 5) | 18:
+                    case (102 << 5) | 19:
+                    case (102 << 5) | 20:
+                    case (102 << 5) | 21:
+                    case (102 << 5) | 22:
+                    case (102 << 5) | 23:
+                    case (102 << 5) | 24:
+                    case (102 << 5) | 25:
+                    {
+                        orderStatus_Prop = (AdvOrderStatus)bytes[offs];
+                        offs++;
+                        break;
+                    }
+                    case (103 << 5) | 3:
+                    case (103 << 5) | 4:
+                    case (103 << 5) | 5:
+                    case (103 << 5) | 6:
+                    case (103 << 5) | 7:
+                    case (103 << 5) | 8:
+                    case (103 << 5) | 9:
+                    case (103 << 5) | 12:
+                    case (103 << 5) | 13:
+                    case (103 << 5) | 14:
+                    case (103 << 5) | 15:
+                    case (103 << 5) | 16:
+                    case (103 << 5) | 17:
+                    case (103 << 5) | 18:
+                    case (103 << 5) | 19:
+                    case (103 << 5) | 20:
+                    case (103 << 5) | 21:
+                    case (103 << 5) | 22:
+                    case (103 << 5) | 23:
+                    case (103 << 5) | 24:
+                    case (103 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: branch_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: branch_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: branch_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: branch_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: branch_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: branch_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: branch_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: branch_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: branch_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (104 << 5) | 3:
+                    case (104 << 5) | 4:
+                    case (104 << 5) | 5:
+                    case (104 << 5) | 6:
+                    case (104 << 5) | 7:
+                    case (104 << 5) | 8:
+                    case (104 << 5) | 9:
+                    case (104 << 5) | 12:
+                    case (104 << 5) | 13:
+                    case (104 << 5) | 14:
+                    case (104 << 5) | 15:
+                    case (104 << 5) | 16:
+                    case (104 << 5) | 17:
+                    case (104 << 5) | 18:
+                    case (104 << 5) | 19:
+                    case (104 << 5) | 20:
+                    case (104 << 5) | 21:
+                    case (104 << 5) | 22:
+                    case (104 << 5) | 23:
+                    case (104 << 5) | 24:
+                    case (104 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: account_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: account_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: account_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: account_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: account_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: account_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: account_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: account_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: account_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (105 << 5) | 1:
+                    {
+                        int i = 0;
+                        int len = Converter.ToInt32(bytes, offs, ref i);
+                        equityNumber_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
+                        offs += len + i;
+                        break;
+                    }
+                    case (106 << 5) | 1:
+                    {
+                        int i = 0;
+                        int len = Converter.ToInt32(bytes, offs, ref i);
+                        equityName_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
+                        offs += len + i;
+                        break;
+                    }
+                    case (107 << 5) | 3:
+                    case (107 << 5) | 4:
+                    case (107 << 5) | 5:
+                    case (107 << 5) | 6:
+                    case (107 << 5) | 7:
+                    case (107 << 5) | 8:
+                    case (107 << 5) | 9:
+                    case (107 << 5) | 12:
+                    case (107 << 5) | 13:
+                    case (107 << 5) | 14:
+                    case (107 << 5) | 15:
+                    case (107 << 5) | 16:
+                    case (107 << 5) | 17:
+                    case (107 << 5) | 18:
+                    case (107 << 5) | 19:
+                    case (107 << 5) | 20:
+                    case (107 << 5) | 21:
+                    case (107 << 5) | 22:
+                    case (107 << 5) | 23:
+                    case (107 << 5) | 24:
+                    case (107 << 5) | 25:
+                    {
+                        direction_Prop = (OrderDirection)bytes[offs];
+                        offs++;
+                        break;
+                    }
+                    case (108 << 5) | 3:
+                    case (108 << 5) | 4:
+                    case (108 << 5) | 5:
+                    case (108 << 5) | 6:
+                    case (108 << 5) | 7:
+                    case (108 << 5) | 8:
+                    case (108 << 5) | 9:
+                    case (108 << 5) | 12:
+                    case (108 << 5) | 13:
+                    case (108 << 5) | 14:
+                    case (108 << 5) | 15:
+                    case (108 << 5) | 16:
+                    case (108 << 5) | 17:
+                    case (108 << 5) | 18:
+                    case (108 << 5) | 19:
+                    case (108 << 5) | 20:
+                    case (108 << 5) | 21:
+                    case (108 << 5) | 22:
+                    case (108 << 5) | 23:
+                    case (108 << 5) | 24:
+                    case (108 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: amount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: amount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: amount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: amount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: amount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: amount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: amount_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: amount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: amount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (109 << 5) | 3:
+                    case (109 << 5) | 4:
+                    case (109 << 5) | 5:
+                    case (109 << 5) | 6:
+                    case (109 << 5) | 7:
+                    case (109 << 5) | 8:
+                    case (109 << 5) | 9:
+                    case (109 << 5) | 12:
+                    case (109 << 5) | 13:
+                    case (109 << 5) | 14:
+                    case (109 << 5) | 15:
+                    case (109 << 5) | 16:
+                    case (109 << 5) | 17:
+                    case (109 << 5) | 18:
+                    case (109 << 5) | 19:
+                    case (109 << 5) | 20:
+                    case (109 << 5) | 21:
+                    case (109 << 5) | 22:
+                    case (109 << 5) | 23:
+                    case (109 << 5) | 24:
+                    case (109 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: summ_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: summ_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: summ_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: summ_Prop = (long)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: summ_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: summ_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: summ_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: summ_Prop = (long)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: summ_Prop = (long)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (110 << 5) | 2:
+                    {
+                        bySumm_Prop = Converter.ToBoolean(bytes, offs);
+                        offs++;
+                        break;
+                    }
+                    case (111 << 5) | 3:
+                    case (111 << 5) | 4:
+                    case (111 << 5) | 5:
+                    case (111 << 5) | 6:
+                    case (111 << 5) | 7:
+                    case (111 << 5) | 8:
+                    case (111 << 5) | 9:
+                    case (111 << 5) | 12:
+                    case (111 << 5) | 13:
+                    case (111 << 5) | 14:
+                    case (111 << 5) | 15:
+                    case (111 << 5) | 16:
+                    case (111 << 5) | 17:
+                    case (111 << 5) | 18:
+                    case (111 << 5) | 19:
+                    case (111 << 5) | 20:
+                    case (111 << 5) | 21:
+                    case (111 << 5) | 22:
+                    case (111 << 5) | 23:
+                    case (111 << 5) | 24:
+                    case (111 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: limit_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: limit_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: limit_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: limit_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: limit_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: limit_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: limit_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: limit_Prop = Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: limit_Prop = Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (112 << 5) | 26:
+                    {
+                        int i = 0;
+                        startDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref i));
+                        offs += i;
+                        break;
+                    }
+                    case (113 << 5) | 26:
+                    {
+                        int i = 0;
+                        endDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref i));
+                        offs += i;
+                        break;
+                    }
+                    case (114 << 5) | 26:
+                    {
+                        int i = 0;
+                        updateTime_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref i));
+                        offs += i;
+                        break;
+                    }
+                    case (115 << 5) | 3:
+                    case (115 << 5) | 4:
+                    case (115 << 5) | 5:
+                    case (115 << 5) | 6:
+                    case (115 << 5) | 7:
+                    case (115 << 5) | 8:
+                    case (115 << 5) | 9:
+                    case (115 << 5) | 12:
+                    case (115 << 5) | 13:
+                    case (115 << 5) | 14:
+                    case (115 << 5) | 15:
+                    case (115 << 5) | 16:
+                    case (115 << 5) | 17:
+                    case (115 << 5) | 18:
+                    case (115 << 5) | 19:
+                    case (115 << 5) | 20:
+                    case (115 << 5) | 21:
+                    case (115 << 5) | 22:
+                    case (115 << 5) | 23:
+                    case (115 << 5) | 24:
+                    case (115 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: timeStamp_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: timeStamp_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: timeStamp_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: timeStamp_Prop = (long)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: timeStamp_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: timeStamp_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: timeStamp_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: timeStamp_Prop = (long)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: timeStamp_Prop = (long)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (116 << 5) | 2:
+                    {
+                        sendSMS_Prop = Converter.ToBoolean(bytes, offs);
+                        offs++;
+                        break;
+                    }
+                    case (117 << 5) | 3:
+                    case (117 << 5) | 4:
+                    case (117 << 5) | 5:
+                    case (117 << 5) | 6:
+                    case (117 << 5) | 7:
+                    case (117 << 5) | 8:
+                    case (117 << 5) | 9:
+                    case (117 << 5) | 12:
+                    case (117 << 5) | 13:
+                    case (117 << 5) | 14:
+                    case (117 << 5) | 15:
+                    case (117 << 5) | 16:
+                    case (117 << 5) | 17:
+                    case (117 << 5) | 18:
+                    case (117 << 5) | 19:
+                    case (117 << 5) | 20:
+                    case (117 << 5) | 21:
+                    case (117 << 5) | 22:
+                    case (117 << 5) | 23:
+                    case (117 << 5) | 24:
+                    case (117 << 5) | 25:
+                    {
+                        advancedOrderType_Prop = (AdvancedOrderType)bytes[offs];
+                        offs++;
+                        break;
+                    }
+                    case (118 << 5) | 2:
+                    {
+                        ShortConfirmed_Prop = Converter.ToBoolean(bytes, offs);
+                        offs++;
+                        break;
+                    }
+                    case (119 << 5) | 3:
+                    case (119 << 5) | 4:
+                    case (119 << 5) | 5:
+                    case (119 << 5) | 6:
+                    case (119 << 5) | 7:
+                    case (119 << 5) | 8:
+                    case (119 << 5) | 9:
+                    case (119 << 5) | 12:
+                    case (119 << 5) | 13:
+                    case (119 << 5) | 14:
+                    case (119 << 5) | 15:
+                    case (119 << 5) | 16:
+                    case (119 << 5) | 17:
+                    case (119 << 5) | 18:
+                    case (119 << 5) | 19:
+                    case (119 << 5) | 20:
+                    case (119 << 5) | 21:
+                    case (119 << 5) | 22:
+                    case (119 << 5) | 23:
+                    case (119 << 5) | 24:
+                    case (119 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: amountRemainder_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: amountRemainder_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: amountRemainder_Prop = Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: amountRemainder_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: amountRemainder_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: amountRemainder_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: amountRemainder_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: amountRemainder_Prop = (float)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: amountRemainder_Prop = Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (120 << 5) | 3:
+                    case (120 << 5) | 4:
+                    case (120 << 5) | 5:
+                    case (120 << 5) | 6:
+                    case (120 << 5) | 7:
+                    case (120 << 5) | 8:
+                    case (120 << 5) | 9:
+                    case (120 << 5) | 12:
+                    case (120 << 5) | 13:
+                    case (120 << 5) | 14:
+                    case (120 << 5) | 15:
+                    case (120 << 5) | 16:
+                    case (120 << 5) | 17:
+                    case (120 << 5) | 18:
+                    case (120 << 5) | 19:
+                    case (120 << 5) | 20:
+                    case (120 << 5) | 21:
+                    case (120 << 5) | 22:
+                    case (120 << 5) | 23:
+                    case (120 << 5) | 24:
+                    case (120 << 5) | 25:
+                    {
+                        int i = 0;
+                        switch (value_tag)
+                        {
+                            case 3: parentId_Prop = Converter.ToInt32(bytes, offs, ref i); break;
+                            case 4: parentId_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
+                            case 5: parentId_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
+                            case 6: parentId_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
+                            case 7: parentId_Prop = Converter.ToInt16(bytes, offs, ref i); break;
+                            case 8: parentId_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
+                            case 9: parentId_Prop = Converter.ToByte(bytes, offs, ref i); break;
+                            case 12: parentId_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
+                            case 13: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 14: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 15: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 16: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 17: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 18: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                            case 19: parentId_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
+                            case 20: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
+                            case 21: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
+                            case 22: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
+                            case 23: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
+                            case 24: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
+                            case 25: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
+                        }
+                        offs += i;
+                        break;
+                    }
+                    case (121 << 5) | 1:
+                    {
+                        int i = 0;
+                        int len = Converter.ToInt32(bytes, offs, ref i);
+                        currencyCode_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
+                        offs += len + i;
+                        break;
+                    }
+                    case (122 << 5) | 28:
+                    {
+                        if (Converter.ToByte(bytes, offs) != 29)
+                        {
+                            skip = true;
+                            break;
+                        }
+                        offs++;
+                        int i = 0;
+                        int count = Converter.ToInt32(bytes, offs, ref i);
+                        offs += i;
+                        List<memStruct_AdvancedOrderDetail> list = new List<memStruct_AdvancedOrderDetail>(count);
+                        for (int z = 0; z < count; z++)
+                        {
+                            memStruct_AdvancedOrderDetail item = new memStruct_AdvancedOrderDetail();
+                            offs += item.FromBytes(bytes, offs);
+                            list.Add(item);
+                        }
+                        details = list;
+                        break;
+                    }
+                    case (123 << 5) | 1:
+                    {
+                        int i = 0;
+                        int len = Converter.ToInt32(bytes, offs, ref i);
+                        Username_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
+                        offs += len + i;
+                        break;
+                    }
+                    default: skip = true; break;
+                }
+                if (skip)
+                {
+                    Converter.SkipField((int)value_tag, bytes, ref offs);
+                }
+            }
+        }
     }
 }

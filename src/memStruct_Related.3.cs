@@ -20,6 +20,15 @@ namespace Torvano.Contracts.Trade
 
 		#region Custom field access
 
+		// The type code in the low five bits of a tag. Decimal7 and SingleDecimal7 have no code of their own.
+		private enum MemberType
+		{
+			Int32 = 3, UInt32 = 4, Int64 = 5, UInt64 = 6, Int16 = 7, UInt16 = 8, Byte = 9, Double = 12,
+			Decimal1 = 13, Decimal2 = 14, Decimal3 = 15, Decimal4 = 16, Decimal5 = 17, Decimal6 = 18, Single = 19,
+			SingleDecimal1 = 20, SingleDecimal2 = 21, SingleDecimal3 = 22, SingleDecimal4 = 23, SingleDecimal5 = 24, SingleDecimal6 = 25,
+			Decimal7 = 32, SingleDecimal7 = 33
+		}
+
 		public int FromBytes(byte[] bytes,int offs)
 		{
 			var d0 = offs;

@@ -11,7 +11,7 @@ namespace Torvano.Contracts.Trade
         }
     }
     
-    public class memStruct_Related_DirtyBits : IDataEntityDirtyBits
+    public class memStruct_Related_DirtyBits : IDataEntityDirtyBits, IDirtyMergeable
     {
         public const int ENTITY_TYPE = 30;
         string m_Key;

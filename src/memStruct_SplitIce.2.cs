@@ -18,7 +18,7 @@ namespace Torvano.Contracts.Trade
     /// <summary>
     /// Change flags for memStruct_SplitIce, held in four bytes, so up to 32 fields can be tracked.
     /// </summary>
-    public class memStruct_SplitIce_DirtyBits : IDataEntityDirtyBits
+    public class memStruct_SplitIce_DirtyBits : IDataEntityDirtyBits, IDirtyMergeable
     {
         public const int ENTITY_TYPE = 27;
         private string m_Key;

@@ -19,7 +19,7 @@ namespace Torvano.Contracts.Trade
     /// Change flags for memStruct_SplitIcePart fit in a single byte, so at most eight fields are
     /// tracked.
     /// </summary>
-    public class memStruct_SplitIcePart_DirtyBits : IDataEntityDirtyBits
+    public class memStruct_SplitIcePart_DirtyBits : IDataEntityDirtyBits, IDirtyMergeable
     {
         public const int ENTITY_TYPE = 29;
         private string m_Key;

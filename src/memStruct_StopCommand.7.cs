@@ -19,7 +19,7 @@ namespace Torvano.Contracts.Trade
     /// <summary>
     /// Change flags for memStruct_StopCommand in five bytes, room for 40 fields.
     /// </summary>
-    public class memStruct_StopCommand_DirtyBits : IDataEntityDirtyBits
+    public class memStruct_StopCommand_DirtyBits : IDataEntityDirtyBits, IDirtyMergeable
     {
         public const int ENTITY_TYPE = 18;
         private string m_Key;

@@ -444,6 +444,22 @@ namespace Torvano.Contracts.Trade
 		}
 		#endregion  
 		#region ToBytes
+		// Field tags, (field id << 5) | type code, as FromBytes reads them; a tag ending in 0 takes
+		// the precision type code ORed in.
+		private static class StdEntityId
+		{
+			public const int E_timeSent = 58, E_active = 66, E_bracketLimit = 96, E_triggerValue = 128,
+				E_priceSpread = 160, E_triggerType = 195, E_checkValue = 224, E_trigger = 256,
+				E_executedPrice = 288, E_executedAmount = 323, E_conditionalOrderTriggerBase = 355,
+				E_memStruct_AdvancedOrder_Id = 3235, E_orderStatus = 3273, E_branch = 3299,
+				E_account = 3331, E_equityNumber = 3361, E_equityName = 3393, E_direction = 3433,
+				E_amount = 3459, E_summ = 3500, E_bySumm = 3522, E_limit = 3552, E_startDate = 3610,
+				E_endDate = 3642, E_updateTime = 3674, E_timeStamp = 3685, E_sendSMS = 3714,
+				E_advancedOrderType = 3753, E_ShortConfirmed = 3778, E_amountRemainder = 3808,
+				E_parentId = 3845, E_currencyCode = 3873, E_details = 3932, E_Username = 3937;
+		}
+		// The marker byte written before the element count of a list.
+		private enum FieldTypeHelper : byte { StrongList = 29 }
 		/// <summary>
 		/// Writes only the fields whose dirty bits are set, grouped by dirty byte 0 to 4. Each
 		/// field goes out as a uint field id followed by its value. The message always ends with a
@@ -691,7 +707,7 @@ namespace Torvano.Contracts.Trade
 				if((m_DirtyBits[3] & 0x01) != 0)
 				{
 					data.AddRange(Converter.GetBytes((uint)StdEntityId.E_bySumm));
-					data.AddRange(Converter.GetBytes((double)bySumm));
+					data.AddRange(Converter.GetBytes((bool)bySumm));
 				}
 				if((m_DirtyBits[3] & 0x02) != 0)
 				{

@@ -20,7 +20,7 @@ namespace Torvano.Contracts.Trade
     /// Change flags for memStruct_TrailingStop in five bytes, the same size as the StopCommand
     /// tracker but a different type.
     /// </summary>
-    public class memStruct_TrailingStop_DirtyBits : IDataEntityDirtyBits
+    public class memStruct_TrailingStop_DirtyBits : IDataEntityDirtyBits, IDirtyMergeable
     {
         public const int ENTITY_TYPE = 20;
         private string m_Key;

@@ -18,7 +18,7 @@ namespace Torvano.Contracts.Trade
     /// <summary>
     /// Change flags for memStruct_XWAP in five bytes, room for 40 fields.
     /// </summary>
-    public class memStruct_XWAP_DirtyBits : IDataEntityDirtyBits
+    public class memStruct_XWAP_DirtyBits : IDataEntityDirtyBits, IDirtyMergeable
     {
         public const int ENTITY_TYPE = 38;
         private string m_Key;

@@ -19,7 +19,7 @@ namespace Torvano.Contracts.Trade
     /// <summary>
     /// Change flags for memStruct_XWAPWindow in three bytes, room for 24 fields.
     /// </summary>
-    public class memStruct_XWAPWindow_DirtyBits : IDataEntityDirtyBits
+    public class memStruct_XWAPWindow_DirtyBits : IDataEntityDirtyBits, IDirtyMergeable
     {
         public const int ENTITY_TYPE = 53;
         private string m_Key;

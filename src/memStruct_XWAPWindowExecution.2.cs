@@ -20,7 +20,7 @@ namespace Torvano.Contracts.Trade
     /// Change flags for memStruct_XWAPWindowExecution in one byte, so at most eight fields are
     /// tracked.
     /// </summary>
-    public class memStruct_XWAPWindowExecution_DirtyBits : IDataEntityDirtyBits
+    public class memStruct_XWAPWindowExecution_DirtyBits : IDataEntityDirtyBits, IDirtyMergeable
     {
         public const int ENTITY_TYPE = 54;
         private string m_Key;

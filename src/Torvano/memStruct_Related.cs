@@ -9,6 +9,9 @@ namespace Torvano{
 		{
 			public partial class memStruct_Related: memStruct_AdvancedOrder, IDataEntity, IMergeable, ICloneable
 			{
+				// The marker byte written before the element count of a list.
+				private enum programmtype : byte { LIST = 29 }
+
 				/// <summary>
 				/// Writes the message as: entity type, total body length, then the body. The body
 				/// holds the used dirty-bit bytes, the order id and detail list, then one tagged
