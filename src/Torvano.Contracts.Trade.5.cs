@@ -1,5 +1,6 @@
 using System;
 using Torvano.Shared.Serialization.Base;
+using ESOrderType = Torvano.Contracts.Trade.AdvancedOrderType;
 
 namespace Torvano.Contracts.Trade
 {
@@ -382,9 +383,9 @@ namespace Torvano.Contracts.Trade
 				case "commandid":{int _x = this.CommandId;return true;}
 				case "parentid":{int _x = this.ParentId;return true;}
 				case "timestamp":{long _x = this.TimeStamp;return true;}
-				case "status":{string _x = this.Status;return true;}
-				case "substatus":{string _x = this.SubStatus;return true;}
-				case "failreason":{string _x = this.FailReason;return true;}
+				case "status":{string _x = this.Status.ToString();return true;}
+				case "substatus":{string _x = this.SubStatus.ToString();return true;}
+				case "failreason":{string _x = this.FailReason.ToString();return true;}
 				case "failcode":{int _x = this.FailCode;return true;}
 				case "branch":{int _x = this.Branch;return true;}
 				case "account":{int _x = this.Account;return true;}
@@ -406,8 +407,8 @@ namespace Torvano.Contracts.Trade
 				case "sendsms":{bool _x = this.sendSMS;return true;}
 				case "marketvwap":{double _x = this.MarketVWAP;return true;}
 				case "marketvolume":{long _x = this.MarketVolume;return true;}
-				case "startdealsindex":{ulong _x = this.StartDealsIndex;return true;}
-				case "enddealsindex":{ulong _x = this.EndDealsIndex;return true;}
+				case "startdealsindex":{ulong _x = (ulong)this.StartDealsIndex;return true;}
+				case "enddealsindex":{ulong _x = (ulong)this.EndDealsIndex;return true;}
 				case "marketvwapbounded":{double _x = this.MarketVWAPBounded;return true;}
 			}
 

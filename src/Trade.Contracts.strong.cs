@@ -3,6 +3,9 @@ namespace Torvano.Contracts.Trade {
     using System.Collections.Generic;
     using System.Text;
     using Torvano.Shared.Serialization.Base;
+    using memEnum_OrderType = Torvano.Contracts.Trade.AdvancedOrderType;
+    using memEnum_OrderState = Torvano.Contracts.Trade.AdvOrderStatus;
+    using memEnum_OrderSubState = Torvano.Contracts.Trade.AdvOrderStatus;
 
 
     /// <summary>
@@ -10,6 +13,8 @@ namespace Torvano.Contracts.Trade {
     /// </summary>
     public partial class memStruct_SplitIceStatus : memStruct_OrderStatusBase, IDataEntity, IMergeable, ICloneable
     {
+        // low five bits of the tags written below (string 1, one-byte enum 9, list 28)
+        private enum ProtocolType : byte { String = 1, Enum = 9, Object = 28 }
 
         /// <summary>
         /// Builds the message as one entity-type byte, then a 4-byte length of everything after it,
@@ -237,7 +242,7 @@ namespace Torvano.Contracts.Trade {
                     buffer.AddRange(Converter.GetBytes((ushort)717));
                     // The size and layout of a DateTime depend on the Converter overload. The
                     // reader has to use the matching decoding.
-                    buffer.AddRange(Converter.GetBytes((DateTime)TimeStamp));
+                    buffer.AddRange(Converter.GetBytes((long)TimeStamp));
                 }
                 #endregion TimeStamp_22
                 #region Status_23
@@ -470,7 +475,7 @@ namespace Torvano.Contracts.Trade {
                 if ((m_DirtyBits[3] & (1 << 5)) != 0)
                 {
                     buffer.AddRange(Converter.GetBytes((ushort)1290));
-                    buffer.AddRange(Converter.GetBytes((DateTime)StartDate));
+                    buffer.AddRange(Converter.GetBytes(((DateTime)StartDate).ToBinary()));
                 }
                 #endregion StartDate_41
                 #region EndDate_42
@@ -481,7 +486,7 @@ namespace Torvano.Contracts.Trade {
                 if ((m_DirtyBits[3] & (1 << 6)) != 0)
                 {
                     buffer.AddRange(Converter.GetBytes((ushort)1322));
-                    buffer.AddRange(Converter.GetBytes((DateTime)EndDate));
+                    buffer.AddRange(Converter.GetBytes(((DateTime)EndDate).ToBinary()));
                 }
                 #endregion EndDate_42
             }
@@ -502,7 +507,7 @@ namespace Torvano.Contracts.Trade {
                 if ((m_DirtyBits[4] & (1 << 0)) != 0)
                 {
                     buffer.AddRange(Converter.GetBytes((ushort)1354));
-                    buffer.AddRange(Converter.GetBytes((DateTime)UpdateTime));
+                    buffer.AddRange(Converter.GetBytes(((DateTime)UpdateTime).ToBinary()));
                 }
                 #endregion UpdateTime_43
                 #region Buy_44

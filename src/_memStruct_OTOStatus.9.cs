@@ -11,7 +11,7 @@ namespace Torvano.Contracts.Trade
         }
     }
     
-    public class _memStruct_OTOStatus_DirtyBits : IDataEntityDirtyBits
+    public class _memStruct_OTOStatus_DirtyBits : IDataEntityDirtyBits, IDirtyMergeable
     {
         public const int ENTITY_TYPE = 52;
         string m_Key;

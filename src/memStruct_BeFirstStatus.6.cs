@@ -63,16 +63,16 @@ namespace Torvano.Contracts.Trade
 					// value*precision. Rounding goes half away from zero: 12.345 with precision
 					// 100 gives 1234.5+0.5, which is 1235, and -12.345 gives -1235. Otherwise the
 					// raw double is written.
-					if (BookLimit_precision >= 1) {
-						data.AddRange(Converter.GetBytes((Int64)(BookLimit * BookLimit_precision + ((BookLimit < 0.0)?-0.5:0.5))));
+					if ((int)BookLimit_precision >= 1) {
+						data.AddRange(Converter.GetBytes((Int64)(BookLimit * (int)BookLimit_precision + ((BookLimit < 0.0)?-0.5:0.5))));
 					} else {
 						data.AddRange(Converter.GetBytes(BookLimit));
 					}
 				}
 				if ((m_DirtyBits[0] & 0x02) != 0) {
 					data.AddRange(Converter.GetBytes((uint)(BookAmount_TypeCode | 896)));
-					if (BookAmount_precision >= 1) {
-						data.AddRange(Converter.GetBytes((Int64)(BookAmount * BookAmount_precision + ((BookAmount < 0.0)?-0.5:0.5))));
+					if ((int)BookAmount_precision >= 1) {
+						data.AddRange(Converter.GetBytes((Int64)(BookAmount * (int)BookAmount_precision + ((BookAmount < 0.0)?-0.5:0.5))));
 					} else {
 						data.AddRange(Converter.GetBytes(BookAmount));
 					}
@@ -129,16 +129,16 @@ namespace Torvano.Contracts.Trade
 				}
 				if ((m_DirtyBits[1] & 0x04) != 0) {
 					data.AddRange(Converter.GetBytes((uint)(MaxOrderSizeRandomPercent_TypeCode | 1216)));
-					if (MaxOrderSizeRandomPercent_precision >= 1) {
-						data.AddRange(Converter.GetBytes((Int64)(MaxOrderSizeRandomPercent * MaxOrderSizeRandomPercent_precision + ((MaxOrderSizeRandomPercent < 0.0)?-0.5:0.5))));
+					if ((int)MaxOrderSizeRandomPercent_precision >= 1) {
+						data.AddRange(Converter.GetBytes((Int64)(MaxOrderSizeRandomPercent * (int)MaxOrderSizeRandomPercent_precision + ((MaxOrderSizeRandomPercent < 0.0)?-0.5:0.5))));
 					} else {
 						data.AddRange(Converter.GetBytes(MaxOrderSizeRandomPercent));
 					}
 				}
 				if ((m_DirtyBits[1] & 0x08) != 0) {
 					data.AddRange(Converter.GetBytes((uint)(MaxOrderSizeRenewPercent_TypeCode | 1248)));
-					if (MaxOrderSizeRenewPercent_precision >= 1) {
-						data.AddRange(Converter.GetBytes((Int64)(MaxOrderSizeRenewPercent * MaxOrderSizeRenewPercent_precision + ((MaxOrderSizeRenewPercent < 0.0)?-0.5:0.5))));
+					if ((int)MaxOrderSizeRenewPercent_precision >= 1) {
+						data.AddRange(Converter.GetBytes((Int64)(MaxOrderSizeRenewPercent * (int)MaxOrderSizeRenewPercent_precision + ((MaxOrderSizeRenewPercent < 0.0)?-0.5:0.5))));
 					} else {
 						data.AddRange(Converter.GetBytes(MaxOrderSizeRenewPercent));
 					}
@@ -153,8 +153,8 @@ namespace Torvano.Contracts.Trade
 				}
 				if ((m_DirtyBits[1] & 0x40) != 0) {
 					data.AddRange(Converter.GetBytes((uint)(OvertakePercent_TypeCode | 1344)));
-					if (OvertakePercent_precision >= 1) {
-						data.AddRange(Converter.GetBytes((Int64)(OvertakePercent * OvertakePercent_precision + ((OvertakePercent < 0.0)?-0.5:0.5))));
+					if ((int)OvertakePercent_precision >= 1) {
+						data.AddRange(Converter.GetBytes((Int64)(OvertakePercent * (int)OvertakePercent_precision + ((OvertakePercent < 0.0)?-0.5:0.5))));
 					} else {
 						data.AddRange(Converter.GetBytes(OvertakePercent));
 					}
@@ -196,8 +196,8 @@ namespace Torvano.Contracts.Trade
 				}
 				if ((m_DirtyBits[2] & 0x40) != 0) {
 					data.AddRange(Converter.GetBytes((uint)(LimitThreshold_TypeCode | 1568)));
-					if (LimitThreshold_precision >= 1) {
-						data.AddRange(Converter.GetBytes((Int64)(LimitThreshold * LimitThreshold_precision + ((LimitThreshold < 0.0)?-0.5:0.5))));
+					if ((int)LimitThreshold_precision >= 1) {
+						data.AddRange(Converter.GetBytes((Int64)(LimitThreshold * (int)LimitThreshold_precision + ((LimitThreshold < 0.0)?-0.5:0.5))));
 					} else {
 						data.AddRange(Converter.GetBytes(LimitThreshold));
 					}
@@ -219,16 +219,16 @@ namespace Torvano.Contracts.Trade
 				}
 				if ((m_DirtyBits[3] & 0x02) != 0) {
 					data.AddRange(Converter.GetBytes((uint)(UpperLimit_TypeCode | 1632)));
-					if (UpperLimit_precision >= 1) {
-						data.AddRange(Converter.GetBytes((Int64)(UpperLimit * UpperLimit_precision + ((UpperLimit < 0.0)?-0.5:0.5))));
+					if ((int)UpperLimit_precision >= 1) {
+						data.AddRange(Converter.GetBytes((Int64)(UpperLimit * (int)UpperLimit_precision + ((UpperLimit < 0.0)?-0.5:0.5))));
 					} else {
 						data.AddRange(Converter.GetBytes(UpperLimit));
 					}
 				}
 				if ((m_DirtyBits[3] & 0x04) != 0) {
 					data.AddRange(Converter.GetBytes((uint)(LowerLimit_TypeCode | 1664)));
-					if (LowerLimit_precision >= 1) {
-						data.AddRange(Converter.GetBytes((Int64)(LowerLimit * LowerLimit_precision + ((LowerLimit < 0.0)?-0.5:0.5))));
+					if ((int)LowerLimit_precision >= 1) {
+						data.AddRange(Converter.GetBytes((Int64)(LowerLimit * (int)LowerLimit_precision + ((LowerLimit < 0.0)?-0.5:0.5))));
 					} else {
 						data.AddRange(Converter.GetBytes(LowerLimit));
 					}
@@ -334,8 +334,8 @@ namespace Torvano.Contracts.Trade
 				}
 				if ((m_DirtyBits[5] & 0x40) != 0) {
 					data.AddRange(Converter.GetBytes((uint)(ExecutedPrice_TypeCode | 3776)));
-					if (ExecutedPrice_precision >= 1) {
-						data.AddRange(Converter.GetBytes((Int64)(ExecutedPrice * ExecutedPrice_precision + ((ExecutedPrice < 0.0)?-0.5:0.5))));
+					if ((int)ExecutedPrice_precision >= 1) {
+						data.AddRange(Converter.GetBytes((Int64)(ExecutedPrice * (int)ExecutedPrice_precision + ((ExecutedPrice < 0.0)?-0.5:0.5))));
 					} else {
 						data.AddRange(Converter.GetBytes(ExecutedPrice));
 					}
@@ -353,8 +353,8 @@ namespace Torvano.Contracts.Trade
 			if ((m_DirtyBits[6] & ~0x80) != 0) {
 				if ((m_DirtyBits[6] & 0x01) != 0) {
 					data.AddRange(Converter.GetBytes((uint)(Limit_TypeCode | 3808)));
-					if (Limit_precision >= 1) {
-						data.AddRange(Converter.GetBytes((Int64)(Limit * Limit_precision + ((Limit < 0.0)?-0.5:0.5))));
+					if ((int)Limit_precision >= 1) {
+						data.AddRange(Converter.GetBytes((Int64)(Limit * (int)Limit_precision + ((Limit < 0.0)?-0.5:0.5))));
 					} else {
 						data.AddRange(Converter.GetBytes(Limit));
 					}
@@ -401,8 +401,8 @@ namespace Torvano.Contracts.Trade
 			if ((m_DirtyBits[7] & ~0x80) != 0) {
 				if ((m_DirtyBits[7] & 0x01) != 0) {
 					data.AddRange(Converter.GetBytes((uint)(MarketVWAP_TypeCode | 7200)));
-					if (MarketVWAP_precision >= 1) {
-						data.AddRange(Converter.GetBytes((Int64)(MarketVWAP * MarketVWAP_precision + ((MarketVWAP < 0.0)?-0.5:0.5))));
+					if ((int)MarketVWAP_precision >= 1) {
+						data.AddRange(Converter.GetBytes((Int64)(MarketVWAP * (int)MarketVWAP_precision + ((MarketVWAP < 0.0)?-0.5:0.5))));
 					} else {
 						data.AddRange(Converter.GetBytes(MarketVWAP));
 					}
@@ -421,8 +421,8 @@ namespace Torvano.Contracts.Trade
 				}
 				if ((m_DirtyBits[7] & 0x10) != 0) {
 					data.AddRange(Converter.GetBytes((uint)(MarketVWAPBounded_TypeCode | 7328)));
-					if (MarketVWAPBounded_precision >= 1) {
-						data.AddRange(Converter.GetBytes((Int64)(MarketVWAPBounded * MarketVWAPBounded_precision + ((MarketVWAPBounded < 0.0)?-0.5:0.5))));
+					if ((int)MarketVWAPBounded_precision >= 1) {
+						data.AddRange(Converter.GetBytes((Int64)(MarketVWAPBounded * (int)MarketVWAPBounded_precision + ((MarketVWAPBounded < 0.0)?-0.5:0.5))));
 					} else {
 						data.AddRange(Converter.GetBytes(MarketVWAPBounded));
 					}

@@ -238,6 +238,8 @@ public string BookLimit_Name(){ return "BookLimit";}
 			m_DirtyBits[0] |=1; 
 		}
 		
+		// wire type codes for the doubles: 12 raw double, 5 Int64, 13..18 Int64 scaled by 10..1000000
+		private enum StrongType { DecInt32Zero = 12, DecInt32 = 5, DecInt64 = 13, DecDecimal64 = 14, DecDouble64 = 15, DecFour = 16, DecFive = 17, DecSix = 18 }
 		private Precision BookLimit_precision;
 		public Precision BookLimit_Precision{
 			get { return BookLimit_precision;  }

@@ -531,6 +531,267 @@ namespace Torvano.Contracts.Trade
 			return FromBytes(bytes, 0);
 		}
 
+		/// <summary>
+		/// Reads one record written by ToBytes from offs (type id, tagged fields, zero tag) and returns
+		/// the bytes it took. Fields absent from the record keep their values; unknown tags are skipped.
+		/// </summary>
+		public new int FromBytes(byte[] bytes, int offs)
+		{
+			int origOffs = offs;
+			int size = 0;
+			Converter.ToUInt32(bytes, offs, ref size);
+			offs += size;
+			while (true)
+			{
+				uint tag = Converter.ToUInt32(bytes, offs, ref size);
+				offs += size;
+				if (tag == 0)
+				{
+					m_DeserializedSize = offs - origOffs;
+					return m_DeserializedSize;
+				}
+				switch (tag)
+				{
+					case 3235: //CommandId
+						CommandId_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 7389: //Monitor
+						memStruct_OrderMonitorStats monitor = new memStruct_OrderMonitorStats();
+						offs += monitor.FromBytes(bytes, offs);
+						Monitor = monitor;
+						break;
+					case 864 | 5: case 864 | 12: case 864 | 13: case 864 | 14: case 864 | 15: case 864 | 16: case 864 | 17: case 864 | 18: //BookLimit
+						BookLimit_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 896 | 5: case 896 | 12: case 896 | 13: case 896 | 14: case 896 | 15: case 896 | 16: case 896 | 17: case 896 | 18: //BookAmount
+						BookAmount_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 995: //ChunkExecutedAmount
+						ChunkExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 1027: //ChunkTotalAmount
+						ChunkTotalAmount_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 1058: //IsFirst
+						IsFirst_Prop = Converter.ToBoolean(bytes, offs);
+						offs += 1;
+						break;
+					case 1090: //IsAlone
+						IsAlone_Prop = Converter.ToBoolean(bytes, offs);
+						offs += 1;
+						break;
+					case 1122: //Quote
+						Quote_Prop = Converter.ToBoolean(bytes, offs);
+						offs += 1;
+						break;
+					case 1154: //Completed
+						Completed_Prop = Converter.ToBoolean(bytes, offs);
+						offs += 1;
+						break;
+					case 192 | 5: case 192 | 12: case 192 | 13: case 192 | 14: case 192 | 15: case 192 | 16: case 192 | 17: case 192 | 18: //Spread
+						Spread_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 229: //MaxOrderSize
+						MaxOrderSize_Prop = Converter.ToInt64(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 256 | 5: case 256 | 12: case 256 | 13: case 256 | 14: case 256 | 15: case 256 | 16: case 256 | 17: case 256 | 18: //Yield
+						Yield_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 288 | 5: case 288 | 12: case 288 | 13: case 288 | 14: case 288 | 15: case 288 | 16: case 288 | 17: case 288 | 18: //YieldDeltaByDuration
+						YieldDeltaByDuration_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 322: //ShortConfirmed
+						ShortConfirmed_Prop = Converter.ToBoolean(bytes, offs);
+						offs += 1;
+						break;
+					case 352 | 5: case 352 | 12: case 352 | 13: case 352 | 14: case 352 | 15: case 352 | 16: case 352 | 17: case 352 | 18: //ExecutedYield
+						ExecutedYield_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 384 | 5: case 384 | 12: case 384 | 13: case 384 | 14: case 384 | 15: case 384 | 16: case 384 | 17: case 384 | 18: //ExecutedDiff
+						ExecutedDiff_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 425: //MatchField
+						MatchField_Prop = (BondDiffCommandMatchType)Converter.ToByte(bytes, offs);
+						offs += 1;
+						break;
+					case 450: //BeFirst
+						BeFirst_Prop = Converter.ToBoolean(bytes, offs);
+						offs += 1;
+						break;
+					case 482: //Aggressive
+						Aggressive_Prop = Converter.ToBoolean(bytes, offs);
+						offs += 1;
+						break;
+					case 515: //MinOvertakeAmount
+						MinOvertakeAmount_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 546: //ForceLastOnLayer
+						ForceLastOnLayer_Prop = Converter.ToBoolean(bytes, offs);
+						offs += 1;
+						break;
+					case 579: //MinKickAmount
+						MinKickAmount_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 609: //SubOrderType
+						SubOrderType_Prop = ReadString(bytes, ref offs);
+						break;
+					case 643: //IceInitialAmount
+						IceInitialAmount_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 675: //IceNextAmount
+						IceNextAmount_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 707: //ReactionDelay
+						ReactionDelay_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3209: //OrderType
+						OrderType_Prop = (AdvancedOrderType)Converter.ToByte(bytes, offs);
+						offs += 1;
+						break;
+					case 3267: //ParentId
+						ParentId_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3301: //TimeStamp
+						TimeStamp_Prop = Converter.ToInt64(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3337: //Status
+						Status_Prop = (AdvOrderStatus)Converter.ToByte(bytes, offs);
+						offs += 1;
+						break;
+					case 3369: //SubStatus
+						SubStatus_Prop = (AdvOrderStatus)Converter.ToByte(bytes, offs);
+						offs += 1;
+						break;
+					case 3395: //FailReason
+						FailReason_Prop = (AdvFailReason)Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3427: //FailCode
+						FailCode_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3459: //Branch
+						Branch_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3491: //Account
+						Account_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3521: //EquityNumber
+						EquityNumber_Prop = ReadString(bytes, ref offs);
+						break;
+					case 3553: //EquityName
+						EquityName_Prop = ReadString(bytes, ref offs);
+						break;
+					case 3587: //Amount
+						Amount_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3619: //ExecutedAmount
+						ExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3653: //Summ
+						Summ_Prop = Converter.ToInt64(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3685: //ExecutedSumm
+						ExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3717: //RemainingSumm
+						RemainingSumm_Prop = Converter.ToInt64(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3746: //BySumm
+						BySumm_Prop = Converter.ToBoolean(bytes, offs);
+						offs += 1;
+						break;
+					case 3776 | 5: case 3776 | 12: case 3776 | 13: case 3776 | 14: case 3776 | 15: case 3776 | 16: case 3776 | 17: case 3776 | 18: //ExecutedPrice
+						ExecutedPrice_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 3808 | 5: case 3808 | 12: case 3808 | 13: case 3808 | 14: case 3808 | 15: case 3808 | 16: case 3808 | 17: case 3808 | 18: //Limit
+						Limit_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 3866: //StartDate
+						StartDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref size));
+						offs += size;
+						break;
+					case 3898: //EndDate
+						EndDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref size));
+						offs += size;
+						break;
+					case 3930: //UpdateTime
+						UpdateTime_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref size));
+						offs += size;
+						break;
+					case 3938: //Buy
+						Buy_Prop = Converter.ToBoolean(bytes, offs);
+						offs += 1;
+						break;
+					case 3969: //Username
+						Username_Prop = ReadString(bytes, ref offs);
+						break;
+					case 7170: //sendSMS
+						sendSMS_Prop = Converter.ToBoolean(bytes, offs);
+						offs += 1;
+						break;
+					case 7200 | 5: case 7200 | 12: case 7200 | 13: case 7200 | 14: case 7200 | 15: case 7200 | 16: case 7200 | 17: case 7200 | 18: //MarketVWAP
+						MarketVWAP_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 7237: //MarketVolume
+						MarketVolume_Prop = Converter.ToInt64(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 7267: //StartDealsIndex
+						StartDealsIndex_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 7299: //EndDealsIndex
+						EndDealsIndex_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 7328 | 5: case 7328 | 12: case 7328 | 13: case 7328 | 14: case 7328 | 15: case 7328 | 16: case 7328 | 17: case 7328 | 18: //MarketVWAPBounded
+						MarketVWAPBounded_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					default:
+						Converter.SkipField((int)(tag & 31), bytes, ref offs);
+						break;
+				}
+			}
+		}
+
+		// A price goes out as the raw double (type 12), a whole Int64 (type 5) or an Int64 scaled by
+		// 10 to 1000000 (types 13 to 18), as the precision setters pick the type code.
+		private static double ReadPrice(byte[] bytes, ref int offs, uint typeCode)
+		{
+			int size = 0;
+			double value = typeCode == 12 ? Converter.ToDouble(bytes, offs, ref size) : Converter.ToInt64(bytes, offs, ref size);
+			offs += size;
+			return typeCode >= 13 ? value / Math.Pow(10, typeCode - 12) : value;
+		}
+
+		private static string ReadString(byte[] bytes, ref int offs)
+		{
+			int size = 0;
+			int length = Converter.ToInt32(bytes, offs, ref size);
+			string value = System.Text.Encoding.UTF8.GetString(bytes, offs + size, length);
+			offs += size + length;
+			return value;
+		}
+
 
 
 

@@ -42,28 +42,28 @@ public byte[] ToBytes() {
 			// away from zero. For example, 0.125 at precision 100 becomes 12.5 + 0.5, which
 			// truncates to 13, and -0.125 becomes -12.5 - 0.5, which gives -13. When the precision
 			// is below 1, the value is written unscaled in its own type.
-			if (StopLossTrigger_precision>=1)
+			if ((int)StopLossTrigger_precision>=1)
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)StopLossTrigger*(int)StopLossTrigger_precision+(StopLossTrigger<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(StopLossTrigger));
 		}
 		if ((m_DirtyBits[0]&0x2)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(64 | (uint)StopLossLimit_TypeCode));
-			if (StopLossLimit_precision>=1)
+			if ((int)StopLossLimit_precision>=1)
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)StopLossLimit*(int)StopLossLimit_precision+(StopLossLimit<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(StopLossLimit));
 		}
 		if ((m_DirtyBits[0]&0x4)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(96 | (uint)TakeProfitTrigger_TypeCode));
-			if (TakeProfitTrigger_precision>=1)
+			if ((int)TakeProfitTrigger_precision>=1)
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)TakeProfitTrigger*(int)TakeProfitTrigger_precision+(TakeProfitTrigger<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(TakeProfitTrigger));
 		}
 		if ((m_DirtyBits[0]&0x8)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(128 | (uint)TakeProfitLimit_TypeCode));
-			if (TakeProfitLimit_precision>=1)
+			if ((int)TakeProfitLimit_precision>=1)
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)TakeProfitLimit*(int)TakeProfitLimit_precision+(TakeProfitLimit<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(TakeProfitLimit));
@@ -85,7 +85,7 @@ public byte[] ToBytes() {
 		}
 		if ((m_DirtyBits[0]&0x40)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(864 | (uint)BookLimit_TypeCode));
-			if (BookLimit_precision>=1)
+			if ((int)BookLimit_precision>=1)
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)BookLimit*(int)BookLimit_precision+(BookLimit<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(BookLimit));
@@ -102,14 +102,14 @@ public byte[] ToBytes() {
 	if ((m_DirtyBits[1]&0xffffff7f)!=0x0) {
 		if ((m_DirtyBits[1]&0x1)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(896 | (uint)BookAmount_TypeCode));
-			if (BookAmount_precision>=1)
+			if ((int)BookAmount_precision>=1)
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)BookAmount*(int)BookAmount_precision+(BookAmount<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(BookAmount));
 		}
 		if ((m_DirtyBits[1]&0x2)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(928 | (uint)OffloadBookLimit_TypeCode));
-			if (OffloadBookLimit_precision>=1)
+			if ((int)OffloadBookLimit_precision>=1)
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)OffloadBookLimit*(int)OffloadBookLimit_precision+(OffloadBookLimit<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(OffloadBookLimit));
@@ -125,7 +125,7 @@ public byte[] ToBytes() {
 		}
 		if ((m_DirtyBits[1]&0x10)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(1024 | (uint)OffloadExecutedPrice_TypeCode));
-			if (OffloadExecutedPrice_precision>=1)
+			if ((int)OffloadExecutedPrice_precision>=1)
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)OffloadExecutedPrice*(int)OffloadExecutedPrice_precision+(OffloadExecutedPrice<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(OffloadExecutedPrice));
@@ -152,7 +152,7 @@ public byte[] ToBytes() {
 		}
 		if ((m_DirtyBits[2]&0x2)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(1760 | (uint)StopLossExecutedPrice_TypeCode));
-			if (StopLossExecutedPrice_precision>=1)
+			if ((int)StopLossExecutedPrice_precision>=1)
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)StopLossExecutedPrice*(int)StopLossExecutedPrice_precision+(StopLossExecutedPrice<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(StopLossExecutedPrice));
@@ -167,7 +167,7 @@ public byte[] ToBytes() {
 		}
 		if ((m_DirtyBits[2]&0x10)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(1856 | (uint)TakeProfitExecutedPrice_TypeCode));
-			if (TakeProfitExecutedPrice_precision>=1)
+			if ((int)TakeProfitExecutedPrice_precision>=1)
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)TakeProfitExecutedPrice*(int)TakeProfitExecutedPrice_precision+(TakeProfitExecutedPrice<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(TakeProfitExecutedPrice));
@@ -178,7 +178,7 @@ public byte[] ToBytes() {
 		}
 		if ((m_DirtyBits[2]&0x40)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(1184 | (uint)MaxParticipation_TypeCode));
-			if (MaxParticipation_precision>=1)
+			if ((int)MaxParticipation_precision>=1)
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)MaxParticipation*(int)MaxParticipation_precision+(MaxParticipation<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(MaxParticipation));
@@ -192,7 +192,7 @@ public byte[] ToBytes() {
 	if ((m_DirtyBits[3]&0xffffff7f)!=0x0) {
 		if ((m_DirtyBits[3]&0x1)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(1536 | (uint)LimitThreshold_TypeCode));
-			if (LimitThreshold_precision>=1)
+			if ((int)LimitThreshold_precision>=1)
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)LimitThreshold*(int)LimitThreshold_precision+(LimitThreshold<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(LimitThreshold));
@@ -315,14 +315,14 @@ public byte[] ToBytes() {
 		}
 		if ((m_DirtyBits[6]&0x2)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(3776 | (uint)ExecutedPrice_TypeCode));
-			if (ExecutedPrice_precision>=1)
+			if ((int)ExecutedPrice_precision>=1)
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)ExecutedPrice*(int)ExecutedPrice_precision+(ExecutedPrice<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(ExecutedPrice));
 		}
 		if ((m_DirtyBits[6]&0x4)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(3808 | (uint)Limit_TypeCode));
-			if (Limit_precision>=1)
+			if ((int)Limit_precision>=1)
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)Limit*(int)Limit_precision+(Limit<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(Limit));
@@ -365,7 +365,7 @@ public byte[] ToBytes() {
 		}
 		if ((m_DirtyBits[7]&0x4)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(7200 | (uint)MarketVWAP_TypeCode));
-			if (MarketVWAP_precision>=1)
+			if ((int)MarketVWAP_precision>=1)
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)MarketVWAP*(int)MarketVWAP_precision+(MarketVWAP<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(MarketVWAP));
@@ -384,7 +384,7 @@ public byte[] ToBytes() {
 		}
 		if ((m_DirtyBits[7]&0x40)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(7328 | (uint)MarketVWAPBounded_TypeCode));
-			if (MarketVWAPBounded_precision>=1)
+			if ((int)MarketVWAPBounded_precision>=1)
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)MarketVWAPBounded*(int)MarketVWAPBounded_precision+(MarketVWAPBounded<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(MarketVWAPBounded));

@@ -62,32 +62,32 @@ namespace Torvano.Contracts.Trade
                     // -12.345 gives -1234.5 - 0.5 = -1235. A value whose scaled size is beyond the
                     // range of long does not convert to a usable number. A precision below 1
                     // writes the raw value unscaled.
-                    if (StopLossTrigger_precision >= 1)
-                        firstBlock.AddRange(Converter.GetBytes((long)(StopLossTrigger * StopLossTrigger_precision + (StopLossTrigger < 0 ? -0.5 : 0.5))));
+                    if ((int)StopLossTrigger_precision >= 1)
+                        firstBlock.AddRange(Converter.GetBytes((long)(StopLossTrigger * (int)StopLossTrigger_precision + (StopLossTrigger < 0 ? -0.5 : 0.5))));
                     else
                         firstBlock.AddRange(Converter.GetBytes(StopLossTrigger));
                 }
                 if ((m_DirtyBits[0] & 2) != 0)
                 {
                     firstBlock.AddRange(Converter.GetBytes(StopLossLimit_TypeCode | 64));
-                    if (StopLossLimit_precision >= 1)
-                        firstBlock.AddRange(Converter.GetBytes((long)(StopLossLimit * StopLossLimit_precision + (StopLossLimit < 0 ? -0.5 : 0.5))));
+                    if ((int)StopLossLimit_precision >= 1)
+                        firstBlock.AddRange(Converter.GetBytes((long)(StopLossLimit * (int)StopLossLimit_precision + (StopLossLimit < 0 ? -0.5 : 0.5))));
                     else
                         firstBlock.AddRange(Converter.GetBytes(StopLossLimit));
                 }
                 if ((m_DirtyBits[0] & 4) != 0)
                 {
                     firstBlock.AddRange(Converter.GetBytes(TakeProfitTrigger_TypeCode | 96));
-                    if (TakeProfitTrigger_precision >= 1)
-                        firstBlock.AddRange(Converter.GetBytes((long)(TakeProfitTrigger * TakeProfitTrigger_precision + (TakeProfitTrigger < 0 ? -0.5 : 0.5))));
+                    if ((int)TakeProfitTrigger_precision >= 1)
+                        firstBlock.AddRange(Converter.GetBytes((long)(TakeProfitTrigger * (int)TakeProfitTrigger_precision + (TakeProfitTrigger < 0 ? -0.5 : 0.5))));
                     else
                         firstBlock.AddRange(Converter.GetBytes(TakeProfitTrigger));
                 }
                 if ((m_DirtyBits[0] & 8) != 0)
                 {
                     firstBlock.AddRange(Converter.GetBytes(TakeProfitLimit_TypeCode | 128));
-                    if (TakeProfitLimit_precision >= 1)
-                        firstBlock.AddRange(Converter.GetBytes((long)(TakeProfitLimit * TakeProfitLimit_precision + (TakeProfitLimit < 0 ? -0.5 : 0.5))));
+                    if ((int)TakeProfitLimit_precision >= 1)
+                        firstBlock.AddRange(Converter.GetBytes((long)(TakeProfitLimit * (int)TakeProfitLimit_precision + (TakeProfitLimit < 0 ? -0.5 : 0.5))));
                     else
                         firstBlock.AddRange(Converter.GetBytes(TakeProfitLimit));
                 }
@@ -111,8 +111,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[0] & 64) != 0)
                 {
                     firstBlock.AddRange(Converter.GetBytes(BookLimit_TypeCode | 864));
-                    if (BookLimit_precision >= 1)
-                        firstBlock.AddRange(Converter.GetBytes((long)(BookLimit * BookLimit_precision + (BookLimit < 0 ? -0.5 : 0.5))));
+                    if ((int)BookLimit_precision >= 1)
+                        firstBlock.AddRange(Converter.GetBytes((long)(BookLimit * (int)BookLimit_precision + (BookLimit < 0 ? -0.5 : 0.5))));
                     else
                         firstBlock.AddRange(Converter.GetBytes(BookLimit));
                 }
@@ -135,16 +135,16 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[1] & 1) != 0)
                 {
                     firstBlock.AddRange(Converter.GetBytes(BookAmount_TypeCode | 896));
-                    if (BookAmount_precision >= 1)
-                        firstBlock.AddRange(Converter.GetBytes((long)(BookAmount * BookAmount_precision + (BookAmount < 0 ? -0.5 : 0.5))));
+                    if ((int)BookAmount_precision >= 1)
+                        firstBlock.AddRange(Converter.GetBytes((long)(BookAmount * (int)BookAmount_precision + (BookAmount < 0 ? -0.5 : 0.5))));
                     else
                         firstBlock.AddRange(Converter.GetBytes(BookAmount));
                 }
                 if ((m_DirtyBits[1] & 2) != 0)
                 {
                     firstBlock.AddRange(Converter.GetBytes(OffloadBookLimit_TypeCode | 928));
-                    if (OffloadBookLimit_precision >= 1)
-                        firstBlock.AddRange(Converter.GetBytes((long)(OffloadBookLimit * OffloadBookLimit_precision + (OffloadBookLimit < 0 ? -0.5 : 0.5))));
+                    if ((int)OffloadBookLimit_precision >= 1)
+                        firstBlock.AddRange(Converter.GetBytes((long)(OffloadBookLimit * (int)OffloadBookLimit_precision + (OffloadBookLimit < 0 ? -0.5 : 0.5))));
                     else
                         firstBlock.AddRange(Converter.GetBytes(OffloadBookLimit));
                 }
@@ -161,8 +161,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[1] & 16) != 0)
                 {
                     firstBlock.AddRange(Converter.GetBytes(OffloadExecutedPrice_TypeCode | 1024));
-                    if (OffloadExecutedPrice_precision >= 1)
-                        firstBlock.AddRange(Converter.GetBytes((long)(OffloadExecutedPrice * OffloadExecutedPrice_precision + (OffloadExecutedPrice < 0 ? -0.5 : 0.5))));
+                    if ((int)OffloadExecutedPrice_precision >= 1)
+                        firstBlock.AddRange(Converter.GetBytes((long)(OffloadExecutedPrice * (int)OffloadExecutedPrice_precision + (OffloadExecutedPrice < 0 ? -0.5 : 0.5))));
                     else
                         firstBlock.AddRange(Converter.GetBytes(OffloadExecutedPrice));
                 }
@@ -194,8 +194,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[2] & 2) != 0)
                 {
                     firstBlock.AddRange(Converter.GetBytes(StopLossExecutedPrice_TypeCode | 1760));
-                    if (StopLossExecutedPrice_precision >= 1)
-                        firstBlock.AddRange(Converter.GetBytes((long)(StopLossExecutedPrice * StopLossExecutedPrice_precision + (StopLossExecutedPrice < 0 ? -0.5 : 0.5))));
+                    if ((int)StopLossExecutedPrice_precision >= 1)
+                        firstBlock.AddRange(Converter.GetBytes((long)(StopLossExecutedPrice * (int)StopLossExecutedPrice_precision + (StopLossExecutedPrice < 0 ? -0.5 : 0.5))));
                     else
                         firstBlock.AddRange(Converter.GetBytes(StopLossExecutedPrice));
                 }
@@ -212,8 +212,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[2] & 16) != 0)
                 {
                     firstBlock.AddRange(Converter.GetBytes(TakeProfitExecutedPrice_TypeCode | 1856));
-                    if (TakeProfitExecutedPrice_precision >= 1)
-                        firstBlock.AddRange(Converter.GetBytes((long)(TakeProfitExecutedPrice * TakeProfitExecutedPrice_precision + (TakeProfitExecutedPrice < 0 ? -0.5 : 0.5))));
+                    if ((int)TakeProfitExecutedPrice_precision >= 1)
+                        firstBlock.AddRange(Converter.GetBytes((long)(TakeProfitExecutedPrice * (int)TakeProfitExecutedPrice_precision + (TakeProfitExecutedPrice < 0 ? -0.5 : 0.5))));
                     else
                         firstBlock.AddRange(Converter.GetBytes(TakeProfitExecutedPrice));
                 }
@@ -225,8 +225,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[2] & 64) != 0)
                 {
                     firstBlock.AddRange(Converter.GetBytes(MaxParticipation_TypeCode | 1184));
-                    if (MaxParticipation_precision >= 1)
-                        firstBlock.AddRange(Converter.GetBytes((long)(MaxParticipation * MaxParticipation_precision + (MaxParticipation < 0 ? -0.5 : 0.5))));
+                    if ((int)MaxParticipation_precision >= 1)
+                        firstBlock.AddRange(Converter.GetBytes((long)(MaxParticipation * (int)MaxParticipation_precision + (MaxParticipation < 0 ? -0.5 : 0.5))));
                     else
                         firstBlock.AddRange(Converter.GetBytes(MaxParticipation));
                 }
@@ -243,8 +243,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[3] & 1) != 0)
                 {
                     firstBlock.AddRange(Converter.GetBytes(LimitThreshold_TypeCode | 1536));
-                    if (LimitThreshold_precision >= 1)
-                        firstBlock.AddRange(Converter.GetBytes((long)(LimitThreshold * LimitThreshold_precision + (LimitThreshold < 0 ? -0.5 : 0.5))));
+                    if ((int)LimitThreshold_precision >= 1)
+                        firstBlock.AddRange(Converter.GetBytes((long)(LimitThreshold * (int)LimitThreshold_precision + (LimitThreshold < 0 ? -0.5 : 0.5))));
                     else
                         firstBlock.AddRange(Converter.GetBytes(LimitThreshold));
                 }
@@ -392,16 +392,16 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[6] & 2) != 0)
                 {
                     firstBlock.AddRange(Converter.GetBytes(ExecutedPrice_TypeCode | 3776));
-                    if (ExecutedPrice_precision >= 1)
-                        firstBlock.AddRange(Converter.GetBytes((long)(ExecutedPrice * ExecutedPrice_precision + (ExecutedPrice < 0 ? -0.5 : 0.5))));
+                    if ((int)ExecutedPrice_precision >= 1)
+                        firstBlock.AddRange(Converter.GetBytes((long)(ExecutedPrice * (int)ExecutedPrice_precision + (ExecutedPrice < 0 ? -0.5 : 0.5))));
                     else
                         firstBlock.AddRange(Converter.GetBytes(ExecutedPrice));
                 }
                 if ((m_DirtyBits[6] & 4) != 0)
                 {
                     firstBlock.AddRange(Converter.GetBytes(Limit_TypeCode | 3808));
-                    if (Limit_precision >= 1)
-                        firstBlock.AddRange(Converter.GetBytes((long)(Limit * Limit_precision + (Limit < 0 ? -0.5 : 0.5))));
+                    if ((int)Limit_precision >= 1)
+                        firstBlock.AddRange(Converter.GetBytes((long)(Limit * (int)Limit_precision + (Limit < 0 ? -0.5 : 0.5))));
                     else
                         firstBlock.AddRange(Converter.GetBytes(Limit));
                 }
@@ -458,8 +458,8 @@ namespace Torvano.Contracts.Trade
                     // Unlike the other scaled fields, MarketVWAP and MarketVWAPBounded are cut
                     // toward zero with no half added: 10.019 with precision 100 gives 1001, not
                     // 1002.
-                    if (MarketVWAP_precision >= 1)
-                        firstBlock.AddRange(Converter.GetBytes((long)(MarketVWAP * MarketVWAP_precision)));
+                    if ((int)MarketVWAP_precision >= 1)
+                        firstBlock.AddRange(Converter.GetBytes((long)(MarketVWAP * (int)MarketVWAP_precision)));
                     else
                         firstBlock.AddRange(Converter.GetBytes(MarketVWAP));
                 }
@@ -481,8 +481,8 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[7] & 64) != 0)
                 {
                     firstBlock.AddRange(Converter.GetBytes(MarketVWAPBounded_TypeCode | 7328));
-                    if (MarketVWAPBounded_precision >= 1)
-                        firstBlock.AddRange(Converter.GetBytes((long)(MarketVWAPBounded * MarketVWAPBounded_precision)));
+                    if ((int)MarketVWAPBounded_precision >= 1)
+                        firstBlock.AddRange(Converter.GetBytes((long)(MarketVWAPBounded * (int)MarketVWAPBounded_precision)));
                     else
                         firstBlock.AddRange(Converter.GetBytes(MarketVWAPBounded));
                 }

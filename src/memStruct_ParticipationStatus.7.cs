@@ -441,5 +441,257 @@ namespace Torvano.Contracts.Trade
 		/// Hides the base overload and always reads from offset 0.
 		/// </summary>
 		public new int FromBytes(byte[] bytes) => FromBytes(bytes, 0);
+
+		/// <summary>
+		/// Reads one record written by ToBytes from offs (type id, tagged fields, zero tag) and returns
+		/// the bytes it took. Fields absent from the record keep their values; unknown tags are skipped.
+		/// </summary>
+		public new int FromBytes(byte[] bytes, int offs)
+		{
+			int origOffs = offs;
+			int size = 0;
+			Converter.ToUInt32(bytes, offs, ref size);
+			offs += size;
+			while (true)
+			{
+				uint tag = Converter.ToUInt32(bytes, offs, ref size);
+				offs += size;
+				if (tag == 0)
+				{
+					m_DeserializedSize = offs - origOffs;
+					return m_DeserializedSize;
+				}
+				switch (tag)
+				{
+					case 3235: //CommandId
+						CommandId_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 7389: //Monitor
+						memStruct_OrderMonitorStats monitor = new memStruct_OrderMonitorStats();
+						offs += monitor.FromBytes(bytes, offs);
+						Monitor = monitor;
+						break;
+					case 389: //TotalTurnover
+						TotalTurnover_Prop = Converter.ToInt64(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 421: //OthersTurnover
+						OthersTurnover_Prop = Converter.ToInt64(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 453: //OurTurnover
+						OurTurnover_Prop = Converter.ToInt64(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 485: //TotalParticipation
+						TotalParticipation_Prop = Converter.ToInt64(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 517: //OurParticipation
+						OurParticipation_Prop = Converter.ToInt64(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 547: //NumLayers
+						NumLayers_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 896 | 5: case 896 | 12: case 896 | 13: case 896 | 14: case 896 | 15: case 896 | 16: case 896 | 17: case 896 | 18: //OurLimit1
+						OurLimit1_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 928 | 5: case 928 | 12: case 928 | 13: case 928 | 14: case 928 | 15: case 928 | 16: case 928 | 17: case 928 | 18: //OurLimit2
+						OurLimit2_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 960 | 5: case 960 | 12: case 960 | 13: case 960 | 14: case 960 | 15: case 960 | 16: case 960 | 17: case 960 | 18: //OurLimit3
+						OurLimit3_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 992 | 5: case 992 | 12: case 992 | 13: case 992 | 14: case 992 | 15: case 992 | 16: case 992 | 17: case 992 | 18: //OurLimit4
+						OurLimit4_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 1024 | 5: case 1024 | 12: case 1024 | 13: case 1024 | 14: case 1024 | 15: case 1024 | 16: case 1024 | 17: case 1024 | 18: //OurLimit5
+						OurLimit5_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 1059: //OurAmount1
+						OurAmount1_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 1091: //OurAmount2
+						OurAmount2_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 1123: //OurAmount3
+						OurAmount3_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 1155: //OurAmount4
+						OurAmount4_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 1187: //OurAmount5
+						OurAmount5_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 1216 | 5: case 1216 | 12: case 1216 | 13: case 1216 | 14: case 1216 | 15: case 1216 | 16: case 1216 | 17: case 1216 | 18: //LowerLimit
+						LowerLimit_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 1248 | 5: case 1248 | 12: case 1248 | 13: case 1248 | 14: case 1248 | 15: case 1248 | 16: case 1248 | 17: case 1248 | 18: //UpperLimit
+						UpperLimit_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 1285: //EntryAmount
+						EntryAmount_Prop = Converter.ToInt64(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 1312 | 5: case 1312 | 12: case 1312 | 13: case 1312 | 14: case 1312 | 15: case 1312 | 16: case 1312 | 17: case 1312 | 18: //MaxParticipation
+						MaxParticipation_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 1344 | 5: case 1344 | 12: case 1344 | 13: case 1344 | 14: case 1344 | 15: case 1344 | 16: case 1344 | 17: case 1344 | 18: //MinParticipation
+						MinParticipation_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 1378: //ShortConfirmed
+						ShortConfirmed_Prop = Converter.ToBoolean(bytes, offs);
+						offs += 1;
+						break;
+					case 1411: //maxTranVolume
+						maxTranVolume_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3209: //OrderType
+						OrderType_Prop = (AdvancedOrderType)Converter.ToByte(bytes, offs);
+						offs += 1;
+						break;
+					case 3267: //ParentId
+						ParentId_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3301: //TimeStamp
+						TimeStamp_Prop = Converter.ToInt64(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3337: //Status
+						Status_Prop = (AdvOrderStatus)Converter.ToByte(bytes, offs);
+						offs += 1;
+						break;
+					case 3369: //SubStatus
+						SubStatus_Prop = (AdvOrderStatus)Converter.ToByte(bytes, offs);
+						offs += 1;
+						break;
+					case 3395: //FailReason
+						FailReason_Prop = (AdvFailReason)Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3427: //FailCode
+						FailCode_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3459: //Branch
+						Branch_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3491: //Account
+						Account_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3521: //EquityNumber
+						EquityNumber_Prop = ReadString(bytes, ref offs);
+						break;
+					case 3553: //EquityName
+						EquityName_Prop = ReadString(bytes, ref offs);
+						break;
+					case 3587: //Amount
+						Amount_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3619: //ExecutedAmount
+						ExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3653: //Summ
+						Summ_Prop = Converter.ToInt64(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3685: //ExecutedSumm
+						ExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3717: //RemainingSumm
+						RemainingSumm_Prop = Converter.ToInt64(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 3746: //BySumm
+						BySumm_Prop = Converter.ToBoolean(bytes, offs);
+						offs += 1;
+						break;
+					case 3776 | 5: case 3776 | 12: case 3776 | 13: case 3776 | 14: case 3776 | 15: case 3776 | 16: case 3776 | 17: case 3776 | 18: //ExecutedPrice
+						ExecutedPrice_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 3808 | 5: case 3808 | 12: case 3808 | 13: case 3808 | 14: case 3808 | 15: case 3808 | 16: case 3808 | 17: case 3808 | 18: //Limit
+						Limit_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 3866: //StartDate
+						StartDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref size));
+						offs += size;
+						break;
+					case 3898: //EndDate
+						EndDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref size));
+						offs += size;
+						break;
+					case 3930: //UpdateTime
+						UpdateTime_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref size));
+						offs += size;
+						break;
+					case 3938: //Buy
+						Buy_Prop = Converter.ToBoolean(bytes, offs);
+						offs += 1;
+						break;
+					case 3969: //Username
+						Username_Prop = ReadString(bytes, ref offs);
+						break;
+					case 7170: //sendSMS
+						sendSMS_Prop = Converter.ToBoolean(bytes, offs);
+						offs += 1;
+						break;
+					case 7200 | 5: case 7200 | 12: case 7200 | 13: case 7200 | 14: case 7200 | 15: case 7200 | 16: case 7200 | 17: case 7200 | 18: //MarketVWAP
+						MarketVWAP_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					case 7237: //MarketVolume
+						MarketVolume_Prop = Converter.ToInt64(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 7267: //StartDealsIndex
+						StartDealsIndex_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 7299: //EndDealsIndex
+						EndDealsIndex_Prop = Converter.ToInt32(bytes, offs, ref size);
+						offs += size;
+						break;
+					case 7328 | 5: case 7328 | 12: case 7328 | 13: case 7328 | 14: case 7328 | 15: case 7328 | 16: case 7328 | 17: case 7328 | 18: //MarketVWAPBounded
+						MarketVWAPBounded_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						break;
+					default:
+						Converter.SkipField((int)(tag & 31), bytes, ref offs);
+						break;
+				}
+			}
+		}
+
+		// A price goes out as the raw double (type 12), a whole Int64 (type 5) or an Int64 scaled by
+		// 10 to 1000000 (types 13 to 18), as the precision setters pick the type code.
+		private static double ReadPrice(byte[] bytes, ref int offs, uint typeCode)
+		{
+			int size = 0;
+			double value = typeCode == 12 ? Converter.ToDouble(bytes, offs, ref size) : Converter.ToInt64(bytes, offs, ref size);
+			offs += size;
+			return typeCode >= 13 ? value / Math.Pow(10, typeCode - 12) : value;
+		}
+
+		private static string ReadString(byte[] bytes, ref int offs)
+		{
+			int size = 0;
+			int length = Converter.ToInt32(bytes, offs, ref size);
+			string value = System.Text.Encoding.UTF8.GetString(bytes, offs + size, length);
+			offs += size + length;
+			return value;
+		}
 	}
 }

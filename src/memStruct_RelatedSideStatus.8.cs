@@ -11,7 +11,7 @@ namespace Torvano.Contracts.Trade
         }
     }
     
-    public class memStruct_RelatedSideStatus_DirtyBits : IDataEntityDirtyBits
+    public class memStruct_RelatedSideStatus_DirtyBits : IDataEntityDirtyBits, IDirtyMergeable
     {
         public const int ENTITY_TYPE = 37;
         string m_Key;

@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using Torvano.Shared.Serialization.Base;
+using TypeCode = System.TypeCode;
 
 #pragma warning disable 1591
 namespace Torvano.Contracts.Trade {

@@ -11,6 +11,9 @@ namespace Torvano.Contracts.Trade
 
         private static IDataEntityConverter m_IDataEntityConverter = new DataEntityConverter();
 
+        // the seven field flags of a dirty-bit byte (bit 7 is DIRTY_BIT_MSB)
+        private const byte b00000001 = 0x01, b00000010 = 0x02, b00000100 = 0x04, b00001000 = 0x08, b00010000 = 0x10, b00100000 = 0x20, b01000000 = 0x40;
+
         #endregion // Интерфейсы
 
         #region IDataEntity

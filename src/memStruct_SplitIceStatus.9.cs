@@ -19,7 +19,7 @@ namespace Torvano.Contracts.Trade
     /// Change flags for memStruct_SplitIceStatus in six bytes, plus a separate tracker for its
     /// Monitor part, which stays null until something marks it.
     /// </summary>
-    public class memStruct_SplitIceStatus_DirtyBits : IDataEntityDirtyBits
+    public class memStruct_SplitIceStatus_DirtyBits : IDataEntityDirtyBits, IDirtyMergeable
     {
         public const int ENTITY_TYPE = 39;
         private string m_Key;

@@ -20,7 +20,7 @@ namespace Torvano.Contracts.Trade
     /// Same layout as the SplitIceStatus tracker: six bytes of flags plus an optional Monitor
     /// tracker that is null until something marks it.
     /// </summary>
-    public class memStruct_SplitIceSubStatus_DirtyBits : IDataEntityDirtyBits
+    public class memStruct_SplitIceSubStatus_DirtyBits : IDataEntityDirtyBits, IDirtyMergeable
     {
         public const int ENTITY_TYPE = 40;
         private string m_Key;

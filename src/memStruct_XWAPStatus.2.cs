@@ -1,5 +1,6 @@
 using System;
 using Torvano.Shared.Serialization.Base;
+using TypeCode = Torvano.Shared.Serialization.Base.TypeCode;
 
 namespace Torvano.Contracts.Trade 
 {

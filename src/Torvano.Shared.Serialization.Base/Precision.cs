@@ -674,6 +674,15 @@ namespace Torvano.Shared.Serialization.Base
 		TwiceOfTheDecimalsAfterThePoint = 667,
 		ThreeTimesOfTheDecimalsAfterThePoint = 668,
 		FourTimesOfTheDecimalsAfterThePoint = 669,
-		FiveTimesOfTheDecimalsAfterThePoint = 670
+		FiveTimesOfTheDecimalsAfterThePoint = 670,
+		No = 671,
+		TwoBytes = 672,
+		PERCENT = 673,
+		DECIMAL10 = 674,
+		DECIMAL100 = 675,
+		DECIMAL1000 = 676,
+		DECIMAL10000 = 677,
+		DECIMAL100000 = 678,
+		DECIMAL1000000 = 679
 	}
 }
