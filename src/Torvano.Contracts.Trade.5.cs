@@ -101,9 +101,7 @@ namespace Torvano.Contracts.Trade
 		public bool IsDirty()
 		{
 			if ((m_DirtyBits[0]& 0xFF)!=0) return true;
-			// This dereferences Monitor without a null check, so it must be set before this line
-			// is reached.
-			if (this.Monitor.IsDirty()) return true;
+			if (this.Monitor != null && this.Monitor.IsDirty()) return true;
 
 			return false;
 		}

@@ -118,9 +118,7 @@ namespace Torvano.Contracts.Trade
       // m_DirtyBits[1] to [8] does not make this overload return true; the per-field overload
       // reads all of words 0 to 7.
       if ((m_DirtyBits[0] & 0xFF)!=0) return true;
-      // Monitor is dereferenced without a null check, unlike in Clone, so this throws when Monitor
-      // is null and no bit in the low byte of word 0 is set.
-      if (Monitor.IsDirty()) return true;
+      if (Monitor != null && Monitor.IsDirty()) return true;
       return false;
     }
 

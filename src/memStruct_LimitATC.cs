@@ -1231,7 +1231,7 @@ public int executedAmount;
 					// property id
 					byteList.AddRange(Converter.GetBytes((uint)(32 | executedPrice_TypeCode)));
 
-					var executedPrice__bytes = BitConverter.GetBytes(executedPrice);
+					var executedPrice__bytes = Converter.GetBytes(executedPrice);
 					if (executedPrice_precision >= Precision.Integral)
 					{
 						// Scales the value to a long, rounding half away from zero, before
@@ -1249,7 +1249,7 @@ public int executedAmount;
 					// property id
 					byteList.AddRange(Converter.GetBytes(67u));
 
-					var executedAmount__bytes = BitConverter.GetBytes(executedAmount);
+					var executedAmount__bytes = Converter.GetBytes(executedAmount);
 					byteList.AddRange(executedAmount__bytes);
 				}
 				if ((m_DirtyBits[0] & 4) != 0)
@@ -1257,7 +1257,7 @@ public int executedAmount;
 					// property id
 					byteList.AddRange(Converter.GetBytes(3843u));
 
-					var parentId__bytes = BitConverter.GetBytes(parentId);
+					var parentId__bytes = Converter.GetBytes(parentId);
 					byteList.AddRange(parentId__bytes);
 				}
 				if ((m_DirtyBits[0] & 8) != 0)
@@ -1284,7 +1284,7 @@ public int executedAmount;
 					// property id
 					byteList.AddRange(Converter.GetBytes(3299u));
 
-					var branch__bytes = BitConverter.GetBytes(branch);
+					var branch__bytes = Converter.GetBytes(branch);
 					byteList.AddRange(branch__bytes);
 				}
 				if ((m_DirtyBits[0] & 64) != 0)
@@ -1292,7 +1292,7 @@ public int executedAmount;
 					// property id
 					byteList.AddRange(Converter.GetBytes(3331u));
 
-					var account__bytes = BitConverter.GetBytes(account);
+					var account__bytes = Converter.GetBytes(account);
 					byteList.AddRange(account__bytes);
 				}
 			}
@@ -1337,7 +1337,7 @@ public int executedAmount;
 					// property id
 					byteList.AddRange(Converter.GetBytes(3459u));
 
-					var amount__bytes = BitConverter.GetBytes(amount);
+					var amount__bytes = Converter.GetBytes(amount);
 					byteList.AddRange(amount__bytes);
 				}
 				if ((m_DirtyBits[1] & 16) != 0)
@@ -1345,7 +1345,7 @@ public int executedAmount;
 					// property id
 					byteList.AddRange(Converter.GetBytes(3493u));
 
-					var summ__bytes = BitConverter.GetBytes(summ);
+					var summ__bytes = Converter.GetBytes(summ);
 					byteList.AddRange(summ__bytes);
 				}
 				if ((m_DirtyBits[1] & 32) != 0)
@@ -1353,7 +1353,7 @@ public int executedAmount;
 					// property id
 					byteList.AddRange(Converter.GetBytes(3522u));
 
-					var bySumm__bytes = BitConverter.GetBytes(bySumm);
+					var bySumm__bytes = Converter.GetBytes(bySumm);
 					byteList.AddRange(bySumm__bytes);
 				}
 				if ((m_DirtyBits[1] & 64) != 0)
@@ -1361,7 +1361,7 @@ public int executedAmount;
 					// property id
 					byteList.AddRange(Converter.GetBytes((uint)(3552 | limit_TypeCode)));
 
-					var limit__bytes = BitConverter.GetBytes(limit);
+					var limit__bytes = Converter.GetBytes(limit);
 					if (limit_precision >= Precision.Integral)
 					{
 						var preciseValue = limit * (int)limit_precision + (limit < 0 ? -0.5 : 0.5);
@@ -1384,7 +1384,7 @@ public int executedAmount;
 
 					// ToBinary keeps the DateTimeKind together with the ticks, and FromBinary on
 					// the reading side restores both.
-					var startDate__bytes = BitConverter.GetBytes(startDate.ToBinary());
+					var startDate__bytes = Converter.GetBytes(startDate.ToBinary());
 					byteList.AddRange(startDate__bytes);
 				}
 				if ((m_DirtyBits[2] & 2) != 0)
@@ -1392,7 +1392,7 @@ public int executedAmount;
 					// property id
 					byteList.AddRange(Converter.GetBytes(3642u));
 
-					var endDate__bytes = BitConverter.GetBytes(endDate.ToBinary());
+					var endDate__bytes = Converter.GetBytes(endDate.ToBinary());
 					byteList.AddRange(endDate__bytes);
 				}
 				if ((m_DirtyBits[2] & 4) != 0)
@@ -1400,7 +1400,7 @@ public int executedAmount;
 					// property id
 					byteList.AddRange(Converter.GetBytes(3674u));
 
-					var updateTime__bytes = BitConverter.GetBytes(updateTime.ToBinary());
+					var updateTime__bytes = Converter.GetBytes(updateTime.ToBinary());
 					byteList.AddRange(updateTime__bytes);
 				}
 				if ((m_DirtyBits[2] & 8) != 0)
@@ -1408,7 +1408,7 @@ public int executedAmount;
 					// property id
 					byteList.AddRange(Converter.GetBytes(3685u));
 
-					var timeStamp__bytes = BitConverter.GetBytes(timeStamp);
+					var timeStamp__bytes = Converter.GetBytes(timeStamp);
 					byteList.AddRange(timeStamp__bytes);
 				}
 				if ((m_DirtyBits[2] & 16) != 0)
@@ -1416,7 +1416,7 @@ public int executedAmount;
 					// property id
 					byteList.AddRange(Converter.GetBytes(3714u));
 
-					var sendSMS__bytes = BitConverter.GetBytes(sendSMS);
+					var sendSMS__bytes = Converter.GetBytes(sendSMS);
 					byteList.AddRange(sendSMS__bytes);
 				}
 				if ((m_DirtyBits[2] & 32) != 0)
@@ -1431,7 +1431,7 @@ public int executedAmount;
 					// property id
 					byteList.AddRange(Converter.GetBytes(3778u));
 
-					var ShortConfirmed__bytes = BitConverter.GetBytes(ShortConfirmed);
+					var ShortConfirmed__bytes = Converter.GetBytes(ShortConfirmed);
 					byteList.AddRange(ShortConfirmed__bytes);
 				}
 			}
@@ -1447,7 +1447,7 @@ public int executedAmount;
 					// property id
 					byteList.AddRange(Converter.GetBytes((uint)(3808 | amountRemainder_TypeCode)));
 
-					var amountRemainder__bytes = BitConverter.GetBytes(amountRemainder);
+					var amountRemainder__bytes = Converter.GetBytes(amountRemainder);
 					if (amountRemainder_precision >= Precision.Integral)
 					{
 						var preciseValue = amountRemainder * (int)amountRemainder_precision + (amountRemainder < 0 ? -0.5 : 0.5);

@@ -87,9 +87,7 @@ namespace Torvano.Contracts.Trade
             // dirty here only when byte 0 also has a bit set, such as the 0x80 carry bit.
             if((m_DirtyBits[0] & (byte)(0xFF))!=0)
                 return true;
-            // Monitor is read without a null check, unlike in Clone, so this throws when Monitor
-            // is null and byte 0 has no bit set.
-            if(Monitor.IsDirty())
+            if(Monitor != null && Monitor.IsDirty())
                 return true;
             return false;
         }

@@ -134,7 +134,7 @@ namespace Torvano.Contracts.Trade
         {
             if ((m_DirtyBits[0] & (0 + 1 + 2 + 4 + 8 + 16 + 32 + 64 + 128)) != 0)
                 return true;
-            if (Monitor.IsDirty())
+            if (Monitor != null && Monitor.IsDirty())
                 return true;
             return false;
         }

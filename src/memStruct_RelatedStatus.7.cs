@@ -97,8 +97,8 @@ namespace Torvano.Contracts.Trade
 
     /// <summary>
     /// True if one of this record's own flags in the first word is set, or if Main, Related or
-    /// Monitor reports a change. Each child is called directly, so all three must be set before
-    /// this runs.
+    /// Monitor reports a change. Main and Related are called directly, so both must be set before
+    /// this runs; a null Monitor is skipped.
     /// </summary>
     public bool IsDirty()
     {
@@ -108,7 +108,7 @@ namespace Torvano.Contracts.Trade
         return true;
       if (Related.IsDirty())
         return true;
-      if (Monitor.IsDirty())
+      if (Monitor != null && Monitor.IsDirty())
         return true;
 
       return false;
