@@ -1,10 +1,10 @@
 namespace Torvano.Shared.Serialization.Base
 {
 	/// <summary>
-	/// A wire type code.
+	/// The element marker written after a list tag (type code 28).
 	/// </summary>
 	public enum DataTypes
 	{
-		ArrayOfElements = 1
+		ArrayOfElements = 29
 	}
 }

@@ -1,17 +1,18 @@
 namespace Torvano.Shared.Serialization.Base
 {
 	/// <summary>
-	/// A wire type code.
+	/// A wire type code: Exponent a raw double, Int64 an Int64, TypeNDecimal(s) an Int64 scaled by
+	/// 10^N.
 	/// </summary>
 	public enum FieldType
 	{
-		Exponent = 1,
-		Int64 = 2,
-		Type1Decimal = 3,
-		Type2Decimals = 4,
-		Type3Decimals = 5,
-		Type4Decimals = 6,
-		Type5Decimals = 7,
-		Type6Decimals = 8
+		Exponent = 12,
+		Int64 = 5,
+		Type1Decimal = 13,
+		Type2Decimals = 14,
+		Type3Decimals = 15,
+		Type4Decimals = 16,
+		Type5Decimals = 17,
+		Type6Decimals = 18
 	}
 }

@@ -12,7 +12,7 @@ namespace Torvano.Shared.Serialization.Base
 		FieldByField = 5,
 		Merge = 6,
 		AlwaysMerge = 7,
-		None = 8,
+		None = 0, // so that None | X is X
 		ByDirtyBits = 9,
 		IsDelta = 10,
 		ForScalarFields = 11,

@@ -1,41 +1,42 @@
 namespace Torvano.Shared.Serialization.Base
 {
 	/// <summary>
-	/// A wire type code.
+	/// A wire type code, as the reader of the class that uses it decodes it: 12 a raw double, 5 an
+	/// Int64, 13-18 an Int64 scaled by 10..1000000.
 	/// </summary>
 	public enum TypeCode
 	{
-		Ratio100 = 1,
-		Ratio0 = 2,
-		Ratio1 = 3,
-		Ratio10 = 4,
-		Ratio1000 = 5,
-		Ratio10000 = 6,
-		Ratio100000 = 7,
-		Ratio1000000 = 8,
-		Double = 9,
-		Single = 10,
-		Decimal1 = 11,
-		Decimal2 = 12,
-		Decimal3 = 13,
-		Decimal4 = 14,
-		Decimal5 = 15,
-		Decimal6 = 16,
-		UInt64 = 17,
-		SByte = 18,
-		Decimal = 19,
-		Double0 = 20,
-		Double1 = 21,
-		Double2 = 22,
-		Double3 = 23,
-		Double4 = 24,
-		Double5 = 25,
-		Double6 = 26,
-		DoubleOne = 27,
-		DoubleTwo = 28,
-		DoubleThree = 29,
-		DoubleFour = 30,
-		DoubleFive = 31,
-		DoubleSix = 32
+		Ratio100 = 14,
+		Ratio0 = 12,
+		Ratio1 = 5,
+		Ratio10 = 13,
+		Ratio1000 = 15,
+		Ratio10000 = 16,
+		Ratio100000 = 17,
+		Ratio1000000 = 18,
+		Double = 12,
+		Single = 5,
+		Decimal1 = 13,
+		Decimal2 = 14,
+		Decimal3 = 15,
+		Decimal4 = 16,
+		Decimal5 = 17,
+		Decimal6 = 18,
+		UInt64 = 12,
+		SByte = 13,
+		Decimal = 5,
+		Double0 = 12,
+		Double1 = 13,
+		Double2 = 13, // memStruct_RelatedStatus reads 13-18 as /100../10000000
+		Double3 = 14,
+		Double4 = 15,
+		Double5 = 16,
+		Double6 = 17,
+		DoubleOne = 13,
+		DoubleTwo = 14,
+		DoubleThree = 15,
+		DoubleFour = 16,
+		DoubleFive = 17,
+		DoubleSix = 18
 	}
 }

@@ -104,7 +104,7 @@ namespace Torvano.Contracts.Trade.Tests
 			var faults = new List<string>();
 			foreach (var type in TradeConverter.Types)
 				Run(type.Name, faults, () => check(type, faults));
-			Assert.True(faults.Count == 0, string.Join("\n", faults.Take(200)));
+			Assert.True(faults.Count == 0, string.Join("\n", faults.Take(2000)));
 		}
 
 		private static void Run(string what, List<string> faults, Action check)
