@@ -82,8 +82,9 @@ namespace Torvano.Shared.Serialization.Base
 
 		/// <summary>
 		/// Moves offs past one value of the given type code: 1 a string (Int32 byte count, then the
-		/// bytes), 2 a bool, 9 a byte, 11 a char, 12 a double, 19 a float; every other code is a
-		/// variable-length integer.
+		/// bytes), 2 a bool, 9 a byte, 11 a char, 12 a double, 19 a float, 28 a list (the element
+		/// type byte, an Int32 count, then that many records), 29 one nested record; every other
+		/// code is a variable-length integer.
 		/// </summary>
 		public static void SkipField(int typeCode, byte[] bytes, ref int offs)
 		{
@@ -95,6 +96,13 @@ namespace Torvano.Shared.Serialization.Base
 				case 11: offs += 2; break;
 				case 12: offs += 8; break;
 				case 19: offs += 4; break;
+				case 28:
+					var count = ToInt32(bytes, offs + 1, ref size);
+					offs += 1 + size;
+					for (var i = 0; i < count; i++)
+						offs += SkipEntity(bytes, offs);
+					break;
+				case 29: offs += SkipEntity(bytes, offs); break;
 				default: ToUInt64(bytes, offs, ref size); offs += size; break;
 			}
 		}

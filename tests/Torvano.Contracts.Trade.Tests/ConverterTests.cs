@@ -89,6 +89,8 @@ namespace Torvano.Contracts.Trade.Tests
 				(19, Converter.GetBytes(1.5f)),
 				(21, Converter.GetBytes(-12345L)),
 				(26, Converter.GetBytes(DateTime.Now.ToBinary())),
+				(28, Concat(new byte[] { 29 }, Converter.GetBytes(2), Record(), Record())),
+				(29, Record()),
 			};
 			foreach (var (code, value) in values)
 			{
@@ -109,6 +111,11 @@ namespace Torvano.Contracts.Trade.Tests
 				new byte[] { 0 });
 			var batch = Concat(new byte[] { 9, 9 }, record, Converter.GetBytes(41u));
 			Assert.Equal(record.Length, Converter.SkipEntity(batch, 2));
+		}
+
+		private static byte[] Record()
+		{
+			return Concat(Converter.GetBytes(41u), Converter.GetBytes((UInt32)(1 << 5 | 3)), Converter.GetBytes(-7), new byte[] { 0 });
 		}
 
 		private static byte[] Concat(params byte[][] parts)
