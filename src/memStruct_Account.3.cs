@@ -7,8 +7,8 @@ namespace Torvano.Contracts.Trade
     public partial class memStruct_Account : IDataEntity, IMergeable, ICloneable
     {
         // Wire type codes the precision setters below pick: 12 a raw double, 5 a whole Int64 and
-        // 13 to 18 an Int64 scaled by 10 to 1000000, as ToBytes writes and FromBytes reads them.
-        private enum PackedTypeCode { Double_0 = 5, Double = 12, Double_1 = 13, Double_2 = 14, Double_3 = 15, Double_4 = 16, Double_5 = 17, Double_6 = 18 }
+        // 14 to 18 an Int64 scaled by 100 to 1000000, as ToBytes writes and FromBytes reads them.
+        private enum PackedTypeCode { Double_0 = 12, Double = 12, Double_1 = 5, Double_2 = 14, Double_3 = 15, Double_4 = 16, Double_5 = 17, Double_6 = 18 }
 
         #region dailyBuysMargin
 

@@ -21,8 +21,8 @@ namespace Torvano.Contracts.Trade
 				// even when the switch keeps the old type code. The double value itself is never
 				// touched here.
 				avgSellPrice_precision = value;
-				// Each Precision value maps to one fixed type code. Precision.Hundreth gives 5,
-				// and Full through Tenmillionth give 12, 13 up to 18. A value outside these cases
+				// Each Precision value maps to one fixed type code. Precision.Full gives 12, Tenth
+				// through Millionth give 13 up to 18, and Tenmillionth 18 too. A value outside these cases
 				// leaves avgSellPrice_TypeCode at whatever it held before, while the precision
 				// itself is still stored.
 				switch (avgSellPrice_precision)
@@ -31,22 +31,22 @@ namespace Torvano.Contracts.Trade
 						avgSellPrice_TypeCode = 12;
 						break;
 					case Precision.Hundreth:
-						avgSellPrice_TypeCode = 5;
+						avgSellPrice_TypeCode = 14;
 						break;
 					case Precision.Tenth:
 						avgSellPrice_TypeCode = 13;
 						break;
 					case Precision.Thousandth:
-						avgSellPrice_TypeCode = 14;
-						break;
-					case Precision.Tenthousandth:
 						avgSellPrice_TypeCode = 15;
 						break;
-					case Precision.Hundredthousandth:
+					case Precision.Tenthousandth:
 						avgSellPrice_TypeCode = 16;
 						break;
-					case Precision.Millionth:
+					case Precision.Hundredthousandth:
 						avgSellPrice_TypeCode = 17;
+						break;
+					case Precision.Millionth:
+						avgSellPrice_TypeCode = 18;
 						break;
 					case Precision.Tenmillionth:
 						avgSellPrice_TypeCode = 18;
@@ -166,22 +166,22 @@ namespace Torvano.Contracts.Trade
 						sumSellNV_TypeCode = 12;
 						break;
 					case Precision.Hundreth:
-						sumSellNV_TypeCode = 5;
+						sumSellNV_TypeCode = 14;
 						break;
 					case Precision.Tenth:
 						sumSellNV_TypeCode = 13;
 						break;
 					case Precision.Thousandth:
-						sumSellNV_TypeCode = 14;
-						break;
-					case Precision.Tenthousandth:
 						sumSellNV_TypeCode = 15;
 						break;
-					case Precision.Hundredthousandth:
+					case Precision.Tenthousandth:
 						sumSellNV_TypeCode = 16;
 						break;
-					case Precision.Millionth:
+					case Precision.Hundredthousandth:
 						sumSellNV_TypeCode = 17;
+						break;
+					case Precision.Millionth:
+						sumSellNV_TypeCode = 18;
 						break;
 					case Precision.Tenmillionth:
 						sumSellNV_TypeCode = 18;
@@ -286,22 +286,22 @@ namespace Torvano.Contracts.Trade
 						nisVL_TypeCode = 12;
 						break;
 					case Precision.Hundreth:
-						nisVL_TypeCode = 5;
+						nisVL_TypeCode = 14;
 						break;
 					case Precision.Tenth:
 						nisVL_TypeCode = 13;
 						break;
 					case Precision.Thousandth:
-						nisVL_TypeCode = 14;
-						break;
-					case Precision.Tenthousandth:
 						nisVL_TypeCode = 15;
 						break;
-					case Precision.Hundredthousandth:
+					case Precision.Tenthousandth:
 						nisVL_TypeCode = 16;
 						break;
-					case Precision.Millionth:
+					case Precision.Hundredthousandth:
 						nisVL_TypeCode = 17;
+						break;
+					case Precision.Millionth:
+						nisVL_TypeCode = 18;
 						break;
 					case Precision.Tenmillionth:
 						nisVL_TypeCode = 18;
@@ -406,22 +406,22 @@ namespace Torvano.Contracts.Trade
 						ratingPcnt_TypeCode = 12;
 						break;
 					case Precision.Hundreth:
-						ratingPcnt_TypeCode = 5;
+						ratingPcnt_TypeCode = 14;
 						break;
 					case Precision.Tenth:
 						ratingPcnt_TypeCode = 13;
 						break;
 					case Precision.Thousandth:
-						ratingPcnt_TypeCode = 14;
-						break;
-					case Precision.Tenthousandth:
 						ratingPcnt_TypeCode = 15;
 						break;
-					case Precision.Hundredthousandth:
+					case Precision.Tenthousandth:
 						ratingPcnt_TypeCode = 16;
 						break;
-					case Precision.Millionth:
+					case Precision.Hundredthousandth:
 						ratingPcnt_TypeCode = 17;
+						break;
+					case Precision.Millionth:
+						ratingPcnt_TypeCode = 18;
 						break;
 					case Precision.Tenmillionth:
 						ratingPcnt_TypeCode = 18;
@@ -524,22 +524,22 @@ namespace Torvano.Contracts.Trade
 						morningVL_TypeCode = 12;
 						break;
 					case Precision.Hundreth:
-						morningVL_TypeCode = 5;
+						morningVL_TypeCode = 14;
 						break;
 					case Precision.Tenth:
 						morningVL_TypeCode = 13;
 						break;
 					case Precision.Thousandth:
-						morningVL_TypeCode = 14;
-						break;
-					case Precision.Tenthousandth:
 						morningVL_TypeCode = 15;
 						break;
-					case Precision.Hundredthousandth:
+					case Precision.Tenthousandth:
 						morningVL_TypeCode = 16;
 						break;
-					case Precision.Millionth:
+					case Precision.Hundredthousandth:
 						morningVL_TypeCode = 17;
+						break;
+					case Precision.Millionth:
+						morningVL_TypeCode = 18;
 						break;
 					case Precision.Tenmillionth:
 						morningVL_TypeCode = 18;
@@ -640,22 +640,22 @@ namespace Torvano.Contracts.Trade
 						onlineVL_TypeCode = 12;
 						break;
 					case Precision.Hundreth:
-						onlineVL_TypeCode = 5;
+						onlineVL_TypeCode = 14;
 						break;
 					case Precision.Tenth:
 						onlineVL_TypeCode = 13;
 						break;
 					case Precision.Thousandth:
-						onlineVL_TypeCode = 14;
-						break;
-					case Precision.Tenthousandth:
 						onlineVL_TypeCode = 15;
 						break;
-					case Precision.Hundredthousandth:
+					case Precision.Tenthousandth:
 						onlineVL_TypeCode = 16;
 						break;
-					case Precision.Millionth:
+					case Precision.Hundredthousandth:
 						onlineVL_TypeCode = 17;
+						break;
+					case Precision.Millionth:
+						onlineVL_TypeCode = 18;
 						break;
 					case Precision.Tenmillionth:
 						onlineVL_TypeCode = 18;
@@ -757,22 +757,22 @@ namespace Torvano.Contracts.Trade
 						onlineVLNis_TypeCode = 12;
 						break;
 					case Precision.Hundreth:
-						onlineVLNis_TypeCode = 5;
+						onlineVLNis_TypeCode = 14;
 						break;
 					case Precision.Tenth:
 						onlineVLNis_TypeCode = 13;
 						break;
 					case Precision.Thousandth:
-						onlineVLNis_TypeCode = 14;
-						break;
-					case Precision.Tenthousandth:
 						onlineVLNis_TypeCode = 15;
 						break;
-					case Precision.Hundredthousandth:
+					case Precision.Tenthousandth:
 						onlineVLNis_TypeCode = 16;
 						break;
-					case Precision.Millionth:
+					case Precision.Hundredthousandth:
 						onlineVLNis_TypeCode = 17;
+						break;
+					case Precision.Millionth:
+						onlineVLNis_TypeCode = 18;
 						break;
 					case Precision.Tenmillionth:
 						onlineVLNis_TypeCode = 18;
@@ -883,7 +883,7 @@ namespace Torvano.Contracts.Trade
 			set
 			{
 				morningNV_precision = value;
-				// Hundreth maps to 5, and the other listed precisions map to 12 through 18.
+				// Full maps to 12, and the other listed precisions map to 13 through 18.
 				// Unlisted values keep the previous morningNV_TypeCode.
 				switch (morningNV_precision)
 				{
@@ -891,22 +891,22 @@ namespace Torvano.Contracts.Trade
 						morningNV_TypeCode = 12;
 						break;
 					case Precision.Hundreth:
-						morningNV_TypeCode = 5;
+						morningNV_TypeCode = 14;
 						break;
 					case Precision.Tenth:
 						morningNV_TypeCode = 13;
 						break;
 					case Precision.Thousandth:
-						morningNV_TypeCode = 14;
-						break;
-					case Precision.Tenthousandth:
 						morningNV_TypeCode = 15;
 						break;
-					case Precision.Hundredthousandth:
+					case Precision.Tenthousandth:
 						morningNV_TypeCode = 16;
 						break;
-					case Precision.Millionth:
+					case Precision.Hundredthousandth:
 						morningNV_TypeCode = 17;
+						break;
+					case Precision.Millionth:
+						morningNV_TypeCode = 18;
 						break;
 					case Precision.Tenmillionth:
 						morningNV_TypeCode = 18;
@@ -1014,22 +1014,22 @@ namespace Torvano.Contracts.Trade
 						onlineNV_TypeCode = 12;
 						break;
 					case Precision.Hundreth:
-						onlineNV_TypeCode = 5;
+						onlineNV_TypeCode = 14;
 						break;
 					case Precision.Tenth:
 						onlineNV_TypeCode = 13;
 						break;
 					case Precision.Thousandth:
-						onlineNV_TypeCode = 14;
-						break;
-					case Precision.Tenthousandth:
 						onlineNV_TypeCode = 15;
 						break;
-					case Precision.Hundredthousandth:
+					case Precision.Tenthousandth:
 						onlineNV_TypeCode = 16;
 						break;
-					case Precision.Millionth:
+					case Precision.Hundredthousandth:
 						onlineNV_TypeCode = 17;
+						break;
+					case Precision.Millionth:
+						onlineNV_TypeCode = 18;
 						break;
 					case Precision.Tenmillionth:
 						onlineNV_TypeCode = 18;
@@ -1138,22 +1138,22 @@ namespace Torvano.Contracts.Trade
 						baseRate_TypeCode = 12;
 						break;
 					case Precision.Hundreth:
-						baseRate_TypeCode = 5;
+						baseRate_TypeCode = 14;
 						break;
 					case Precision.Tenth:
 						baseRate_TypeCode = 13;
 						break;
 					case Precision.Thousandth:
-						baseRate_TypeCode = 14;
-						break;
-					case Precision.Tenthousandth:
 						baseRate_TypeCode = 15;
 						break;
-					case Precision.Hundredthousandth:
+					case Precision.Tenthousandth:
 						baseRate_TypeCode = 16;
 						break;
-					case Precision.Millionth:
+					case Precision.Hundredthousandth:
 						baseRate_TypeCode = 17;
+						break;
+					case Precision.Millionth:
+						baseRate_TypeCode = 18;
 						break;
 					case Precision.Tenmillionth:
 						baseRate_TypeCode = 18;

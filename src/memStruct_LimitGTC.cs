@@ -239,7 +239,7 @@ namespace Torvano.Contracts.Trade
                 switch(executedPrice_precision)
                 {
                     case Precision.Exact: executedPrice_TypeCode = (int)Torvano.Shared.Serialization.Base.DataType.DOUBLE; break;
-                    case Precision.Ones: executedPrice_TypeCode = (int)Torvano.Shared.Serialization.Base.DataType.INT64; break;
+                    case Precision.Ones: executedPrice_TypeCode = (int)Torvano.Shared.Serialization.Base.DataType.DOUBLE; break;
                     case Precision.Tens: executedPrice_TypeCode = (int)Torvano.Shared.Serialization.Base.DataType.FIXED10; break;
                     case Precision.Hundreds: executedPrice_TypeCode = (int)Torvano.Shared.Serialization.Base.DataType.FIXED3; break;
                     case Precision.Thousands: executedPrice_TypeCode = (int)Torvano.Shared.Serialization.Base.DataType.FIXED4; break;
@@ -614,7 +614,7 @@ namespace Torvano.Contracts.Trade
                 switch(limit_precision)
                 {
                     case Precision.Exact: limit_TypeCode = (int)Torvano.Shared.Serialization.Base.DataType.DOUBLE; break;
-                    case Precision.Ones: limit_TypeCode = (int)Torvano.Shared.Serialization.Base.DataType.INT64; break;
+                    case Precision.Ones: limit_TypeCode = (int)Torvano.Shared.Serialization.Base.DataType.DOUBLE; break;
                     case Precision.Tens: limit_TypeCode = (int)Torvano.Shared.Serialization.Base.DataType.FIXED10; break;
                     case Precision.Hundreds: limit_TypeCode = (int)Torvano.Shared.Serialization.Base.DataType.FIXED3; break;
                     case Precision.Thousands: limit_TypeCode = (int)Torvano.Shared.Serialization.Base.DataType.FIXED4; break;
@@ -839,7 +839,7 @@ namespace Torvano.Contracts.Trade
                     // amountRemainder uses the FLOAT_* codes for its fixed forms. The reader
                     // divides these by the same powers of ten as the matching FIXED* codes.
                     case Precision.Exact: amountRemainder_TypeCode = (int)Torvano.Shared.Serialization.Base.DataType.FLOAT; break;
-                    case Precision.Ones: amountRemainder_TypeCode = (int)Torvano.Shared.Serialization.Base.DataType.INT32; break;
+                    case Precision.Ones: amountRemainder_TypeCode = (int)Torvano.Shared.Serialization.Base.DataType.FLOAT; break;
                     case Precision.Tens: amountRemainder_TypeCode = (int)Torvano.Shared.Serialization.Base.DataType.FLOAT_FIXED10; break;
                     case Precision.Hundreds: amountRemainder_TypeCode = (int)Torvano.Shared.Serialization.Base.DataType.FLOAT_FIXED3; break;
                     case Precision.Thousands: amountRemainder_TypeCode = (int)Torvano.Shared.Serialization.Base.DataType.FLOAT_FIXED4; break;
@@ -932,10 +932,10 @@ namespace Torvano.Contracts.Trade
 				if((m_DirtyBits[0] & (1 << 1)) != 0)
 				{
 					ret.AddRange(Torvano.Shared.Serialization.Base.Converter.GetBytes((UInt32)DataField.memStruct_LimitGTC_executedPrice_Field | (UInt32)executedPrice_TypeCode));
-					// Any precision coarser than Exact is sent as a scaled Int64 and not as a
+					// Any precision above Ones is sent as a scaled Int64 and not as a
 					// double. The type code chosen by the executedPrice_Precision setter tells the
 					// reader which divisor to apply.
-					if(executedPrice_precision > Precision.Exact)
+					if(executedPrice_precision > Precision.Ones)
 					{
 						// Scales by the integer value of the precision and rounds half away from
 						// zero before truncating. If that value is 100, then 12.345 becomes 1234.5
@@ -1050,7 +1050,7 @@ namespace Torvano.Contracts.Trade
 				if((m_DirtyBits[2] & (1 << 0)) != 0)
 				{
 					ret.AddRange(Torvano.Shared.Serialization.Base.Converter.GetBytes((UInt32)DataField.memStruct_AdvancedOrder_limit_Field | (UInt32)limit_TypeCode));
-					if(limit_precision > Precision.Exact)
+					if(limit_precision > Precision.Ones)
 					{
 						// Same rounding rule as executedPrice, scaled by limit_precision.
 						ret.AddRange(Torvano.Shared.Serialization.Base.Converter.GetBytes((Int64)(limit * (int)limit_precision + (limit < 0 ? -0.5d : 0.5d))));
@@ -1111,7 +1111,7 @@ namespace Torvano.Contracts.Trade
 				if((m_DirtyBits[3] & (1 << 1)) != 0)
 				{
 					ret.AddRange(Torvano.Shared.Serialization.Base.Converter.GetBytes((UInt32)DataField.memStruct_AdvancedOrder_amountRemainder_Field | (UInt32)amountRemainder_TypeCode));
-					if(amountRemainder_precision > Precision.Exact)
+					if(amountRemainder_precision > Precision.Ones)
 					{
 						// amountRemainder is widened to double before scaling, so the float is not
 						// multiplied in single precision. The rounding rule is the same as for the
@@ -1120,8 +1120,8 @@ namespace Torvano.Contracts.Trade
 					}
 					else
 					{
-						// At Exact precision the raw float is written. This matches the FLOAT type
-						// code that amountRemainder_Precision sets for Exact.
+						// At Exact or Ones precision the raw float is written. This matches the FLOAT type
+						// code that amountRemainder_Precision sets for both.
 						ret.AddRange(Torvano.Shared.Serialization.Base.Converter.GetBytes(amountRemainder));
 					}
 				}
@@ -1188,7 +1188,7 @@ namespace Torvano.Contracts.Trade
 				if((m_DirtyBits[0] & (1 << 1)) != 0)
 				{
 					list.AddRange(Torvano.Shared.Serialization.Base.Converter.GetBytes((UInt32)DataField.memStruct_LimitGTC_executedPrice_Field | (UInt32)executedPrice_TypeCode));
-					if(executedPrice_precision > Precision.Exact)
+					if(executedPrice_precision > Precision.Ones)
 					{
 						list.AddRange(Torvano.Shared.Serialization.Base.Converter.GetBytes((Int64)(executedPrice * (int)executedPrice_precision + (executedPrice < 0 ? -0.5d : 0.5d))));
 					}
@@ -1290,7 +1290,7 @@ namespace Torvano.Contracts.Trade
 				if((m_DirtyBits[2] & (1 << 0)) != 0)
 				{
 					list.AddRange(Torvano.Shared.Serialization.Base.Converter.GetBytes((UInt32)DataField.memStruct_AdvancedOrder_limit_Field | (UInt32)limit_TypeCode));
-					if(limit_precision > Precision.Exact)
+					if(limit_precision > Precision.Ones)
 					{
 						list.AddRange(Torvano.Shared.Serialization.Base.Converter.GetBytes((Int64)(limit * (int)limit_precision + (limit < 0 ? -0.5d : 0.5d))));
 					}
@@ -1348,7 +1348,7 @@ namespace Torvano.Contracts.Trade
 				if((m_DirtyBits[3] & (1 << 1)) != 0)
 				{
 					list.AddRange(Torvano.Shared.Serialization.Base.Converter.GetBytes((UInt32)DataField.memStruct_AdvancedOrder_amountRemainder_Field | (UInt32)amountRemainder_TypeCode));
-					if(amountRemainder_precision > Precision.Exact)
+					if(amountRemainder_precision > Precision.Ones)
 					{
 						list.AddRange(Torvano.Shared.Serialization.Base.Converter.GetBytes((Int64)((double)amountRemainder * (int)amountRemainder_precision + (amountRemainder < 0 ? -0.5d : 0.5d))));
 					}

@@ -24,7 +24,7 @@ namespace Torvano.Contracts.Trade
            orderedPrice_precision = value;
            switch (orderedPrice_precision) {
                  case Precision.None:          { orderedPrice_TypeCode = 12; break; }
-                 case Precision.Short:         { orderedPrice_TypeCode = 5; break; }
+                 case Precision.Short:         { orderedPrice_TypeCode = 13; break; }
                  case Precision.Medium:        { orderedPrice_TypeCode = 13; break; }
                  case Precision.VSlow:         { orderedPrice_TypeCode = 14; break; }
                  case Precision.Long:          { orderedPrice_TypeCode = 15; break; }
@@ -229,7 +229,7 @@ namespace Torvano.Contracts.Trade
            executedPrice_precision = value;
            switch (executedPrice_precision) {
                  case Precision.None:          { executedPrice_TypeCode = 12; break; }
-                 case Precision.Short:         { executedPrice_TypeCode = 5; break; }
+                 case Precision.Short:         { executedPrice_TypeCode = 13; break; }
                  case Precision.Medium:        { executedPrice_TypeCode = 13; break; }
                  case Precision.VSlow:         { executedPrice_TypeCode = 14; break; }
                  case Precision.Long:          { executedPrice_TypeCode = 15; break; }

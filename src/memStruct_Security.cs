@@ -178,7 +178,7 @@ namespace Torvano.Contracts.Trade
                         BaseAssetValue_TypeCode = 12;
                         break;
                     case Precision.Decimal:
-                        BaseAssetValue_TypeCode = 5;
+                        BaseAssetValue_TypeCode = 12;
                         break;
                     case Precision.PennyBp:
                         BaseAssetValue_TypeCode = 13;
@@ -259,7 +259,7 @@ namespace Torvano.Contracts.Trade
                         Security_TypeCode = 12;
                         break;
                     case Precision.Decimal:
-                        Security_TypeCode = 5;
+                        Security_TypeCode = 12;
                         break;
                     case Precision.PennyBp:
                         Security_TypeCode = 13;
@@ -337,7 +337,7 @@ namespace Torvano.Contracts.Trade
                         Deviation_TypeCode = 12;
                         break;
                     case Precision.Decimal:
-                        Deviation_TypeCode = 5;
+                        Deviation_TypeCode = 12;
                         break;
                     case Precision.PennyBp:
                         Deviation_TypeCode = 13;

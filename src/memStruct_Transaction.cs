@@ -1114,14 +1114,14 @@ namespace Torvano.Contracts.Trade
             {
                 nV_precision = value;
                 // Maps the precision to the type code that goes into the wire tag: Int→12,
-                // Short→5, Scale0..Scale5→13..18. Unlisted values keep the previous code.
+                // Scale0→5, Short→13, Scale1..Scale5→14..18. Unlisted values keep the previous code.
                 switch (nV_precision)
                 {
                     case Precision.Int: nV_TypeCode = 12;
                         break;
-                    case Precision.Short: nV_TypeCode = 5;
+                    case Precision.Short: nV_TypeCode = 13;
                         break;
-                    case Precision.Scale0: nV_TypeCode = 13;
+                    case Precision.Scale0: nV_TypeCode = 5;
                         break;
                     case Precision.Scale1: nV_TypeCode = 14;
                         break;
@@ -1279,15 +1279,15 @@ namespace Torvano.Contracts.Trade
             set
             {
                 actionPrice_precision = value;
-                // Same mapping as the nV precision: Int 12, Short 5, Scale0..5 13..18. Other
+                // Same mapping as the nV precision: Int 12, Scale0 5, Short 13, Scale1..5 14..18. Other
                 // values leave the code unchanged.
                 switch (actionPrice_precision)
                 {
                     case Precision.Int: actionPrice_TypeCode = 12;
                         break;
-                    case Precision.Short: actionPrice_TypeCode = 5;
+                    case Precision.Short: actionPrice_TypeCode = 13;
                         break;
-                    case Precision.Scale0: actionPrice_TypeCode = 13;
+                    case Precision.Scale0: actionPrice_TypeCode = 5;
                         break;
                     case Precision.Scale1: actionPrice_TypeCode = 14;
                         break;
@@ -1447,9 +1447,9 @@ namespace Torvano.Contracts.Trade
                 {
                     case Precision.Int: custormerCommVL_TypeCode = 12;
                         break;
-                    case Precision.Short: custormerCommVL_TypeCode = 5;
+                    case Precision.Short: custormerCommVL_TypeCode = 13;
                         break;
-                    case Precision.Scale0: custormerCommVL_TypeCode = 13;
+                    case Precision.Scale0: custormerCommVL_TypeCode = 5;
                         break;
                     case Precision.Scale1: custormerCommVL_TypeCode = 14;
                         break;
@@ -1708,9 +1708,9 @@ namespace Torvano.Contracts.Trade
                 {
                     case Precision.Int: grossVolume_TypeCode = 12;
                         break;
-                    case Precision.Short: grossVolume_TypeCode = 5;
+                    case Precision.Short: grossVolume_TypeCode = 13;
                         break;
-                    case Precision.Scale0: grossVolume_TypeCode = 13;
+                    case Precision.Scale0: grossVolume_TypeCode = 5;
                         break;
                     case Precision.Scale1: grossVolume_TypeCode = 14;
                         break;
@@ -1871,9 +1871,9 @@ namespace Torvano.Contracts.Trade
                 {
                     case Precision.Int: grossVolumeNis_TypeCode = 12;
                         break;
-                    case Precision.Short: grossVolumeNis_TypeCode = 5;
+                    case Precision.Short: grossVolumeNis_TypeCode = 13;
                         break;
-                    case Precision.Scale0: grossVolumeNis_TypeCode = 13;
+                    case Precision.Scale0: grossVolumeNis_TypeCode = 5;
                         break;
                     case Precision.Scale1: grossVolumeNis_TypeCode = 14;
                         break;
