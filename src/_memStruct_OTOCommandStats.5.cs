@@ -179,10 +179,10 @@ public partial class _memStruct_OTOCommandStats : IDataEntity, IMergeable, IClon
                     TakeProfitLimit_TypeCode = 5;
                     break;
                 case Precision.Double:
-                    TakeProfitLimit_TypeCode = 13;
+                    TakeProfitLimit_TypeCode = 12;
                     break;
                 case Precision.Decimal:
-                    TakeProfitLimit_TypeCode = 14;
+                    TakeProfitLimit_TypeCode = 12;
                     break;
                 case Precision.TwiceOfTheDecimalsAfterThePoint:
                     TakeProfitLimit_TypeCode = 15;

@@ -39,20 +39,20 @@ namespace Torvano.Contracts.Trade {
             ExecutedPrice_TypeCode = 5;
             break;
           case Precision.Precision_2:
-            ExecutedPrice_TypeCode = 13;
+            ExecutedPrice_TypeCode = 14;
             break;
 
           case Precision.Share:
             ExecutedPrice_TypeCode = 14;
             break;
           case Precision.Precision_4:
-            ExecutedPrice_TypeCode = 15;
-            break;
-          case Precision.Precision_5:
             ExecutedPrice_TypeCode = 16;
             break;
-          case Precision.Precision_6:
+          case Precision.Precision_5:
             ExecutedPrice_TypeCode = 17;
+            break;
+          case Precision.Precision_6:
+            ExecutedPrice_TypeCode = 18;
             break;
           case Precision.Precision_7:
             ExecutedPrice_TypeCode = 18;

@@ -31,10 +31,10 @@ namespace Torvano.Contracts.Trade
 				{
 					// The type code is derived only here. Setting TrackLimit_precision directly
 					// would leave the code out of step with the precision.
-					case Precision.Short		: TrackLimit_TypeCode =  5; break;
+					case Precision.Short		: TrackLimit_TypeCode = 13; break;
 					case Precision.Decimal		: TrackLimit_TypeCode = 12; break;
-					case Precision.Double		: TrackLimit_TypeCode = 13; break;
-					case Precision.Float		: TrackLimit_TypeCode = 14; break;
+					case Precision.Double		: TrackLimit_TypeCode = 12; break;
+					case Precision.Float		: TrackLimit_TypeCode =  5; break;
 					case Precision.Quad			: TrackLimit_TypeCode = 15; break;
 					case Precision.Hex			: TrackLimit_TypeCode = 16; break;
 					case Precision.OneBillion	: TrackLimit_TypeCode = 17; break;
@@ -186,10 +186,10 @@ namespace Torvano.Contracts.Trade
 				// Precision values not listed here leave TrackAmount_TypeCode unchanged.
 				switch (TrackAmount_precision)
 				{
-					case Precision.Short		: TrackAmount_TypeCode =  5; break;
+					case Precision.Short		: TrackAmount_TypeCode = 13; break;
 					case Precision.Decimal		: TrackAmount_TypeCode = 12; break;
-					case Precision.Double		: TrackAmount_TypeCode = 13; break;
-					case Precision.Float		: TrackAmount_TypeCode = 14; break;
+					case Precision.Double		: TrackAmount_TypeCode = 12; break;
+					case Precision.Float		: TrackAmount_TypeCode =  5; break;
 					case Precision.Quad			: TrackAmount_TypeCode = 15; break;
 					case Precision.Hex			: TrackAmount_TypeCode = 16; break;
 					case Precision.OneBillion	: TrackAmount_TypeCode = 17; break;
@@ -217,10 +217,10 @@ namespace Torvano.Contracts.Trade
 				// Precision values not listed here leave TheoreticBookLimit_TypeCode unchanged.
 				switch (TheoreticBookLimit_precision)
 				{
-					case Precision.Short		: TheoreticBookLimit_TypeCode =  5; break;
+					case Precision.Short		: TheoreticBookLimit_TypeCode = 13; break;
 					case Precision.Decimal		: TheoreticBookLimit_TypeCode = 12; break;
-					case Precision.Double		: TheoreticBookLimit_TypeCode = 13; break;
-					case Precision.Float		: TheoreticBookLimit_TypeCode = 14; break;
+					case Precision.Double		: TheoreticBookLimit_TypeCode = 12; break;
+					case Precision.Float		: TheoreticBookLimit_TypeCode =  5; break;
 					case Precision.Quad			: TheoreticBookLimit_TypeCode = 15; break;
 					case Precision.Hex			: TheoreticBookLimit_TypeCode = 16; break;
 					case Precision.OneBillion	: TheoreticBookLimit_TypeCode = 17; break;
@@ -464,10 +464,10 @@ namespace Torvano.Contracts.Trade
 				// Precision values not listed here leave TheoreticBookAmount_TypeCode unchanged.
 				switch (TheoreticBookAmount_precision)
 				{
-					case Precision.Short		: TheoreticBookAmount_TypeCode =  5; break;
+					case Precision.Short		: TheoreticBookAmount_TypeCode = 13; break;
 					case Precision.Decimal		: TheoreticBookAmount_TypeCode = 12; break;
-					case Precision.Double		: TheoreticBookAmount_TypeCode = 13; break;
-					case Precision.Float		: TheoreticBookAmount_TypeCode = 14; break;
+					case Precision.Double		: TheoreticBookAmount_TypeCode = 12; break;
+					case Precision.Float		: TheoreticBookAmount_TypeCode =  5; break;
 					case Precision.Quad			: TheoreticBookAmount_TypeCode = 15; break;
 					case Precision.Hex			: TheoreticBookAmount_TypeCode = 16; break;
 					case Precision.OneBillion	: TheoreticBookAmount_TypeCode = 17; break;
@@ -719,10 +719,10 @@ namespace Torvano.Contracts.Trade
 				// Precision values not listed here leave OrderedLimit_TypeCode unchanged.
 				switch (OrderedLimit_precision)
 				{
-					case Precision.Short		: OrderedLimit_TypeCode =  5; break;
+					case Precision.Short		: OrderedLimit_TypeCode = 13; break;
 					case Precision.Decimal		: OrderedLimit_TypeCode = 12; break;
-					case Precision.Double		: OrderedLimit_TypeCode = 13; break;
-					case Precision.Float		: OrderedLimit_TypeCode = 14; break;
+					case Precision.Double		: OrderedLimit_TypeCode = 12; break;
+					case Precision.Float		: OrderedLimit_TypeCode =  5; break;
 					case Precision.Quad			: OrderedLimit_TypeCode = 15; break;
 					case Precision.Hex			: OrderedLimit_TypeCode = 16; break;
 					case Precision.OneBillion	: OrderedLimit_TypeCode = 17; break;

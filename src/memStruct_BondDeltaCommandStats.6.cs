@@ -539,10 +539,10 @@ public partial class memStruct_BondDeltaCommandStats : IDataEntity, IMergeable, 
 					ExecutedPrice_TypeCode = 13;
 					break;
 				case Precision.Money:
-					ExecutedPrice_TypeCode = 14;
+					ExecutedPrice_TypeCode = 15;
 					break;
 				case Precision.Rate:
-					ExecutedPrice_TypeCode = 15;
+					ExecutedPrice_TypeCode = 17;
 					break;
 				case Precision.Frame:
 					ExecutedPrice_TypeCode = 16;
@@ -757,10 +757,10 @@ public partial class memStruct_BondDeltaCommandStats : IDataEntity, IMergeable, 
 					ExecutedYield_TypeCode = 13;
 					break;
 				case Precision.Money:
-					ExecutedYield_TypeCode = 14;
+					ExecutedYield_TypeCode = 15;
 					break;
 				case Precision.Rate:
-					ExecutedYield_TypeCode = 15;
+					ExecutedYield_TypeCode = 17;
 					break;
 				case Precision.Frame:
 					ExecutedYield_TypeCode = 16;
@@ -887,10 +887,10 @@ public partial class memStruct_BondDeltaCommandStats : IDataEntity, IMergeable, 
 					ExecutedDiff_TypeCode = 13;
 					break;
 				case Precision.Money:
-					ExecutedDiff_TypeCode = 14;
+					ExecutedDiff_TypeCode = 15;
 					break;
 				case Precision.Rate:
-					ExecutedDiff_TypeCode = 15;
+					ExecutedDiff_TypeCode = 17;
 					break;
 				case Precision.Frame:
 					ExecutedDiff_TypeCode = 16;

@@ -13,8 +13,8 @@ namespace Torvano.Contracts.Trade
         /// </summary>
         public Precision MarketVWAP_Precision { get { return MarketVWAP_precision; } set { MarketVWAP_precision=value; switch(MarketVWAP_precision) {
         case Precision.None: MarketVWAP_TypeCode = 12; break;
-        case Precision.Precision0: MarketVWAP_TypeCode = 5; break;
-        case Precision.Precision1: MarketVWAP_TypeCode = 13; break;
+        case Precision.Precision0: MarketVWAP_TypeCode = 12; break;
+        case Precision.Precision1: MarketVWAP_TypeCode = 5; break;
         case Precision.Precision2: MarketVWAP_TypeCode = 14; break;
         case Precision.Precision3: MarketVWAP_TypeCode = 15; break;
         case Precision.Precision4: MarketVWAP_TypeCode = 16; break;
@@ -137,14 +137,14 @@ namespace Torvano.Contracts.Trade
         /// </summary>
         public void MarketVWAPBounded_Set(string MarketVWAPBounded_new, Double defaultValue) { Double __x; if(!Double.TryParse(MarketVWAPBounded_new, out __x)) { __x = defaultValue; } MarketVWAPBounded = __x; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x04; } 
         /// <summary>
-        /// The setter stores the precision and maps it to the type code for this field. None maps
-        /// to 12, Precision0 to 5, and Precision1 to Precision6 to 13 through 18. Any other enum
+        /// The setter stores the precision and maps it to the type code for this field. None and
+        /// Precision0 map to 12, Precision1 to 5, and Precision2 to Precision6 to 14 through 18. Any other enum
         /// value keeps the previous type code while the stored precision changes.
         /// </summary>
         public Precision MarketVWAPBounded_Precision { get { return MarketVWAPBounded_precision; } set { MarketVWAPBounded_precision=value; switch(MarketVWAPBounded_precision) {
         case Precision.None: MarketVWAPBounded_TypeCode = 12; break;
-        case Precision.Precision0: MarketVWAPBounded_TypeCode = 5; break;
-        case Precision.Precision1: MarketVWAPBounded_TypeCode = 13; break;
+        case Precision.Precision0: MarketVWAPBounded_TypeCode = 12; break;
+        case Precision.Precision1: MarketVWAPBounded_TypeCode = 5; break;
         case Precision.Precision2: MarketVWAPBounded_TypeCode = 14; break;
         case Precision.Precision3: MarketVWAPBounded_TypeCode = 15; break;
         case Precision.Precision4: MarketVWAPBounded_TypeCode = 16; break;

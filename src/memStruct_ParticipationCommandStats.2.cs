@@ -666,13 +666,13 @@ namespace Torvano.Contracts.Trade
 		        // value. The stored precision and the type code can then disagree.
 		        switch (BuyLimit1_precision)
 		        {
-		            // The codes are not one consecutive run. Ones maps to 5, while None and Tens
-		            // to Millions map to 12 through 18. Keep each pairing exactly as written.
+		            // None and Ones (both unscaled) map to 12, and Tens to Millions map to 13
+		            // through 18. Keep each pairing exactly as written.
 		            case Precision.None:
 		                BuyLimit1_TypeCode = 12;
 		                break;
 		            case Precision.Ones:
-		                BuyLimit1_TypeCode = 5;
+		                BuyLimit1_TypeCode = 12;
 		                break;
 		            case Precision.Tens:
 		                BuyLimit1_TypeCode = 13;
@@ -808,7 +808,7 @@ namespace Torvano.Contracts.Trade
 		                BuyLimit2_TypeCode = 12;
 		                break;
 		            case Precision.Ones:
-		                BuyLimit2_TypeCode = 5;
+		                BuyLimit2_TypeCode = 12;
 		                break;
 		            case Precision.Tens:
 		                BuyLimit2_TypeCode = 13;
@@ -938,7 +938,7 @@ namespace Torvano.Contracts.Trade
 		                BuyLimit3_TypeCode = 12;
 		                break;
 		            case Precision.Ones:
-		                BuyLimit3_TypeCode = 5;
+		                BuyLimit3_TypeCode = 12;
 		                break;
 		            case Precision.Tens:
 		                BuyLimit3_TypeCode = 13;
@@ -1069,7 +1069,7 @@ namespace Torvano.Contracts.Trade
 		                BuyLimit4_TypeCode = 12;
 		                break;
 		            case Precision.Ones:
-		                BuyLimit4_TypeCode = 5;
+		                BuyLimit4_TypeCode = 12;
 		                break;
 		            case Precision.Tens:
 		                BuyLimit4_TypeCode = 13;
@@ -1216,7 +1216,7 @@ namespace Torvano.Contracts.Trade
 		                BuyLimit5_TypeCode = 12;
 		                break;
 		            case Precision.Ones:
-		                BuyLimit5_TypeCode = 5;
+		                BuyLimit5_TypeCode = 12;
 		                break;
 		            case Precision.Tens:
 		                BuyLimit5_TypeCode = 13;

@@ -6,9 +6,9 @@ namespace Torvano.Contracts.Trade
     public partial class memStruct_ParticipationCommandStats : global::Torvano.Shared.Serialization.Base.IDataEntity, global::Torvano.Shared.Serialization.Base.IMergeable, global::System.ICloneable
     {
         /// <summary>
-        /// Storing the precision also selects the type code used to encode this field. Default maps
-        /// to 5, and Precision_0 to Precision_6 map to 12 to 18 in order, so the code is 12 plus
-        /// the digit count. For example, Precision_2 gives 14.
+        /// Storing the precision also selects the type code used to encode this field. Default and
+        /// Precision_0 map to 12, Precision_1 to 5, and Precision_2 to Precision_6 to 14 to 18, so
+        /// the code is 12 plus the digit count. For example, Precision_2 gives 14.
         /// </summary>
         public global::Torvano.Shared.Serialization.Base.Precision SellLimit1_Precision
         {
@@ -28,10 +28,10 @@ namespace Torvano.Contracts.Trade
                         SellLimit1_TypeCode = 12;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Default:
-                        SellLimit1_TypeCode = 5;
+                        SellLimit1_TypeCode = 12;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Precision_1:
-                        SellLimit1_TypeCode = 13;
+                        SellLimit1_TypeCode = 5;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Precision_2:
                         SellLimit1_TypeCode = 14;
@@ -160,10 +160,10 @@ namespace Torvano.Contracts.Trade
                         SellLimit2_TypeCode = 12;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Default:
-                        SellLimit2_TypeCode = 5;
+                        SellLimit2_TypeCode = 12;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Precision_1:
-                        SellLimit2_TypeCode = 13;
+                        SellLimit2_TypeCode = 5;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Precision_2:
                         SellLimit2_TypeCode = 14;
@@ -238,10 +238,10 @@ namespace Torvano.Contracts.Trade
                         SellLimit3_TypeCode = 12;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Default:
-                        SellLimit3_TypeCode = 5;
+                        SellLimit3_TypeCode = 12;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Precision_1:
-                        SellLimit3_TypeCode = 13;
+                        SellLimit3_TypeCode = 5;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Precision_2:
                         SellLimit3_TypeCode = 14;
@@ -315,10 +315,10 @@ namespace Torvano.Contracts.Trade
                         SellLimit4_TypeCode = 12;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Default:
-                        SellLimit4_TypeCode = 5;
+                        SellLimit4_TypeCode = 12;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Precision_1:
-                        SellLimit4_TypeCode = 13;
+                        SellLimit4_TypeCode = 5;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Precision_2:
                         SellLimit4_TypeCode = 14;
@@ -392,10 +392,10 @@ namespace Torvano.Contracts.Trade
                         SellLimit5_TypeCode = 12;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Default:
-                        SellLimit5_TypeCode = 5;
+                        SellLimit5_TypeCode = 12;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Precision_1:
-                        SellLimit5_TypeCode = 13;
+                        SellLimit5_TypeCode = 5;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Precision_2:
                         SellLimit5_TypeCode = 14;
@@ -471,10 +471,10 @@ namespace Torvano.Contracts.Trade
                         OurLimit1_TypeCode = 12;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Default:
-                        OurLimit1_TypeCode = 5;
+                        OurLimit1_TypeCode = 12;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Precision_1:
-                        OurLimit1_TypeCode = 13;
+                        OurLimit1_TypeCode = 5;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Precision_2:
                         OurLimit1_TypeCode = 14;
@@ -560,10 +560,10 @@ namespace Torvano.Contracts.Trade
                         OurLimit2_TypeCode = 12;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Default:
-                        OurLimit2_TypeCode = 5;
+                        OurLimit2_TypeCode = 12;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Precision_1:
-                        OurLimit2_TypeCode = 13;
+                        OurLimit2_TypeCode = 5;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Precision_2:
                         OurLimit2_TypeCode = 14;
@@ -638,10 +638,10 @@ namespace Torvano.Contracts.Trade
                         OurLimit3_TypeCode = 12;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Default:
-                        OurLimit3_TypeCode = 5;
+                        OurLimit3_TypeCode = 12;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Precision_1:
-                        OurLimit3_TypeCode = 13;
+                        OurLimit3_TypeCode = 5;
                         break;
                     case global::Torvano.Shared.Serialization.Base.Precision.Precision_2:
                         OurLimit3_TypeCode = 14;

@@ -403,22 +403,22 @@ namespace Torvano.Contracts.Trade
 						this.BuyLimit1_TypeCode = 12;
 						break;
 					case global::Torvano.Shared.Serialization.Base.Precision.SinglePrecision:
-						this.BuyLimit1_TypeCode = 5;
+						this.BuyLimit1_TypeCode = 12;
 						break;
 					case global::Torvano.Shared.Serialization.Base.Precision.TwoPrecision:
-						this.BuyLimit1_TypeCode = 13;
-						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.ThreePrecision:
 						this.BuyLimit1_TypeCode = 14;
 						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.FourPrecision:
+					case global::Torvano.Shared.Serialization.Base.Precision.ThreePrecision:
 						this.BuyLimit1_TypeCode = 15;
 						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.FivePrecision:
+					case global::Torvano.Shared.Serialization.Base.Precision.FourPrecision:
 						this.BuyLimit1_TypeCode = 16;
 						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.SixPrecision:
+					case global::Torvano.Shared.Serialization.Base.Precision.FivePrecision:
 						this.BuyLimit1_TypeCode = 17;
+						break;
+					case global::Torvano.Shared.Serialization.Base.Precision.SixPrecision:
+						this.BuyLimit1_TypeCode = 18;
 						break;
 					case global::Torvano.Shared.Serialization.Base.Precision.SevenPrecision:
 						this.BuyLimit1_TypeCode = 18;
@@ -575,22 +575,22 @@ namespace Torvano.Contracts.Trade
 						this.BuyLimit2_TypeCode = 12;
 						break;
 					case global::Torvano.Shared.Serialization.Base.Precision.SinglePrecision:
-						this.BuyLimit2_TypeCode = 5;
+						this.BuyLimit2_TypeCode = 12;
 						break;
 					case global::Torvano.Shared.Serialization.Base.Precision.TwoPrecision:
-						this.BuyLimit2_TypeCode = 13;
-						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.ThreePrecision:
 						this.BuyLimit2_TypeCode = 14;
 						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.FourPrecision:
+					case global::Torvano.Shared.Serialization.Base.Precision.ThreePrecision:
 						this.BuyLimit2_TypeCode = 15;
 						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.FivePrecision:
+					case global::Torvano.Shared.Serialization.Base.Precision.FourPrecision:
 						this.BuyLimit2_TypeCode = 16;
 						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.SixPrecision:
+					case global::Torvano.Shared.Serialization.Base.Precision.FivePrecision:
 						this.BuyLimit2_TypeCode = 17;
+						break;
+					case global::Torvano.Shared.Serialization.Base.Precision.SixPrecision:
+						this.BuyLimit2_TypeCode = 18;
 						break;
 					case global::Torvano.Shared.Serialization.Base.Precision.SevenPrecision:
 						this.BuyLimit2_TypeCode = 18;
@@ -747,22 +747,22 @@ namespace Torvano.Contracts.Trade
 						this.BuyLimit3_TypeCode = 12;
 						break;
 					case global::Torvano.Shared.Serialization.Base.Precision.SinglePrecision:
-						this.BuyLimit3_TypeCode = 5;
+						this.BuyLimit3_TypeCode = 12;
 						break;
 					case global::Torvano.Shared.Serialization.Base.Precision.TwoPrecision:
-						this.BuyLimit3_TypeCode = 13;
-						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.ThreePrecision:
 						this.BuyLimit3_TypeCode = 14;
 						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.FourPrecision:
+					case global::Torvano.Shared.Serialization.Base.Precision.ThreePrecision:
 						this.BuyLimit3_TypeCode = 15;
 						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.FivePrecision:
+					case global::Torvano.Shared.Serialization.Base.Precision.FourPrecision:
 						this.BuyLimit3_TypeCode = 16;
 						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.SixPrecision:
+					case global::Torvano.Shared.Serialization.Base.Precision.FivePrecision:
 						this.BuyLimit3_TypeCode = 17;
+						break;
+					case global::Torvano.Shared.Serialization.Base.Precision.SixPrecision:
+						this.BuyLimit3_TypeCode = 18;
 						break;
 					case global::Torvano.Shared.Serialization.Base.Precision.SevenPrecision:
 						this.BuyLimit3_TypeCode = 18;
@@ -919,22 +919,22 @@ namespace Torvano.Contracts.Trade
 						this.BuyLimit4_TypeCode = 12;
 						break;
 					case global::Torvano.Shared.Serialization.Base.Precision.SinglePrecision:
-						this.BuyLimit4_TypeCode = 5;
+						this.BuyLimit4_TypeCode = 12;
 						break;
 					case global::Torvano.Shared.Serialization.Base.Precision.TwoPrecision:
-						this.BuyLimit4_TypeCode = 13;
-						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.ThreePrecision:
 						this.BuyLimit4_TypeCode = 14;
 						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.FourPrecision:
+					case global::Torvano.Shared.Serialization.Base.Precision.ThreePrecision:
 						this.BuyLimit4_TypeCode = 15;
 						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.FivePrecision:
+					case global::Torvano.Shared.Serialization.Base.Precision.FourPrecision:
 						this.BuyLimit4_TypeCode = 16;
 						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.SixPrecision:
+					case global::Torvano.Shared.Serialization.Base.Precision.FivePrecision:
 						this.BuyLimit4_TypeCode = 17;
+						break;
+					case global::Torvano.Shared.Serialization.Base.Precision.SixPrecision:
+						this.BuyLimit4_TypeCode = 18;
 						break;
 					case global::Torvano.Shared.Serialization.Base.Precision.SevenPrecision:
 						this.BuyLimit4_TypeCode = 18;
@@ -1091,22 +1091,22 @@ namespace Torvano.Contracts.Trade
 						this.BuyLimit5_TypeCode = 12;
 						break;
 					case global::Torvano.Shared.Serialization.Base.Precision.SinglePrecision:
-						this.BuyLimit5_TypeCode = 5;
+						this.BuyLimit5_TypeCode = 12;
 						break;
 					case global::Torvano.Shared.Serialization.Base.Precision.TwoPrecision:
-						this.BuyLimit5_TypeCode = 13;
-						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.ThreePrecision:
 						this.BuyLimit5_TypeCode = 14;
 						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.FourPrecision:
+					case global::Torvano.Shared.Serialization.Base.Precision.ThreePrecision:
 						this.BuyLimit5_TypeCode = 15;
 						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.FivePrecision:
+					case global::Torvano.Shared.Serialization.Base.Precision.FourPrecision:
 						this.BuyLimit5_TypeCode = 16;
 						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.SixPrecision:
+					case global::Torvano.Shared.Serialization.Base.Precision.FivePrecision:
 						this.BuyLimit5_TypeCode = 17;
+						break;
+					case global::Torvano.Shared.Serialization.Base.Precision.SixPrecision:
+						this.BuyLimit5_TypeCode = 18;
 						break;
 					case global::Torvano.Shared.Serialization.Base.Precision.SevenPrecision:
 						this.BuyLimit5_TypeCode = 18;
@@ -1264,22 +1264,22 @@ namespace Torvano.Contracts.Trade
 						this.SellLimit1_TypeCode = 12;
 						break;
 					case global::Torvano.Shared.Serialization.Base.Precision.SinglePrecision:
-						this.SellLimit1_TypeCode = 5;
+						this.SellLimit1_TypeCode = 12;
 						break;
 					case global::Torvano.Shared.Serialization.Base.Precision.TwoPrecision:
-						this.SellLimit1_TypeCode = 13;
-						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.ThreePrecision:
 						this.SellLimit1_TypeCode = 14;
 						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.FourPrecision:
+					case global::Torvano.Shared.Serialization.Base.Precision.ThreePrecision:
 						this.SellLimit1_TypeCode = 15;
 						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.FivePrecision:
+					case global::Torvano.Shared.Serialization.Base.Precision.FourPrecision:
 						this.SellLimit1_TypeCode = 16;
 						break;
-					case global::Torvano.Shared.Serialization.Base.Precision.SixPrecision:
+					case global::Torvano.Shared.Serialization.Base.Precision.FivePrecision:
 						this.SellLimit1_TypeCode = 17;
+						break;
+					case global::Torvano.Shared.Serialization.Base.Precision.SixPrecision:
+						this.SellLimit1_TypeCode = 18;
 						break;
 					case global::Torvano.Shared.Serialization.Base.Precision.SevenPrecision:
 						this.SellLimit1_TypeCode = 18;

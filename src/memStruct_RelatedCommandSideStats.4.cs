@@ -15,8 +15,8 @@ namespace Torvano.Contracts.Trade
 			set
 			{ 
 				SellLimit2_precision = value;
-    			// The precision picks the type code stored with the value. PrecisionNone gives 12,
-    			// Precision0 gives 5, and Precision1 to Precision6 give 13 to 18. A value outside
+    			// The precision picks the type code stored with the value. PrecisionNone and
+    			// Precision0 give 12, Precision1 gives 5, and Precision2 to Precision6 give 14 to 18. A value outside
     			// these cases still updates the precision but leaves the previous type code
     			// unchanged.
     			switch (SellLimit2_precision)
@@ -24,9 +24,9 @@ namespace Torvano.Contracts.Trade
 				case Precision.PrecisionNone: 
 					SellLimit2_TypeCode = 12; if(true) break;
 				case Precision.Precision0: 
-					SellLimit2_TypeCode = 5; if(true) break;
+					SellLimit2_TypeCode = 12; if(true) break;
 				case Precision.Precision1: 
-					SellLimit2_TypeCode = 13; if(true) break;
+					SellLimit2_TypeCode = 5; if(true) break;
 				case Precision.Precision2: 
 					SellLimit2_TypeCode = 14; if(true) break;
 				case Precision.Precision3: 
@@ -188,9 +188,9 @@ namespace Torvano.Contracts.Trade
 				case Precision.PrecisionNone: 
 					SellLimit3_TypeCode = 12; if(true) break;
 				case Precision.Precision0: 
-					SellLimit3_TypeCode = 5; if(true) break;
+					SellLimit3_TypeCode = 12; if(true) break;
 				case Precision.Precision1: 
-					SellLimit3_TypeCode = 13; if(true) break;
+					SellLimit3_TypeCode = 5; if(true) break;
 				case Precision.Precision2: 
 					SellLimit3_TypeCode = 14; if(true) break;
 				case Precision.Precision3: 
@@ -328,9 +328,9 @@ namespace Torvano.Contracts.Trade
 				case Precision.PrecisionNone: 
 					SellLimit4_TypeCode = 12; if(true) break;
 				case Precision.Precision0: 
-					SellLimit4_TypeCode = 5; if(true) break;
+					SellLimit4_TypeCode = 12; if(true) break;
 				case Precision.Precision1: 
-					SellLimit4_TypeCode = 13; if(true) break;
+					SellLimit4_TypeCode = 5; if(true) break;
 				case Precision.Precision2: 
 					SellLimit4_TypeCode = 14; if(true) break;
 				case Precision.Precision3: 
@@ -468,9 +468,9 @@ namespace Torvano.Contracts.Trade
 				case Precision.PrecisionNone: 
 					SellLimit5_TypeCode = 12; if(true) break;
 				case Precision.Precision0: 
-					SellLimit5_TypeCode = 5; if(true) break;
+					SellLimit5_TypeCode = 12; if(true) break;
 				case Precision.Precision1: 
-					SellLimit5_TypeCode = 13; if(true) break;
+					SellLimit5_TypeCode = 5; if(true) break;
 				case Precision.Precision2: 
 					SellLimit5_TypeCode = 14; if(true) break;
 				case Precision.Precision3: 
@@ -608,9 +608,9 @@ namespace Torvano.Contracts.Trade
 				case Precision.PrecisionNone: 
 					Limit_TypeCode = 12; if(true) break;
 				case Precision.Precision0: 
-					Limit_TypeCode = 5; if(true) break;
+					Limit_TypeCode = 12; if(true) break;
 				case Precision.Precision1: 
-					Limit_TypeCode = 13; if(true) break;
+					Limit_TypeCode = 5; if(true) break;
 				case Precision.Precision2: 
 					Limit_TypeCode = 14; if(true) break;
 				case Precision.Precision3: 
@@ -865,9 +865,9 @@ namespace Torvano.Contracts.Trade
 				case Precision.PrecisionNone: 
 					BookLimit1_TypeCode = 12; if(true) break;
 				case Precision.Precision0: 
-					BookLimit1_TypeCode = 5; if(true) break;
+					BookLimit1_TypeCode = 12; if(true) break;
 				case Precision.Precision1: 
-					BookLimit1_TypeCode = 13; if(true) break;
+					BookLimit1_TypeCode = 5; if(true) break;
 				case Precision.Precision2: 
 					BookLimit1_TypeCode = 14; if(true) break;
 				case Precision.Precision3: 
@@ -1017,9 +1017,9 @@ namespace Torvano.Contracts.Trade
 				case Precision.PrecisionNone: 
 					BookAmount1_TypeCode = 12; if(true) break;
 				case Precision.Precision0: 
-					BookAmount1_TypeCode = 5; if(true) break;
+					BookAmount1_TypeCode = 12; if(true) break;
 				case Precision.Precision1: 
-					BookAmount1_TypeCode = 13; if(true) break;
+					BookAmount1_TypeCode = 5; if(true) break;
 				case Precision.Precision2: 
 					BookAmount1_TypeCode = 14; if(true) break;
 				case Precision.Precision3: 

@@ -21,7 +21,7 @@ public Precision BookLimit2_Precision
 				BookLimit2_TypeCode = 12;
 				break;
 			case Precision.Exact:
-				BookLimit2_TypeCode = 5;
+				BookLimit2_TypeCode = 12;
 				break;
 			case Precision.Tenth:
 				BookLimit2_TypeCode = 13;
@@ -57,7 +57,7 @@ public Precision BookAmount2_Precision
 				BookAmount2_TypeCode = 12;
 				break;
 			case Precision.Exact:
-				BookAmount2_TypeCode = 5;
+				BookAmount2_TypeCode = 12;
 				break;
 			case Precision.Tenth:
 				BookAmount2_TypeCode = 13;
@@ -342,7 +342,7 @@ public Precision TrackLimit_Precision
 				TrackLimit_TypeCode = 12;
 				break;
 			case Precision.Exact:
-				TrackLimit_TypeCode = 5;
+				TrackLimit_TypeCode = 12;
 				break;
 			case Precision.Tenth:
 				TrackLimit_TypeCode = 13;
@@ -482,7 +482,7 @@ public Precision TrackAmount_Precision
 				TrackAmount_TypeCode = 12;
 				break;
 			case Precision.Exact:
-				TrackAmount_TypeCode = 5;
+				TrackAmount_TypeCode = 12;
 				break;
 			case Precision.Tenth:
 				TrackAmount_TypeCode = 13;
@@ -622,7 +622,7 @@ public Precision TheoreticBookLimit_Precision
 				TheoreticBookLimit_TypeCode = 12;
 				break;
 			case Precision.Exact:
-				TheoreticBookLimit_TypeCode = 5;
+				TheoreticBookLimit_TypeCode = 12;
 				break;
 			case Precision.Tenth:
 				TheoreticBookLimit_TypeCode = 13;
@@ -763,7 +763,7 @@ public Precision TheoreticBookAmount_Precision
 				TheoreticBookAmount_TypeCode = 12;
 				break;
 			case Precision.Exact:
-				TheoreticBookAmount_TypeCode = 5;
+				TheoreticBookAmount_TypeCode = 12;
 				break;
 			case Precision.Tenth:
 				TheoreticBookAmount_TypeCode = 13;

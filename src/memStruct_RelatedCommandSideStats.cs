@@ -416,15 +416,15 @@ namespace Torvano.Contracts.Trade
                     // Unspecified maps back to 12, the same code the field starts with, so
                     // resetting precision restores the initial encoding.
                     case Precision.Unspecified: Rate_TypeCode = 12; break;
-                    // Full maps to 5, out of sequence with the 13 to 18 range used by the other
-                    // precisions. Keep these numbers unchanged, since they select the encoding.
-                    case Precision.Full: Rate_TypeCode = 5; break;
+                    // Full, like Unspecified and Yield, is unscaled and maps to 12; Price maps to 5.
+                    // Keep these numbers unchanged, since they select the encoding.
+                    case Precision.Full: Rate_TypeCode = 12; break;
                     case Precision.Short: Rate_TypeCode = 13; break;
                     case Precision.Log: Rate_TypeCode = 14; break;
                     case Precision.Money: Rate_TypeCode = 15; break;
-                    case Precision.Price: Rate_TypeCode = 16; break;
+                    case Precision.Price: Rate_TypeCode = 5; break;
                     case Precision.Rate: Rate_TypeCode = 17; break;
-                    case Precision.Yield: Rate_TypeCode = 18; break;
+                    case Precision.Yield: Rate_TypeCode = 12; break;
                 }
             }
         }
@@ -455,13 +455,13 @@ namespace Torvano.Contracts.Trade
                 switch (BaseRate_precision)
                 {
                     case Precision.Unspecified: BaseRate_TypeCode = 12; break;
-                    case Precision.Full: BaseRate_TypeCode = 5; break;
+                    case Precision.Full: BaseRate_TypeCode = 12; break;
                     case Precision.Short: BaseRate_TypeCode = 13; break;
                     case Precision.Log: BaseRate_TypeCode = 14; break;
                     case Precision.Money: BaseRate_TypeCode = 15; break;
-                    case Precision.Price: BaseRate_TypeCode = 16; break;
+                    case Precision.Price: BaseRate_TypeCode = 5; break;
                     case Precision.Rate: BaseRate_TypeCode = 17; break;
-                    case Precision.Yield: BaseRate_TypeCode = 18; break;
+                    case Precision.Yield: BaseRate_TypeCode = 12; break;
                 }
             }
         }
@@ -488,13 +488,13 @@ namespace Torvano.Contracts.Trade
                 switch (Yield_precision)
                 {
                     case Precision.Unspecified: Yield_TypeCode = 12; break;
-                    case Precision.Full: Yield_TypeCode = 5; break;
+                    case Precision.Full: Yield_TypeCode = 12; break;
                     case Precision.Short: Yield_TypeCode = 13; break;
                     case Precision.Log: Yield_TypeCode = 14; break;
                     case Precision.Money: Yield_TypeCode = 15; break;
-                    case Precision.Price: Yield_TypeCode = 16; break;
+                    case Precision.Price: Yield_TypeCode = 5; break;
                     case Precision.Rate: Yield_TypeCode = 17; break;
-                    case Precision.Yield: Yield_TypeCode = 18; break;
+                    case Precision.Yield: Yield_TypeCode = 12; break;
                 }
             }
         }
@@ -525,13 +525,13 @@ namespace Torvano.Contracts.Trade
                 switch (YieldBuy1_precision)
                 {
                     case Precision.Unspecified: YieldBuy1_TypeCode = 12; break;
-                    case Precision.Full: YieldBuy1_TypeCode = 5; break;
+                    case Precision.Full: YieldBuy1_TypeCode = 12; break;
                     case Precision.Short: YieldBuy1_TypeCode = 13; break;
                     case Precision.Log: YieldBuy1_TypeCode = 14; break;
                     case Precision.Money: YieldBuy1_TypeCode = 15; break;
-                    case Precision.Price: YieldBuy1_TypeCode = 16; break;
+                    case Precision.Price: YieldBuy1_TypeCode = 5; break;
                     case Precision.Rate: YieldBuy1_TypeCode = 17; break;
-                    case Precision.Yield: YieldBuy1_TypeCode = 18; break;
+                    case Precision.Yield: YieldBuy1_TypeCode = 12; break;
                 }
             }
         }

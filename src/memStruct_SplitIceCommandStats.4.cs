@@ -888,17 +888,17 @@ namespace Torvano.Contracts.Trade {
               }
               set {
                         ExecutedPrice_precision=value;
-                        // Each listed precision maps to a fixed code: Full to 5, Eighth to 12, and
-                        // Hundredth through OneMillionth to 13 through 18.
+                        // Each listed precision maps to a fixed code: Full and Eighth to 12,
+                        // Hundredth to 14, and OneThousandth through OneMillionth to 15 through 18.
                         switch (ExecutedPrice_precision) {
                               case Precision.Eighth:
                                     ExecutedPrice_TypeCode=12;
                                     break;
                               case Precision.Full:
-                                    ExecutedPrice_TypeCode=5;
+                                    ExecutedPrice_TypeCode=12;
                                     break;
                               case Precision.Hundredth:
-                                    ExecutedPrice_TypeCode=13;
+                                    ExecutedPrice_TypeCode=14;
                                     break;
                               case Precision.OneHundredth:
                                     ExecutedPrice_TypeCode=14;

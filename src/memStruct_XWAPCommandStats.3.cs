@@ -19,9 +19,9 @@ SellLimit2_precision = value;
 switch (SellLimit2_precision)
 {
 case Precision.None: SellLimit2_TypeCode = 12; break;
-case Precision.Int: SellLimit2_TypeCode = 5; break;
+case Precision.Int: SellLimit2_TypeCode = 12; break;
 case Precision.Unified: SellLimit2_TypeCode = 13; break;
-case Precision.Double: SellLimit2_TypeCode = 14; break;
+case Precision.Double: SellLimit2_TypeCode = 12; break;
 case Precision.Double3: SellLimit2_TypeCode = 15; break;
 case Precision.Double4: SellLimit2_TypeCode = 16; break;
 case Precision.Double5: SellLimit2_TypeCode = 17; break;
@@ -131,9 +131,9 @@ SellLimit3_precision = value;
 switch (SellLimit3_precision)
 {
 case Precision.None: SellLimit3_TypeCode = 12; break;
-case Precision.Int: SellLimit3_TypeCode = 5; break;
+case Precision.Int: SellLimit3_TypeCode = 12; break;
 case Precision.Unified: SellLimit3_TypeCode = 13; break;
-case Precision.Double: SellLimit3_TypeCode = 14; break;
+case Precision.Double: SellLimit3_TypeCode = 12; break;
 case Precision.Double3: SellLimit3_TypeCode = 15; break;
 case Precision.Double4: SellLimit3_TypeCode = 16; break;
 case Precision.Double5: SellLimit3_TypeCode = 17; break;
@@ -228,9 +228,9 @@ SellLimit4_precision = value;
 switch (SellLimit4_precision)
 {
 case Precision.None: SellLimit4_TypeCode = 12; break;
-case Precision.Int: SellLimit4_TypeCode = 5; break;
+case Precision.Int: SellLimit4_TypeCode = 12; break;
 case Precision.Unified: SellLimit4_TypeCode = 13; break;
-case Precision.Double: SellLimit4_TypeCode = 14; break;
+case Precision.Double: SellLimit4_TypeCode = 12; break;
 case Precision.Double3: SellLimit4_TypeCode = 15; break;
 case Precision.Double4: SellLimit4_TypeCode = 16; break;
 case Precision.Double5: SellLimit4_TypeCode = 17; break;
@@ -313,9 +313,9 @@ SellLimit5_precision = value;
 switch (SellLimit5_precision)
 {
 case Precision.None: SellLimit5_TypeCode = 12; break;
-case Precision.Int: SellLimit5_TypeCode = 5; break;
+case Precision.Int: SellLimit5_TypeCode = 12; break;
 case Precision.Unified: SellLimit5_TypeCode = 13; break;
-case Precision.Double: SellLimit5_TypeCode = 14; break;
+case Precision.Double: SellLimit5_TypeCode = 12; break;
 case Precision.Double3: SellLimit5_TypeCode = 15; break;
 case Precision.Double4: SellLimit5_TypeCode = 16; break;
 case Precision.Double5: SellLimit5_TypeCode = 17; break;
@@ -404,9 +404,9 @@ Limit_precision = value;
 switch (Limit_precision)
 {
 case Precision.None: Limit_TypeCode = 12; break;
-case Precision.Int: Limit_TypeCode = 5; break;
+case Precision.Int: Limit_TypeCode = 12; break;
 case Precision.Unified: Limit_TypeCode = 13; break;
-case Precision.Double: Limit_TypeCode = 14; break;
+case Precision.Double: Limit_TypeCode = 12; break;
 case Precision.Double3: Limit_TypeCode = 15; break;
 case Precision.Double4: Limit_TypeCode = 16; break;
 case Precision.Double5: Limit_TypeCode = 17; break;
@@ -623,9 +623,9 @@ BookLimit_precision = value;
 switch (BookLimit_precision)
 {
 case Precision.None: BookLimit_TypeCode = 12; break;
-case Precision.Int: BookLimit_TypeCode = 5; break;
+case Precision.Int: BookLimit_TypeCode = 12; break;
 case Precision.Unified: BookLimit_TypeCode = 13; break;
-case Precision.Double: BookLimit_TypeCode = 14; break;
+case Precision.Double: BookLimit_TypeCode = 12; break;
 case Precision.Double3: BookLimit_TypeCode = 15; break;
 case Precision.Double4: BookLimit_TypeCode = 16; break;
 case Precision.Double5: BookLimit_TypeCode = 17; break;
@@ -708,9 +708,9 @@ BookAmount_precision = value;
 switch (BookAmount_precision)
 {
 case Precision.None: BookAmount_TypeCode = 12; break;
-case Precision.Int: BookAmount_TypeCode = 5; break;
+case Precision.Int: BookAmount_TypeCode = 12; break;
 case Precision.Unified: BookAmount_TypeCode = 13; break;
-case Precision.Double: BookAmount_TypeCode = 14; break;
+case Precision.Double: BookAmount_TypeCode = 12; break;
 case Precision.Double3: BookAmount_TypeCode = 15; break;
 case Precision.Double4: BookAmount_TypeCode = 16; break;
 case Precision.Double5: BookAmount_TypeCode = 17; break;

@@ -71,8 +71,8 @@ namespace Torvano.Contracts.Trade
 				switch ( ExecutedPrice_precision )
 				{
 					case Precision.Default: ExecutedPrice_TypeCode = 12; break;
-					case Precision.Zero: ExecutedPrice_TypeCode = 5; break;
-					case Precision.One: ExecutedPrice_TypeCode = 13; break;
+					case Precision.Zero: ExecutedPrice_TypeCode = 12; break;
+					case Precision.One: ExecutedPrice_TypeCode = 5; break;
 					case Precision.Two: ExecutedPrice_TypeCode = 14; break;
 					case Precision.Three: ExecutedPrice_TypeCode = 15; break;
 					case Precision.Four: ExecutedPrice_TypeCode = 16; break;
@@ -134,8 +134,8 @@ namespace Torvano.Contracts.Trade
 				switch ( Progress_precision )
 				{
 					case Precision.Default: Progress_TypeCode = 12; break;
-					case Precision.Zero: Progress_TypeCode = 5; break;
-					case Precision.One: Progress_TypeCode = 13; break;
+					case Precision.Zero: Progress_TypeCode = 12; break;
+					case Precision.One: Progress_TypeCode = 5; break;
 					case Precision.Two: Progress_TypeCode = 14; break;
 					case Precision.Three: Progress_TypeCode = 15; break;
 					case Precision.Four: Progress_TypeCode = 16; break;
@@ -228,8 +228,8 @@ namespace Torvano.Contracts.Trade
 				switch ( EquityAverageRate_precision )
 				{
 					case Precision.Default: EquityAverageRate_TypeCode = 12; break;
-					case Precision.Zero: EquityAverageRate_TypeCode = 5; break;
-					case Precision.One: EquityAverageRate_TypeCode = 13; break;
+					case Precision.Zero: EquityAverageRate_TypeCode = 12; break;
+					case Precision.One: EquityAverageRate_TypeCode = 5; break;
 					case Precision.Two: EquityAverageRate_TypeCode = 14; break;
 					case Precision.Three: EquityAverageRate_TypeCode = 15; break;
 					case Precision.Four: EquityAverageRate_TypeCode = 16; break;

@@ -181,7 +181,7 @@ namespace Torvano.Contracts.Trade{
 		} //MarketVWAP_Set(value)
 		/// <summary>
 		/// Setting the precision also picks the wire type code used when serializing this price;
-		/// for example Precision.Hundredth gives code 16.
+		/// for example Precision.Hundredth gives code 14.
 		/// </summary>
 		public Precision MarketVWAP_Precision
 		{
@@ -214,11 +214,11 @@ namespace Torvano.Contracts.Trade{
 					break;
 
 				case Precision.Tenth:
-					MarketVWAP_TypeCode = 15;
+					MarketVWAP_TypeCode = 13;
 					break;
 
 				case Precision.Hundredth:
-					MarketVWAP_TypeCode = 16;
+					MarketVWAP_TypeCode = 14;
 					break;
 
 				case Precision.Thousanth:
@@ -751,11 +751,11 @@ namespace Torvano.Contracts.Trade{
 					break;
 
 				case Precision.Tenth:
-					MarketVWAPBounded_TypeCode = 15;
+					MarketVWAPBounded_TypeCode = 13;
 					break;
 
 				case Precision.Hundredth:
-					MarketVWAPBounded_TypeCode = 16;
+					MarketVWAPBounded_TypeCode = 14;
 					break;
 
 				case Precision.Thousanth:
