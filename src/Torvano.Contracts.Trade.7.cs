@@ -164,10 +164,10 @@ namespace Torvano.Contracts.Trade
 						amountRemainder_TypeCode = InternalTypeCode.Single;
 						break;
 					case Shared.Serialization.Base.Precision.Precision0:
-						amountRemainder_TypeCode = InternalTypeCode.Int32;
+						amountRemainder_TypeCode = InternalTypeCode.Single;
 						break;
 					case Shared.Serialization.Base.Precision.Precision1:
-						amountRemainder_TypeCode = InternalTypeCode.PFloat1;
+						amountRemainder_TypeCode = InternalTypeCode.Int32;
 						break;
 					case Shared.Serialization.Base.Precision.Precision2:
 						amountRemainder_TypeCode = InternalTypeCode.PFloat2;
@@ -469,7 +469,7 @@ namespace Torvano.Contracts.Trade
 				if((m_DirtyBits[3] & 0x04) != 0)
 				{
 					data.AddRange(Converter.GetBytes((UInt32)(3552 | limit_TypeCode)));
-					if(limit_precision >= Shared.Serialization.Base.Precision.Precision0)
+					if(limit_precision >= Shared.Serialization.Base.Precision.Precision1)
 						data.AddRange(Converter.GetBytes((Int64)(limit * (int)limit_precision + (limit < 0?-.5f:.5f))));
 					else
 						data.AddRange(Converter.GetBytes(limit));
@@ -528,7 +528,7 @@ namespace Torvano.Contracts.Trade
 					// precision's integer value, then 0.5 is added away from zero, and the cast
 					// truncates. With a multiplier of 100, 1.235 gives 123.5 + 0.5, which becomes
 					// 124, and -1.235 becomes -124.
-					if(amountRemainder_precision >= Shared.Serialization.Base.Precision.Precision0)
+					if(amountRemainder_precision >= Shared.Serialization.Base.Precision.Precision1)
 						data.AddRange(Converter.GetBytes((Int64)((double)amountRemainder * (int)amountRemainder_precision + (amountRemainder < 0?-.5:.5))));
 					else
 						data.AddRange(Converter.GetBytes(amountRemainder));

@@ -150,7 +150,7 @@ namespace Torvano.Contracts.Trade
 		private Precision limit_precision = Precision.Double;
 		private int details_Offset = 0;
 		private Precision amountRemainder_precision = Precision.Int;
-		private int amountRemainder_TypeCode = 21;
+		private int amountRemainder_TypeCode = 19;
 		#endregion
 
 		#region Properties
@@ -288,12 +288,12 @@ namespace Torvano.Contracts.Trade
 				// field changes. Both stay in step only for the eight listed values.
 				switch (MaxParticipation_precision)
 				{
-					// Codes: Double=12, Byte=5, Short=13, Int=14, Long=15, TwoDig=16, FourDig=17,
+					// Codes: Double=12, Byte=5, Short=13, Int=12, Long=15, TwoDig=16, FourDig=17,
 					// SixDig=18. The reader must use the same table.
 					case Precision.Double: MaxParticipation_TypeCode = 12; break;
 					case Precision.Byte: MaxParticipation_TypeCode = 5; break;
 					case Precision.Short: MaxParticipation_TypeCode = 13; break;
-					case Precision.Int: MaxParticipation_TypeCode = 14; break;
+					case Precision.Int: MaxParticipation_TypeCode = 12; break;
 					case Precision.Long: MaxParticipation_TypeCode = 15; break;
 					case Precision.TwoDig: MaxParticipation_TypeCode = 16; break;
 					case Precision.FourDig: MaxParticipation_TypeCode = 17; break;
@@ -423,7 +423,7 @@ namespace Torvano.Contracts.Trade
 					case Precision.Double: IWouldPrice_TypeCode = 12; break;
 					case Precision.Byte: IWouldPrice_TypeCode = 5; break;
 					case Precision.Short: IWouldPrice_TypeCode = 13; break;
-					case Precision.Int: IWouldPrice_TypeCode = 14; break;
+					case Precision.Int: IWouldPrice_TypeCode = 12; break;
 					case Precision.Long: IWouldPrice_TypeCode = 15; break;
 					case Precision.TwoDig: IWouldPrice_TypeCode = 16; break;
 					case Precision.FourDig: IWouldPrice_TypeCode = 17; break;

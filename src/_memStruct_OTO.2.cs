@@ -37,7 +37,7 @@ namespace Torvano.Contracts.Trade {
 					OffloadExecutedPrice_TypeCode = 12;
 					break;
 				case Precision.Epsilon:
-					OffloadExecutedPrice_TypeCode = 5;
+					OffloadExecutedPrice_TypeCode = 13;
 					break;
 				case Precision.SemiCent:
 					OffloadExecutedPrice_TypeCode = 13;
@@ -49,13 +49,13 @@ namespace Torvano.Contracts.Trade {
 					OffloadExecutedPrice_TypeCode = 15;
 					break;
 				case Precision.Micro:
-					OffloadExecutedPrice_TypeCode = 16;
+					OffloadExecutedPrice_TypeCode = 18;
 					break;
 				case Precision.Nano:
 					OffloadExecutedPrice_TypeCode = 17;
 					break;
 				case Precision.Single:
-					OffloadExecutedPrice_TypeCode = 18;
+					OffloadExecutedPrice_TypeCode = 5;
 					break;
 				}
 			}
@@ -1008,7 +1008,7 @@ namespace Torvano.Contracts.Trade {
 
 		/// <summary>
 		/// Same mapping as OffloadExecutedPrice_Precision, applied to limit. Default gives 12,
-		/// Epsilon 5, and SemiCent through Single give 13 to 18 in order.
+		/// Single 5, Epsilon and SemiCent 13, Cent 14, Milli 15, Nano 17 and Micro 18.
 		/// </summary>
 		public Precision limit_Precision {
 			get {
@@ -1021,7 +1021,7 @@ namespace Torvano.Contracts.Trade {
 					limit_TypeCode = 12;
 					break;
 				case Precision.Epsilon:
-					limit_TypeCode = 5;
+					limit_TypeCode = 13;
 					break;
 				case Precision.SemiCent:
 					limit_TypeCode = 13;
@@ -1033,13 +1033,13 @@ namespace Torvano.Contracts.Trade {
 					limit_TypeCode = 15;
 					break;
 				case Precision.Micro:
-					limit_TypeCode = 16;
+					limit_TypeCode = 18;
 					break;
 				case Precision.Nano:
 					limit_TypeCode = 17;
 					break;
 				case Precision.Single:
-					limit_TypeCode = 18;
+					limit_TypeCode = 5;
 					break;
 				}
 			}

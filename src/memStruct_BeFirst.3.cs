@@ -882,10 +882,10 @@ namespace Torvano.Contracts.Trade {
 						amountRemainder_TypeCode = 19;
 						break;
 					case Torvano.Shared.Serialization.Base.Precision.Short :
-						amountRemainder_TypeCode = 3;
+						amountRemainder_TypeCode = 20;
 						break;
 					case Torvano.Shared.Serialization.Base.Precision.One :
-						amountRemainder_TypeCode = 20;
+						amountRemainder_TypeCode = 3;
 						break;
 					case Torvano.Shared.Serialization.Base.Precision.Two :
 						amountRemainder_TypeCode = 21;

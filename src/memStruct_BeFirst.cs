@@ -145,8 +145,8 @@ namespace Torvano.Contracts.Trade {
         /// </summary>
         private byte[] m_DirtyBits = new byte[6];
 
-        // Wire type codes: 1 string, 12 raw double, 13 to 18 Int64 scaled by 10 to 1000000.
-        private enum SupportedDataTypeCode { String = 1, kDecimal8Byte = 12, kDecimal1Byte1 = 13, kDecimal1Byte2 = 14, kDecimal2Byte3 = 15, kDecimal2Byte4 = 16, kDecimal3Byte5 = 17, kDecimal3Byte6 = 18 }
+        // Wire type codes: 21 Single scaled by 100 (amountRemainder's initial code), 12 raw double, 13 to 18 Int64 scaled by 10 to 1000000.
+        private enum SupportedDataTypeCode { String = 21, kDecimal8Byte = 12, kDecimal1Byte1 = 13, kDecimal1Byte2 = 14, kDecimal2Byte3 = 15, kDecimal2Byte4 = 16, kDecimal3Byte5 = 17, kDecimal3Byte6 = 18 }
 
         /// <summary>
         /// Specifies the type code of the underlying property

@@ -738,10 +738,10 @@ namespace Torvano.Contracts.Trade
 				switch( limit_precision )
 				{
 					case Precision.Integral:
-						limit_TypeCode = 12;
+						limit_TypeCode = 5;
 						break;
 					case Precision.Default:
-						limit_TypeCode = 5;
+						limit_TypeCode = 12;
 						break;
 					case Precision.OneSign:
 						limit_TypeCode = 13;

@@ -125,7 +125,7 @@ namespace Torvano.Contracts.Trade
 
         /// <summary>
         /// Setting the precision also selects the type code that goes with this field's value. For
-        /// example, TwoDecimals gives code 13 and None gives 12. A Precision value not listed in
+        /// example, TwoDecimals gives code 14 and None gives 12. A Precision value not listed in
         /// the switch stores the precision but keeps the previous type code.
         /// </summary>
         public Precision OffloadExecutedPrice_Precision
@@ -136,16 +136,15 @@ namespace Torvano.Contracts.Trade
                 OffloadExecutedPrice_precision = value;
                 switch (OffloadExecutedPrice_precision)
                 {
-                    // OneDecimal maps to 5, which is out of sequence with the 13 to 18 run used
-                    // for two through seven decimals. The numbers must match what the serializer
-                    // expects, so do not renumber them to make the run look even.
+                    // OneDecimal to SixDecimals map to 13 to 18, the codes the reader divides by
+                    // the precision's value. SevenDecimals has no such code and also gives 18.
                     case Precision.None: { OffloadExecutedPrice_TypeCode = 12; break; }
-                    case Precision.OneDecimal: { OffloadExecutedPrice_TypeCode = 5; break; }
-                    case Precision.TwoDecimals: { OffloadExecutedPrice_TypeCode = 13; break; }
-                    case Precision.ThreeDecimals: { OffloadExecutedPrice_TypeCode = 14; break; }
-                    case Precision.FourDecimals: { OffloadExecutedPrice_TypeCode = 15; break; }
-                    case Precision.FiveDecimals: { OffloadExecutedPrice_TypeCode = 16; break; }
-                    case Precision.SixDecimals: { OffloadExecutedPrice_TypeCode = 17; break; }
+                    case Precision.OneDecimal: { OffloadExecutedPrice_TypeCode = 13; break; }
+                    case Precision.TwoDecimals: { OffloadExecutedPrice_TypeCode = 14; break; }
+                    case Precision.ThreeDecimals: { OffloadExecutedPrice_TypeCode = 15; break; }
+                    case Precision.FourDecimals: { OffloadExecutedPrice_TypeCode = 16; break; }
+                    case Precision.FiveDecimals: { OffloadExecutedPrice_TypeCode = 17; break; }
+                    case Precision.SixDecimals: { OffloadExecutedPrice_TypeCode = 18; break; }
                     case Precision.SevenDecimals: { OffloadExecutedPrice_TypeCode = 18; break; }
                 }
             }
@@ -586,12 +585,12 @@ namespace Torvano.Contracts.Trade
                 switch (OffloadAmount_precision)
                 {
                     case Precision.None: { OffloadAmount_TypeCode = 12; break; }
-                    case Precision.OneDecimal: { OffloadAmount_TypeCode = 5; break; }
-                    case Precision.TwoDecimals: { OffloadAmount_TypeCode = 13; break; }
-                    case Precision.ThreeDecimals: { OffloadAmount_TypeCode = 14; break; }
-                    case Precision.FourDecimals: { OffloadAmount_TypeCode = 15; break; }
-                    case Precision.FiveDecimals: { OffloadAmount_TypeCode = 16; break; }
-                    case Precision.SixDecimals: { OffloadAmount_TypeCode = 17; break; }
+                    case Precision.OneDecimal: { OffloadAmount_TypeCode = 13; break; }
+                    case Precision.TwoDecimals: { OffloadAmount_TypeCode = 14; break; }
+                    case Precision.ThreeDecimals: { OffloadAmount_TypeCode = 15; break; }
+                    case Precision.FourDecimals: { OffloadAmount_TypeCode = 16; break; }
+                    case Precision.FiveDecimals: { OffloadAmount_TypeCode = 17; break; }
+                    case Precision.SixDecimals: { OffloadAmount_TypeCode = 18; break; }
                     case Precision.SevenDecimals: { OffloadAmount_TypeCode = 18; break; }
                 }
             }
@@ -931,12 +930,12 @@ namespace Torvano.Contracts.Trade
                 switch (StopLossExecutedPrice_precision)
                 {
                     case Precision.None: { StopLossExecutedPrice_TypeCode = 12; break; }
-                    case Precision.OneDecimal: { StopLossExecutedPrice_TypeCode = 5; break; }
-                    case Precision.TwoDecimals: { StopLossExecutedPrice_TypeCode = 13; break; }
-                    case Precision.ThreeDecimals: { StopLossExecutedPrice_TypeCode = 14; break; }
-                    case Precision.FourDecimals: { StopLossExecutedPrice_TypeCode = 15; break; }
-                    case Precision.FiveDecimals: { StopLossExecutedPrice_TypeCode = 16; break; }
-                    case Precision.SixDecimals: { StopLossExecutedPrice_TypeCode = 17; break; }
+                    case Precision.OneDecimal: { StopLossExecutedPrice_TypeCode = 13; break; }
+                    case Precision.TwoDecimals: { StopLossExecutedPrice_TypeCode = 14; break; }
+                    case Precision.ThreeDecimals: { StopLossExecutedPrice_TypeCode = 15; break; }
+                    case Precision.FourDecimals: { StopLossExecutedPrice_TypeCode = 16; break; }
+                    case Precision.FiveDecimals: { StopLossExecutedPrice_TypeCode = 17; break; }
+                    case Precision.SixDecimals: { StopLossExecutedPrice_TypeCode = 18; break; }
                     case Precision.SevenDecimals: { StopLossExecutedPrice_TypeCode = 18; break; }
                 }
             }
@@ -1271,12 +1270,12 @@ namespace Torvano.Contracts.Trade
                 switch (TakeProfitExecutedPrice_precision)
                 {
                     case Precision.None: { TakeProfitExecutedPrice_TypeCode = 12; break; }
-                    case Precision.OneDecimal: { TakeProfitExecutedPrice_TypeCode = 5; break; }
-                    case Precision.TwoDecimals: { TakeProfitExecutedPrice_TypeCode = 13; break; }
-                    case Precision.ThreeDecimals: { TakeProfitExecutedPrice_TypeCode = 14; break; }
-                    case Precision.FourDecimals: { TakeProfitExecutedPrice_TypeCode = 15; break; }
-                    case Precision.FiveDecimals: { TakeProfitExecutedPrice_TypeCode = 16; break; }
-                    case Precision.SixDecimals: { TakeProfitExecutedPrice_TypeCode = 17; break; }
+                    case Precision.OneDecimal: { TakeProfitExecutedPrice_TypeCode = 13; break; }
+                    case Precision.TwoDecimals: { TakeProfitExecutedPrice_TypeCode = 14; break; }
+                    case Precision.ThreeDecimals: { TakeProfitExecutedPrice_TypeCode = 15; break; }
+                    case Precision.FourDecimals: { TakeProfitExecutedPrice_TypeCode = 16; break; }
+                    case Precision.FiveDecimals: { TakeProfitExecutedPrice_TypeCode = 17; break; }
+                    case Precision.SixDecimals: { TakeProfitExecutedPrice_TypeCode = 18; break; }
                     case Precision.SevenDecimals: { TakeProfitExecutedPrice_TypeCode = 18; break; }
                 }
             }

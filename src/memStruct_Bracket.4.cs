@@ -591,8 +591,8 @@ namespace Torvano.Contracts.Trade
           m_DirtyBits[5] |= 64;
       }
       /// <summary>
-      /// Setting the precision also picks the type code that goes with it. Single maps to 19, zero
-      /// decimals maps to 3, and one to six decimals map to 20 to 25.
+      /// Setting the precision also picks the type code that goes with it. Single (scale 1) and zero
+      /// decimals map to 3, and one to six decimals map to 20 to 25.
       /// </summary>
       public Precision amountRemainder_Precision
       {
@@ -601,7 +601,7 @@ namespace Torvano.Contracts.Trade
             amountRemainder_precision = value;
             switch ( amountRemainder_precision)
             {
-              case Precision.Single: amountRemainder_TypeCode = 19; break;
+              case Precision.Single: amountRemainder_TypeCode = 3; break;
               case Precision.FromFloat_0Dec: amountRemainder_TypeCode = 3; break;
               case Precision.FromFloat_1Dec: amountRemainder_TypeCode = 20; break;
               case Precision.FromFloat_2Dec: amountRemainder_TypeCode = 21; break;

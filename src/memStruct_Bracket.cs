@@ -167,10 +167,10 @@ namespace Torvano.Contracts.Trade
 		private Precision limit_precision;
 		private int limit_TypeCode = 12;
 		/// <summary>
-		/// Unlike the prices, this one starts at Thousandth with its own code 21. Code 21 is not
+		/// Unlike the prices, this one starts at Hundredth with its own code 21 (/100). Code 21 is not
 		/// among the codes the price precision setters produce.
 		/// </summary>
-		private Precision amountRemainder_precision = Precision.Thousandth;
+		private Precision amountRemainder_precision = Precision.Hundredth;
 		private int amountRemainder_TypeCode = 21;
 		[StrongTypeFieldAttribute(1)]
 		public double StopLossTrigger = (double)(0);
@@ -365,10 +365,10 @@ namespace Torvano.Contracts.Trade
 				switch(StopLossTrigger_precision)
 				{
 					case Precision.WholeNumber : StopLossTrigger_TypeCode = 12; break;
-					case Precision.Tenth : StopLossTrigger_TypeCode = 5; break;
-					case Precision.Hundredth : StopLossTrigger_TypeCode = 13; break;
-					case Precision.Thousandth : StopLossTrigger_TypeCode = 14; break;
-					case Precision.Millionth : StopLossTrigger_TypeCode = 15; break;
+					case Precision.Tenth : StopLossTrigger_TypeCode = 13; break;
+					case Precision.Hundredth : StopLossTrigger_TypeCode = 14; break;
+					case Precision.Thousandth : StopLossTrigger_TypeCode = 15; break;
+					case Precision.Millionth : StopLossTrigger_TypeCode = 18; break;
 					case Precision.TenMillionth : StopLossTrigger_TypeCode = 16; break;
 					case Precision.HundredMillionth : StopLossTrigger_TypeCode = 17; break;
 					case Precision.OneBillionth : StopLossTrigger_TypeCode = 18; break;
@@ -466,10 +466,10 @@ namespace Torvano.Contracts.Trade
 				switch(StopLossLimit_precision)
 				{
 					case Precision.WholeNumber : StopLossLimit_TypeCode = 12; break;
-					case Precision.Tenth : StopLossLimit_TypeCode = 5; break;
-					case Precision.Hundredth : StopLossLimit_TypeCode = 13; break;
-					case Precision.Thousandth : StopLossLimit_TypeCode = 14; break;
-					case Precision.Millionth : StopLossLimit_TypeCode = 15; break;
+					case Precision.Tenth : StopLossLimit_TypeCode = 13; break;
+					case Precision.Hundredth : StopLossLimit_TypeCode = 14; break;
+					case Precision.Thousandth : StopLossLimit_TypeCode = 15; break;
+					case Precision.Millionth : StopLossLimit_TypeCode = 18; break;
 					case Precision.TenMillionth : StopLossLimit_TypeCode = 16; break;
 					case Precision.HundredMillionth : StopLossLimit_TypeCode = 17; break;
 					case Precision.OneBillionth : StopLossLimit_TypeCode = 18; break;
@@ -569,10 +569,10 @@ namespace Torvano.Contracts.Trade
 				switch(TakeProfitTrigger_precision)
 				{
 					case Precision.WholeNumber : TakeProfitTrigger_TypeCode = 12; break;
-					case Precision.Tenth : TakeProfitTrigger_TypeCode = 5; break;
-					case Precision.Hundredth : TakeProfitTrigger_TypeCode = 13; break;
-					case Precision.Thousandth : TakeProfitTrigger_TypeCode = 14; break;
-					case Precision.Millionth : TakeProfitTrigger_TypeCode = 15; break;
+					case Precision.Tenth : TakeProfitTrigger_TypeCode = 13; break;
+					case Precision.Hundredth : TakeProfitTrigger_TypeCode = 14; break;
+					case Precision.Thousandth : TakeProfitTrigger_TypeCode = 15; break;
+					case Precision.Millionth : TakeProfitTrigger_TypeCode = 18; break;
 					case Precision.TenMillionth : TakeProfitTrigger_TypeCode = 16; break;
 					case Precision.HundredMillionth : TakeProfitTrigger_TypeCode = 17; break;
 					case Precision.OneBillionth : TakeProfitTrigger_TypeCode = 18; break;
@@ -672,10 +672,10 @@ namespace Torvano.Contracts.Trade
 				switch(TakeProfitLimit_precision)
 				{
 					case Precision.WholeNumber : TakeProfitLimit_TypeCode = 12; break;
-					case Precision.Tenth : TakeProfitLimit_TypeCode = 5; break;
-					case Precision.Hundredth : TakeProfitLimit_TypeCode = 13; break;
-					case Precision.Thousandth : TakeProfitLimit_TypeCode = 14; break;
-					case Precision.Millionth : TakeProfitLimit_TypeCode = 15; break;
+					case Precision.Tenth : TakeProfitLimit_TypeCode = 13; break;
+					case Precision.Hundredth : TakeProfitLimit_TypeCode = 14; break;
+					case Precision.Thousandth : TakeProfitLimit_TypeCode = 15; break;
+					case Precision.Millionth : TakeProfitLimit_TypeCode = 18; break;
 					case Precision.TenMillionth : TakeProfitLimit_TypeCode = 16; break;
 					case Precision.HundredMillionth : TakeProfitLimit_TypeCode = 17; break;
 					case Precision.OneBillionth : TakeProfitLimit_TypeCode = 18; break;
@@ -997,10 +997,10 @@ namespace Torvano.Contracts.Trade
 				switch(ExecutedPrice_precision)
 				{
 					case Precision.WholeNumber : ExecutedPrice_TypeCode = 12; break;
-					case Precision.Tenth : ExecutedPrice_TypeCode = 5; break;
-					case Precision.Hundredth : ExecutedPrice_TypeCode = 13; break;
-					case Precision.Thousandth : ExecutedPrice_TypeCode = 14; break;
-					case Precision.Millionth : ExecutedPrice_TypeCode = 15; break;
+					case Precision.Tenth : ExecutedPrice_TypeCode = 13; break;
+					case Precision.Hundredth : ExecutedPrice_TypeCode = 14; break;
+					case Precision.Thousandth : ExecutedPrice_TypeCode = 15; break;
+					case Precision.Millionth : ExecutedPrice_TypeCode = 18; break;
 					case Precision.TenMillionth : ExecutedPrice_TypeCode = 16; break;
 					case Precision.HundredMillionth : ExecutedPrice_TypeCode = 17; break;
 					case Precision.OneBillionth : ExecutedPrice_TypeCode = 18; break;

@@ -862,7 +862,7 @@ namespace Torvano.Contracts.Trade
 						limit_TypeCode = 13;
 						break;
 					case Precision.Whole:
-						limit_TypeCode = 14;
+						limit_TypeCode = 12;
 						break;
 					case Precision.Whole1000:
 						limit_TypeCode = 15;

@@ -1734,7 +1734,7 @@ namespace Torvano.Contracts.Trade
                 {
                     case Torvano.Shared.Serialization.Base.Precision.Default: limit_TypeCode = 12; break;
                     case Torvano.Shared.Serialization.Base.Precision.Precision_00:   limit_TypeCode = 5; break;
-                    case Torvano.Shared.Serialization.Base.Precision.Precision_0:   limit_TypeCode = 13; break;
+                    case Torvano.Shared.Serialization.Base.Precision.Precision_0:   limit_TypeCode = 12; break;
                     case Torvano.Shared.Serialization.Base.Precision.Precision_00000:   limit_TypeCode = 14; break;
                     case Torvano.Shared.Serialization.Base.Precision.Precision_0000:   limit_TypeCode = 15; break;
                     case Torvano.Shared.Serialization.Base.Precision.Precision_000:   limit_TypeCode = 16; break;
@@ -2591,7 +2591,7 @@ namespace Torvano.Contracts.Trade
                 {
                     case Torvano.Shared.Serialization.Base.Precision.Default: amountRemainder_TypeCode = 19; break;
                     case Torvano.Shared.Serialization.Base.Precision.Precision_00: amountRemainder_TypeCode = 3; break;
-                    case Torvano.Shared.Serialization.Base.Precision.Precision_0: amountRemainder_TypeCode = 20; break;
+                    case Torvano.Shared.Serialization.Base.Precision.Precision_0: amountRemainder_TypeCode = 19; break;
                     case Torvano.Shared.Serialization.Base.Precision.Precision_00000: amountRemainder_TypeCode = 21; break;
                     case Torvano.Shared.Serialization.Base.Precision.Precision_0000: amountRemainder_TypeCode = 22; break;
                     case Torvano.Shared.Serialization.Base.Precision.Precision_000: amountRemainder_TypeCode = 23; break;

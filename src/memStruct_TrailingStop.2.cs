@@ -1235,7 +1235,7 @@ namespace Torvano.Contracts.Trade
 						limit_TypeCode = 12;
 						break;
 					case Precision.Decimal:
-						limit_TypeCode = 5;
+						limit_TypeCode = 12;
 						break;
 					case Precision.OneDecimal:
 						limit_TypeCode = 13;

@@ -320,13 +320,13 @@ namespace Torvano.Contracts.Trade
 						amountRemainder_TypeCode = 19;
 						break;
 					case Precision.Tenth :
-						amountRemainder_TypeCode = 3;
-						break;
-					case Precision.Hundredth :
 						amountRemainder_TypeCode = 20;
 						break;
-					case Precision.Thousandth :
+					case Precision.Hundredth :
 						amountRemainder_TypeCode = 21;
+						break;
+					case Precision.Thousandth :
+						amountRemainder_TypeCode = 22;
 						break;
 					case Precision.rFIFTEEN :
 						amountRemainder_TypeCode = 22;
@@ -712,7 +712,7 @@ namespace Torvano.Contracts.Trade
 				if((m_DirtyBits[3] & 0x02) != 0)
 				{
 					data.AddRange(Converter.GetBytes((uint)(StdEntityId.E_limit | limit_TypeCode)));
-					if(limit_precision != Precision.Absolut)
+					if(limit_precision > Precision.Absolut)
 					{
 						data.AddRange(Converter.GetBytes((Int64)((double)limit*(int)limit_precision + (limit < 0 ? -0.5 : 0.5))));
 					}
