@@ -578,7 +578,7 @@ const string name = "ExecutedPrice";
 
     /// <summary>
     /// Setting the precision also picks the serialization type code for ExecutedPrice. Zero maps to
-    /// 12, E1 to 5, and E2 through E7 to 13 through 18. A value outside these cases keeps the
+    /// 12, E0 to 5, and E1 through E6 to 13 through 18. A value outside these cases keeps the
     /// previous type code while the stored precision still changes. Neither step touches the dirty
     /// bits.
     /// </summary>
@@ -594,25 +594,25 @@ const string name = "ExecutedPrice";
           case Torvano.Shared.Serialization.Base.Precision.Zero:
             ExecutedPrice_TypeCode = 12;
             break;
-          case Torvano.Shared.Serialization.Base.Precision.E1:
+          case Torvano.Shared.Serialization.Base.Precision.E0:
             ExecutedPrice_TypeCode = 5;
             break;
-          case Torvano.Shared.Serialization.Base.Precision.E2:
+          case Torvano.Shared.Serialization.Base.Precision.E1:
             ExecutedPrice_TypeCode = 13;
             break;
-          case Torvano.Shared.Serialization.Base.Precision.E3:
+          case Torvano.Shared.Serialization.Base.Precision.E2:
             ExecutedPrice_TypeCode = 14;
             break;
-          case Torvano.Shared.Serialization.Base.Precision.E4:
+          case Torvano.Shared.Serialization.Base.Precision.E3:
             ExecutedPrice_TypeCode = 15;
             break;
-          case Torvano.Shared.Serialization.Base.Precision.E5:
+          case Torvano.Shared.Serialization.Base.Precision.E4:
             ExecutedPrice_TypeCode = 16;
             break;
-          case Torvano.Shared.Serialization.Base.Precision.E6:
+          case Torvano.Shared.Serialization.Base.Precision.E5:
             ExecutedPrice_TypeCode = 17;
             break;
-          case Torvano.Shared.Serialization.Base.Precision.E7:
+          case Torvano.Shared.Serialization.Base.Precision.E6:
             ExecutedPrice_TypeCode = 18;
             break;
         }
@@ -762,7 +762,7 @@ const string name = "Limit";
 
     /// <summary>
     /// This setter uses the same precision-to-code table as ExecutedPrice_Precision: Zero gives 12,
-    /// E1 gives 5, and E2 to E7 give 13 to 18. An unlisted precision leaves Limit_TypeCode
+    /// E0 gives 5, and E1 to E6 give 13 to 18. An unlisted precision leaves Limit_TypeCode
     /// unchanged. Keep both tables the same if one of them changes.
     /// </summary>
     public Torvano.Shared.Serialization.Base.Precision Limit_Precision
@@ -777,25 +777,25 @@ const string name = "Limit";
           case Torvano.Shared.Serialization.Base.Precision.Zero:
             Limit_TypeCode = 12;
             break;
-          case Torvano.Shared.Serialization.Base.Precision.E1:
+          case Torvano.Shared.Serialization.Base.Precision.E0:
             Limit_TypeCode = 5;
             break;
-          case Torvano.Shared.Serialization.Base.Precision.E2:
+          case Torvano.Shared.Serialization.Base.Precision.E1:
             Limit_TypeCode = 13;
             break;
-          case Torvano.Shared.Serialization.Base.Precision.E3:
+          case Torvano.Shared.Serialization.Base.Precision.E2:
             Limit_TypeCode = 14;
             break;
-          case Torvano.Shared.Serialization.Base.Precision.E4:
+          case Torvano.Shared.Serialization.Base.Precision.E3:
             Limit_TypeCode = 15;
             break;
-          case Torvano.Shared.Serialization.Base.Precision.E5:
+          case Torvano.Shared.Serialization.Base.Precision.E4:
             Limit_TypeCode = 16;
             break;
-          case Torvano.Shared.Serialization.Base.Precision.E6:
+          case Torvano.Shared.Serialization.Base.Precision.E5:
             Limit_TypeCode = 17;
             break;
-          case Torvano.Shared.Serialization.Base.Precision.E7:
+          case Torvano.Shared.Serialization.Base.Precision.E6:
             Limit_TypeCode = 18;
             break;
         }

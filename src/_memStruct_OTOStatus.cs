@@ -443,8 +443,8 @@ namespace Torvano.Contracts.Trade
 			set
 			{
 				StopLossTrigger_precision=value;
-				// The type code follows the chosen precision: _UnSet gives 12, _0 gives 5, and _1
-				// to _6 give 13 to 18. For example, Precision._2 gives 14. Any precision value not
+				// The type code follows the chosen precision: _UnSet and _0 give 12, _1 gives 5, and
+				// _2 to _6 give 14 to 18. For example, Precision._2 gives 14. Any precision value not
 				// listed keeps the previous code while the stored precision still changes.
 				switch(StopLossTrigger_precision)
 				{
@@ -452,10 +452,10 @@ namespace Torvano.Contracts.Trade
 						StopLossTrigger_TypeCode=12;
 						break;
 					case Precision._0:
-						StopLossTrigger_TypeCode=5;
+						StopLossTrigger_TypeCode=12;
 						break;
 					case Precision._1:
-						StopLossTrigger_TypeCode=13;
+						StopLossTrigger_TypeCode=5;
 						break;
 					case Precision._2:
 						StopLossTrigger_TypeCode=14;
@@ -574,10 +574,10 @@ namespace Torvano.Contracts.Trade
 						StopLossLimit_TypeCode=12;
 						break;
 					case Precision._0:
-						StopLossLimit_TypeCode=5;
+						StopLossLimit_TypeCode=12;
 						break;
 					case Precision._1:
-						StopLossLimit_TypeCode=13;
+						StopLossLimit_TypeCode=5;
 						break;
 					case Precision._2:
 						StopLossLimit_TypeCode=14;
@@ -696,10 +696,10 @@ namespace Torvano.Contracts.Trade
 						TakeProfitTrigger_TypeCode=12;
 						break;
 					case Precision._0:
-						TakeProfitTrigger_TypeCode=5;
+						TakeProfitTrigger_TypeCode=12;
 						break;
 					case Precision._1:
-						TakeProfitTrigger_TypeCode=13;
+						TakeProfitTrigger_TypeCode=5;
 						break;
 					case Precision._2:
 						TakeProfitTrigger_TypeCode=14;
@@ -818,10 +818,10 @@ namespace Torvano.Contracts.Trade
 						TakeProfitLimit_TypeCode=12;
 						break;
 					case Precision._0:
-						TakeProfitLimit_TypeCode=5;
+						TakeProfitLimit_TypeCode=12;
 						break;
 					case Precision._1:
-						TakeProfitLimit_TypeCode=13;
+						TakeProfitLimit_TypeCode=5;
 						break;
 					case Precision._2:
 						TakeProfitLimit_TypeCode=14;
@@ -1066,10 +1066,10 @@ namespace Torvano.Contracts.Trade
 						BookLimit_TypeCode=12;
 						break;
 					case Precision._0:
-						BookLimit_TypeCode=5;
+						BookLimit_TypeCode=12;
 						break;
 					case Precision._1:
-						BookLimit_TypeCode=13;
+						BookLimit_TypeCode=5;
 						break;
 					case Precision._2:
 						BookLimit_TypeCode=14;
@@ -1206,10 +1206,10 @@ namespace Torvano.Contracts.Trade
 						BookAmount_TypeCode=12;
 						break;
 					case Precision._0:
-						BookAmount_TypeCode=5;
+						BookAmount_TypeCode=12;
 						break;
 					case Precision._1:
-						BookAmount_TypeCode=13;
+						BookAmount_TypeCode=5;
 						break;
 					case Precision._2:
 						BookAmount_TypeCode=14;
@@ -1341,10 +1341,10 @@ namespace Torvano.Contracts.Trade
 						OffloadBookLimit_TypeCode=12;
 						break;
 					case Precision._0:
-						OffloadBookLimit_TypeCode=5;
+						OffloadBookLimit_TypeCode=12;
 						break;
 					case Precision._1:
-						OffloadBookLimit_TypeCode=13;
+						OffloadBookLimit_TypeCode=5;
 						break;
 					case Precision._2:
 						OffloadBookLimit_TypeCode=14;

@@ -110,30 +110,30 @@ namespace Torvano.Contracts.Trade
                 switch(MaxParticipation_precision)
                 {
                     case Precision.Whole:
-                        // Whole maps to 12 while Tenth maps to 5, so the codes do not follow the
+                        // Whole maps to 12 while Precision1 maps to 5, so the codes do not follow the
                         // order of the cases.
                         MaxParticipation_TypeCode = 12;
                         break;
                     case Precision.Tenth:
-                        MaxParticipation_TypeCode = 5;
-                        break;
-                    case Precision.Hundredth:
                         MaxParticipation_TypeCode = 13;
                         break;
-                    case Precision.Thousandth:
+                    case Precision.Hundredth:
                         MaxParticipation_TypeCode = 14;
                         break;
-                    case Precision.TenThousandth:
+                    case Precision.Thousandth:
                         MaxParticipation_TypeCode = 15;
                         break;
-                    case Precision.HundredThousandth:
+                    case Precision.TenThousandth:
                         MaxParticipation_TypeCode = 16;
                         break;
-                    case Precision.Millionth:
+                    case Precision.HundredThousandth:
                         MaxParticipation_TypeCode = 17;
                         break;
-                    case Precision.Billionth:
+                    case Precision.Millionth:
                         MaxParticipation_TypeCode = 18;
+                        break;
+                    case Precision.Precision1:
+                        MaxParticipation_TypeCode = 5;
                         break;
                 }
             }
@@ -254,25 +254,25 @@ namespace Torvano.Contracts.Trade
                         LimitThreshold_TypeCode = 12;
                         break;
                     case Precision.Tenth:
-                        LimitThreshold_TypeCode = 5;
-                        break;
-                    case Precision.Hundredth:
                         LimitThreshold_TypeCode = 13;
                         break;
-                    case Precision.Thousandth:
+                    case Precision.Hundredth:
                         LimitThreshold_TypeCode = 14;
                         break;
-                    case Precision.TenThousandth:
+                    case Precision.Thousandth:
                         LimitThreshold_TypeCode = 15;
                         break;
-                    case Precision.HundredThousandth:
+                    case Precision.TenThousandth:
                         LimitThreshold_TypeCode = 16;
                         break;
-                    case Precision.Millionth:
+                    case Precision.HundredThousandth:
                         LimitThreshold_TypeCode = 17;
                         break;
-                    case Precision.Billionth:
+                    case Precision.Millionth:
                         LimitThreshold_TypeCode = 18;
+                        break;
+                    case Precision.Precision1:
+                        LimitThreshold_TypeCode = 5;
                         break;
                 }
             }

@@ -1403,13 +1403,13 @@ namespace Torvano.Contracts.Trade
 				this.ExecutedPrice_precision = value;
 				switch (this.ExecutedPrice_precision)
 				{
-				case Precision.BasisPoints:
+				case Precision.Normal:
 					this.ExecutedPrice_TypeCode = 13;
 					break;
 				case Precision.BasisPointsHalf:
 					this.ExecutedPrice_TypeCode = 14;
 					break;
-				case Precision.Normal:
+				case Precision.Precision1:
 					this.ExecutedPrice_TypeCode = 5;
 					break;
 				case Precision.Precise:

@@ -519,10 +519,10 @@ namespace Torvano.Contracts.Trade
                 case global::Torvano.Shared.Serialization.Base.Precision.Full:
                     this.MarketVWAP_TypeCode = 12;
                     break;
-                case global::Torvano.Shared.Serialization.Base.Precision.Integer:
+                case global::Torvano.Shared.Serialization.Base.Precision.Precision1:
                     this.MarketVWAP_TypeCode = 5;
                     break;
-                case global::Torvano.Shared.Serialization.Base.Precision.Precision1:
+                case global::Torvano.Shared.Serialization.Base.Precision.Precision10:
                     this.MarketVWAP_TypeCode = 13;
                     break;
                 case global::Torvano.Shared.Serialization.Base.Precision.Precision2:
@@ -996,10 +996,10 @@ namespace Torvano.Contracts.Trade
                 case global::Torvano.Shared.Serialization.Base.Precision.Full:
                     this.MarketVWAPBounded_TypeCode = 12;
                     break;
-                case global::Torvano.Shared.Serialization.Base.Precision.Integer:
+                case global::Torvano.Shared.Serialization.Base.Precision.Precision1:
                     this.MarketVWAPBounded_TypeCode = 5;
                     break;
-                case global::Torvano.Shared.Serialization.Base.Precision.Precision1:
+                case global::Torvano.Shared.Serialization.Base.Precision.Precision10:
                     this.MarketVWAPBounded_TypeCode = 13;
                     break;
                 case global::Torvano.Shared.Serialization.Base.Precision.Precision2:

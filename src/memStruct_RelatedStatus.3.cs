@@ -414,8 +414,9 @@ namespace Torvano.Contracts.Trade
             set
             {
                 MarketVWAP_precision = value;
-                // Precision.None maps to Double0, while e0 maps to the plain Double code. These
-                // are two distinct encodings, so they must not be merged. Any Precision value that
+                // Precision.None maps to Double0, while e0 maps to the Int64 code Ratio1. These
+                // are two distinct encodings, so they must not be merged. e1 has no case, as this
+                // class reads 13 to 18 as /100 to /10000000. Any Precision value that
                 // is not listed here still updates MarketVWAP_precision but leaves
                 // MarketVWAP_TypeCode at its previous value. The two can then disagree.
                 switch(MarketVWAP_precision)
@@ -424,10 +425,7 @@ namespace Torvano.Contracts.Trade
                     MarketVWAP_TypeCode = (int)TypeCode.Double0;
                     break;
                 case Precision.e0:
-                    MarketVWAP_TypeCode = (int)TypeCode.Double;
-                    break;
-                case Precision.e1:
-                    MarketVWAP_TypeCode = (int)TypeCode.Double1;
+                    MarketVWAP_TypeCode = (int)TypeCode.Ratio1;
                     break;
                 case Precision.e2:
                     MarketVWAP_TypeCode = (int)TypeCode.Double2;
@@ -826,17 +824,14 @@ namespace Torvano.Contracts.Trade
             {
                 MarketVWAPBounded_precision = value;
                 // This is the same mapping as for MarketVWAP. None maps to Double0 and e0 maps to
-                // Double. An unlisted value changes the precision but keeps the old type code.
+                // Ratio1. An unlisted value changes the precision but keeps the old type code.
                 switch(MarketVWAPBounded_precision)
                 {
                 case Precision.None:
                     MarketVWAPBounded_TypeCode = (int)TypeCode.Double0;
                     break;
                 case Precision.e0:
-                    MarketVWAPBounded_TypeCode = (int)TypeCode.Double;
-                    break;
-                case Precision.e1:
-                    MarketVWAPBounded_TypeCode = (int)TypeCode.Double1;
+                    MarketVWAPBounded_TypeCode = (int)TypeCode.Ratio1;
                     break;
                 case Precision.e2:
                     MarketVWAPBounded_TypeCode = (int)TypeCode.Double2;

@@ -918,7 +918,7 @@ public partial class memStruct_SplitIceStatus: memStruct_OrderStatusBase, Torvan
             // the value used for FIVE. Setting the precision does not mark any dirty bit.
             switch( this.ExecutedPrice_precision ) {
               case Precision.NONE: ExecutedPrice_TypeCode = (int) TypeCode.UInt64; break;
-              case Precision.TWO : ExecutedPrice_TypeCode = (int) TypeCode.SByte; break;
+              case Precision.ONE : ExecutedPrice_TypeCode = (int) TypeCode.SByte; break;
               case Precision.THREE : ExecutedPrice_TypeCode = (int) TypeCode.Single; break;
               case Precision.FOUR : ExecutedPrice_TypeCode = (int) TypeCode.Double; break;
               case Precision.FIVE : ExecutedPrice_TypeCode = (int) TypeCode.Decimal; break;
@@ -1047,7 +1047,7 @@ public partial class memStruct_SplitIceStatus: memStruct_OrderStatusBase, Torvan
             // must be changed together so the two prices encode precision alike.
             switch( this.Limit_precision ) {
               case Precision.NONE: Limit_TypeCode = (int) TypeCode.UInt64; break;
-              case Precision.TWO : Limit_TypeCode = (int) TypeCode.SByte; break;
+              case Precision.ONE : Limit_TypeCode = (int) TypeCode.SByte; break;
               case Precision.THREE : Limit_TypeCode = (int) TypeCode.Single; break;
               case Precision.FOUR : Limit_TypeCode = (int) TypeCode.Double; break;
               case Precision.FIVE : Limit_TypeCode = (int) TypeCode.Decimal; break;

@@ -245,23 +245,23 @@ namespace Torvano.Contracts.Trade {
                     case Torvano.Shared.Serialization.Base.Precision.One:
                         MarketVWAP_TypeCode = 5;
                         break;
-                    case Torvano.Shared.Serialization.Base.Precision.Ten:
-                        MarketVWAP_TypeCode = 13;
+                    case Torvano.Shared.Serialization.Base.Precision.Tenmillionth:
+                        MarketVWAP_TypeCode = 18;
                         break;
                     case Torvano.Shared.Serialization.Base.Precision.OneHundred:
-                        MarketVWAP_TypeCode = 14;
+                        MarketVWAP_TypeCode = 13;
                         break;
                     case Torvano.Shared.Serialization.Base.Precision.Thousand:
-                        MarketVWAP_TypeCode = 15;
+                        MarketVWAP_TypeCode = 14;
                         break;
                     case Torvano.Shared.Serialization.Base.Precision.TenThousand:
-                        MarketVWAP_TypeCode = 16;
+                        MarketVWAP_TypeCode = 15;
                         break;
                     case Torvano.Shared.Serialization.Base.Precision.OneHundred_Thousand:
-                        MarketVWAP_TypeCode = 17;
+                        MarketVWAP_TypeCode = 16;
                         break;
                     case Torvano.Shared.Serialization.Base.Precision.Million:
-                        MarketVWAP_TypeCode = 18;
+                        MarketVWAP_TypeCode = 17;
                         break;
                 }
             }
@@ -360,23 +360,23 @@ namespace Torvano.Contracts.Trade {
                     case Torvano.Shared.Serialization.Base.Precision.One:
                         MarketVWAPBounded_TypeCode = 5;
                         break;
-                    case Torvano.Shared.Serialization.Base.Precision.Ten:
-                        MarketVWAPBounded_TypeCode = 13;
+                    case Torvano.Shared.Serialization.Base.Precision.Tenmillionth:
+                        MarketVWAPBounded_TypeCode = 18;
                         break;
                     case Torvano.Shared.Serialization.Base.Precision.OneHundred:
-                        MarketVWAPBounded_TypeCode = 14;
+                        MarketVWAPBounded_TypeCode = 13;
                         break;
                     case Torvano.Shared.Serialization.Base.Precision.Thousand:
-                        MarketVWAPBounded_TypeCode = 15;
+                        MarketVWAPBounded_TypeCode = 14;
                         break;
                     case Torvano.Shared.Serialization.Base.Precision.TenThousand:
-                        MarketVWAPBounded_TypeCode = 16;
+                        MarketVWAPBounded_TypeCode = 15;
                         break;
                     case Torvano.Shared.Serialization.Base.Precision.OneHundred_Thousand:
-                        MarketVWAPBounded_TypeCode = 17;
+                        MarketVWAPBounded_TypeCode = 16;
                         break;
                     case Torvano.Shared.Serialization.Base.Precision.Million:
-                        MarketVWAPBounded_TypeCode = 18;
+                        MarketVWAPBounded_TypeCode = 17;
                         break;
                 }
             }

@@ -17,11 +17,11 @@ namespace Torvano.Contracts.Trade
 
 		/// <para>Округление можно установить на значения:  NONE</para>
 		/// <para> COUPLE</para>
-		/// <para> HALF</para>
-		/// <para> UNITY</para>
 		/// <para> TEN</para>
 		/// <para> HUNDRED</para>
 		/// <para> THOUSAND</para>
+		/// <para> TEN_THOUSAND</para>
+		/// <para> HUNDREDTHOUSAND</para>
 		/// <para> MILLION</para>
 		/// </summary>
 
@@ -45,19 +45,19 @@ namespace Torvano.Contracts.Trade
 					case Precision.COUPLE:
 						MarketVWAP_TypeCode=5;
 					break;
-					case Precision.HALF:
+					case Precision.TEN:
 						MarketVWAP_TypeCode=13;
 					break;
-					case Precision.UNITY:
+					case Precision.HUNDRED:
 						MarketVWAP_TypeCode=14;
 					break;
-					case Precision.TEN:
+					case Precision.THOUSAND:
 						MarketVWAP_TypeCode=15;
 					break;
-					case Precision.HUNDRED:
+					case Precision.TEN_THOUSAND:
 						MarketVWAP_TypeCode=16;
 					break;
-					case Precision.THOUSAND:
+					case Precision.HUNDREDTHOUSAND:
 						MarketVWAP_TypeCode=17;
 					break;
 					case Precision.MILLION:
@@ -795,11 +795,11 @@ namespace Torvano.Contracts.Trade
 
 		/// <para>Округление можно установить на значения:  NONE</para>
 		/// <para> COUPLE</para>
-		/// <para> HALF</para>
-		/// <para> UNITY</para>
 		/// <para> TEN</para>
 		/// <para> HUNDRED</para>
 		/// <para> THOUSAND</para>
+		/// <para> TEN_THOUSAND</para>
+		/// <para> HUNDREDTHOUSAND</para>
 		/// <para> MILLION</para>
 		/// </summary>
 
@@ -812,8 +812,8 @@ namespace Torvano.Contracts.Trade
 			set
 			{
 				MarketVWAPBounded_precision=value;
-				// Same mapping as MarketVWAP_Precision: NONE gives 12, COUPLE 5, HALF 13, then 14
-				// to 18 for UNITY through MILLION.
+				// Same mapping as MarketVWAP_Precision: NONE gives 12, COUPLE 5, TEN 13, then 14
+				// to 18 for HUNDRED through MILLION.
 				switch (MarketVWAPBounded_precision)
 				{
 					case Precision.NONE:
@@ -822,19 +822,19 @@ namespace Torvano.Contracts.Trade
 					case Precision.COUPLE:
 						MarketVWAPBounded_TypeCode=5;
 					break;
-					case Precision.HALF:
+					case Precision.TEN:
 						MarketVWAPBounded_TypeCode=13;
 					break;
-					case Precision.UNITY:
+					case Precision.HUNDRED:
 						MarketVWAPBounded_TypeCode=14;
 					break;
-					case Precision.TEN:
+					case Precision.THOUSAND:
 						MarketVWAPBounded_TypeCode=15;
 					break;
-					case Precision.HUNDRED:
+					case Precision.TEN_THOUSAND:
 						MarketVWAPBounded_TypeCode=16;
 					break;
-					case Precision.THOUSAND:
+					case Precision.HUNDREDTHOUSAND:
 						MarketVWAPBounded_TypeCode=17;
 					break;
 					case Precision.MILLION:

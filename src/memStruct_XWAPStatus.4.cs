@@ -296,9 +296,9 @@ namespace Torvano.Contracts.Trade
                         ExecutedPrice_TypeCode = 12; break;
                     case Precision.Price:
                         ExecutedPrice_TypeCode = 5; break;
-                    case Precision.Hundreds:
+                    case Precision.Tens:
                         ExecutedPrice_TypeCode = 13; break;
-                    case Precision.Hundredths:
+                    case Precision.Hundreds:
                         ExecutedPrice_TypeCode = 14; break;
                     case Precision.Thousandths:
                         ExecutedPrice_TypeCode = 15; break;
@@ -432,9 +432,9 @@ namespace Torvano.Contracts.Trade
                         Limit_TypeCode = 12; break;
                     case Precision.Price:
                         Limit_TypeCode = 5; break;
-                    case Precision.Hundreds:
+                    case Precision.Tens:
                         Limit_TypeCode = 13; break;
-                    case Precision.Hundredths:
+                    case Precision.Hundreds:
                         Limit_TypeCode = 14; break;
                     case Precision.Thousandths:
                         Limit_TypeCode = 15; break;
