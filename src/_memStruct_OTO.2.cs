@@ -40,7 +40,7 @@ namespace Torvano.Contracts.Trade {
 					OffloadExecutedPrice_TypeCode = 13;
 					break;
 				case Precision.SemiCent:
-					OffloadExecutedPrice_TypeCode = 13;
+					OffloadExecutedPrice_TypeCode = 16;
 					break;
 				case Precision.Cent:
 					OffloadExecutedPrice_TypeCode = 14;
@@ -1008,7 +1008,7 @@ namespace Torvano.Contracts.Trade {
 
 		/// <summary>
 		/// Same mapping as OffloadExecutedPrice_Precision, applied to limit. Default gives 12,
-		/// Single 5, Epsilon and SemiCent 13, Cent 14, Milli 15, Nano 17 and Micro 18.
+		/// Single 5, Epsilon 13, Cent 14, Milli 15, SemiCent 16, Nano 17 and Micro 18.
 		/// </summary>
 		public Precision limit_Precision {
 			get {
@@ -1024,7 +1024,7 @@ namespace Torvano.Contracts.Trade {
 					limit_TypeCode = 13;
 					break;
 				case Precision.SemiCent:
-					limit_TypeCode = 13;
+					limit_TypeCode = 16;
 					break;
 				case Precision.Cent:
 					limit_TypeCode = 14;

@@ -43,7 +43,7 @@ namespace Torvano.Contracts.Trade {
             break;
 
           case Precision.Share:
-            ExecutedPrice_TypeCode = 14;
+            ExecutedPrice_TypeCode = 15;
             break;
           case Precision.Precision_4:
             ExecutedPrice_TypeCode = 16;

@@ -548,7 +548,7 @@ public partial class memStruct_BondDeltaCommandStats : IDataEntity, IMergeable, 
 					ExecutedPrice_TypeCode = 16;
 					break;
 				case Precision.Signal:
-					ExecutedPrice_TypeCode = 17;
+					ExecutedPrice_TypeCode = 14;
 					break;
 				case Precision.Analytics:
 					ExecutedPrice_TypeCode = 18;
@@ -766,7 +766,7 @@ public partial class memStruct_BondDeltaCommandStats : IDataEntity, IMergeable, 
 					ExecutedYield_TypeCode = 16;
 					break;
 				case Precision.Signal:
-					ExecutedYield_TypeCode = 17;
+					ExecutedYield_TypeCode = 14;
 					break;
 				case Precision.Analytics:
 					ExecutedYield_TypeCode = 18;
@@ -896,7 +896,7 @@ public partial class memStruct_BondDeltaCommandStats : IDataEntity, IMergeable, 
 					ExecutedDiff_TypeCode = 16;
 					break;
 				case Precision.Signal:
-					ExecutedDiff_TypeCode = 17;
+					ExecutedDiff_TypeCode = 14;
 					break;
 				case Precision.Analytics:
 					ExecutedDiff_TypeCode = 18;

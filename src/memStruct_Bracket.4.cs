@@ -592,7 +592,7 @@ namespace Torvano.Contracts.Trade
       }
       /// <summary>
       /// Setting the precision also picks the type code that goes with it. Single (scale 1) and zero
-      /// decimals map to 3, and one to six decimals map to 20 to 25.
+      /// decimals (raw float) map to 3 and 19, and one to six decimals map to 20 to 25.
       /// </summary>
       public Precision amountRemainder_Precision
       {
@@ -602,7 +602,7 @@ namespace Torvano.Contracts.Trade
             switch ( amountRemainder_precision)
             {
               case Precision.Single: amountRemainder_TypeCode = 3; break;
-              case Precision.FromFloat_0Dec: amountRemainder_TypeCode = 3; break;
+              case Precision.FromFloat_0Dec: amountRemainder_TypeCode = 19; break;
               case Precision.FromFloat_1Dec: amountRemainder_TypeCode = 20; break;
               case Precision.FromFloat_2Dec: amountRemainder_TypeCode = 21; break;
               case Precision.FromFloat_3Dec: amountRemainder_TypeCode = 22; break;

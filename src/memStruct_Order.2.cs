@@ -25,7 +25,7 @@ namespace Torvano.Contracts.Trade
            switch (orderedPrice_precision) {
                  case Precision.None:          { orderedPrice_TypeCode = 12; break; }
                  case Precision.Short:         { orderedPrice_TypeCode = 13; break; }
-                 case Precision.Medium:        { orderedPrice_TypeCode = 13; break; }
+                 case Precision.Medium:        { orderedPrice_TypeCode = 5;  break; }
                  case Precision.VSlow:         { orderedPrice_TypeCode = 14; break; }
                  case Precision.Long:          { orderedPrice_TypeCode = 15; break; }
                  case Precision.VLong:         { orderedPrice_TypeCode = 16; break; }
@@ -230,7 +230,7 @@ namespace Torvano.Contracts.Trade
            switch (executedPrice_precision) {
                  case Precision.None:          { executedPrice_TypeCode = 12; break; }
                  case Precision.Short:         { executedPrice_TypeCode = 13; break; }
-                 case Precision.Medium:        { executedPrice_TypeCode = 13; break; }
+                 case Precision.Medium:        { executedPrice_TypeCode = 5;  break; }
                  case Precision.VSlow:         { executedPrice_TypeCode = 14; break; }
                  case Precision.Long:          { executedPrice_TypeCode = 15; break; }
                  case Precision.VLong:         { executedPrice_TypeCode = 16; break; }

@@ -901,7 +901,7 @@ namespace Torvano.Contracts.Trade {
                                     ExecutedPrice_TypeCode=14;
                                     break;
                               case Precision.OneHundredth:
-                                    ExecutedPrice_TypeCode=14;
+                                    ExecutedPrice_TypeCode=13;
                                     break;
                               case Precision.OneThousandth:
                                     ExecutedPrice_TypeCode=15;

@@ -329,7 +329,7 @@ namespace Torvano.Contracts.Trade
 						amountRemainder_TypeCode = 22;
 						break;
 					case Precision.rFIFTEEN :
-						amountRemainder_TypeCode = 22;
+						amountRemainder_TypeCode = 5;
 						break;
 					case Precision.rSIXTEEN :
 						amountRemainder_TypeCode = 23;

@@ -206,11 +206,11 @@ namespace Torvano.Contracts.Trade{
 					break;
 
 				case Precision.Decimals:
-					MarketVWAP_TypeCode = 13;
+					MarketVWAP_TypeCode = 15;
 					break;
 
 				case Precision.HighDecimals:
-					MarketVWAP_TypeCode = 14;
+					MarketVWAP_TypeCode = 16;
 					break;
 
 				case Precision.Tenth:
@@ -743,11 +743,11 @@ namespace Torvano.Contracts.Trade{
 					break;
 
 				case Precision.Decimals:
-					MarketVWAPBounded_TypeCode = 13;
+					MarketVWAPBounded_TypeCode = 15;
 					break;
 
 				case Precision.HighDecimals:
-					MarketVWAPBounded_TypeCode = 14;
+					MarketVWAPBounded_TypeCode = 16;
 					break;
 
 				case Precision.Tenth:

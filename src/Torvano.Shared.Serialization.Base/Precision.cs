@@ -56,8 +56,8 @@ namespace Torvano.Shared.Serialization.Base
 		Hundredth = 100,
 		Full = -1,
 		Single = 1,
-		Decimals = 3, // no scale fits all its switches
-		HighDecimals = 6, // no scale fits all its switches
+		Decimals = 1000,
+		HighDecimals = 10000,
 		Tenth = 10,
 		Thousanth = 100000,
 		HighThousanth = 1000000,
@@ -120,7 +120,7 @@ namespace Torvano.Shared.Serialization.Base
 		HUNDRED_THOUSANDTH = 100000,
 		MILLIONTH = 1000000,
 		Absolut = 0,
-		rFIFTEEN = 19, // no scale fits all its switches
+		rFIFTEEN = 1,
 		rSIXTEEN = 10000,
 		rSEVENTEEN = 100000,
 		rEIGHTEEN = 1000000,
@@ -308,8 +308,8 @@ namespace Torvano.Shared.Serialization.Base
 		HalfPrecision = 1,
 		DoublePrecision = 10,
 		Units = 1,
-		Tenths = 17, // no scale fits all its switches
-		Hundredths = 8, // no scale fits all its switches
+		Tenths = 10,
+		Hundredths = 100,
 		Thousandths = 1000,
 		TenThousandths = 10000,
 		HundredThousandths = 100000,
@@ -353,7 +353,7 @@ namespace Torvano.Shared.Serialization.Base
 		Whole10000 = 10000,
 		Whole100000 = 100000,
 		Whole1000000 = 1000000,
-		Medium = 11, // no scale fits all its switches
+		Medium = 1,
 		VSlow = 100,
 		VLong = 10000,
 		HighPrecision = 100000,
@@ -428,7 +428,7 @@ namespace Torvano.Shared.Serialization.Base
 		Prec0_00001 = 100000,
 		Prec0_000001 = 1000000,
 		Price = 1,
-		Share = 15, // no scale fits all its switches
+		Share = 1000,
 		Precision_7 = 10000000,
 		EXACT = 0,
 		HUNDRED_THS = 1,
@@ -493,7 +493,7 @@ namespace Torvano.Shared.Serialization.Base
 		Millage = 1000,
 		ArbitaryNatural = 10000,
 		HundredTenThousand = 100000,
-		FromFloat_0Dec = 4, // no scale fits all its switches
+		FromFloat_0Dec = 0,
 		FromFloat_1Dec = 10,
 		FromFloat_2Dec = 100,
 		FromFloat_3Dec = 1000,
@@ -552,7 +552,7 @@ namespace Torvano.Shared.Serialization.Base
 		TenTousands = 10000,
 		Hundredtousands = 100000,
 		Eighth = 0,
-		OneHundredth = 12, // no scale fits all its switches
+		OneHundredth = 10,
 		OneThousandth = 1000,
 		OneTenThousandth = 10000,
 		OneHundredThousandth = 100000,
@@ -563,7 +563,7 @@ namespace Torvano.Shared.Serialization.Base
 		hundredth_thousandth = 100000,
 		millionth = 1000000,
 		Exponent = 0,
-		Integer = 9, // no scale fits all its switches
+		Integer = 1,
 		Type1Decimal = 10,
 		Type2Decimals = 100,
 		Type3Decimals = 1000,
@@ -599,7 +599,7 @@ namespace Torvano.Shared.Serialization.Base
 		TenMillionth = 10000,
 		HundredMillionth = 100000,
 		OneBillionth = 1000000000,
-		SemiCent = 13, // no scale fits all its switches
+		SemiCent = 10000,
 		Cent = 100,
 		Milli = 1000,
 		Nano = 100000,
@@ -646,7 +646,7 @@ namespace Torvano.Shared.Serialization.Base
 		P1M = 1000000,
 		Diff = 10,
 		Frame = 10000,
-		Signal = 16, // no scale fits all its switches
+		Signal = 100,
 		Analytics = 1000000,
 		OneHundred = 100,
 		OneHundred_Thousand = 100000,
