@@ -63,6 +63,30 @@ namespace Torvano.Contracts.Trade.Tests
 		}
 
 		[Fact]
+		public void UnknownNamesAndNullStringsAreAnsweredQuietly()
+		{
+			ForEachType((type, faults) =>
+			{
+				var entity = Keyed(type);
+				dynamic named = entity;
+				var before = entity.ToBytes();
+				entity.SetValue("no such field", 1);
+				named.ClearDirty("no such field");
+				if (entity.GetValue("no such field") != null || named.FieldType("no such field") != null || (bool)named.IsDirty("no such field") || (bool)named.FieldEquals("no such field", 1) || !entity.ToBytes().SequenceEqual(before))
+					faults.Add($"{type.Name}: an unknown name");
+				foreach (var field in FieldNames(entity).Where(f => FieldType(entity, f) == typeof(string)))
+				{
+					var blank = Keyed(type);
+					blank.SetValue(field, null);
+					dynamic read = Activator.CreateInstance(type);
+					read.FromBytes(blank.ToBytes(), 0);
+					if (!Equals("", ((IDataEntity)read).GetValue(field)) || !(bool)read.IsDirty(field))
+						faults.Add($"{type.Name}.{field}: a null string came back {((IDataEntity)read).GetValue(field) ?? "null"}");
+				}
+			});
+		}
+
+		[Fact]
 		public void FieldsParseFromText()
 		{
 			ForEachField((type, field, value, faults) =>
