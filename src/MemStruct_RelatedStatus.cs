@@ -187,18 +187,19 @@ public bool PriorityExe;
 		{
 			this.BaseRateChangeSpread_precision = value;
 			// Maps the chosen precision to a wire type code. Values not listed fall to default and
-			// keep the previous code, not the initial 12. Ones gives 12, each step up to Prc_8
-			// adds one (Hundreds 13 through Prc_8 18), and Prc_2_Entr gives 5.
+			// keep the previous code, not the initial 12. Ones gives 12, Hundreds 13, Thousands 14,
+			// TensOfThousands 16, Millions 17 (this class reads 13-18 as /100../10^7), Prc_2_Entr 5.
+			// Tens (= Tenths) and HundredsOfThousands keep 13 and 17; no code here reads 10 or 7.
 			switch(BaseRateChangeSpread_precision)
 			{
 				default: break;
 				case Torvano.Shared.Serialization.Base.Precision.Ones: this.BaseRateChangeSpread_TypeCode = 12; break;
+				case Torvano.Shared.Serialization.Base.Precision.Tens: this.BaseRateChangeSpread_TypeCode = 13; break;
 				case Torvano.Shared.Serialization.Base.Precision.Hundreds: this.BaseRateChangeSpread_TypeCode = 13; break;
 				case Torvano.Shared.Serialization.Base.Precision.Thousands: this.BaseRateChangeSpread_TypeCode = 14; break;
-				case Torvano.Shared.Serialization.Base.Precision.TenThousands: this.BaseRateChangeSpread_TypeCode = 15; break;
 				case Torvano.Shared.Serialization.Base.Precision.TensOfThousands: this.BaseRateChangeSpread_TypeCode = 16; break;
+				case Torvano.Shared.Serialization.Base.Precision.HundredsOfThousands: this.BaseRateChangeSpread_TypeCode = 17; break;
 				case Torvano.Shared.Serialization.Base.Precision.Millions: this.BaseRateChangeSpread_TypeCode = 17; break;
-				case Torvano.Shared.Serialization.Base.Precision.Prc_8: this.BaseRateChangeSpread_TypeCode = 18; break;
 				case Torvano.Shared.Serialization.Base.Precision.Prc_2_Entr: this.BaseRateChangeSpread_TypeCode = 5; break;
 			}
 		}
@@ -322,12 +323,12 @@ public bool PriorityExe;
 			{
 				default: break;
 				case Torvano.Shared.Serialization.Base.Precision.Ones: this.ExecutedYield_TypeCode = 12; break;
+				case Torvano.Shared.Serialization.Base.Precision.Tens: this.ExecutedYield_TypeCode = 13; break;
 				case Torvano.Shared.Serialization.Base.Precision.Hundreds: this.ExecutedYield_TypeCode = 13; break;
 				case Torvano.Shared.Serialization.Base.Precision.Thousands: this.ExecutedYield_TypeCode = 14; break;
-				case Torvano.Shared.Serialization.Base.Precision.TenThousands: this.ExecutedYield_TypeCode = 15; break;
 				case Torvano.Shared.Serialization.Base.Precision.TensOfThousands: this.ExecutedYield_TypeCode = 16; break;
+				case Torvano.Shared.Serialization.Base.Precision.HundredsOfThousands: this.ExecutedYield_TypeCode = 17; break;
 				case Torvano.Shared.Serialization.Base.Precision.Millions: this.ExecutedYield_TypeCode = 17; break;
-				case Torvano.Shared.Serialization.Base.Precision.Prc_8: this.ExecutedYield_TypeCode = 18; break;
 				case Torvano.Shared.Serialization.Base.Precision.Prc_2_Entr: this.ExecutedYield_TypeCode = 5; break;
 			}
 		}
@@ -379,12 +380,12 @@ public bool PriorityExe;
 			{
 				default: break;
 				case Torvano.Shared.Serialization.Base.Precision.Ones: this.ExecutedSpread_TypeCode = 12; break;
+				case Torvano.Shared.Serialization.Base.Precision.Tens: this.ExecutedSpread_TypeCode = 13; break;
 				case Torvano.Shared.Serialization.Base.Precision.Hundreds: this.ExecutedSpread_TypeCode = 13; break;
 				case Torvano.Shared.Serialization.Base.Precision.Thousands: this.ExecutedSpread_TypeCode = 14; break;
-				case Torvano.Shared.Serialization.Base.Precision.TenThousands: this.ExecutedSpread_TypeCode = 15; break;
 				case Torvano.Shared.Serialization.Base.Precision.TensOfThousands: this.ExecutedSpread_TypeCode = 16; break;
+				case Torvano.Shared.Serialization.Base.Precision.HundredsOfThousands: this.ExecutedSpread_TypeCode = 17; break;
 				case Torvano.Shared.Serialization.Base.Precision.Millions: this.ExecutedSpread_TypeCode = 17; break;
-				case Torvano.Shared.Serialization.Base.Precision.Prc_8: this.ExecutedSpread_TypeCode = 18; break;
 				case Torvano.Shared.Serialization.Base.Precision.Prc_2_Entr: this.ExecutedSpread_TypeCode = 5; break;
 			}
 		}

@@ -578,9 +578,9 @@ const string name = "ExecutedPrice";
 
     /// <summary>
     /// Setting the precision also picks the serialization type code for ExecutedPrice. Zero maps to
-    /// 12, E0 to 5, and E1 through E6 to 13 through 18. A value outside these cases keeps the
-    /// previous type code while the stored precision still changes. Neither step touches the dirty
-    /// bits.
+    /// 12, E1 through E6 to 13 through 18, and E7 (no code of its own) also to 18. A value outside
+    /// these cases keeps the previous type code while the stored precision still changes. Neither
+    /// step touches the dirty bits.
     /// </summary>
     public Torvano.Shared.Serialization.Base.Precision ExecutedPrice_Precision
     {
@@ -593,9 +593,6 @@ const string name = "ExecutedPrice";
         {
           case Torvano.Shared.Serialization.Base.Precision.Zero:
             ExecutedPrice_TypeCode = 12;
-            break;
-          case Torvano.Shared.Serialization.Base.Precision.E0:
-            ExecutedPrice_TypeCode = 5;
             break;
           case Torvano.Shared.Serialization.Base.Precision.E1:
             ExecutedPrice_TypeCode = 13;
@@ -613,6 +610,9 @@ const string name = "ExecutedPrice";
             ExecutedPrice_TypeCode = 17;
             break;
           case Torvano.Shared.Serialization.Base.Precision.E6:
+            ExecutedPrice_TypeCode = 18;
+            break;
+          case Torvano.Shared.Serialization.Base.Precision.E7:
             ExecutedPrice_TypeCode = 18;
             break;
         }
@@ -762,7 +762,7 @@ const string name = "Limit";
 
     /// <summary>
     /// This setter uses the same precision-to-code table as ExecutedPrice_Precision: Zero gives 12,
-    /// E0 gives 5, and E1 to E6 give 13 to 18. An unlisted precision leaves Limit_TypeCode
+    /// E1 to E6 give 13 to 18, and E7 also 18. An unlisted precision leaves Limit_TypeCode
     /// unchanged. Keep both tables the same if one of them changes.
     /// </summary>
     public Torvano.Shared.Serialization.Base.Precision Limit_Precision
@@ -776,9 +776,6 @@ const string name = "Limit";
         {
           case Torvano.Shared.Serialization.Base.Precision.Zero:
             Limit_TypeCode = 12;
-            break;
-          case Torvano.Shared.Serialization.Base.Precision.E0:
-            Limit_TypeCode = 5;
             break;
           case Torvano.Shared.Serialization.Base.Precision.E1:
             Limit_TypeCode = 13;
@@ -796,6 +793,9 @@ const string name = "Limit";
             Limit_TypeCode = 17;
             break;
           case Torvano.Shared.Serialization.Base.Precision.E6:
+            Limit_TypeCode = 18;
+            break;
+          case Torvano.Shared.Serialization.Base.Precision.E7:
             Limit_TypeCode = 18;
             break;
         }

@@ -394,7 +394,7 @@ namespace Torvano.Contracts.Trade {
 				case Precision.FIXED:
 					MarketVWAP_TypeCode = 12;
 					break;
-				case Precision.ONE:
+				case Precision.UNITY:
 					MarketVWAP_TypeCode = 5;
 					break;
 				case Precision.TENTH:
@@ -895,7 +895,7 @@ namespace Torvano.Contracts.Trade {
 				case Precision.FIXED:
 					MarketVWAPBounded_TypeCode = 12;
 					break;
-				case Precision.ONE:
+				case Precision.UNITY:
 					MarketVWAPBounded_TypeCode = 5;
 					break;
 				case Precision.TENTH:

@@ -110,8 +110,8 @@ namespace Torvano.Contracts.Trade
                 switch(MaxParticipation_precision)
                 {
                     case Precision.Whole:
-                        // Whole maps to 12 while Precision1 maps to 5, so the codes do not follow the
-                        // order of the cases.
+                        // Whole maps to 12, Tenth through Millionth to 13 through 18; Billionth has no code
+                        // of its own and also gets 18.
                         MaxParticipation_TypeCode = 12;
                         break;
                     case Precision.Tenth:
@@ -132,8 +132,8 @@ namespace Torvano.Contracts.Trade
                     case Precision.Millionth:
                         MaxParticipation_TypeCode = 18;
                         break;
-                    case Precision.Precision1:
-                        MaxParticipation_TypeCode = 5;
+                    case Precision.Billionth:
+                        MaxParticipation_TypeCode = 18;
                         break;
                 }
             }
@@ -271,8 +271,8 @@ namespace Torvano.Contracts.Trade
                     case Precision.Millionth:
                         LimitThreshold_TypeCode = 18;
                         break;
-                    case Precision.Precision1:
-                        LimitThreshold_TypeCode = 5;
+                    case Precision.Billionth:
+                        LimitThreshold_TypeCode = 18;
                         break;
                 }
             }

@@ -1390,7 +1390,7 @@ namespace Torvano.Contracts.Trade
 		/// <summary>
 		/// Setting the precision also sets ExecutedPrice_TypeCode to the value paired with it
 		/// below. A Precision value that is not listed leaves the previous type code in place, and
-		/// this setter never marks any dirty bit.
+		/// this setter never marks any dirty bit. BasisPoints (2) has no code of its own and gets 13.
 		/// </summary>
 		public Precision ExecutedPrice_Precision
 		{
@@ -1403,14 +1403,14 @@ namespace Torvano.Contracts.Trade
 				this.ExecutedPrice_precision = value;
 				switch (this.ExecutedPrice_precision)
 				{
-				case Precision.Normal:
+				case Precision.BasisPoints:
 					this.ExecutedPrice_TypeCode = 13;
 					break;
 				case Precision.BasisPointsHalf:
 					this.ExecutedPrice_TypeCode = 14;
 					break;
-				case Precision.Precision1:
-					this.ExecutedPrice_TypeCode = 5;
+				case Precision.Normal:
+					this.ExecutedPrice_TypeCode = 13;
 					break;
 				case Precision.Precise:
 					this.ExecutedPrice_TypeCode = 12;

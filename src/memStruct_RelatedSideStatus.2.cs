@@ -958,8 +958,9 @@ public partial class memStruct_RelatedSideStatus : memStruct_OrderStatusBase, ID
 			// Only the precision and type code change here. The dirty flags are not touched, so a
 			// precision change alone is not reported as a modified field.
 			this.ExecutedPrice_precision = value;
-			// A precision value outside Zero to Six and Ten matches no case. The new precision is then
-			// stored, but ExecutedPrice_TypeCode keeps its previous value.
+			// A precision value outside Zero to Seven matches no case. The new precision is then
+			// stored, but ExecutedPrice_TypeCode keeps its previous value. Seven (14) has no code of
+			// its own and, like Six, gets 18.
 			switch (this.ExecutedPrice_precision)
 			{
 				case Precision.Zero: this.ExecutedPrice_TypeCode = 12; break;
@@ -969,7 +970,7 @@ public partial class memStruct_RelatedSideStatus : memStruct_OrderStatusBase, ID
 				case Precision.Four: this.ExecutedPrice_TypeCode = 16; break;
 				case Precision.Five: this.ExecutedPrice_TypeCode = 17; break;
 				case Precision.Six: this.ExecutedPrice_TypeCode = 18; break;
-				case Precision.Ten: this.ExecutedPrice_TypeCode = 13; break;
+				case Precision.Seven: this.ExecutedPrice_TypeCode = 18; break;
 			}
 		}
 	}	
@@ -1080,7 +1081,7 @@ public partial class memStruct_RelatedSideStatus : memStruct_OrderStatusBase, ID
 				case Precision.Four: this.Limit_TypeCode = 16; break;
 				case Precision.Five: this.Limit_TypeCode = 17; break;
 				case Precision.Six: this.Limit_TypeCode = 18; break;
-				case Precision.Ten: this.Limit_TypeCode = 13; break;
+				case Precision.Seven: this.Limit_TypeCode = 18; break;
 			}
 		}
 	}	

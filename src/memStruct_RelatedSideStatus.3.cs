@@ -519,7 +519,7 @@ namespace Torvano.Contracts.Trade
                 case global::Torvano.Shared.Serialization.Base.Precision.Full:
                     this.MarketVWAP_TypeCode = 12;
                     break;
-                case global::Torvano.Shared.Serialization.Base.Precision.Precision1:
+                case global::Torvano.Shared.Serialization.Base.Precision.Integer:
                     this.MarketVWAP_TypeCode = 5;
                     break;
                 case global::Torvano.Shared.Serialization.Base.Precision.Precision10:
@@ -996,7 +996,7 @@ namespace Torvano.Contracts.Trade
                 case global::Torvano.Shared.Serialization.Base.Precision.Full:
                     this.MarketVWAPBounded_TypeCode = 12;
                     break;
-                case global::Torvano.Shared.Serialization.Base.Precision.Precision1:
+                case global::Torvano.Shared.Serialization.Base.Precision.Integer:
                     this.MarketVWAPBounded_TypeCode = 5;
                     break;
                 case global::Torvano.Shared.Serialization.Base.Precision.Precision10:

@@ -415,8 +415,8 @@ namespace Torvano.Contracts.Trade
             {
                 MarketVWAP_precision = value;
                 // Precision.None maps to Double0, while e0 maps to the Int64 code Ratio1. These
-                // are two distinct encodings, so they must not be merged. e1 has no case, as this
-                // class reads 13 to 18 as /100 to /10000000. Any Precision value that
+                // are two distinct encodings, so they must not be merged. e1 keeps Double1 (13),
+                // though this class reads 13 to 18 as /100 to /10000000. Any Precision value that
                 // is not listed here still updates MarketVWAP_precision but leaves
                 // MarketVWAP_TypeCode at its previous value. The two can then disagree.
                 switch(MarketVWAP_precision)
@@ -426,6 +426,9 @@ namespace Torvano.Contracts.Trade
                     break;
                 case Precision.e0:
                     MarketVWAP_TypeCode = (int)TypeCode.Ratio1;
+                    break;
+                case Precision.e1:
+                    MarketVWAP_TypeCode = (int)TypeCode.Double1;
                     break;
                 case Precision.e2:
                     MarketVWAP_TypeCode = (int)TypeCode.Double2;
@@ -832,6 +835,9 @@ namespace Torvano.Contracts.Trade
                     break;
                 case Precision.e0:
                     MarketVWAPBounded_TypeCode = (int)TypeCode.Ratio1;
+                    break;
+                case Precision.e1:
+                    MarketVWAPBounded_TypeCode = (int)TypeCode.Double1;
                     break;
                 case Precision.e2:
                     MarketVWAPBounded_TypeCode = (int)TypeCode.Double2;

@@ -237,7 +237,8 @@ namespace Torvano.Contracts.Trade {
             set {
                 MarketVWAP_precision = value;
                 // A precision value not listed here leaves MarketVWAP_TypeCode at its previous
-                // value while the precision is still stored. The two can then disagree.
+                // value while the precision is still stored. The two can then disagree. This class
+                // reads 13 to 18 as /100 to /10000000, so Ten has no code of its own and keeps 13.
                 switch (MarketVWAP_precision) {
                     case Torvano.Shared.Serialization.Base.Precision.Zero:
                         MarketVWAP_TypeCode = 12;
@@ -245,8 +246,8 @@ namespace Torvano.Contracts.Trade {
                     case Torvano.Shared.Serialization.Base.Precision.One:
                         MarketVWAP_TypeCode = 5;
                         break;
-                    case Torvano.Shared.Serialization.Base.Precision.Tenmillionth:
-                        MarketVWAP_TypeCode = 18;
+                    case Torvano.Shared.Serialization.Base.Precision.Ten:
+                        MarketVWAP_TypeCode = 13;
                         break;
                     case Torvano.Shared.Serialization.Base.Precision.OneHundred:
                         MarketVWAP_TypeCode = 13;
@@ -360,8 +361,8 @@ namespace Torvano.Contracts.Trade {
                     case Torvano.Shared.Serialization.Base.Precision.One:
                         MarketVWAPBounded_TypeCode = 5;
                         break;
-                    case Torvano.Shared.Serialization.Base.Precision.Tenmillionth:
-                        MarketVWAPBounded_TypeCode = 18;
+                    case Torvano.Shared.Serialization.Base.Precision.Ten:
+                        MarketVWAPBounded_TypeCode = 13;
                         break;
                     case Torvano.Shared.Serialization.Base.Precision.OneHundred:
                         MarketVWAPBounded_TypeCode = 13;

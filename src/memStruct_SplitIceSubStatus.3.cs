@@ -17,11 +17,11 @@ namespace Torvano.Contracts.Trade
 
 		/// <para>Округление можно установить на значения:  NONE</para>
 		/// <para> COUPLE</para>
+		/// <para> HALF</para>
+		/// <para> UNITY</para>
 		/// <para> TEN</para>
 		/// <para> HUNDRED</para>
 		/// <para> THOUSAND</para>
-		/// <para> TEN_THOUSAND</para>
-		/// <para> HUNDREDTHOUSAND</para>
 		/// <para> MILLION</para>
 		/// </summary>
 
@@ -45,6 +45,12 @@ namespace Torvano.Contracts.Trade
 					case Precision.COUPLE:
 						MarketVWAP_TypeCode=5;
 					break;
+					case Precision.HALF:
+						MarketVWAP_TypeCode=13;
+					break;
+					case Precision.UNITY:
+						MarketVWAP_TypeCode=14;
+					break;
 					case Precision.TEN:
 						MarketVWAP_TypeCode=13;
 					break;
@@ -53,12 +59,6 @@ namespace Torvano.Contracts.Trade
 					break;
 					case Precision.THOUSAND:
 						MarketVWAP_TypeCode=15;
-					break;
-					case Precision.TEN_THOUSAND:
-						MarketVWAP_TypeCode=16;
-					break;
-					case Precision.HUNDREDTHOUSAND:
-						MarketVWAP_TypeCode=17;
 					break;
 					case Precision.MILLION:
 						MarketVWAP_TypeCode=18;
@@ -795,11 +795,11 @@ namespace Torvano.Contracts.Trade
 
 		/// <para>Округление можно установить на значения:  NONE</para>
 		/// <para> COUPLE</para>
+		/// <para> HALF</para>
+		/// <para> UNITY</para>
 		/// <para> TEN</para>
 		/// <para> HUNDRED</para>
 		/// <para> THOUSAND</para>
-		/// <para> TEN_THOUSAND</para>
-		/// <para> HUNDREDTHOUSAND</para>
 		/// <para> MILLION</para>
 		/// </summary>
 
@@ -812,8 +812,8 @@ namespace Torvano.Contracts.Trade
 			set
 			{
 				MarketVWAPBounded_precision=value;
-				// Same mapping as MarketVWAP_Precision: NONE gives 12, COUPLE 5, TEN 13, then 14
-				// to 18 for HUNDRED through MILLION.
+				// Same mapping as MarketVWAP_Precision: NONE gives 12, COUPLE 5, TEN 13, HUNDRED 14,
+				// THOUSAND 15, MILLION 18; HALF and UNITY have no code of their own and keep 13, 14.
 				switch (MarketVWAPBounded_precision)
 				{
 					case Precision.NONE:
@@ -821,6 +821,12 @@ namespace Torvano.Contracts.Trade
 					break;
 					case Precision.COUPLE:
 						MarketVWAPBounded_TypeCode=5;
+					break;
+					case Precision.HALF:
+						MarketVWAPBounded_TypeCode=13;
+					break;
+					case Precision.UNITY:
+						MarketVWAPBounded_TypeCode=14;
 					break;
 					case Precision.TEN:
 						MarketVWAPBounded_TypeCode=13;
@@ -830,12 +836,6 @@ namespace Torvano.Contracts.Trade
 					break;
 					case Precision.THOUSAND:
 						MarketVWAPBounded_TypeCode=15;
-					break;
-					case Precision.TEN_THOUSAND:
-						MarketVWAPBounded_TypeCode=16;
-					break;
-					case Precision.HUNDREDTHOUSAND:
-						MarketVWAPBounded_TypeCode=17;
 					break;
 					case Precision.MILLION:
 						MarketVWAPBounded_TypeCode=18;

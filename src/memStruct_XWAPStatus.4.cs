@@ -298,7 +298,7 @@ namespace Torvano.Contracts.Trade
                         ExecutedPrice_TypeCode = 5; break;
                     case Precision.Tens:
                         ExecutedPrice_TypeCode = 13; break;
-                    case Precision.Hundreds:
+                    case Precision.Hundredths:
                         ExecutedPrice_TypeCode = 14; break;
                     case Precision.Thousandths:
                         ExecutedPrice_TypeCode = 15; break;
@@ -434,7 +434,7 @@ namespace Torvano.Contracts.Trade
                         Limit_TypeCode = 5; break;
                     case Precision.Tens:
                         Limit_TypeCode = 13; break;
-                    case Precision.Hundreds:
+                    case Precision.Hundredths:
                         Limit_TypeCode = 14; break;
                     case Precision.Thousandths:
                         Limit_TypeCode = 15; break;

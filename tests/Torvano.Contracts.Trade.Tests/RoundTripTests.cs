@@ -83,6 +83,16 @@ namespace Torvano.Contracts.Trade.Tests
 			("_memStruct_OTOCommandStats", 10_000_000),
 			("memStruct_RelatedCommandSideStats", 10_000_000),
 			("memStruct_Simulation", 10),
+			("memStruct_BeFirstStatus", (int)Precision.UNITY),
+			("memStruct_BondDeltaStatus", 10_000_000),
+			("memStruct_BracketStatus", (int)Precision.BasisPoints),
+			("memStruct_BracketStatus", 1_000_000_000),
+			("memStruct_RelatedSideStatus", (int)Precision.Seven),
+			("memStruct_RelatedStatus", (int)Precision.HundredsOfThousands),
+			("memStruct_RelatedStatus", 10),
+			("memStruct_SplitIceStatus", 10),
+			("memStruct_SplitIceSubStatus", (int)Precision.HALF),
+			("memStruct_SplitIceSubStatus", (int)Precision.UNITY),
 		};
 
 		[Fact]
