@@ -264,7 +264,7 @@ namespace Torvano.Contracts.Trade
 					{
 						data.AddRange( Converter.GetBytes( (uint)( ( 118 << 5 ) | ExecutedPrice_TypeCode )) );
 						if ( (int)this.ExecutedPrice_precision >= 1 )
-							data.AddRange( Converter.GetBytes( (long)( this.ExecutedPrice * (int)this.ExecutedPrice_precision + ( this.ExecutedPrice < 0 ? -0.5: 0.5 ) ) ) );
+							data.AddRange( Converter.GetBytes( (long)( this.ExecutedPrice * Math.Pow(10, Math.Max(0, this.ExecutedPrice_TypeCode - 12)) + ( this.ExecutedPrice < 0 ? -0.5: 0.5 ) ) ) );
 						else
 							data.AddRange( Converter.GetBytes( this.ExecutedPrice ) );
 					}
@@ -273,7 +273,7 @@ namespace Torvano.Contracts.Trade
 					{
 						data.AddRange( Converter.GetBytes( (uint)( ( 119 << 5 ) | Limit_TypeCode )) );
 						if ( (int)this.Limit_precision >= 1 )
-							data.AddRange( Converter.GetBytes( (long)( this.Limit * (int)this.Limit_precision + ( this.Limit < 0 ? -0.5: 0.5 ) ) ) );
+							data.AddRange( Converter.GetBytes( (long)( this.Limit * Math.Pow(10, Math.Max(0, this.Limit_TypeCode - 12)) + ( this.Limit < 0 ? -0.5: 0.5 ) ) ) );
 						else
 							data.AddRange( Converter.GetBytes( this.Limit ) );
 					}

@@ -460,7 +460,7 @@ if (fieldNo < 8 )
     {
         __CALC_RESULT.AddRange( Converter.GetBytes((uint)(1856 | ExecutedPrice_TypeCode)) );
         if ((int) ExecutedPrice_precision >= 1)
-            __CALC_RESULT.AddRange(Converter.GetBytes((long)(ExecutedPrice * (double) ExecutedPrice_precision + (ExecutedPrice < 0 ? -0.5 : 0.5))));
+            __CALC_RESULT.AddRange(Converter.GetBytes((long)(ExecutedPrice * Math.Pow(10, Math.Max(0, ExecutedPrice_TypeCode - 12)) + (ExecutedPrice < 0 ? -0.5 : 0.5))));
         else 
             __CALC_RESULT.AddRange(Converter.GetBytes(ExecutedPrice));
     }

@@ -209,7 +209,7 @@ namespace Torvano.Contracts.Trade
         {
           result.AddRange(Converter.GetBytes((UInt32)(416 | avgSellPrice_TypeCode)));
           if ((int)avgSellPrice_precision >= 1)
-            result.AddRange(Converter.GetBytes((Int64)(avgSellPrice * (Double)avgSellPrice_precision + ((avgSellPrice < 0) ? -0.5 : 0.5))));
+            result.AddRange(Converter.GetBytes((Int64)(avgSellPrice * Math.Pow(10, Math.Max(0, avgSellPrice_TypeCode - 12)) + ((avgSellPrice < 0) ? -0.5 : 0.5))));
           else
             result.AddRange(Converter.GetBytes((Double)avgSellPrice));
 
@@ -220,7 +220,7 @@ namespace Torvano.Contracts.Trade
         {
           result.AddRange(Converter.GetBytes((UInt32)(448 | sumSellNV_TypeCode)));
           if ((int)sumSellNV_precision >= 1)
-            result.AddRange(Converter.GetBytes((Int64)(sumSellNV * (Double)sumSellNV_precision + ((sumSellNV < 0) ? -0.5 : 0.5))));
+            result.AddRange(Converter.GetBytes((Int64)(sumSellNV * Math.Pow(10, Math.Max(0, sumSellNV_TypeCode - 12)) + ((sumSellNV < 0) ? -0.5 : 0.5))));
           else
             result.AddRange(Converter.GetBytes((Double)sumSellNV));
 
@@ -231,7 +231,7 @@ namespace Torvano.Contracts.Trade
         {
           result.AddRange(Converter.GetBytes((UInt32)(480 | nisVL_TypeCode)));
           if ((int)nisVL_precision >= 1)
-            result.AddRange(Converter.GetBytes((Int64)(nisVL * (Double)nisVL_precision + ((nisVL < 0) ? -0.5 : 0.5))));
+            result.AddRange(Converter.GetBytes((Int64)(nisVL * Math.Pow(10, Math.Max(0, nisVL_TypeCode - 12)) + ((nisVL < 0) ? -0.5 : 0.5))));
           else
             result.AddRange(Converter.GetBytes((Double)nisVL));
 
@@ -242,7 +242,7 @@ namespace Torvano.Contracts.Trade
         {
           result.AddRange(Converter.GetBytes((UInt32)(512 | ratingPcnt_TypeCode)));
           if ((int)ratingPcnt_precision >= 1)
-            result.AddRange(Converter.GetBytes((Int64)(ratingPcnt * (Double)ratingPcnt_precision + ((ratingPcnt < 0) ? -0.5 : 0.5))));
+            result.AddRange(Converter.GetBytes((Int64)(ratingPcnt * Math.Pow(10, Math.Max(0, ratingPcnt_TypeCode - 12)) + ((ratingPcnt < 0) ? -0.5 : 0.5))));
           else
             result.AddRange(Converter.GetBytes((Double)ratingPcnt));
 
@@ -253,7 +253,7 @@ namespace Torvano.Contracts.Trade
         {
           result.AddRange(Converter.GetBytes((UInt32)(544 | morningVL_TypeCode)));
           if ((int)morningVL_precision >= 1)
-            result.AddRange(Converter.GetBytes((Int64)(morningVL * (Double)morningVL_precision + ((morningVL < 0) ? -0.5 : 0.5))));
+            result.AddRange(Converter.GetBytes((Int64)(morningVL * Math.Pow(10, Math.Max(0, morningVL_TypeCode - 12)) + ((morningVL < 0) ? -0.5 : 0.5))));
           else
             result.AddRange(Converter.GetBytes((Double)morningVL));
 
@@ -264,7 +264,7 @@ namespace Torvano.Contracts.Trade
         {
           result.AddRange(Converter.GetBytes((UInt32)(576 | onlineVL_TypeCode)));
           if ((int)onlineVL_precision >= 1)
-            result.AddRange(Converter.GetBytes((Int64)(onlineVL * (Double)onlineVL_precision + ((onlineVL < 0) ? -0.5 : 0.5))));
+            result.AddRange(Converter.GetBytes((Int64)(onlineVL * Math.Pow(10, Math.Max(0, onlineVL_TypeCode - 12)) + ((onlineVL < 0) ? -0.5 : 0.5))));
           else
             result.AddRange(Converter.GetBytes((Double)onlineVL));
 
@@ -275,7 +275,7 @@ namespace Torvano.Contracts.Trade
         {
           result.AddRange(Converter.GetBytes((UInt32)(608 | onlineVLNis_TypeCode)));
           if ((int)onlineVLNis_precision >= 1)
-            result.AddRange(Converter.GetBytes((Int64)(onlineVLNis * (Double)onlineVLNis_precision + ((onlineVLNis < 0) ? -0.5 : 0.5))));
+            result.AddRange(Converter.GetBytes((Int64)(onlineVLNis * Math.Pow(10, Math.Max(0, onlineVLNis_TypeCode - 12)) + ((onlineVLNis < 0) ? -0.5 : 0.5))));
           else
             result.AddRange(Converter.GetBytes((Double)onlineVLNis));
 
@@ -304,7 +304,7 @@ namespace Torvano.Contracts.Trade
         {
           result.AddRange(Converter.GetBytes((UInt32)(640 | morningNV_TypeCode)));
           if ((int)morningNV_precision >= 1)
-            result.AddRange(Converter.GetBytes((Int64)(morningNV * (Double)morningNV_precision + ((morningNV < 0) ? -0.5 : 0.5))));
+            result.AddRange(Converter.GetBytes((Int64)(morningNV * Math.Pow(10, Math.Max(0, morningNV_TypeCode - 12)) + ((morningNV < 0) ? -0.5 : 0.5))));
           else
             result.AddRange(Converter.GetBytes((Double)morningNV));
 
@@ -315,7 +315,7 @@ namespace Torvano.Contracts.Trade
         {
           result.AddRange(Converter.GetBytes((UInt32)(672 | onlineNV_TypeCode)));
           if ((int)onlineNV_precision >= 1)
-            result.AddRange(Converter.GetBytes((Int64)(onlineNV * (Double)onlineNV_precision + ((onlineNV < 0) ? -0.5 : 0.5))));
+            result.AddRange(Converter.GetBytes((Int64)(onlineNV * Math.Pow(10, Math.Max(0, onlineNV_TypeCode - 12)) + ((onlineNV < 0) ? -0.5 : 0.5))));
           else
             result.AddRange(Converter.GetBytes((Double)onlineNV));
 
@@ -326,7 +326,7 @@ namespace Torvano.Contracts.Trade
         {
           result.AddRange(Converter.GetBytes((UInt32)(704 | baseRate_TypeCode)));
           if ((int)baseRate_precision >= 1)
-            result.AddRange(Converter.GetBytes((Int64)(baseRate * (Double)baseRate_precision + ((baseRate < 0) ? -0.5 : 0.5))));
+            result.AddRange(Converter.GetBytes((Int64)(baseRate * Math.Pow(10, Math.Max(0, baseRate_TypeCode - 12)) + ((baseRate < 0) ? -0.5 : 0.5))));
           else
             result.AddRange(Converter.GetBytes((Double)baseRate));
 

@@ -426,7 +426,7 @@ namespace Torvano.Contracts.Trade
 				{
 					result.AddRange(Converter.GetBytes((UInt32)((225 << 5) | MarketVWAP_TypeCode)));
 					if((int)MarketVWAP_precision >= 1)
-						result.AddRange(Converter.GetBytes((Int64)((double)this.MarketVWAP * (int)MarketVWAP_precision + (this.MarketVWAP < 0 ? -0.5 : 0.5))));
+						result.AddRange(Converter.GetBytes((Int64)((double)this.MarketVWAP * Math.Pow(10, Math.Max(0, MarketVWAP_TypeCode - 12)) + (this.MarketVWAP < 0 ? -0.5 : 0.5))));
 					else
 						result.AddRange(Converter.GetBytes(this.MarketVWAP));
 				}
@@ -449,7 +449,7 @@ namespace Torvano.Contracts.Trade
 				{
 					result.AddRange(Converter.GetBytes((UInt32)((229 << 5) | MarketVWAPBounded_TypeCode)));
 					if((int)MarketVWAPBounded_precision >= 1)
-						result.AddRange(Converter.GetBytes((Int64)((double)this.MarketVWAPBounded * (int)MarketVWAPBounded_precision + (this.MarketVWAPBounded < 0 ? -0.5 : 0.5))));
+						result.AddRange(Converter.GetBytes((Int64)((double)this.MarketVWAPBounded * Math.Pow(10, Math.Max(0, MarketVWAPBounded_TypeCode - 12)) + (this.MarketVWAPBounded < 0 ? -0.5 : 0.5))));
 					else
 						result.AddRange(Converter.GetBytes(this.MarketVWAPBounded));
 				}

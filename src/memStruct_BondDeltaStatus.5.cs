@@ -392,7 +392,7 @@ namespace Torvano.Contracts.Trade
           __result.AddRange(Converter.GetBytes((uint)(3776 | this.ExecutedPrice_TypeCode)));
           if((int)this.ExecutedPrice_precision >= 1)
           {
-            __result.AddRange(Converter.GetBytes((long)(this.ExecutedPrice * (int)this.ExecutedPrice_precision + (this.ExecutedPrice < 0 ? -0.5 : 0.5))));
+            __result.AddRange(Converter.GetBytes((long)(this.ExecutedPrice * Math.Pow(10, Math.Max(0, this.ExecutedPrice_TypeCode - 12)) + (this.ExecutedPrice < 0 ? -0.5 : 0.5))));
           }
           else
           {
@@ -404,7 +404,7 @@ namespace Torvano.Contracts.Trade
           __result.AddRange(Converter.GetBytes((uint)(3808 | this.Limit_TypeCode)));
           if((int)this.Limit_precision >= 1)
           {
-            __result.AddRange(Converter.GetBytes((long)(this.Limit * (int)this.Limit_precision + (this.Limit < 0 ? -0.5 : 0.5))));
+            __result.AddRange(Converter.GetBytes((long)(this.Limit * Math.Pow(10, Math.Max(0, this.Limit_TypeCode - 12)) + (this.Limit < 0 ? -0.5 : 0.5))));
           }
           else
           {

@@ -56,25 +56,25 @@ namespace Torvano.Contracts.Trade
                     // 1235; -12.345 gives -1234.5 - 0.5 = -1235. With precision below 1 the raw
                     // value is written and the reader has to tell the two apart by the TypeCode in
                     // the tag.
-                    if ((int)StopLossTrigger_precision >= 1) writer.AddRange(Converter.GetBytes((Int64) (StopLossTrigger * (int)StopLossTrigger_precision + (StopLossTrigger < 0 ? -0.5 : 0.5) )));
+                    if ((int)StopLossTrigger_precision >= 1) writer.AddRange(Converter.GetBytes((Int64) (StopLossTrigger * Math.Pow(10, Math.Max(0, StopLossTrigger_TypeCode - 12)) + (StopLossTrigger < 0 ? -0.5 : 0.5) )));
                     else writer.AddRange(Converter.GetBytes(StopLossTrigger));
                 }
                 if ( (m_DirtyBits[0] & 2) != 0)
                 {
                     writer.AddRange(Converter.GetBytes((uint)(64 | StopLossLimit_TypeCode)));
-                    if ((int)StopLossLimit_precision >= 1) writer.AddRange(Converter.GetBytes((Int64) (StopLossLimit * (int)StopLossLimit_precision + (StopLossLimit < 0 ? -0.5 : 0.5) )));
+                    if ((int)StopLossLimit_precision >= 1) writer.AddRange(Converter.GetBytes((Int64) (StopLossLimit * Math.Pow(10, Math.Max(0, StopLossLimit_TypeCode - 12)) + (StopLossLimit < 0 ? -0.5 : 0.5) )));
                     else writer.AddRange(Converter.GetBytes(StopLossLimit));
                 }
                 if ( (m_DirtyBits[0] & 4) != 0)
                 {
                     writer.AddRange(Converter.GetBytes((uint)(96 | TakeProfitTrigger_TypeCode)));
-                    if ((int)TakeProfitTrigger_precision >= 1) writer.AddRange(Converter.GetBytes((Int64) (TakeProfitTrigger * (int)TakeProfitTrigger_precision + (TakeProfitTrigger < 0 ? -0.5 : 0.5) )));
+                    if ((int)TakeProfitTrigger_precision >= 1) writer.AddRange(Converter.GetBytes((Int64) (TakeProfitTrigger * Math.Pow(10, Math.Max(0, TakeProfitTrigger_TypeCode - 12)) + (TakeProfitTrigger < 0 ? -0.5 : 0.5) )));
                     else writer.AddRange(Converter.GetBytes(TakeProfitTrigger));
                 }
                 if ( (m_DirtyBits[0] & 8) != 0)
                 {
                     writer.AddRange(Converter.GetBytes((uint)(128 | TakeProfitLimit_TypeCode)));
-                    if ((int)TakeProfitLimit_precision >= 1) writer.AddRange(Converter.GetBytes((Int64) (TakeProfitLimit * (int)TakeProfitLimit_precision + (TakeProfitLimit < 0 ? -0.5 : 0.5) )));
+                    if ((int)TakeProfitLimit_precision >= 1) writer.AddRange(Converter.GetBytes((Int64) (TakeProfitLimit * Math.Pow(10, Math.Max(0, TakeProfitLimit_TypeCode - 12)) + (TakeProfitLimit < 0 ? -0.5 : 0.5) )));
                     else writer.AddRange(Converter.GetBytes(TakeProfitLimit));
                 }
                 if ( (m_DirtyBits[0] & 16) != 0)
@@ -114,7 +114,7 @@ namespace Torvano.Contracts.Trade
                 if ( (m_DirtyBits[1] & 1) != 0)
                 {
                     writer.AddRange(Converter.GetBytes((uint)(256 | ExecutedPrice_TypeCode)));
-                    if ((int)ExecutedPrice_precision >= 1) writer.AddRange(Converter.GetBytes((Int64) (ExecutedPrice * (int)ExecutedPrice_precision + (ExecutedPrice < 0 ? -0.5 : 0.5) )));
+                    if ((int)ExecutedPrice_precision >= 1) writer.AddRange(Converter.GetBytes((Int64) (ExecutedPrice * Math.Pow(10, Math.Max(0, ExecutedPrice_TypeCode - 12)) + (ExecutedPrice < 0 ? -0.5 : 0.5) )));
                     else writer.AddRange(Converter.GetBytes(ExecutedPrice));
                 }
                 if ( (m_DirtyBits[1] & 2) != 0)
@@ -130,7 +130,7 @@ namespace Torvano.Contracts.Trade
                 if ( (m_DirtyBits[1] & 8) != 0)
                 {
                     writer.AddRange(Converter.GetBytes((uint)(352 | OffloadExecutedPrice_TypeCode)));
-                    if ((int)OffloadExecutedPrice_precision >= 1) writer.AddRange(Converter.GetBytes((Int64) (OffloadExecutedPrice * (int)OffloadExecutedPrice_precision + (OffloadExecutedPrice < 0 ? -0.5 : 0.5) )));
+                    if ((int)OffloadExecutedPrice_precision >= 1) writer.AddRange(Converter.GetBytes((Int64) (OffloadExecutedPrice * Math.Pow(10, Math.Max(0, OffloadExecutedPrice_TypeCode - 12)) + (OffloadExecutedPrice < 0 ? -0.5 : 0.5) )));
                     else writer.AddRange(Converter.GetBytes(OffloadExecutedPrice));
                 }
                 if ( (m_DirtyBits[1] & 16) != 0)
@@ -159,7 +159,7 @@ namespace Torvano.Contracts.Trade
                 if ( (m_DirtyBits[2] & 1) != 0)
                 {
                     writer.AddRange(Converter.GetBytes((uint)(480 | OffloadAmount_TypeCode)));
-                    if ((int)OffloadAmount_precision >= 1) writer.AddRange(Converter.GetBytes((Int64) (OffloadAmount * (int)OffloadAmount_precision + (OffloadAmount < 0 ? -0.5 : 0.5) )));
+                    if ((int)OffloadAmount_precision >= 1) writer.AddRange(Converter.GetBytes((Int64) (OffloadAmount * Math.Pow(10, Math.Max(0, OffloadAmount_TypeCode - 12)) + (OffloadAmount < 0 ? -0.5 : 0.5) )));
                     else writer.AddRange(Converter.GetBytes(OffloadAmount));
                 }
                 if ( (m_DirtyBits[2] & 2) != 0)
@@ -175,7 +175,7 @@ namespace Torvano.Contracts.Trade
                 if ( (m_DirtyBits[2] & 8) != 0)
                 {
                     writer.AddRange(Converter.GetBytes((uint)(576 | StopLossExecutedPrice_TypeCode)));
-                    if ((int)StopLossExecutedPrice_precision >= 1) writer.AddRange(Converter.GetBytes((Int64) (StopLossExecutedPrice * (int)StopLossExecutedPrice_precision + (StopLossExecutedPrice < 0 ? -0.5 : 0.5) )));
+                    if ((int)StopLossExecutedPrice_precision >= 1) writer.AddRange(Converter.GetBytes((Int64) (StopLossExecutedPrice * Math.Pow(10, Math.Max(0, StopLossExecutedPrice_TypeCode - 12)) + (StopLossExecutedPrice < 0 ? -0.5 : 0.5) )));
                     else writer.AddRange(Converter.GetBytes(StopLossExecutedPrice));
                 }
                 if ( (m_DirtyBits[2] & 16) != 0)
@@ -191,7 +191,7 @@ namespace Torvano.Contracts.Trade
                 if ( (m_DirtyBits[2] & 64) != 0)
                 {
                     writer.AddRange(Converter.GetBytes((uint)(672 | TakeProfitExecutedPrice_TypeCode)));
-                    if ((int)TakeProfitExecutedPrice_precision >= 1) writer.AddRange(Converter.GetBytes((Int64) (TakeProfitExecutedPrice * (int)TakeProfitExecutedPrice_precision + (TakeProfitExecutedPrice < 0 ? -0.5 : 0.5) )));
+                    if ((int)TakeProfitExecutedPrice_precision >= 1) writer.AddRange(Converter.GetBytes((Int64) (TakeProfitExecutedPrice * Math.Pow(10, Math.Max(0, TakeProfitExecutedPrice_TypeCode - 12)) + (TakeProfitExecutedPrice < 0 ? -0.5 : 0.5) )));
                     else writer.AddRange(Converter.GetBytes(TakeProfitExecutedPrice));
                 }
             }

@@ -179,7 +179,7 @@ public byte[] ToBytes() {
 		if ((m_DirtyBits[2]&0x40)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(1184 | (uint)MaxParticipation_TypeCode));
 			if ((int)MaxParticipation_precision>=1)
-				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)MaxParticipation*(int)MaxParticipation_precision+(MaxParticipation<0?-0.5:0.5))));
+				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)MaxParticipation*global::System.Math.Pow(10, global::System.Math.Max(0, MaxParticipation_TypeCode - 12))+(MaxParticipation<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(MaxParticipation));
 		}
@@ -193,7 +193,7 @@ public byte[] ToBytes() {
 		if ((m_DirtyBits[3]&0x1)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(1536 | (uint)LimitThreshold_TypeCode));
 			if ((int)LimitThreshold_precision>=1)
-				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)LimitThreshold*(int)LimitThreshold_precision+(LimitThreshold<0?-0.5:0.5))));
+				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)LimitThreshold*global::System.Math.Pow(10, global::System.Math.Max(0, LimitThreshold_TypeCode - 12))+(LimitThreshold<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(LimitThreshold));
 		}
@@ -316,7 +316,7 @@ public byte[] ToBytes() {
 		if ((m_DirtyBits[6]&0x2)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(3776 | (uint)ExecutedPrice_TypeCode));
 			if ((int)ExecutedPrice_precision>=1)
-				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)ExecutedPrice*(int)ExecutedPrice_precision+(ExecutedPrice<0?-0.5:0.5))));
+				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((long)((double)ExecutedPrice*global::System.Math.Pow(10, global::System.Math.Max(0, ExecutedPrice_TypeCode - 12))+(ExecutedPrice<0?-0.5:0.5))));
 			else
 				_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(ExecutedPrice));
 		}

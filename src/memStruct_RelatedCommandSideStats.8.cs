@@ -257,7 +257,7 @@ namespace Torvano.Contracts.Trade
         {
           ls.AddRange(Converter.GetBytes((UInt32)(736 | BuyLimit1_TypeCode)));
           if ((int)BuyLimit1_precision >= 1)
-            ls.AddRange(Converter.GetBytes((Int64)((double)this.BuyLimit1 * (int)BuyLimit1_precision + (BuyLimit1 < 0 ? -0.5 : 0.5))));
+            ls.AddRange(Converter.GetBytes((Int64)((double)this.BuyLimit1 * Math.Pow(10, Math.Max(0, BuyLimit1_TypeCode - 12)) + (BuyLimit1 < 0 ? -0.5 : 0.5))));
           else
             ls.AddRange(Converter.GetBytes(this.BuyLimit1));
         }
@@ -265,7 +265,7 @@ namespace Torvano.Contracts.Trade
         {
           ls.AddRange(Converter.GetBytes((UInt32)(768 | BuyLimit2_TypeCode)));
           if ((int)BuyLimit2_precision >= 1)
-            ls.AddRange(Converter.GetBytes((Int64)((double)this.BuyLimit2 * (int)BuyLimit2_precision + (BuyLimit2 < 0 ? -0.5 : 0.5))));
+            ls.AddRange(Converter.GetBytes((Int64)((double)this.BuyLimit2 * Math.Pow(10, Math.Max(0, BuyLimit2_TypeCode - 12)) + (BuyLimit2 < 0 ? -0.5 : 0.5))));
           else
             ls.AddRange(Converter.GetBytes(this.BuyLimit2));
         }
@@ -273,7 +273,7 @@ namespace Torvano.Contracts.Trade
         {
           ls.AddRange(Converter.GetBytes((UInt32)(800 | BuyLimit3_TypeCode)));
           if ((int)BuyLimit3_precision >= 1)
-            ls.AddRange(Converter.GetBytes((Int64)((double)this.BuyLimit3 * (int)BuyLimit3_precision + (BuyLimit3 < 0 ? -0.5 : 0.5))));
+            ls.AddRange(Converter.GetBytes((Int64)((double)this.BuyLimit3 * Math.Pow(10, Math.Max(0, BuyLimit3_TypeCode - 12)) + (BuyLimit3 < 0 ? -0.5 : 0.5))));
           else
             ls.AddRange(Converter.GetBytes(this.BuyLimit3));
         }
@@ -281,7 +281,7 @@ namespace Torvano.Contracts.Trade
         {
           ls.AddRange(Converter.GetBytes((UInt32)(832 | BuyLimit4_TypeCode)));
           if ((int)BuyLimit4_precision >= 1)
-            ls.AddRange(Converter.GetBytes((Int64)((double)this.BuyLimit4 * (int)BuyLimit4_precision + (BuyLimit4 < 0 ? -0.5 : 0.5))));
+            ls.AddRange(Converter.GetBytes((Int64)((double)this.BuyLimit4 * Math.Pow(10, Math.Max(0, BuyLimit4_TypeCode - 12)) + (BuyLimit4 < 0 ? -0.5 : 0.5))));
           else
             ls.AddRange(Converter.GetBytes(this.BuyLimit4));
         }
@@ -289,7 +289,7 @@ namespace Torvano.Contracts.Trade
         {
           ls.AddRange(Converter.GetBytes((UInt32)(864 | BuyLimit5_TypeCode)));
           if ((int)BuyLimit5_precision >= 1)
-            ls.AddRange(Converter.GetBytes((Int64)((double)this.BuyLimit5 * (int)BuyLimit5_precision + (BuyLimit5 < 0 ? -0.5 : 0.5))));
+            ls.AddRange(Converter.GetBytes((Int64)((double)this.BuyLimit5 * Math.Pow(10, Math.Max(0, BuyLimit5_TypeCode - 12)) + (BuyLimit5 < 0 ? -0.5 : 0.5))));
           else
             ls.AddRange(Converter.GetBytes(this.BuyLimit5));
         }
@@ -297,7 +297,7 @@ namespace Torvano.Contracts.Trade
         {
           ls.AddRange(Converter.GetBytes((UInt32)(896 | SellLimit1_TypeCode)));
           if ((int)SellLimit1_precision >= 1)
-            ls.AddRange(Converter.GetBytes((Int64)((double)this.SellLimit1 * (int)SellLimit1_precision + (SellLimit1 < 0 ? -0.5 : 0.5))));
+            ls.AddRange(Converter.GetBytes((Int64)((double)this.SellLimit1 * Math.Pow(10, Math.Max(0, SellLimit1_TypeCode - 12)) + (SellLimit1 < 0 ? -0.5 : 0.5))));
           else
             ls.AddRange(Converter.GetBytes(this.SellLimit1));
         }

@@ -62,7 +62,7 @@ namespace Torvano.Contracts.Trade
 				// gives -12.5 - 0.5 = -13. With a precision below 1, the raw Double is written
 				// instead.
 				if ((Int32)BaseRateChangeSpread_precision >= 1)
-					result.AddRange(Converter.GetBytes((Int64)(((Double)BaseRateChangeSpread) * (Int32)BaseRateChangeSpread_precision + (BaseRateChangeSpread < 0.0 ? -0.5 : 0.5))));
+					result.AddRange(Converter.GetBytes((Int64)(((Double)BaseRateChangeSpread) * Math.Pow(10, Math.Max(0, BaseRateChangeSpread_TypeCode - 11)) + (BaseRateChangeSpread < 0.0 ? -0.5 : 0.5))));
 				else
 					result.AddRange(Converter.GetBytes((Double)BaseRateChangeSpread));
 			}
@@ -82,7 +82,7 @@ namespace Torvano.Contracts.Trade
 			{
 				result.AddRange(Converter.GetBytes((UInt32)((5 << 6) | ExecutedYield_TypeCode)));
 				if ((Int32)ExecutedYield_precision >= 1)
-					result.AddRange(Converter.GetBytes((Int64)(((Double)ExecutedYield) * (Int32)ExecutedYield_precision + (ExecutedYield < 0.0 ? -0.5 : 0.5))));
+					result.AddRange(Converter.GetBytes((Int64)(((Double)ExecutedYield) * Math.Pow(10, Math.Max(0, ExecutedYield_TypeCode - 11)) + (ExecutedYield < 0.0 ? -0.5 : 0.5))));
 				else
 					result.AddRange(Converter.GetBytes((Double)ExecutedYield));
 			}
@@ -90,7 +90,7 @@ namespace Torvano.Contracts.Trade
 			{
 				result.AddRange(Converter.GetBytes((UInt32)((11 << 5) | ExecutedSpread_TypeCode)));
 				if ((Int32)ExecutedSpread_precision >= 1)
-					result.AddRange(Converter.GetBytes((Int64)(((Double)ExecutedSpread) * (Int32)ExecutedSpread_precision + (ExecutedSpread < 0.0 ? -0.5 : 0.5))));
+					result.AddRange(Converter.GetBytes((Int64)(((Double)ExecutedSpread) * Math.Pow(10, Math.Max(0, ExecutedSpread_TypeCode - 11)) + (ExecutedSpread < 0.0 ? -0.5 : 0.5))));
 				else
 					result.AddRange(Converter.GetBytes((Double)ExecutedSpread));
 			}
@@ -273,7 +273,7 @@ namespace Torvano.Contracts.Trade
 			{
 				result.AddRange(Converter.GetBytes((UInt32)((225 << 5) | MarketVWAP_TypeCode)));
 				if ((Int32)MarketVWAP_precision >= 1)
-					result.AddRange(Converter.GetBytes((Int64)(((Double)MarketVWAP) * (Int32)MarketVWAP_precision + (MarketVWAP < 0.0 ? -0.5 : 0.5))));
+					result.AddRange(Converter.GetBytes((Int64)(((Double)MarketVWAP) * Math.Pow(10, Math.Max(0, MarketVWAP_TypeCode - 11)) + (MarketVWAP < 0.0 ? -0.5 : 0.5))));
 				else
 					result.AddRange(Converter.GetBytes((Double)MarketVWAP));
 			}
@@ -301,7 +301,7 @@ namespace Torvano.Contracts.Trade
 			{
 				result.AddRange(Converter.GetBytes((UInt32)((229 << 5) | MarketVWAPBounded_TypeCode)));
 				if ((Int32)MarketVWAPBounded_precision >= 1)
-					result.AddRange(Converter.GetBytes((Int64)(((Double)MarketVWAPBounded) * (Int32)MarketVWAPBounded_precision + (MarketVWAPBounded < 0.0 ? -0.5 : 0.5))));
+					result.AddRange(Converter.GetBytes((Int64)(((Double)MarketVWAPBounded) * Math.Pow(10, Math.Max(0, MarketVWAPBounded_TypeCode - 11)) + (MarketVWAPBounded < 0.0 ? -0.5 : 0.5))));
 				else
 					result.AddRange(Converter.GetBytes((Double)MarketVWAPBounded));
 			}

@@ -446,7 +446,7 @@ namespace Torvano.Contracts.Trade
 		private int ExecutedLimit_TypeCode = 12;               // Default is Double
 
 		/// <summary>
-		/// Selects the type code written for this field. The codes 5 and 13..18 are the same
+		/// Selects the type code written for this field. The codes 12 and 13..18 are the same
 		/// numbers FromBytes decodes. A precision outside the listed cases leaves the previous code
 		/// in place.
 		/// </summary>
@@ -460,7 +460,7 @@ namespace Torvano.Contracts.Trade
 						ExecutedLimit_TypeCode = 12;
 						break;
 					case Precision.OneDecimal:
-						ExecutedLimit_TypeCode = 5;
+						ExecutedLimit_TypeCode = 13;
 						break;
 					case Precision.TwoDecimals:
 						ExecutedLimit_TypeCode = 13;
@@ -564,7 +564,7 @@ namespace Torvano.Contracts.Trade
 						ExecutedValue_TypeCode = 12;
 						break;
 					case Precision.OneDecimal:
-						ExecutedValue_TypeCode = 5;
+						ExecutedValue_TypeCode = 13;
 						break;
 					case Precision.TwoDecimals:
 						ExecutedValue_TypeCode = 13;
@@ -862,7 +862,7 @@ namespace Torvano.Contracts.Trade
 						OrderedLimit_TypeCode = 12;
 						break;
 					case Precision.OneDecimal:
-						OrderedLimit_TypeCode = 5;
+						OrderedLimit_TypeCode = 13;
 						break;
 					case Precision.TwoDecimals:
 						OrderedLimit_TypeCode = 13;
@@ -971,7 +971,7 @@ namespace Torvano.Contracts.Trade
 						OrderedValue_TypeCode = 12;
 						break;
 					case Precision.OneDecimal:
-						OrderedValue_TypeCode = 5;
+						OrderedValue_TypeCode = 13;
 						break;
 					case Precision.TwoDecimals:
 						OrderedValue_TypeCode = 13;
@@ -1130,20 +1130,20 @@ namespace Torvano.Contracts.Trade
 					// The tag's type code follows ExecutedLimit_Precision, so a reader knows how
 					// to scale the stored value back.
 					d.AddRange(Converter.GetBytes((uint)(192 | ExecutedLimit_TypeCode)));
-					// At OneDecimal or finer, the value is multiplied by the enum's integer value,
-					// rounded half away from zero, and stored as a long. The reader divides by a
-					// fixed power of ten per type code, so the enum value must equal that factor
-					// for the round trip to hold. For example, 12.345 with a factor of 100 becomes
+					// At OneDecimal or finer, the value is multiplied by the power of ten its type
+					// code carries (13..18: 10^2..10^7, the reader's divisors), rounded half away
+					// from zero, and stored as a long; OneDecimal travels as hundredths.
+					// For example, 12.345 with a factor of 100 becomes
 					// 1234.5 + 0.5 = 1235, and -12.345 becomes -1235.
 					if (ExecutedLimit_precision >= Precision.OneDecimal)
-						d.AddRange(Converter.GetBytes((long)((double)ExecutedLimit * (int)ExecutedLimit_precision + (ExecutedLimit < 0 ? -0.5 : 0.5))));
+						d.AddRange(Converter.GetBytes((long)((double)ExecutedLimit * Math.Pow(10, Math.Max(0, ExecutedLimit_TypeCode - 11)) + (ExecutedLimit < 0 ? -0.5 : 0.5))));
 					else
 						d.AddRange(Converter.GetBytes(ExecutedLimit));
 				}
 				if ((m_DirtyBits[0] & 0x08) != 0) {
 					d.AddRange(Converter.GetBytes((uint)(224 | ExecutedValue_TypeCode)));
 					if (ExecutedValue_precision >= Precision.OneDecimal)
-						d.AddRange(Converter.GetBytes((long)((double)ExecutedValue * (int)ExecutedValue_precision + (ExecutedValue < 0 ? -0.5 : 0.5))));
+						d.AddRange(Converter.GetBytes((long)((double)ExecutedValue * Math.Pow(10, Math.Max(0, ExecutedValue_TypeCode - 11)) + (ExecutedValue < 0 ? -0.5 : 0.5))));
 					else
 						d.AddRange(Converter.GetBytes(ExecutedValue));
 				}
@@ -1175,14 +1175,14 @@ namespace Torvano.Contracts.Trade
 				if ((m_DirtyBits[1] & 0x01) != 0) {
 					d.AddRange(Converter.GetBytes((uint)(352 | OrderedLimit_TypeCode)));
 					if (OrderedLimit_precision >= Precision.OneDecimal)
-						d.AddRange(Converter.GetBytes((long)((double)OrderedLimit * (int)OrderedLimit_precision + (OrderedLimit < 0 ? -0.5 : 0.5))));
+						d.AddRange(Converter.GetBytes((long)((double)OrderedLimit * Math.Pow(10, Math.Max(0, OrderedLimit_TypeCode - 11)) + (OrderedLimit < 0 ? -0.5 : 0.5))));
 					else
 						d.AddRange(Converter.GetBytes(OrderedLimit));
 				}
 				if ((m_DirtyBits[1] & 0x02) != 0) {
 					d.AddRange(Converter.GetBytes((uint)(384 | OrderedValue_TypeCode)));
 					if (OrderedValue_precision >= Precision.OneDecimal)
-						d.AddRange(Converter.GetBytes((long)((double)OrderedValue * (int)OrderedValue_precision + (OrderedValue < 0 ? -0.5 : 0.5))));
+						d.AddRange(Converter.GetBytes((long)((double)OrderedValue * Math.Pow(10, Math.Max(0, OrderedValue_TypeCode - 11)) + (OrderedValue < 0 ? -0.5 : 0.5))));
 					else
 						d.AddRange(Converter.GetBytes(OrderedValue));
 				}

@@ -915,11 +915,12 @@ public partial class memStruct_SplitIceStatus: memStruct_OrderStatusBase, Torvan
             // ExecutedPrice_TypeCode. Precision values not listed here leave the previous code in
             // place, so the two fields can disagree. Cases NONE to FIVE reuse TypeCode enum values
             // as plain numbers. SIX to EIGHT continue the sequence with 16, 17 and 18, right after
-            // the value used for FIVE. TWO (10) has no code of its own here and gets 5 (SByte).
+            // the value used for FIVE. TWO (10) has no code of its own here and shares 13 (Single,
+            // hundredths) with THREE.
             // Setting the precision does not mark any dirty bit.
             switch( this.ExecutedPrice_precision ) {
               case Precision.NONE: ExecutedPrice_TypeCode = (int) TypeCode.UInt64; break;
-              case Precision.TWO : ExecutedPrice_TypeCode = (int) TypeCode.SByte; break;
+              case Precision.TWO : ExecutedPrice_TypeCode = (int) TypeCode.Single; break;
               case Precision.THREE : ExecutedPrice_TypeCode = (int) TypeCode.Single; break;
               case Precision.FOUR : ExecutedPrice_TypeCode = (int) TypeCode.Double; break;
               case Precision.FIVE : ExecutedPrice_TypeCode = (int) TypeCode.Decimal; break;
@@ -1048,7 +1049,7 @@ public partial class memStruct_SplitIceStatus: memStruct_OrderStatusBase, Torvan
             // must be changed together so the two prices encode precision alike.
             switch( this.Limit_precision ) {
               case Precision.NONE: Limit_TypeCode = (int) TypeCode.UInt64; break;
-              case Precision.TWO : Limit_TypeCode = (int) TypeCode.SByte; break;
+              case Precision.TWO : Limit_TypeCode = (int) TypeCode.Single; break;
               case Precision.THREE : Limit_TypeCode = (int) TypeCode.Single; break;
               case Precision.FOUR : Limit_TypeCode = (int) TypeCode.Double; break;
               case Precision.FIVE : Limit_TypeCode = (int) TypeCode.Decimal; break;

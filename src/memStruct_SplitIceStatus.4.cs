@@ -277,7 +277,7 @@ namespace Torvano.Contracts.Trade
                         // and follow the same scaling rule as OrderedLimit.
                         stream.AddRange(Converter.GetBytes((int)(0xec0 | this.ExecutedPrice_TypeCode)));
                         if ((int)this.ExecutedPrice_precision >= 1)
-                            stream.AddRange(Converter.GetBytes((Int64)((this.ExecutedPrice * (Int32)this.ExecutedPrice_precision) + (this.ExecutedPrice < 0 ? -0.5 : 0.5))));
+                            stream.AddRange(Converter.GetBytes((Int64)((this.ExecutedPrice * Math.Pow(10, Math.Max(0, this.ExecutedPrice_TypeCode - 11))) + (this.ExecutedPrice < 0 ? -0.5 : 0.5))));
                         else stream.AddRange(Converter.GetBytes(this.ExecutedPrice));
                     }
                 }
@@ -286,7 +286,7 @@ namespace Torvano.Contracts.Trade
                     {
                         stream.AddRange(Converter.GetBytes((int)(0xee0 | this.Limit_TypeCode)));
                         if ((int)this.Limit_precision >= 1)
-                            stream.AddRange(Converter.GetBytes((Int64)((this.Limit * (Int32)this.Limit_precision) + (this.Limit < 0 ? -0.5 : 0.5))));
+                            stream.AddRange(Converter.GetBytes((Int64)((this.Limit * Math.Pow(10, Math.Max(0, this.Limit_TypeCode - 11))) + (this.Limit < 0 ? -0.5 : 0.5))));
                         else stream.AddRange(Converter.GetBytes(this.Limit));
                     }
                 }
@@ -350,7 +350,7 @@ namespace Torvano.Contracts.Trade
                     {
                         stream.AddRange(Converter.GetBytes((int)(0x1c20 | this.MarketVWAP_TypeCode)));
                         if ((int)this.MarketVWAP_precision >= 1)
-                            stream.AddRange(Converter.GetBytes((Int64)((this.MarketVWAP * (Int32)this.MarketVWAP_precision) + (this.MarketVWAP < 0 ? -0.5 : 0.5))));
+                            stream.AddRange(Converter.GetBytes((Int64)((this.MarketVWAP * Math.Pow(10, Math.Max(0, this.MarketVWAP_TypeCode - 11))) + (this.MarketVWAP < 0 ? -0.5 : 0.5))));
                         else stream.AddRange(Converter.GetBytes(this.MarketVWAP));
                     }
                 }
@@ -388,7 +388,7 @@ namespace Torvano.Contracts.Trade
                     {
                         stream.AddRange(Converter.GetBytes((int)(0x1ca0 | this.MarketVWAPBounded_TypeCode)));
                         if ((int)this.MarketVWAPBounded_precision >= 1)
-                            stream.AddRange(Converter.GetBytes((Int64)((this.MarketVWAPBounded * (Int32)this.MarketVWAPBounded_precision) + (this.MarketVWAPBounded < 0 ? -0.5 : 0.5))));
+                            stream.AddRange(Converter.GetBytes((Int64)((this.MarketVWAPBounded * Math.Pow(10, Math.Max(0, this.MarketVWAPBounded_TypeCode - 11))) + (this.MarketVWAPBounded < 0 ? -0.5 : 0.5))));
                         else stream.AddRange(Converter.GetBytes(this.MarketVWAPBounded));
                     }
                 }

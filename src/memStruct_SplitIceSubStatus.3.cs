@@ -1099,12 +1099,12 @@ namespace Torvano.Contracts.Trade
 					// MarketVWAP_Precision in the low 5 bits, so a reader learns from the tag
 					// alone whether a rounded long or a raw double follows.
 					result.AddRange(Converter.GetBytes((uint)((225<<5) | MarketVWAP_TypeCode)));
-					// Precision values from COUPLE upward are cast to int and used as a
-					// multiplier: the price is scaled, moved by half away from zero and truncated
+					// From COUPLE upward the power of ten of the type code (5: 1, 13..18: 10..10^6)
+					// is the multiplier: the price is scaled, moved by half away from zero and truncated
 					// to a long. With a multiplier of 100, 12.345 becomes 1234.5 + 0.5 = 1235.0
 					// and is sent as 1235; -12.345 becomes -1235.
 					if (MarketVWAP_precision >= Precision.COUPLE)
-						result.AddRange(Converter.GetBytes((long)(MarketVWAP*(int)MarketVWAP_precision+(MarketVWAP<0 ? -0.5:0.5))));
+						result.AddRange(Converter.GetBytes((long)(MarketVWAP*Math.Pow(10, Math.Max(0, MarketVWAP_TypeCode - 12))+(MarketVWAP<0 ? -0.5:0.5))));
 					else
 						result.AddRange(Converter.GetBytes(MarketVWAP));
 				}
@@ -1130,7 +1130,7 @@ namespace Torvano.Contracts.Trade
 					// NONE and any value below COUPLE send the double unchanged under type code
 					// 12.
 					if (MarketVWAPBounded_precision >= Precision.COUPLE)
-						result.AddRange(Converter.GetBytes((long)(MarketVWAPBounded*(int)MarketVWAPBounded_precision+(MarketVWAPBounded<0 ? -0.5:0.5))));
+						result.AddRange(Converter.GetBytes((long)(MarketVWAPBounded*Math.Pow(10, Math.Max(0, MarketVWAPBounded_TypeCode - 12))+(MarketVWAPBounded<0 ? -0.5:0.5))));
 					else
 						result.AddRange(Converter.GetBytes(MarketVWAPBounded));
 				}

@@ -2,7 +2,9 @@ namespace Torvano.Shared.Serialization.Base
 {
 	/// <summary>
 	/// The scale a double field travels under: the writer sends (Int64)(value * (int)precision)
-	/// and the reader divides by the same factor. Zero and below mean the raw double is sent;
+	/// and the reader divides by the same factor. Where a class gives a name another scale, or
+	/// one finer than its finest code, its writer scales by the factor of the type code the
+	/// precision picks (README, "Fixed-point precision"). Zero and below mean the raw double is sent;
 	/// raw members of one switch take distinct values (0, -1, ...).
 	/// </summary>
 	public enum Precision
@@ -22,7 +24,7 @@ namespace Torvano.Shared.Serialization.Base
 		Four = 10000,
 		Five = 100000,
 		Six = 1000000,
-		Seven = 14, // no scale fits all its switches
+		Seven = 14, // no scale fits all its switches; sent at its type code's
 		P1 = 1,
 		Hundred = 100,
 		None = 0,
@@ -112,7 +114,7 @@ namespace Torvano.Shared.Serialization.Base
 		P1000_00 = 100000,
 		P1000_000 = 1000000,
 		FIXED = 0,
-		UNITY = 18, // no scale fits all its switches
+		UNITY = 18, // no scale fits all its switches; sent at its type code's
 		TENTH = 10,
 		HUNDREDTH = 100,
 		THOUSANDTH = 1000,
@@ -393,7 +395,7 @@ namespace Torvano.Shared.Serialization.Base
 		PrecisionSixDecimal = 1000000,
 		NONE = 0,
 		COUPLE = 1,
-		HALF = 5, // no scale fits all its switches
+		HALF = 5, // no scale fits all its switches; sent at its type code's
 		TEN = 10,
 		HUNDRED = 100,
 		THOUSAND = 1000,
@@ -501,7 +503,7 @@ namespace Torvano.Shared.Serialization.Base
 		FromFloat_5Dec = 100000,
 		FromFloat_6Dec = 1000000,
 		TensOfThousands = 100000,
-		HundredsOfThousands = 7, // no scale fits all its switches
+		HundredsOfThousands = 7, // no scale fits all its switches; sent at its type code's
 		UnspecifiedNullable = 1,
 		PR10 = 10,
 		PR100 = 100,
@@ -633,7 +635,7 @@ namespace Torvano.Shared.Serialization.Base
 		Scale3 = 10000,
 		Scale4 = 100000,
 		Scale5 = 1000000,
-		BasisPoints = 2, // no scale fits all its switches
+		BasisPoints = 2, // no scale fits all its switches; sent at its type code's
 		BasisPointsHalf = 100,
 		Precise = 0,
 		PreciseThird = 1000,

@@ -71,28 +71,27 @@ namespace Torvano.Contracts.Trade.Tests
 		}
 	
 		/// <summary>
-		/// Precisions whose name means another scale in this class than the shared Precision value,
-		/// where no type code of the class carries the shared value (README, "Fixed-point
-		/// precision").
+		/// Precisions that these classes send at another scale than the shared Precision value: the
+		/// scale of the type code their setter picks (README, "Fixed-point precision").
 		/// </summary>
-		private static readonly HashSet<(string, int)> Unscalable = new HashSet<(string, int)>
+		private static readonly Dictionary<(string, int), int> SentAt = new Dictionary<(string, int), int>
 		{
-			("memStruct_Ballance", 10_000_000),
-			("memStruct_Bracket", 10_000_000),
-			("memStruct_Bracket", 1_000_000_000),
-			("_memStruct_OTOCommandStats", 10_000_000),
-			("memStruct_RelatedCommandSideStats", 10_000_000),
-			("memStruct_Simulation", 10),
-			("memStruct_BeFirstStatus", (int)Precision.UNITY),
-			("memStruct_BondDeltaStatus", 10_000_000),
-			("memStruct_BracketStatus", (int)Precision.BasisPoints),
-			("memStruct_BracketStatus", 1_000_000_000),
-			("memStruct_RelatedSideStatus", (int)Precision.Seven),
-			("memStruct_RelatedStatus", (int)Precision.HundredsOfThousands),
-			("memStruct_RelatedStatus", 10),
-			("memStruct_SplitIceStatus", 10),
-			("memStruct_SplitIceSubStatus", (int)Precision.HALF),
-			("memStruct_SplitIceSubStatus", (int)Precision.UNITY),
+			[("memStruct_Ballance", 10_000_000)] = 1_000_000,
+			[("memStruct_Bracket", 10_000_000)] = 1_000_000,
+			[("memStruct_Bracket", 1_000_000_000)] = 1_000_000,
+			[("_memStruct_OTOCommandStats", 10_000_000)] = 1_000_000,
+			[("memStruct_RelatedCommandSideStats", 10_000_000)] = 1_000_000,
+			[("memStruct_BondDeltaStatus", 10_000_000)] = 1_000_000,
+			[("memStruct_BracketStatus", 1_000_000_000)] = 1_000_000,
+			[("memStruct_Simulation", 10)] = 100,
+			[("memStruct_RelatedStatus", 10)] = 100,
+			[("memStruct_SplitIceStatus", 10)] = 100,
+			[("memStruct_BeFirstStatus", (int)Precision.UNITY)] = 1,
+			[("memStruct_BracketStatus", (int)Precision.BasisPoints)] = 10,
+			[("memStruct_RelatedSideStatus", (int)Precision.Seven)] = 1_000_000,
+			[("memStruct_RelatedStatus", (int)Precision.HundredsOfThousands)] = 1_000_000,
+			[("memStruct_SplitIceSubStatus", (int)Precision.HALF)] = 10,
+			[("memStruct_SplitIceSubStatus", (int)Precision.UNITY)] = 100,
 		};
 
 		[Fact]
@@ -113,7 +112,7 @@ namespace Torvano.Contracts.Trade.Tests
 						typeCode.SetValue(entity, Convert.ChangeType(-1, typeCode.FieldType));
 						property.SetValue(entity, precision);
 						var code = Convert.ToInt32(typeCode.GetValue(entity));
-						if (code == -1 || Unscalable.Contains((type.Name, (int)precision)))
+						if (code == -1)
 							continue;
 						object value = FieldType(entity, field) == typeof(float) ? (object)123.456789f : 123.456789;
 						entity.SetValue(field, value);
@@ -121,7 +120,8 @@ namespace Torvano.Contracts.Trade.Tests
 						dynamic read = Activator.CreateInstance(type);
 						int size = read.FromBytes(bytes, 0);
 						var sent = Convert.ToDouble(value);
-						var want = code == 12 || code == 19 ? sent : Math.Round(sent * (int)precision, MidpointRounding.AwayFromZero) / (int)precision;
+						var scale = SentAt.TryGetValue((type.Name, (int)precision), out var at) ? at : (int)precision;
+						var want = code == 12 || code == 19 ? sent : Math.Round(sent * scale, MidpointRounding.AwayFromZero) / scale;
 						var got = Convert.ToDouble(((IDataEntity)read).GetValue(field));
 						if (size != bytes.Length || !(Math.Abs(got - want) <= 1e-6 * Math.Abs(want)))
 							faults.Add($"{type.Name}.{field} at {precision} (type code {code}): {value} came back {got}, want {want}");
