@@ -43,33 +43,7 @@ namespace Torvano.Contracts.Trade
                     case 44:case 45:case 46:case 47:case 48:case 49:case 50:case 51:case 52:case 53:case 54:
                     case 55:case 56:case 57:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: CommandId_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: CommandId_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: CommandId_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: CommandId_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: CommandId_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: CommandId_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: CommandId_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: CommandId_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: CommandId_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: CommandId_Prop = default(int); break;
-                        }
-                        offs += fieldBsize;
+                        CommandId_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -77,33 +51,7 @@ namespace Torvano.Contracts.Trade
                     case 76:case 77:case 78:case 79:case 80:case 81:case 82:case 83:case 84:case 85:case 86:
                     case 87:case 88:case 89:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: BaseRate_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: BaseRate_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: BaseRate_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: BaseRate_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: BaseRate_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: BaseRate_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: BaseRate_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: BaseRate_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: BaseRate_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: BaseRate_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        BaseRate_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -111,33 +59,7 @@ namespace Torvano.Contracts.Trade
                     case 108:case 109:case 110:case 111:case 112:case 113:case 114:case 115:case 116:case 117:case 118:
                     case 119:case 120:case 121:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: Rate_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: Rate_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: Rate_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: Rate_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: Rate_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: Rate_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: Rate_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: Rate_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: Rate_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: Rate_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        Rate_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -145,33 +67,7 @@ namespace Torvano.Contracts.Trade
                     case 140:case 141:case 142:case 143:case 144:case 145:case 146:case 147:case 148:case 149:case 150:
                     case 151:case 152:case 153:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: BuyAmount1_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: BuyAmount1_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: BuyAmount1_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: BuyAmount1_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: BuyAmount1_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: BuyAmount1_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: BuyAmount1_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: BuyAmount1_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: BuyAmount1_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: BuyAmount1_Prop = default(int); break;
-                        }
-                        offs += fieldBsize;
+                        BuyAmount1_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -179,33 +75,7 @@ namespace Torvano.Contracts.Trade
                     case 172:case 173:case 174:case 175:case 176:case 177:case 178:case 179:case 180:case 181:case 182:
                     case 183:case 184:case 185:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: BuyAmount2_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: BuyAmount2_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: BuyAmount2_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: BuyAmount2_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: BuyAmount2_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: BuyAmount2_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: BuyAmount2_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: BuyAmount2_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: BuyAmount2_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: BuyAmount2_Prop = default(int); break;
-                        }
-                        offs += fieldBsize;
+                        BuyAmount2_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -213,33 +83,7 @@ namespace Torvano.Contracts.Trade
                     case 204:case 205:case 206:case 207:case 208:case 209:case 210:case 211:case 212:case 213:case 214:
                     case 215:case 216:case 217:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: BuyAmount3_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: BuyAmount3_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: BuyAmount3_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: BuyAmount3_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: BuyAmount3_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: BuyAmount3_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: BuyAmount3_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: BuyAmount3_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: BuyAmount3_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: BuyAmount3_Prop = default(int); break;
-                        }
-                        offs += fieldBsize;
+                        BuyAmount3_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -247,33 +91,7 @@ namespace Torvano.Contracts.Trade
                     case 236:case 237:case 238:case 239:case 240:case 241:case 242:case 243:case 244:case 245:case 246:
                     case 247:case 248:case 249:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: BuyAmount4_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: BuyAmount4_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: BuyAmount4_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: BuyAmount4_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: BuyAmount4_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: BuyAmount4_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: BuyAmount4_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: BuyAmount4_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: BuyAmount4_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: BuyAmount4_Prop = default(int); break;
-                        }
-                        offs += fieldBsize;
+                        BuyAmount4_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -281,33 +99,7 @@ namespace Torvano.Contracts.Trade
                     case 268:case 269:case 270:case 271:case 272:case 273:case 274:case 275:case 276:case 277:case 278:
                     case 279:case 280:case 281:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: BuyAmount5_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: BuyAmount5_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: BuyAmount5_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: BuyAmount5_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: BuyAmount5_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: BuyAmount5_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: BuyAmount5_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: BuyAmount5_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: BuyAmount5_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: BuyAmount5_Prop = default(int); break;
-                        }
-                        offs += fieldBsize;
+                        BuyAmount5_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -315,33 +107,7 @@ namespace Torvano.Contracts.Trade
                     case 300:case 301:case 302:case 303:case 304:case 305:case 306:case 307:case 308:case 309:case 310:
                     case 311:case 312:case 313:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: SellAmount1_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: SellAmount1_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: SellAmount1_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: SellAmount1_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: SellAmount1_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: SellAmount1_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: SellAmount1_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: SellAmount1_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: SellAmount1_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: SellAmount1_Prop = default(int); break;
-                        }
-                        offs += fieldBsize;
+                        SellAmount1_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -349,33 +115,7 @@ namespace Torvano.Contracts.Trade
                     case 332:case 333:case 334:case 335:case 336:case 337:case 338:case 339:case 340:case 341:case 342:
                     case 343:case 344:case 345:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: SellAmount2_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: SellAmount2_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: SellAmount2_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: SellAmount2_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: SellAmount2_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: SellAmount2_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: SellAmount2_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: SellAmount2_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: SellAmount2_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: SellAmount2_Prop = default(int); break;
-                        }
-                        offs += fieldBsize;
+                        SellAmount2_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -383,33 +123,7 @@ namespace Torvano.Contracts.Trade
                     case 364:case 365:case 366:case 367:case 368:case 369:case 370:case 371:case 372:case 373:case 374:
                     case 375:case 376:case 377:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: SellAmount3_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: SellAmount3_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: SellAmount3_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: SellAmount3_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: SellAmount3_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: SellAmount3_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: SellAmount3_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: SellAmount3_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: SellAmount3_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: SellAmount3_Prop = default(int); break;
-                        }
-                        offs += fieldBsize;
+                        SellAmount3_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -417,33 +131,7 @@ namespace Torvano.Contracts.Trade
                     case 396:case 397:case 398:case 399:case 400:case 401:case 402:case 403:case 404:case 405:case 406:
                     case 407:case 408:case 409:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: SellAmount4_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: SellAmount4_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: SellAmount4_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: SellAmount4_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: SellAmount4_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: SellAmount4_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: SellAmount4_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: SellAmount4_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: SellAmount4_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: SellAmount4_Prop = default(int); break;
-                        }
-                        offs += fieldBsize;
+                        SellAmount4_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -451,33 +139,7 @@ namespace Torvano.Contracts.Trade
                     case 428:case 429:case 430:case 431:case 432:case 433:case 434:case 435:case 436:case 437:case 438:
                     case 439:case 440:case 441:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: SellAmount5_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: SellAmount5_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: SellAmount5_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: SellAmount5_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: SellAmount5_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: SellAmount5_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: SellAmount5_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: SellAmount5_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: SellAmount5_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: SellAmount5_Prop = default(int); break;
-                        }
-                        offs += fieldBsize;
+                        SellAmount5_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -485,33 +147,7 @@ namespace Torvano.Contracts.Trade
                     case 460:case 461:case 462:case 463:case 464:case 465:case 466:case 467:case 468:case 469:case 470:
                     case 471:case 472:case 473:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: BuyLimit1_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: BuyLimit1_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: BuyLimit1_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: BuyLimit1_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: BuyLimit1_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: BuyLimit1_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: BuyLimit1_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: BuyLimit1_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: BuyLimit1_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: BuyLimit1_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        BuyLimit1_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -519,33 +155,7 @@ namespace Torvano.Contracts.Trade
                     case 492:case 493:case 494:case 495:case 496:case 497:case 498:case 499:case 500:case 501:case 502:
                     case 503:case 504:case 505:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: BuyLimit2_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: BuyLimit2_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: BuyLimit2_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: BuyLimit2_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: BuyLimit2_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: BuyLimit2_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: BuyLimit2_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: BuyLimit2_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: BuyLimit2_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: BuyLimit2_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        BuyLimit2_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -553,33 +163,7 @@ namespace Torvano.Contracts.Trade
                     case 524:case 525:case 526:case 527:case 528:case 529:case 530:case 531:case 532:case 533:case 534:
                     case 535:case 536:case 537:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: BuyLimit3_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: BuyLimit3_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: BuyLimit3_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: BuyLimit3_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: BuyLimit3_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: BuyLimit3_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: BuyLimit3_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: BuyLimit3_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: BuyLimit3_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: BuyLimit3_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        BuyLimit3_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -587,33 +171,7 @@ namespace Torvano.Contracts.Trade
                     case 556:case 557:case 558:case 559:case 560:case 561:case 562:case 563:case 564:case 565:case 566:
                     case 567:case 568:case 569:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: BuyLimit4_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: BuyLimit4_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: BuyLimit4_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: BuyLimit4_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: BuyLimit4_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: BuyLimit4_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: BuyLimit4_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: BuyLimit4_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: BuyLimit4_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: BuyLimit4_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        BuyLimit4_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -621,33 +179,7 @@ namespace Torvano.Contracts.Trade
                     case 588:case 589:case 590:case 591:case 592:case 593:case 594:case 595:case 596:case 597:case 598:
                     case 599:case 600:case 601:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: BuyLimit5_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: BuyLimit5_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: BuyLimit5_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: BuyLimit5_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: BuyLimit5_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: BuyLimit5_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: BuyLimit5_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: BuyLimit5_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: BuyLimit5_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: BuyLimit5_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        BuyLimit5_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -655,33 +187,7 @@ namespace Torvano.Contracts.Trade
                     case 620:case 621:case 622:case 623:case 624:case 625:case 626:case 627:case 628:case 629:case 630:
                     case 631:case 632:case 633:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: SellLimit1_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: SellLimit1_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: SellLimit1_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: SellLimit1_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: SellLimit1_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: SellLimit1_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: SellLimit1_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: SellLimit1_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: SellLimit1_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: SellLimit1_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        SellLimit1_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -689,33 +195,7 @@ namespace Torvano.Contracts.Trade
                     case 652:case 653:case 654:case 655:case 656:case 657:case 658:case 659:case 660:case 661:case 662:
                     case 663:case 664:case 665:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: SellLimit2_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: SellLimit2_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: SellLimit2_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: SellLimit2_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: SellLimit2_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: SellLimit2_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: SellLimit2_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: SellLimit2_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: SellLimit2_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: SellLimit2_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        SellLimit2_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -723,33 +203,7 @@ namespace Torvano.Contracts.Trade
                     case 684:case 685:case 686:case 687:case 688:case 689:case 690:case 691:case 692:case 693:case 694:
                     case 695:case 696:case 697:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: SellLimit3_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: SellLimit3_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: SellLimit3_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: SellLimit3_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: SellLimit3_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: SellLimit3_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: SellLimit3_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: SellLimit3_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: SellLimit3_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: SellLimit3_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        SellLimit3_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -757,33 +211,7 @@ namespace Torvano.Contracts.Trade
                     case 716:case 717:case 718:case 719:case 720:case 721:case 722:case 723:case 724:case 725:case 726:
                     case 727:case 728:case 729:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: SellLimit4_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: SellLimit4_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: SellLimit4_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: SellLimit4_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: SellLimit4_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: SellLimit4_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: SellLimit4_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: SellLimit4_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: SellLimit4_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: SellLimit4_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        SellLimit4_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -791,33 +219,7 @@ namespace Torvano.Contracts.Trade
                     case 748:case 749:case 750:case 751:case 752:case 753:case 754:case 755:case 756:case 757:case 758:
                     case 759:case 760:case 761:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: SellLimit5_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: SellLimit5_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: SellLimit5_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: SellLimit5_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: SellLimit5_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: SellLimit5_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: SellLimit5_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: SellLimit5_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: SellLimit5_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: SellLimit5_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        SellLimit5_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -825,33 +227,7 @@ namespace Torvano.Contracts.Trade
                     case 780:case 781:case 782:case 783:case 784:case 785:case 786:case 787:case 788:case 789:case 790:
                     case 791:case 792:case 793:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: Limit_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: Limit_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: Limit_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: Limit_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: Limit_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: Limit_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: Limit_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: Limit_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: Limit_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: Limit_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        Limit_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -859,33 +235,7 @@ namespace Torvano.Contracts.Trade
                     case 812:case 813:case 814:case 815:case 816:case 817:case 818:case 819:case 820:case 821:case 822:
                     case 823:case 824:case 825:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: Amount_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: Amount_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: Amount_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: Amount_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: Amount_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: Amount_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: Amount_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: Amount_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: Amount_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: Amount_Prop = default(int); break;
-                        }
-                        offs += fieldBsize;
+                        Amount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -900,33 +250,7 @@ namespace Torvano.Contracts.Trade
                     case 876:case 877:case 878:case 879:case 880:case 881:case 882:case 883:case 884:case 885:case 886:
                     case 887:case 888:case 889:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: BookLimit_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: BookLimit_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: BookLimit_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: BookLimit_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: BookLimit_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: BookLimit_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: BookLimit_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: BookLimit_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: BookLimit_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: BookLimit_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        BookLimit_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -934,33 +258,7 @@ namespace Torvano.Contracts.Trade
                     case 908:case 909:case 910:case 911:case 912:case 913:case 914:case 915:case 916:case 917:case 918:
                     case 919:case 920:case 921:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: BookAmount_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: BookAmount_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: BookAmount_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: BookAmount_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: BookAmount_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: BookAmount_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: BookAmount_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: BookAmount_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: BookAmount_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: BookAmount_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        BookAmount_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -968,33 +266,7 @@ namespace Torvano.Contracts.Trade
                     case 940:case 941:case 942:case 943:case 944:case 945:case 946:case 947:case 948:case 949:case 950:
                     case 951:case 952:case 953:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: OffloadBookLimit_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: OffloadBookLimit_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: OffloadBookLimit_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: OffloadBookLimit_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: OffloadBookLimit_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: OffloadBookLimit_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: OffloadBookLimit_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: OffloadBookLimit_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: OffloadBookLimit_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: OffloadBookLimit_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        OffloadBookLimit_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -1002,33 +274,7 @@ namespace Torvano.Contracts.Trade
                     case 972:case 973:case 974:case 975:case 976:case 977:case 978:case 979:case 980:case 981:case 982:
                     case 983:case 984:case 985:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: OffloadBookAmount_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: OffloadBookAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: OffloadBookAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: OffloadBookAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: OffloadBookAmount_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: OffloadBookAmount_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: OffloadBookAmount_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: OffloadBookAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: OffloadBookAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: OffloadBookAmount_Prop = default(int); break;
-                        }
-                        offs += fieldBsize;
+                        OffloadBookAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -1036,33 +282,7 @@ namespace Torvano.Contracts.Trade
                     case 1004:case 1005:case 1006:case 1007:case 1008:case 1009:case 1010:case 1011:case 1012:case 1013:case 1014:
                     case 1015:case 1016:case 1017:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: ExecutedAmount_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: ExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: ExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: ExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: ExecutedAmount_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: ExecutedAmount_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: ExecutedAmount_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: ExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: ExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: ExecutedAmount_Prop = default(int); break;
-                        }
-                        offs += fieldBsize;
+                        ExecutedAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -1070,33 +290,7 @@ namespace Torvano.Contracts.Trade
                     case 1036:case 1037:case 1038:case 1039:case 1040:case 1041:case 1042:case 1043:case 1044:case 1045:case 1046:
                     case 1047:case 1048:case 1049:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: TotalAmount_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: TotalAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: TotalAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: TotalAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: TotalAmount_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: TotalAmount_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: TotalAmount_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: TotalAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: TotalAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: TotalAmount_Prop = default(int); break;
-                        }
-                        offs += fieldBsize;
+                        TotalAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -1111,33 +305,7 @@ namespace Torvano.Contracts.Trade
                     case 1356:case 1357:case 1358:case 1359:case 1360:case 1361:case 1362:case 1363:case 1364:case 1365:case 1366:
                     case 1367:case 1368:case 1369:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: OffloadExecutedAmount_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: OffloadExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: OffloadExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: OffloadExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: OffloadExecutedAmount_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: OffloadExecutedAmount_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: OffloadExecutedAmount_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: OffloadExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: OffloadExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: OffloadExecutedAmount_Prop = default(int); break;
-                        }
-                        offs += fieldBsize;
+                        OffloadExecutedAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -1145,33 +313,7 @@ namespace Torvano.Contracts.Trade
                     case 1388:case 1389:case 1390:case 1391:case 1392:case 1393:case 1394:case 1395:case 1396:case 1397:case 1398:
                     case 1399:case 1400:case 1401:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: OffloadExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: OffloadExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: OffloadExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: OffloadExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: OffloadExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: OffloadExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: OffloadExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: OffloadExecutedPrice_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: OffloadExecutedPrice_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: OffloadExecutedPrice_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        OffloadExecutedPrice_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -1179,33 +321,7 @@ namespace Torvano.Contracts.Trade
                     case 1420:case 1421:case 1422:case 1423:case 1424:case 1425:case 1426:case 1427:case 1428:case 1429:case 1430:
                     case 1431:case 1432:case 1433:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: OffloadExecutedSumm_Prop = (long)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: OffloadExecutedSumm_Prop = (long)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: OffloadExecutedSumm_Prop = (long)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: OffloadExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: OffloadExecutedSumm_Prop = (long)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: OffloadExecutedSumm_Prop = (long)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: OffloadExecutedSumm_Prop = (long)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: OffloadExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: OffloadExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: OffloadExecutedSumm_Prop = default(long); break;
-                        }
-                        offs += fieldBsize;
+                        OffloadExecutedSumm_Prop = FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -1213,33 +329,7 @@ namespace Torvano.Contracts.Trade
                     case 1452:case 1453:case 1454:case 1455:case 1456:case 1457:case 1458:case 1459:case 1460:case 1461:case 1462:
                     case 1463:case 1464:case 1465:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: StopLossTrigger_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: StopLossTrigger_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: StopLossTrigger_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: StopLossTrigger_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: StopLossTrigger_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: StopLossTrigger_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: StopLossTrigger_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: StopLossTrigger_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: StopLossTrigger_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: StopLossTrigger_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        StopLossTrigger_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -1247,33 +337,7 @@ namespace Torvano.Contracts.Trade
                     case 1484:case 1485:case 1486:case 1487:case 1488:case 1489:case 1490:case 1491:case 1492:case 1493:case 1494:
                     case 1495:case 1496:case 1497:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: StopLossLimit_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: StopLossLimit_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: StopLossLimit_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: StopLossLimit_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: StopLossLimit_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: StopLossLimit_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: StopLossLimit_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: StopLossLimit_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: StopLossLimit_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: StopLossLimit_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        StopLossLimit_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -1281,33 +345,7 @@ namespace Torvano.Contracts.Trade
                     case 1516:case 1517:case 1518:case 1519:case 1520:case 1521:case 1522:case 1523:case 1524:case 1525:case 1526:
                     case 1527:case 1528:case 1529:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: TakeProfitTrigger_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: TakeProfitTrigger_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: TakeProfitTrigger_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: TakeProfitTrigger_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: TakeProfitTrigger_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: TakeProfitTrigger_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: TakeProfitTrigger_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: TakeProfitTrigger_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: TakeProfitTrigger_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: TakeProfitTrigger_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        TakeProfitTrigger_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -1315,51 +353,19 @@ namespace Torvano.Contracts.Trade
                     case 1548:case 1549:case 1550:case 1551:case 1552:case 1553:case 1554:case 1555:case 1556:case 1557:case 1558:
                     case 1559:case 1560:case 1561:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: TakeProfitLimit_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: TakeProfitLimit_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: TakeProfitLimit_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: TakeProfitLimit_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: TakeProfitLimit_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: TakeProfitLimit_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: TakeProfitLimit_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: TakeProfitLimit_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: TakeProfitLimit_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: TakeProfitLimit_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        TakeProfitLimit_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 
                     case 1569:
                     {
-                        int strlen = 0;
-                        int sz = Converter.ToInt32(bytes, offs, ref strlen);
-                        StopLossMethod_Prop = System.Text.Encoding.UTF8.GetString(bytes, offs + strlen, sz);
-                        offs += sz + strlen;
+                        StopLossMethod_Prop = FieldReader.ReadString(bytes, ref offs);
                         break;
                     }
 
                     case 1601:
                     {
-                        int strlen = 0;
-                        int sz = Converter.ToInt32(bytes, offs, ref strlen);
-                        TakeProfitMethod_Prop = System.Text.Encoding.UTF8.GetString(bytes, offs + strlen, sz);
-                        offs += sz + strlen;
+                        TakeProfitMethod_Prop = FieldReader.ReadString(bytes, ref offs);
                         break;
                     }
 
@@ -1399,33 +405,7 @@ namespace Torvano.Contracts.Trade
                     case 1772:case 1773:case 1774:case 1775:case 1776:case 1777:case 1778:case 1779:case 1780:case 1781:case 1782:
                     case 1783:case 1784:case 1785:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: Summ_Prop = (long)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: Summ_Prop = (long)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: Summ_Prop = (long)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: Summ_Prop = (long)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: Summ_Prop = (long)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: Summ_Prop = (long)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: Summ_Prop = (long)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: Summ_Prop = (long)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: Summ_Prop = (long)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: Summ_Prop = default(long); break;
-                        }
-                        offs += fieldBsize;
+                        Summ_Prop = FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -1433,33 +413,7 @@ namespace Torvano.Contracts.Trade
                     case 1804:case 1805:case 1806:case 1807:case 1808:case 1809:case 1810:case 1811:case 1812:case 1813:case 1814:
                     case 1815:case 1816:case 1817:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: RemainingSumm_Prop = (long)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: RemainingSumm_Prop = (long)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: RemainingSumm_Prop = (long)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: RemainingSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: RemainingSumm_Prop = (long)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: RemainingSumm_Prop = (long)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: RemainingSumm_Prop = (long)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: RemainingSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: RemainingSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: RemainingSumm_Prop = default(long); break;
-                        }
-                        offs += fieldBsize;
+                        RemainingSumm_Prop = FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -1467,33 +421,7 @@ namespace Torvano.Contracts.Trade
                     case 1836:case 1837:case 1838:case 1839:case 1840:case 1841:case 1842:case 1843:case 1844:case 1845:case 1846:
                     case 1847:case 1848:case 1849:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: ExecutedSumm_Prop = (long)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: ExecutedSumm_Prop = (long)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: ExecutedSumm_Prop = (long)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: ExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: ExecutedSumm_Prop = (long)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: ExecutedSumm_Prop = (long)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: ExecutedSumm_Prop = (long)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: ExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: ExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: ExecutedSumm_Prop = default(long); break;
-                        }
-                        offs += fieldBsize;
+                        ExecutedSumm_Prop = FieldReader.ReadInt64(bytes, ref offs, tag & 31);
                         break;
                     }
 
@@ -1501,33 +429,7 @@ namespace Torvano.Contracts.Trade
                     case 1868:case 1869:case 1870:case 1871:case 1872:case 1873:case 1874:case 1875:case 1876:case 1877:case 1878:
                     case 1879:case 1880:case 1881:
                     {
-                        fieldBsize = 0;
-                        uint enctype = (tag & 31);
-                        switch(enctype) {
-                            case 3: ExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-                            case 4: ExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-                            case 5: ExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-                            case 6: ExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-                            case 7: ExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-                            case 8: ExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-                            case 9: ExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-                            case 12: ExecutedPrice_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-                            case 13: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 14: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 15: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 16: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 17: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 18: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            case 19: ExecutedPrice_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-                            case 20: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-                            case 21: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-                            case 22: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-                            case 23: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-                            case 24: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-                            case 25: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-                            default: ExecutedPrice_Prop = default(double); break;
-                        }
-                        offs += fieldBsize;
+                        ExecutedPrice_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     }
 

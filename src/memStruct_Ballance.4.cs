@@ -450,114 +450,95 @@ namespace Torvano.Contracts.Trade
         switch (tag)
         {
           case 33: //recordType
-            recordType_Prop = ReadString(bytes, ref offs);
+            recordType_Prop = FieldReader.ReadString(bytes, ref offs);
             break;
           case 65: //groupType
-            groupType_Prop = ReadString(bytes, ref offs);
+            groupType_Prop = FieldReader.ReadString(bytes, ref offs);
             break;
           case 97: //exchange
-            exchange_Prop = ReadString(bytes, ref offs);
+            exchange_Prop = FieldReader.ReadString(bytes, ref offs);
             break;
           case 129: //equityNumber
-            equityNumber_Prop = ReadString(bytes, ref offs);
+            equityNumber_Prop = FieldReader.ReadString(bytes, ref offs);
             break;
           case 161: //source
-            source_Prop = ReadString(bytes, ref offs);
+            source_Prop = FieldReader.ReadString(bytes, ref offs);
             break;
           case 193: //description
-            description_Prop = ReadString(bytes, ref offs);
+            description_Prop = FieldReader.ReadString(bytes, ref offs);
             break;
           case 250: //actionDate
             actionDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref size));
             offs += size;
             break;
           case 256 | 5: case 256 | 12: case 256 | 13: case 256 | 14: case 256 | 15: case 256 | 16: case 256 | 17: case 256 | 18: //actionPrice
-            actionPrice_Prop = ReadPrice(bytes, ref offs, typeCode);
+            actionPrice_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 288 | 5: case 288 | 12: case 288 | 13: case 288 | 14: case 288 | 15: case 288 | 16: case 288 | 17: case 288 | 18: //averagePrice
-            averagePrice_Prop = ReadPrice(bytes, ref offs, typeCode);
+            averagePrice_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 320 | 5: case 320 | 12: case 320 | 13: case 320 | 14: case 320 | 15: case 320 | 16: case 320 | 17: case 320 | 18: //calculatedProfitLostAvgPrice
-            calculatedProfitLostAvgPrice_Prop = ReadPrice(bytes, ref offs, typeCode);
+            calculatedProfitLostAvgPrice_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 352 | 5: case 352 | 12: case 352 | 13: case 352 | 14: case 352 | 15: case 352 | 16: case 352 | 17: case 352 | 18: //avgBuyPrice
-            avgBuyPrice_Prop = ReadPrice(bytes, ref offs, typeCode);
+            avgBuyPrice_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 384 | 5: case 384 | 12: case 384 | 13: case 384 | 14: case 384 | 15: case 384 | 16: case 384 | 17: case 384 | 18: //sumBuyNV
-            sumBuyNV_Prop = ReadPrice(bytes, ref offs, typeCode);
+            sumBuyNV_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 416 | 5: case 416 | 12: case 416 | 13: case 416 | 14: case 416 | 15: case 416 | 16: case 416 | 17: case 416 | 18: //avgSellPrice
-            avgSellPrice_Prop = ReadPrice(bytes, ref offs, typeCode);
+            avgSellPrice_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 448 | 5: case 448 | 12: case 448 | 13: case 448 | 14: case 448 | 15: case 448 | 16: case 448 | 17: case 448 | 18: //sumSellNV
-            sumSellNV_Prop = ReadPrice(bytes, ref offs, typeCode);
+            sumSellNV_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 480 | 5: case 480 | 12: case 480 | 13: case 480 | 14: case 480 | 15: case 480 | 16: case 480 | 17: case 480 | 18: //nisVL
-            nisVL_Prop = ReadPrice(bytes, ref offs, typeCode);
+            nisVL_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 512 | 5: case 512 | 12: case 512 | 13: case 512 | 14: case 512 | 15: case 512 | 16: case 512 | 17: case 512 | 18: //ratingPcnt
-            ratingPcnt_Prop = ReadPrice(bytes, ref offs, typeCode);
+            ratingPcnt_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 544 | 5: case 544 | 12: case 544 | 13: case 544 | 14: case 544 | 15: case 544 | 16: case 544 | 17: case 544 | 18: //morningVL
-            morningVL_Prop = ReadPrice(bytes, ref offs, typeCode);
+            morningVL_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 576 | 5: case 576 | 12: case 576 | 13: case 576 | 14: case 576 | 15: case 576 | 16: case 576 | 17: case 576 | 18: //onlineVL
-            onlineVL_Prop = ReadPrice(bytes, ref offs, typeCode);
+            onlineVL_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 608 | 5: case 608 | 12: case 608 | 13: case 608 | 14: case 608 | 15: case 608 | 16: case 608 | 17: case 608 | 18: //onlineVLNis
-            onlineVLNis_Prop = ReadPrice(bytes, ref offs, typeCode);
+            onlineVLNis_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 640 | 5: case 640 | 12: case 640 | 13: case 640 | 14: case 640 | 15: case 640 | 16: case 640 | 17: case 640 | 18: //morningNV
-            morningNV_Prop = ReadPrice(bytes, ref offs, typeCode);
+            morningNV_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 672 | 5: case 672 | 12: case 672 | 13: case 672 | 14: case 672 | 15: case 672 | 16: case 672 | 17: case 672 | 18: //onlineNV
-            onlineNV_Prop = ReadPrice(bytes, ref offs, typeCode);
+            onlineNV_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 704 | 5: case 704 | 12: case 704 | 13: case 704 | 14: case 704 | 15: case 704 | 16: case 704 | 17: case 704 | 18: //baseRate
-            baseRate_Prop = ReadPrice(bytes, ref offs, typeCode);
+            baseRate_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 736 | 5: case 736 | 12: case 736 | 13: case 736 | 14: case 736 | 15: case 736 | 16: case 736 | 17: case 736 | 18: //lastRate
-            lastRate_Prop = ReadPrice(bytes, ref offs, typeCode);
+            lastRate_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 768 | 5: case 768 | 12: case 768 | 13: case 768 | 14: case 768 | 15: case 768 | 16: case 768 | 17: case 768 | 18: //ratingMoney
-            ratingMoney_Prop = ReadPrice(bytes, ref offs, typeCode);
+            ratingMoney_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 800 | 5: case 800 | 12: case 800 | 13: case 800 | 14: case 800 | 15: case 800 | 16: case 800 | 17: case 800 | 18: //profitLost
-            profitLost_Prop = ReadPrice(bytes, ref offs, typeCode);
+            profitLost_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 832 | 5: case 832 | 12: case 832 | 13: case 832 | 14: case 832 | 15: case 832 | 16: case 832 | 17: case 832 | 18: //loanNV
-            loanNV_Prop = ReadPrice(bytes, ref offs, typeCode);
+            loanNV_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           case 865: //currencyCode
-            currencyCode_Prop = ReadString(bytes, ref offs);
+            currencyCode_Prop = FieldReader.ReadString(bytes, ref offs);
             break;
           case 896 | 5: case 896 | 12: case 896 | 13: case 896 | 14: case 896 | 15: case 896 | 16: case 896 | 17: case 896 | 18: //availableNV
-            availableNV_Prop = ReadPrice(bytes, ref offs, typeCode);
+            availableNV_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
             break;
           default:
             Converter.SkipField((int)typeCode, bytes, ref offs);
             break;
         }
       }
-    }
-
-    // A price goes out as the raw double (type 12), a whole Int64 (type 5) or an Int64 scaled by
-    // 10 to 1000000 (types 13 to 18), as the precision setters pick the type code.
-    private static double ReadPrice(byte[] bytes, ref int offs, uint typeCode)
-    {
-      int size = 0;
-      double value = typeCode == 12 ? Converter.ToDouble(bytes, offs, ref size) : Converter.ToInt64(bytes, offs, ref size);
-      offs += size;
-      return typeCode >= 13 ? value / Math.Pow(10, typeCode - 12) : value;
-    }
-
-    private static string ReadString(byte[] bytes, ref int offs)
-    {
-      int size = 0;
-      int length = Converter.ToInt32(bytes, offs, ref size);
-      string value = Encoding.UTF8.GetString(bytes, offs + size, length);
-      offs += size + length;
-      return value;
     }
   }
 }

@@ -48,33 +48,7 @@ namespace Torvano.Contracts.Trade
 					case 44:case 45:case 46:case 47:case 48:case 49:case 50:case 51:case 52:case 53:case 54:
 					case 55:case 56:case 57:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: CommandId_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: CommandId_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: CommandId_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: CommandId_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: CommandId_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: CommandId_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: CommandId_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: CommandId_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: CommandId_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: CommandId_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						CommandId_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -82,33 +56,7 @@ namespace Torvano.Contracts.Trade
 					case 76:case 77:case 78:case 79:case 80:case 81:case 82:case 83:case 84:case 85:case 86:
 					case 87:case 88:case 89:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: BaseRate_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: BaseRate_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: BaseRate_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: BaseRate_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: BaseRate_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: BaseRate_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: BaseRate_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: BaseRate_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: BaseRate_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: BaseRate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: BaseRate_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						BaseRate_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -116,33 +64,7 @@ namespace Torvano.Contracts.Trade
 					case 108:case 109:case 110:case 111:case 112:case 113:case 114:case 115:case 116:case 117:case 118:
 					case 119:case 120:case 121:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: Rate_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: Rate_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: Rate_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: Rate_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: Rate_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: Rate_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: Rate_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: Rate_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: Rate_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: Rate_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: Rate_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						Rate_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -150,33 +72,7 @@ namespace Torvano.Contracts.Trade
 					case 140:case 141:case 142:case 143:case 144:case 145:case 146:case 147:case 148:case 149:case 150:
 					case 151:case 152:case 153:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: BuyAmount1_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: BuyAmount1_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: BuyAmount1_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: BuyAmount1_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: BuyAmount1_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: BuyAmount1_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: BuyAmount1_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: BuyAmount1_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: BuyAmount1_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: BuyAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: BuyAmount1_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						BuyAmount1_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -184,33 +80,7 @@ namespace Torvano.Contracts.Trade
 					case 172:case 173:case 174:case 175:case 176:case 177:case 178:case 179:case 180:case 181:case 182:
 					case 183:case 184:case 185:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: BuyAmount2_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: BuyAmount2_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: BuyAmount2_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: BuyAmount2_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: BuyAmount2_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: BuyAmount2_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: BuyAmount2_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: BuyAmount2_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: BuyAmount2_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: BuyAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: BuyAmount2_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						BuyAmount2_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -218,33 +88,7 @@ namespace Torvano.Contracts.Trade
 					case 204:case 205:case 206:case 207:case 208:case 209:case 210:case 211:case 212:case 213:case 214:
 					case 215:case 216:case 217:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: BuyAmount3_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: BuyAmount3_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: BuyAmount3_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: BuyAmount3_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: BuyAmount3_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: BuyAmount3_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: BuyAmount3_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: BuyAmount3_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: BuyAmount3_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: BuyAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: BuyAmount3_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						BuyAmount3_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -252,33 +96,7 @@ namespace Torvano.Contracts.Trade
 					case 236:case 237:case 238:case 239:case 240:case 241:case 242:case 243:case 244:case 245:case 246:
 					case 247:case 248:case 249:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: BuyAmount4_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: BuyAmount4_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: BuyAmount4_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: BuyAmount4_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: BuyAmount4_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: BuyAmount4_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: BuyAmount4_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: BuyAmount4_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: BuyAmount4_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: BuyAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: BuyAmount4_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						BuyAmount4_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -286,33 +104,7 @@ namespace Torvano.Contracts.Trade
 					case 268:case 269:case 270:case 271:case 272:case 273:case 274:case 275:case 276:case 277:case 278:
 					case 279:case 280:case 281:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: BuyAmount5_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: BuyAmount5_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: BuyAmount5_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: BuyAmount5_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: BuyAmount5_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: BuyAmount5_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: BuyAmount5_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: BuyAmount5_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: BuyAmount5_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: BuyAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: BuyAmount5_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						BuyAmount5_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -320,33 +112,7 @@ namespace Torvano.Contracts.Trade
 					case 300:case 301:case 302:case 303:case 304:case 305:case 306:case 307:case 308:case 309:case 310:
 					case 311:case 312:case 313:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: SellAmount1_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: SellAmount1_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: SellAmount1_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: SellAmount1_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: SellAmount1_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: SellAmount1_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: SellAmount1_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: SellAmount1_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: SellAmount1_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: SellAmount1_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: SellAmount1_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						SellAmount1_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -354,33 +120,7 @@ namespace Torvano.Contracts.Trade
 					case 332:case 333:case 334:case 335:case 336:case 337:case 338:case 339:case 340:case 341:case 342:
 					case 343:case 344:case 345:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: SellAmount2_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: SellAmount2_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: SellAmount2_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: SellAmount2_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: SellAmount2_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: SellAmount2_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: SellAmount2_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: SellAmount2_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: SellAmount2_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: SellAmount2_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: SellAmount2_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						SellAmount2_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -388,33 +128,7 @@ namespace Torvano.Contracts.Trade
 					case 364:case 365:case 366:case 367:case 368:case 369:case 370:case 371:case 372:case 373:case 374:
 					case 375:case 376:case 377:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: SellAmount3_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: SellAmount3_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: SellAmount3_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: SellAmount3_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: SellAmount3_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: SellAmount3_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: SellAmount3_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: SellAmount3_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: SellAmount3_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: SellAmount3_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: SellAmount3_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						SellAmount3_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -422,33 +136,7 @@ namespace Torvano.Contracts.Trade
 					case 396:case 397:case 398:case 399:case 400:case 401:case 402:case 403:case 404:case 405:case 406:
 					case 407:case 408:case 409:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: SellAmount4_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: SellAmount4_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: SellAmount4_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: SellAmount4_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: SellAmount4_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: SellAmount4_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: SellAmount4_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: SellAmount4_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: SellAmount4_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: SellAmount4_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: SellAmount4_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						SellAmount4_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -456,33 +144,7 @@ namespace Torvano.Contracts.Trade
 					case 428:case 429:case 430:case 431:case 432:case 433:case 434:case 435:case 436:case 437:case 438:
 					case 439:case 440:case 441:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: SellAmount5_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: SellAmount5_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: SellAmount5_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: SellAmount5_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: SellAmount5_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: SellAmount5_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: SellAmount5_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: SellAmount5_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: SellAmount5_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: SellAmount5_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: SellAmount5_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						SellAmount5_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -490,33 +152,7 @@ namespace Torvano.Contracts.Trade
 					case 460:case 461:case 462:case 463:case 464:case 465:case 466:case 467:case 468:case 469:case 470:
 					case 471:case 472:case 473:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: BuyLimit1_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: BuyLimit1_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: BuyLimit1_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: BuyLimit1_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: BuyLimit1_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: BuyLimit1_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: BuyLimit1_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: BuyLimit1_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: BuyLimit1_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: BuyLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: BuyLimit1_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						BuyLimit1_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -524,33 +160,7 @@ namespace Torvano.Contracts.Trade
 					case 492:case 493:case 494:case 495:case 496:case 497:case 498:case 499:case 500:case 501:case 502:
 					case 503:case 504:case 505:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: BuyLimit2_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: BuyLimit2_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: BuyLimit2_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: BuyLimit2_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: BuyLimit2_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: BuyLimit2_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: BuyLimit2_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: BuyLimit2_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: BuyLimit2_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: BuyLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: BuyLimit2_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						BuyLimit2_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -558,33 +168,7 @@ namespace Torvano.Contracts.Trade
 					case 524:case 525:case 526:case 527:case 528:case 529:case 530:case 531:case 532:case 533:case 534:
 					case 535:case 536:case 537:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: BuyLimit3_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: BuyLimit3_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: BuyLimit3_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: BuyLimit3_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: BuyLimit3_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: BuyLimit3_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: BuyLimit3_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: BuyLimit3_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: BuyLimit3_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: BuyLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: BuyLimit3_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						BuyLimit3_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -592,33 +176,7 @@ namespace Torvano.Contracts.Trade
 					case 556:case 557:case 558:case 559:case 560:case 561:case 562:case 563:case 564:case 565:case 566:
 					case 567:case 568:case 569:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: BuyLimit4_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: BuyLimit4_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: BuyLimit4_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: BuyLimit4_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: BuyLimit4_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: BuyLimit4_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: BuyLimit4_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: BuyLimit4_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: BuyLimit4_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: BuyLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: BuyLimit4_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						BuyLimit4_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -626,33 +184,7 @@ namespace Torvano.Contracts.Trade
 					case 588:case 589:case 590:case 591:case 592:case 593:case 594:case 595:case 596:case 597:case 598:
 					case 599:case 600:case 601:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: BuyLimit5_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: BuyLimit5_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: BuyLimit5_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: BuyLimit5_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: BuyLimit5_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: BuyLimit5_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: BuyLimit5_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: BuyLimit5_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: BuyLimit5_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: BuyLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: BuyLimit5_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						BuyLimit5_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -660,33 +192,7 @@ namespace Torvano.Contracts.Trade
 					case 620:case 621:case 622:case 623:case 624:case 625:case 626:case 627:case 628:case 629:case 630:
 					case 631:case 632:case 633:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: SellLimit1_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: SellLimit1_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: SellLimit1_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: SellLimit1_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: SellLimit1_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: SellLimit1_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: SellLimit1_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: SellLimit1_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: SellLimit1_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: SellLimit1_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: SellLimit1_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						SellLimit1_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -694,33 +200,7 @@ namespace Torvano.Contracts.Trade
 					case 652:case 653:case 654:case 655:case 656:case 657:case 658:case 659:case 660:case 661:case 662:
 					case 663:case 664:case 665:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: SellLimit2_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: SellLimit2_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: SellLimit2_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: SellLimit2_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: SellLimit2_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: SellLimit2_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: SellLimit2_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: SellLimit2_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: SellLimit2_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: SellLimit2_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: SellLimit2_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						SellLimit2_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -728,33 +208,7 @@ namespace Torvano.Contracts.Trade
 					case 684:case 685:case 686:case 687:case 688:case 689:case 690:case 691:case 692:case 693:case 694:
 					case 695:case 696:case 697:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: SellLimit3_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: SellLimit3_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: SellLimit3_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: SellLimit3_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: SellLimit3_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: SellLimit3_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: SellLimit3_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: SellLimit3_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: SellLimit3_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: SellLimit3_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: SellLimit3_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						SellLimit3_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -762,33 +216,7 @@ namespace Torvano.Contracts.Trade
 					case 716:case 717:case 718:case 719:case 720:case 721:case 722:case 723:case 724:case 725:case 726:
 					case 727:case 728:case 729:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: SellLimit4_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: SellLimit4_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: SellLimit4_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: SellLimit4_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: SellLimit4_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: SellLimit4_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: SellLimit4_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: SellLimit4_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: SellLimit4_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: SellLimit4_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: SellLimit4_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						SellLimit4_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -796,33 +224,7 @@ namespace Torvano.Contracts.Trade
 					case 748:case 749:case 750:case 751:case 752:case 753:case 754:case 755:case 756:case 757:case 758:
 					case 759:case 760:case 761:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: SellLimit5_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: SellLimit5_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: SellLimit5_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: SellLimit5_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: SellLimit5_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: SellLimit5_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: SellLimit5_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: SellLimit5_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: SellLimit5_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: SellLimit5_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: SellLimit5_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						SellLimit5_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -830,33 +232,7 @@ namespace Torvano.Contracts.Trade
 					case 780:case 781:case 782:case 783:case 784:case 785:case 786:case 787:case 788:case 789:case 790:
 					case 791:case 792:case 793:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: UpperLimit_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: UpperLimit_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: UpperLimit_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: UpperLimit_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: UpperLimit_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: UpperLimit_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: UpperLimit_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: UpperLimit_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: UpperLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: UpperLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: UpperLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: UpperLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: UpperLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: UpperLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: UpperLimit_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: UpperLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: UpperLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: UpperLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: UpperLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: UpperLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: UpperLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: UpperLimit_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						UpperLimit_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -864,33 +240,7 @@ namespace Torvano.Contracts.Trade
 					case 812:case 813:case 814:case 815:case 816:case 817:case 818:case 819:case 820:case 821:case 822:
 					case 823:case 824:case 825:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: LowerLimit_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: LowerLimit_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: LowerLimit_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: LowerLimit_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: LowerLimit_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: LowerLimit_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: LowerLimit_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: LowerLimit_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: LowerLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: LowerLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: LowerLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: LowerLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: LowerLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: LowerLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: LowerLimit_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: LowerLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: LowerLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: LowerLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: LowerLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: LowerLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: LowerLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: LowerLimit_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						LowerLimit_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -898,33 +248,7 @@ namespace Torvano.Contracts.Trade
 					case 844:case 845:case 846:case 847:case 848:case 849:case 850:case 851:case 852:case 853:case 854:
 					case 855:case 856:case 857:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: Amount_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: Amount_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: Amount_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: Amount_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: Amount_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: Amount_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: Amount_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: Amount_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: Amount_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: Amount_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						Amount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -939,33 +263,7 @@ namespace Torvano.Contracts.Trade
 					case 908:case 909:case 910:case 911:case 912:case 913:case 914:case 915:case 916:case 917:case 918:
 					case 919:case 920:case 921:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: BookLimit_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: BookLimit_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: BookLimit_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: BookLimit_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: BookLimit_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: BookLimit_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: BookLimit_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: BookLimit_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: BookLimit_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: BookLimit_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						BookLimit_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -973,33 +271,7 @@ namespace Torvano.Contracts.Trade
 					case 940:case 941:case 942:case 943:case 944:case 945:case 946:case 947:case 948:case 949:case 950:
 					case 951:case 952:case 953:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: BookAmount_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: BookAmount_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: BookAmount_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: BookAmount_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: BookAmount_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: BookAmount_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: BookAmount_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: BookAmount_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: BookAmount_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: BookAmount_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						BookAmount_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1007,33 +279,7 @@ namespace Torvano.Contracts.Trade
 					case 972:case 973:case 974:case 975:case 976:case 977:case 978:case 979:case 980:case 981:case 982:
 					case 983:case 984:case 985:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: ExecutedAmount_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: ExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: ExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: ExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: ExecutedAmount_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: ExecutedAmount_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: ExecutedAmount_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: ExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: ExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: ExecutedAmount_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						ExecutedAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1041,33 +287,7 @@ namespace Torvano.Contracts.Trade
 					case 1004:case 1005:case 1006:case 1007:case 1008:case 1009:case 1010:case 1011:case 1012:case 1013:case 1014:
 					case 1015:case 1016:case 1017:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: TotalAmount_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: TotalAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: TotalAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: TotalAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: TotalAmount_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: TotalAmount_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: TotalAmount_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: TotalAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: TotalAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: TotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: TotalAmount_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						TotalAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1075,33 +295,7 @@ namespace Torvano.Contracts.Trade
 					case 1036:case 1037:case 1038:case 1039:case 1040:case 1041:case 1042:case 1043:case 1044:case 1045:case 1046:
 					case 1047:case 1048:case 1049:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: ChunkExecutedAmount_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: ChunkExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: ChunkExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: ChunkExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: ChunkExecutedAmount_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: ChunkExecutedAmount_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: ChunkExecutedAmount_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: ChunkExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: ChunkExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: ChunkExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: ChunkExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: ChunkExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: ChunkExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: ChunkExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: ChunkExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: ChunkExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: ChunkExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: ChunkExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: ChunkExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: ChunkExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: ChunkExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: ChunkExecutedAmount_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						ChunkExecutedAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1109,33 +303,7 @@ namespace Torvano.Contracts.Trade
 					case 1068:case 1069:case 1070:case 1071:case 1072:case 1073:case 1074:case 1075:case 1076:case 1077:case 1078:
 					case 1079:case 1080:case 1081:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: ChunkTotalAmount_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: ChunkTotalAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: ChunkTotalAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: ChunkTotalAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: ChunkTotalAmount_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: ChunkTotalAmount_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: ChunkTotalAmount_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: ChunkTotalAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: ChunkTotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: ChunkTotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: ChunkTotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: ChunkTotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: ChunkTotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: ChunkTotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: ChunkTotalAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: ChunkTotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: ChunkTotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: ChunkTotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: ChunkTotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: ChunkTotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: ChunkTotalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: ChunkTotalAmount_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						ChunkTotalAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1162,10 +330,7 @@ namespace Torvano.Contracts.Trade
 
 					case 1185:
 					{
-						int strlen = 0;
-						int sz = Converter.ToInt32(bytes, offs, ref strlen);
-						OrderType_Prop = System.Text.Encoding.UTF8.GetString(bytes, offs + strlen, sz);
-						offs += sz + strlen;
+						OrderType_Prop = FieldReader.ReadString(bytes, ref offs);
 						break;
 					}
 
@@ -1173,33 +338,7 @@ namespace Torvano.Contracts.Trade
 					case 1228:case 1229:case 1230:case 1231:case 1232:case 1233:case 1234:case 1235:case 1236:case 1237:case 1238:
 					case 1239:case 1240:case 1241:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: MaxOrderSize_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: MaxOrderSize_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: MaxOrderSize_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: MaxOrderSize_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: MaxOrderSize_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: MaxOrderSize_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: MaxOrderSize_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: MaxOrderSize_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: MaxOrderSize_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: MaxOrderSize_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: MaxOrderSize_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: MaxOrderSize_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: MaxOrderSize_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: MaxOrderSize_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: MaxOrderSize_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: MaxOrderSize_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: MaxOrderSize_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: MaxOrderSize_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: MaxOrderSize_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: MaxOrderSize_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: MaxOrderSize_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: MaxOrderSize_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						MaxOrderSize_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1207,33 +346,7 @@ namespace Torvano.Contracts.Trade
 					case 1260:case 1261:case 1262:case 1263:case 1264:case 1265:case 1266:case 1267:case 1268:case 1269:case 1270:
 					case 1271:case 1272:case 1273:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: MaxOrderSizeRandomPercent_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: MaxOrderSizeRandomPercent_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: MaxOrderSizeRandomPercent_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: MaxOrderSizeRandomPercent_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: MaxOrderSizeRandomPercent_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: MaxOrderSizeRandomPercent_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: MaxOrderSizeRandomPercent_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: MaxOrderSizeRandomPercent_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: MaxOrderSizeRandomPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: MaxOrderSizeRandomPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: MaxOrderSizeRandomPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: MaxOrderSizeRandomPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: MaxOrderSizeRandomPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: MaxOrderSizeRandomPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: MaxOrderSizeRandomPercent_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: MaxOrderSizeRandomPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: MaxOrderSizeRandomPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: MaxOrderSizeRandomPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: MaxOrderSizeRandomPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: MaxOrderSizeRandomPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: MaxOrderSizeRandomPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: MaxOrderSizeRandomPercent_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						MaxOrderSizeRandomPercent_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1241,33 +354,7 @@ namespace Torvano.Contracts.Trade
 					case 1292:case 1293:case 1294:case 1295:case 1296:case 1297:case 1298:case 1299:case 1300:case 1301:case 1302:
 					case 1303:case 1304:case 1305:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: MaxOrderSizeRenewPercent_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: MaxOrderSizeRenewPercent_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: MaxOrderSizeRenewPercent_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: MaxOrderSizeRenewPercent_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: MaxOrderSizeRenewPercent_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: MaxOrderSizeRenewPercent_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: MaxOrderSizeRenewPercent_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: MaxOrderSizeRenewPercent_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: MaxOrderSizeRenewPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: MaxOrderSizeRenewPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: MaxOrderSizeRenewPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: MaxOrderSizeRenewPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: MaxOrderSizeRenewPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: MaxOrderSizeRenewPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: MaxOrderSizeRenewPercent_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: MaxOrderSizeRenewPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: MaxOrderSizeRenewPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: MaxOrderSizeRenewPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: MaxOrderSizeRenewPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: MaxOrderSizeRenewPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: MaxOrderSizeRenewPercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: MaxOrderSizeRenewPercent_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						MaxOrderSizeRenewPercent_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1275,33 +362,7 @@ namespace Torvano.Contracts.Trade
 					case 1324:case 1325:case 1326:case 1327:case 1328:case 1329:case 1330:case 1331:case 1332:case 1333:case 1334:
 					case 1335:case 1336:case 1337:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: MinOvertakeAmount_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: MinOvertakeAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: MinOvertakeAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: MinOvertakeAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: MinOvertakeAmount_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: MinOvertakeAmount_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: MinOvertakeAmount_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: MinOvertakeAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: MinOvertakeAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: MinOvertakeAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: MinOvertakeAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: MinOvertakeAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: MinOvertakeAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: MinOvertakeAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: MinOvertakeAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: MinOvertakeAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: MinOvertakeAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: MinOvertakeAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: MinOvertakeAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: MinOvertakeAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: MinOvertakeAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: MinOvertakeAmount_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						MinOvertakeAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1309,33 +370,7 @@ namespace Torvano.Contracts.Trade
 					case 1356:case 1357:case 1358:case 1359:case 1360:case 1361:case 1362:case 1363:case 1364:case 1365:case 1366:
 					case 1367:case 1368:case 1369:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: MaxOvertakeDepth_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: MaxOvertakeDepth_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: MaxOvertakeDepth_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: MaxOvertakeDepth_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: MaxOvertakeDepth_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: MaxOvertakeDepth_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: MaxOvertakeDepth_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: MaxOvertakeDepth_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: MaxOvertakeDepth_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: MaxOvertakeDepth_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: MaxOvertakeDepth_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: MaxOvertakeDepth_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: MaxOvertakeDepth_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: MaxOvertakeDepth_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: MaxOvertakeDepth_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: MaxOvertakeDepth_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: MaxOvertakeDepth_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: MaxOvertakeDepth_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: MaxOvertakeDepth_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: MaxOvertakeDepth_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: MaxOvertakeDepth_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: MaxOvertakeDepth_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						MaxOvertakeDepth_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1343,33 +378,7 @@ namespace Torvano.Contracts.Trade
 					case 1388:case 1389:case 1390:case 1391:case 1392:case 1393:case 1394:case 1395:case 1396:case 1397:case 1398:
 					case 1399:case 1400:case 1401:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: OvertakePercent_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: OvertakePercent_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: OvertakePercent_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: OvertakePercent_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: OvertakePercent_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: OvertakePercent_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: OvertakePercent_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: OvertakePercent_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: OvertakePercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: OvertakePercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: OvertakePercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: OvertakePercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: OvertakePercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: OvertakePercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: OvertakePercent_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: OvertakePercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: OvertakePercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: OvertakePercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: OvertakePercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: OvertakePercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: OvertakePercent_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: OvertakePercent_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						OvertakePercent_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1384,33 +393,7 @@ namespace Torvano.Contracts.Trade
 					case 1452:case 1453:case 1454:case 1455:case 1456:case 1457:case 1458:case 1459:case 1460:case 1461:case 1462:
 					case 1463:case 1464:case 1465:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: ReactionDelay_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: ReactionDelay_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: ReactionDelay_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: ReactionDelay_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: ReactionDelay_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: ReactionDelay_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: ReactionDelay_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: ReactionDelay_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: ReactionDelay_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: ReactionDelay_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: ReactionDelay_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: ReactionDelay_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: ReactionDelay_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: ReactionDelay_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: ReactionDelay_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: ReactionDelay_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: ReactionDelay_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: ReactionDelay_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: ReactionDelay_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: ReactionDelay_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: ReactionDelay_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: ReactionDelay_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						ReactionDelay_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1425,33 +408,7 @@ namespace Torvano.Contracts.Trade
 					case 1516:case 1517:case 1518:case 1519:case 1520:case 1521:case 1522:case 1523:case 1524:case 1525:case 1526:
 					case 1527:case 1528:case 1529:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: MinKickAmount_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: MinKickAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: MinKickAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: MinKickAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: MinKickAmount_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: MinKickAmount_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: MinKickAmount_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: MinKickAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: MinKickAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: MinKickAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: MinKickAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: MinKickAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: MinKickAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: MinKickAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: MinKickAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: MinKickAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: MinKickAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: MinKickAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: MinKickAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: MinKickAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: MinKickAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: MinKickAmount_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						MinKickAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1459,33 +416,7 @@ namespace Torvano.Contracts.Trade
 					case 1548:case 1549:case 1550:case 1551:case 1552:case 1553:case 1554:case 1555:case 1556:case 1557:case 1558:
 					case 1559:case 1560:case 1561:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: IceInitialAmount_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: IceInitialAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: IceInitialAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: IceInitialAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: IceInitialAmount_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: IceInitialAmount_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: IceInitialAmount_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: IceInitialAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: IceInitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: IceInitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: IceInitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: IceInitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: IceInitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: IceInitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: IceInitialAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: IceInitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: IceInitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: IceInitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: IceInitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: IceInitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: IceInitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: IceInitialAmount_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						IceInitialAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1493,33 +424,7 @@ namespace Torvano.Contracts.Trade
 					case 1580:case 1581:case 1582:case 1583:case 1584:case 1585:case 1586:case 1587:case 1588:case 1589:case 1590:
 					case 1591:case 1592:case 1593:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: IceNextAmount_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: IceNextAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: IceNextAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: IceNextAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: IceNextAmount_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: IceNextAmount_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: IceNextAmount_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: IceNextAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: IceNextAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: IceNextAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: IceNextAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: IceNextAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: IceNextAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: IceNextAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: IceNextAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: IceNextAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: IceNextAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: IceNextAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: IceNextAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: IceNextAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: IceNextAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: IceNextAmount_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						IceNextAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1559,33 +464,7 @@ namespace Torvano.Contracts.Trade
 					case 1740:case 1741:case 1742:case 1743:case 1744:case 1745:case 1746:case 1747:case 1748:case 1749:case 1750:
 					case 1751:case 1752:case 1753:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: Summ_Prop = (long)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: Summ_Prop = (long)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: Summ_Prop = (long)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: Summ_Prop = (long)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: Summ_Prop = (long)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: Summ_Prop = (long)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: Summ_Prop = (long)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: Summ_Prop = (long)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: Summ_Prop = (long)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: Summ_Prop = default(long); break;
-						}
-						offs += fieldBsize;
+						Summ_Prop = FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1593,33 +472,7 @@ namespace Torvano.Contracts.Trade
 					case 1772:case 1773:case 1774:case 1775:case 1776:case 1777:case 1778:case 1779:case 1780:case 1781:case 1782:
 					case 1783:case 1784:case 1785:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: RemainingSumm_Prop = (long)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: RemainingSumm_Prop = (long)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: RemainingSumm_Prop = (long)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: RemainingSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: RemainingSumm_Prop = (long)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: RemainingSumm_Prop = (long)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: RemainingSumm_Prop = (long)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: RemainingSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: RemainingSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: RemainingSumm_Prop = default(long); break;
-						}
-						offs += fieldBsize;
+						RemainingSumm_Prop = FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1627,33 +480,7 @@ namespace Torvano.Contracts.Trade
 					case 1804:case 1805:case 1806:case 1807:case 1808:case 1809:case 1810:case 1811:case 1812:case 1813:case 1814:
 					case 1815:case 1816:case 1817:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: ExecutedSumm_Prop = (long)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: ExecutedSumm_Prop = (long)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: ExecutedSumm_Prop = (long)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: ExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: ExecutedSumm_Prop = (long)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: ExecutedSumm_Prop = (long)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: ExecutedSumm_Prop = (long)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: ExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: ExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: ExecutedSumm_Prop = default(long); break;
-						}
-						offs += fieldBsize;
+						ExecutedSumm_Prop = FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1661,33 +488,7 @@ namespace Torvano.Contracts.Trade
 					case 1836:case 1837:case 1838:case 1839:case 1840:case 1841:case 1842:case 1843:case 1844:case 1845:case 1846:
 					case 1847:case 1848:case 1849:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: ExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: ExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: ExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: ExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: ExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: ExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: ExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: ExecutedPrice_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: ExecutedPrice_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: ExecutedPrice_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						ExecutedPrice_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1702,33 +503,7 @@ namespace Torvano.Contracts.Trade
 					case 1900:case 1901:case 1902:case 1903:case 1904:case 1905:case 1906:case 1907:case 1908:case 1909:case 1910:
 					case 1911:case 1912:case 1913:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: MarketVWAP_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: MarketVWAP_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: MarketVWAP_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: MarketVWAP_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: MarketVWAP_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: MarketVWAP_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: MarketVWAP_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: MarketVWAP_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: MarketVWAP_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: MarketVWAP_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						MarketVWAP_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1736,33 +511,7 @@ namespace Torvano.Contracts.Trade
 					case 1932:case 1933:case 1934:case 1935:case 1936:case 1937:case 1938:case 1939:case 1940:case 1941:case 1942:
 					case 1943:case 1944:case 1945:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: MarketVolume_Prop = (long)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: MarketVolume_Prop = (long)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: MarketVolume_Prop = (long)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: MarketVolume_Prop = (long)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: MarketVolume_Prop = (long)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: MarketVolume_Prop = (long)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: MarketVolume_Prop = (long)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: MarketVolume_Prop = (long)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: MarketVolume_Prop = (long)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: MarketVolume_Prop = default(long); break;
-						}
-						offs += fieldBsize;
+						MarketVolume_Prop = FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1770,33 +519,7 @@ namespace Torvano.Contracts.Trade
 					case 1964:case 1965:case 1966:case 1967:case 1968:case 1969:case 1970:case 1971:case 1972:case 1973:case 1974:
 					case 1975:case 1976:case 1977:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: StartDealsIndex_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: StartDealsIndex_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: StartDealsIndex_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: StartDealsIndex_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: StartDealsIndex_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: StartDealsIndex_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: StartDealsIndex_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: StartDealsIndex_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: StartDealsIndex_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: StartDealsIndex_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						StartDealsIndex_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1804,33 +527,7 @@ namespace Torvano.Contracts.Trade
 					case 1996:case 1997:case 1998:case 1999:case 2000:case 2001:case 2002:case 2003:case 2004:case 2005:case 2006:
 					case 2007:case 2008:case 2009:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: EndDealsIndex_Prop = (int)Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: EndDealsIndex_Prop = (int)Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: EndDealsIndex_Prop = (int)Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: EndDealsIndex_Prop = (int)Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: EndDealsIndex_Prop = (int)Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: EndDealsIndex_Prop = (int)Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: EndDealsIndex_Prop = (int)Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: EndDealsIndex_Prop = (int)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: EndDealsIndex_Prop = (int)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: EndDealsIndex_Prop = default(int); break;
-						}
-						offs += fieldBsize;
+						EndDealsIndex_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, tag & 31);
 						break;
 					}
 
@@ -1838,33 +535,7 @@ namespace Torvano.Contracts.Trade
 					case 2028:case 2029:case 2030:case 2031:case 2032:case 2033:case 2034:case 2035:case 2036:case 2037:case 2038:
 					case 2039:case 2040:case 2041:
 					{
-						fieldBsize = 0;
-						uint enctype = (tag & 31);
-						switch(enctype) {
-							case 3: MarketVWAPBounded_Prop = Converter.ToInt32(bytes, offs, ref fieldBsize); break;
-							case 4: MarketVWAPBounded_Prop = Converter.ToUInt32(bytes, offs, ref fieldBsize); break;
-							case 5: MarketVWAPBounded_Prop = Converter.ToInt64(bytes, offs, ref fieldBsize); break;
-							case 6: MarketVWAPBounded_Prop = Converter.ToUInt64(bytes, offs, ref fieldBsize); break;
-							case 7: MarketVWAPBounded_Prop = Converter.ToInt16(bytes, offs, ref fieldBsize); break;
-							case 8: MarketVWAPBounded_Prop = Converter.ToUInt16(bytes, offs, ref fieldBsize); break;
-							case 9: MarketVWAPBounded_Prop = Converter.ToByte(bytes, offs, ref fieldBsize); break;
-							case 12: MarketVWAPBounded_Prop = (double)Converter.ToDouble(bytes, offs, ref fieldBsize); break;
-							case 13: MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 14: MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 15: MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 16: MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 17: MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 18: MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							case 19: MarketVWAPBounded_Prop = (double)Converter.ToSingle(bytes, offs, ref fieldBsize); break;
-							case 20: MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10.0m); break;
-							case 21: MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100.0m); break;
-							case 22: MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000.0m); break;
-							case 23: MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 10000.0m); break;
-							case 24: MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 100000.0m); break;
-							case 25: MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref fieldBsize) / 1000000.0m); break;
-							default: MarketVWAPBounded_Prop = default(double); break;
-						}
-						offs += fieldBsize;
+						MarketVWAPBounded_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					}
 

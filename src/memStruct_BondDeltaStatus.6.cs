@@ -562,10 +562,10 @@ namespace Torvano.Contracts.Trade
 						Monitor = monitor;
 						break;
 					case 864 | 5: case 864 | 12: case 864 | 13: case 864 | 14: case 864 | 15: case 864 | 16: case 864 | 17: case 864 | 18: //BookLimit
-						BookLimit_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						BookLimit_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 896 | 5: case 896 | 12: case 896 | 13: case 896 | 14: case 896 | 15: case 896 | 16: case 896 | 17: case 896 | 18: //BookAmount
-						BookAmount_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						BookAmount_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 995: //ChunkExecutedAmount
 						ChunkExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref size);
@@ -592,27 +592,27 @@ namespace Torvano.Contracts.Trade
 						offs += 1;
 						break;
 					case 192 | 5: case 192 | 12: case 192 | 13: case 192 | 14: case 192 | 15: case 192 | 16: case 192 | 17: case 192 | 18: //Spread
-						Spread_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						Spread_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 229: //MaxOrderSize
 						MaxOrderSize_Prop = Converter.ToInt64(bytes, offs, ref size);
 						offs += size;
 						break;
 					case 256 | 5: case 256 | 12: case 256 | 13: case 256 | 14: case 256 | 15: case 256 | 16: case 256 | 17: case 256 | 18: //Yield
-						Yield_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						Yield_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 288 | 5: case 288 | 12: case 288 | 13: case 288 | 14: case 288 | 15: case 288 | 16: case 288 | 17: case 288 | 18: //YieldDeltaByDuration
-						YieldDeltaByDuration_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						YieldDeltaByDuration_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 322: //ShortConfirmed
 						ShortConfirmed_Prop = Converter.ToBoolean(bytes, offs);
 						offs += 1;
 						break;
 					case 352 | 5: case 352 | 12: case 352 | 13: case 352 | 14: case 352 | 15: case 352 | 16: case 352 | 17: case 352 | 18: //ExecutedYield
-						ExecutedYield_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						ExecutedYield_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 384 | 5: case 384 | 12: case 384 | 13: case 384 | 14: case 384 | 15: case 384 | 16: case 384 | 17: case 384 | 18: //ExecutedDiff
-						ExecutedDiff_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						ExecutedDiff_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 425: //MatchField
 						MatchField_Prop = (BondDiffCommandMatchType)Converter.ToByte(bytes, offs);
@@ -639,7 +639,7 @@ namespace Torvano.Contracts.Trade
 						offs += size;
 						break;
 					case 609: //SubOrderType
-						SubOrderType_Prop = ReadString(bytes, ref offs);
+						SubOrderType_Prop = FieldReader.ReadString(bytes, ref offs);
 						break;
 					case 643: //IceInitialAmount
 						IceInitialAmount_Prop = Converter.ToInt32(bytes, offs, ref size);
@@ -690,10 +690,10 @@ namespace Torvano.Contracts.Trade
 						offs += size;
 						break;
 					case 3521: //EquityNumber
-						EquityNumber_Prop = ReadString(bytes, ref offs);
+						EquityNumber_Prop = FieldReader.ReadString(bytes, ref offs);
 						break;
 					case 3553: //EquityName
-						EquityName_Prop = ReadString(bytes, ref offs);
+						EquityName_Prop = FieldReader.ReadString(bytes, ref offs);
 						break;
 					case 3587: //Amount
 						Amount_Prop = Converter.ToInt32(bytes, offs, ref size);
@@ -720,10 +720,10 @@ namespace Torvano.Contracts.Trade
 						offs += 1;
 						break;
 					case 3776 | 5: case 3776 | 12: case 3776 | 13: case 3776 | 14: case 3776 | 15: case 3776 | 16: case 3776 | 17: case 3776 | 18: //ExecutedPrice
-						ExecutedPrice_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						ExecutedPrice_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 3808 | 5: case 3808 | 12: case 3808 | 13: case 3808 | 14: case 3808 | 15: case 3808 | 16: case 3808 | 17: case 3808 | 18: //Limit
-						Limit_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						Limit_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 3866: //StartDate
 						StartDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref size));
@@ -742,14 +742,14 @@ namespace Torvano.Contracts.Trade
 						offs += 1;
 						break;
 					case 3969: //Username
-						Username_Prop = ReadString(bytes, ref offs);
+						Username_Prop = FieldReader.ReadString(bytes, ref offs);
 						break;
 					case 7170: //sendSMS
 						sendSMS_Prop = Converter.ToBoolean(bytes, offs);
 						offs += 1;
 						break;
 					case 7200 | 5: case 7200 | 12: case 7200 | 13: case 7200 | 14: case 7200 | 15: case 7200 | 16: case 7200 | 17: case 7200 | 18: //MarketVWAP
-						MarketVWAP_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						MarketVWAP_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 7237: //MarketVolume
 						MarketVolume_Prop = Converter.ToInt64(bytes, offs, ref size);
@@ -764,32 +764,13 @@ namespace Torvano.Contracts.Trade
 						offs += size;
 						break;
 					case 7328 | 5: case 7328 | 12: case 7328 | 13: case 7328 | 14: case 7328 | 15: case 7328 | 16: case 7328 | 17: case 7328 | 18: //MarketVWAPBounded
-						MarketVWAPBounded_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						MarketVWAPBounded_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					default:
 						Converter.SkipField((int)(tag & 31), bytes, ref offs);
 						break;
 				}
 			}
-		}
-
-		// A price goes out as the raw double (type 12), a whole Int64 (type 5) or an Int64 scaled by
-		// 10 to 1000000 (types 13 to 18), as the precision setters pick the type code.
-		private static double ReadPrice(byte[] bytes, ref int offs, uint typeCode)
-		{
-			int size = 0;
-			double value = typeCode == 12 ? Converter.ToDouble(bytes, offs, ref size) : Converter.ToInt64(bytes, offs, ref size);
-			offs += size;
-			return typeCode >= 13 ? value / Math.Pow(10, typeCode - 12) : value;
-		}
-
-		private static string ReadString(byte[] bytes, ref int offs)
-		{
-			int size = 0;
-			int length = Converter.ToInt32(bytes, offs, ref size);
-			string value = System.Text.Encoding.UTF8.GetString(bytes, offs + size, length);
-			offs += size + length;
-			return value;
 		}
 
 

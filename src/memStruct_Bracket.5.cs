@@ -410,32 +410,7 @@ namespace Torvano.Contracts.Trade
                     case (1 << 5) | 24:
                     case (1 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: StopLossTrigger_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: StopLossTrigger_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: StopLossTrigger_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: StopLossTrigger_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: StopLossTrigger_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: StopLossTrigger_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: StopLossTrigger_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: StopLossTrigger_Prop = Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: StopLossTrigger_Prop = Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        StopLossTrigger_Prop = FieldReader.ReadDouble(bytes, ref offs, value_tag);
                         break;
                     }
                     case (2 << 5) | 3:
@@ -460,32 +435,7 @@ namespace Torvano.Contracts.Trade
                     case (2 << 5) | 24:
                     case (2 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: StopLossLimit_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: StopLossLimit_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: StopLossLimit_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: StopLossLimit_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: StopLossLimit_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: StopLossLimit_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: StopLossLimit_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: StopLossLimit_Prop = Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: StopLossLimit_Prop = Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        StopLossLimit_Prop = FieldReader.ReadDouble(bytes, ref offs, value_tag);
                         break;
                     }
                     case (3 << 5) | 3:
@@ -510,32 +460,7 @@ namespace Torvano.Contracts.Trade
                     case (3 << 5) | 24:
                     case (3 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: TakeProfitTrigger_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: TakeProfitTrigger_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: TakeProfitTrigger_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: TakeProfitTrigger_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: TakeProfitTrigger_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: TakeProfitTrigger_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: TakeProfitTrigger_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: TakeProfitTrigger_Prop = Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: TakeProfitTrigger_Prop = Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        TakeProfitTrigger_Prop = FieldReader.ReadDouble(bytes, ref offs, value_tag);
                         break;
                     }
                     case (4 << 5) | 3:
@@ -560,48 +485,17 @@ namespace Torvano.Contracts.Trade
                     case (4 << 5) | 24:
                     case (4 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: TakeProfitLimit_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: TakeProfitLimit_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: TakeProfitLimit_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: TakeProfitLimit_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: TakeProfitLimit_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: TakeProfitLimit_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: TakeProfitLimit_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: TakeProfitLimit_Prop = Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: TakeProfitLimit_Prop = Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        TakeProfitLimit_Prop = FieldReader.ReadDouble(bytes, ref offs, value_tag);
                         break;
                     }
                     case (5 << 5) | 1:
                     {
-                        int i = 0;
-                        int len = Converter.ToInt32(bytes, offs, ref i);
-                        StopLossMethod_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
-                        offs += len + i;
+                        StopLossMethod_Prop = FieldReader.ReadString(bytes, ref offs);
                         break;
                     }
                     case (6 << 5) | 1:
                     {
-                        int i = 0;
-                        int len = Converter.ToInt32(bytes, offs, ref i);
-                        TakeProfitMethod_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
-                        offs += len + i;
+                        TakeProfitMethod_Prop = FieldReader.ReadString(bytes, ref offs);
                         break;
                     }
                     case (7 << 5) | 3:
@@ -626,32 +520,7 @@ namespace Torvano.Contracts.Trade
                     case (7 << 5) | 24:
                     case (7 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: ExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: ExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: ExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: ExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: ExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: ExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: ExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: ExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: ExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        ExecutedAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (8 << 5) | 3:
@@ -676,32 +545,7 @@ namespace Torvano.Contracts.Trade
                     case (8 << 5) | 24:
                     case (8 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: ExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: ExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: ExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: ExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: ExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: ExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: ExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: ExecutedPrice_Prop = Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: ExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        ExecutedPrice_Prop = FieldReader.ReadDouble(bytes, ref offs, value_tag);
                         break;
                     }
                     case (9 << 5) | 3:
@@ -726,32 +570,7 @@ namespace Torvano.Contracts.Trade
                     case (9 << 5) | 24:
                     case (9 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: ExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: ExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: ExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: ExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: ExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: ExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: ExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: ExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: ExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        ExecutedSumm_Prop = FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (10 << 5) | 3:
@@ -776,32 +595,7 @@ namespace Torvano.Contracts.Trade
                     case (10 << 5) | 24:
                     case (10 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: OffloadExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: OffloadExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: OffloadExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: OffloadExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: OffloadExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: OffloadExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: OffloadExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: OffloadExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: OffloadExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        OffloadExecutedAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (11 << 5) | 3:
@@ -826,32 +620,7 @@ namespace Torvano.Contracts.Trade
                     case (11 << 5) | 24:
                     case (11 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: OffloadExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: OffloadExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: OffloadExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: OffloadExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: OffloadExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: OffloadExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: OffloadExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: OffloadExecutedPrice_Prop = Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: OffloadExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        OffloadExecutedPrice_Prop = FieldReader.ReadDouble(bytes, ref offs, value_tag);
                         break;
                     }
                     case (12 << 5) | 3:
@@ -876,32 +645,7 @@ namespace Torvano.Contracts.Trade
                     case (12 << 5) | 24:
                     case (12 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: OffloadExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: OffloadExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: OffloadExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: OffloadExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: OffloadExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: OffloadExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: OffloadExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: OffloadExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: OffloadExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        OffloadExecutedSumm_Prop = FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (13 << 5) | 3:
@@ -926,32 +670,7 @@ namespace Torvano.Contracts.Trade
                     case (13 << 5) | 24:
                     case (13 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: RemainingAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: RemainingAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: RemainingAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: RemainingAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: RemainingAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: RemainingAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: RemainingAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: RemainingAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: RemainingAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: RemainingAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        RemainingAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (14 << 5) | 3:
@@ -976,32 +695,7 @@ namespace Torvano.Contracts.Trade
                     case (14 << 5) | 24:
                     case (14 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: OffloadLimit_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: OffloadLimit_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: OffloadLimit_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: OffloadLimit_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: OffloadLimit_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: OffloadLimit_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: OffloadLimit_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: OffloadLimit_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: OffloadLimit_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: OffloadLimit_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        OffloadLimit_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (15 << 5) | 3:
@@ -1026,32 +720,7 @@ namespace Torvano.Contracts.Trade
                     case (15 << 5) | 24:
                     case (15 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: OffloadAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: OffloadAmount_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: OffloadAmount_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: OffloadAmount_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: OffloadAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: OffloadAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: OffloadAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: OffloadAmount_Prop = Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: OffloadAmount_Prop = Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: OffloadAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        OffloadAmount_Prop = FieldReader.ReadDouble(bytes, ref offs, value_tag);
                         break;
                     }
                     case (16 << 5) | 3:
@@ -1076,32 +745,7 @@ namespace Torvano.Contracts.Trade
                     case (16 << 5) | 24:
                     case (16 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: OffloadRemainingAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: OffloadRemainingAmount_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: OffloadRemainingAmount_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: OffloadRemainingAmount_Prop = (long)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: OffloadRemainingAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: OffloadRemainingAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: OffloadRemainingAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: OffloadRemainingAmount_Prop = (long)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: OffloadRemainingAmount_Prop = (long)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: OffloadRemainingAmount_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        OffloadRemainingAmount_Prop = FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (17 << 5) | 3:
@@ -1126,32 +770,7 @@ namespace Torvano.Contracts.Trade
                     case (17 << 5) | 24:
                     case (17 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: StopLossExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: StopLossExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: StopLossExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: StopLossExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: StopLossExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: StopLossExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: StopLossExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: StopLossExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: StopLossExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        StopLossExecutedAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (18 << 5) | 3:
@@ -1176,32 +795,7 @@ namespace Torvano.Contracts.Trade
                     case (18 << 5) | 24:
                     case (18 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: StopLossExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: StopLossExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: StopLossExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: StopLossExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: StopLossExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: StopLossExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: StopLossExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: StopLossExecutedPrice_Prop = Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: StopLossExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        StopLossExecutedPrice_Prop = FieldReader.ReadDouble(bytes, ref offs, value_tag);
                         break;
                     }
                     case (19 << 5) | 3:
@@ -1226,32 +820,7 @@ namespace Torvano.Contracts.Trade
                     case (19 << 5) | 24:
                     case (19 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: StopLossExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: StopLossExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: StopLossExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: StopLossExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: StopLossExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: StopLossExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: StopLossExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: StopLossExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: StopLossExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        StopLossExecutedSumm_Prop = FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (20 << 5) | 3:
@@ -1276,32 +845,7 @@ namespace Torvano.Contracts.Trade
                     case (20 << 5) | 24:
                     case (20 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: TakeProfitExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: TakeProfitExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: TakeProfitExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: TakeProfitExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: TakeProfitExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: TakeProfitExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: TakeProfitExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: TakeProfitExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: TakeProfitExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        TakeProfitExecutedAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (21 << 5) | 3:
@@ -1326,32 +870,7 @@ namespace Torvano.Contracts.Trade
                     case (21 << 5) | 24:
                     case (21 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: TakeProfitExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: TakeProfitExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: TakeProfitExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: TakeProfitExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: TakeProfitExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: TakeProfitExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: TakeProfitExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: TakeProfitExecutedPrice_Prop = Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: TakeProfitExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        TakeProfitExecutedPrice_Prop = FieldReader.ReadDouble(bytes, ref offs, value_tag);
                         break;
                     }
                     case (22 << 5) | 3:
@@ -1376,32 +895,7 @@ namespace Torvano.Contracts.Trade
                     case (22 << 5) | 24:
                     case (22 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: TakeProfitExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: TakeProfitExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: TakeProfitExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: TakeProfitExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: TakeProfitExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: TakeProfitExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: TakeProfitExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: TakeProfitExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: TakeProfitExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        TakeProfitExecutedSumm_Prop = FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (101 << 5) | 3:
@@ -1426,32 +920,7 @@ namespace Torvano.Contracts.Trade
                     case (101 << 5) | 24:
                     case (101 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: orderId_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: orderId_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: orderId_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: orderId_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: orderId_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: orderId_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: orderId_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: orderId_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: orderId_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        orderId_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (102 << 5) | 3:
@@ -1502,32 +971,7 @@ namespace Torvano.Contracts.Trade
                     case (103 << 5) | 24:
                     case (103 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: branch_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: branch_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: branch_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: branch_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: branch_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: branch_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: branch_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: branch_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: branch_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        branch_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (104 << 5) | 3:
@@ -1552,48 +996,17 @@ namespace Torvano.Contracts.Trade
                     case (104 << 5) | 24:
                     case (104 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: account_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: account_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: account_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: account_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: account_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: account_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: account_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: account_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: account_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        account_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (105 << 5) | 1:
                     {
-                        int i = 0;
-                        int len = Converter.ToInt32(bytes, offs, ref i);
-                        equityNumber_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
-                        offs += len + i;
+                        equityNumber_Prop = FieldReader.ReadString(bytes, ref offs);
                         break;
                     }
                     case (106 << 5) | 1:
                     {
-                        int i = 0;
-                        int len = Converter.ToInt32(bytes, offs, ref i);
-                        equityName_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
-                        offs += len + i;
+                        equityName_Prop = FieldReader.ReadString(bytes, ref offs);
                         break;
                     }
                     case (107 << 5) | 3:
@@ -1644,32 +1057,7 @@ namespace Torvano.Contracts.Trade
                     case (108 << 5) | 24:
                     case (108 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: amount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: amount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: amount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: amount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: amount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: amount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: amount_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: amount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: amount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        amount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (109 << 5) | 3:
@@ -1694,32 +1082,7 @@ namespace Torvano.Contracts.Trade
                     case (109 << 5) | 24:
                     case (109 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: summ_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: summ_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: summ_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: summ_Prop = (long)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: summ_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: summ_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: summ_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: summ_Prop = (long)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: summ_Prop = (long)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        summ_Prop = FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (110 << 5) | 2:
@@ -1750,32 +1113,7 @@ namespace Torvano.Contracts.Trade
                     case (111 << 5) | 24:
                     case (111 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: limit_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: limit_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: limit_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: limit_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: limit_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: limit_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: limit_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: limit_Prop = Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: limit_Prop = Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        limit_Prop = FieldReader.ReadDouble(bytes, ref offs, value_tag);
                         break;
                     }
                     case (112 << 5) | 26:
@@ -1821,32 +1159,7 @@ namespace Torvano.Contracts.Trade
                     case (115 << 5) | 24:
                     case (115 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: timeStamp_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: timeStamp_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: timeStamp_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: timeStamp_Prop = (long)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: timeStamp_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: timeStamp_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: timeStamp_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: timeStamp_Prop = (long)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: timeStamp_Prop = (long)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        timeStamp_Prop = FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (116 << 5) | 2:
@@ -1909,32 +1222,7 @@ namespace Torvano.Contracts.Trade
                     case (119 << 5) | 24:
                     case (119 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: amountRemainder_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: amountRemainder_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: amountRemainder_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: amountRemainder_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: amountRemainder_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: amountRemainder_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: amountRemainder_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: amountRemainder_Prop = (float)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: amountRemainder_Prop = Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        amountRemainder_Prop = (float)FieldReader.ReadDouble(bytes, ref offs, value_tag);
                         break;
                     }
                     case (120 << 5) | 3:
@@ -1959,40 +1247,12 @@ namespace Torvano.Contracts.Trade
                     case (120 << 5) | 24:
                     case (120 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: parentId_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: parentId_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: parentId_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: parentId_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: parentId_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: parentId_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: parentId_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: parentId_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: parentId_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        parentId_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (121 << 5) | 1:
                     {
-                        int i = 0;
-                        int len = Converter.ToInt32(bytes, offs, ref i);
-                        currencyCode_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
-                        offs += len + i;
+                        currencyCode_Prop = FieldReader.ReadString(bytes, ref offs);
                         break;
                     }
                     case (122 << 5) | 28:
@@ -2018,10 +1278,7 @@ namespace Torvano.Contracts.Trade
                     }
                     case (123 << 5) | 1:
                     {
-                        int i = 0;
-                        int len = Converter.ToInt32(bytes, offs, ref i);
-                        Username_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
-                        offs += len + i;
+                        Username_Prop = FieldReader.ReadString(bytes, ref offs);
                         break;
                     }
                     default: skip = true; break;

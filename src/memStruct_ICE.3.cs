@@ -307,32 +307,7 @@ namespace Torvano.Contracts.Trade
                     case (5 << 5) | 24:
                     case (5 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: InitialAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: InitialAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: InitialAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: InitialAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: InitialAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: InitialAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: InitialAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: InitialAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: InitialAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: InitialAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        InitialAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (6 << 5) | 3:
@@ -357,32 +332,7 @@ namespace Torvano.Contracts.Trade
                     case (6 << 5) | 24:
                     case (6 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: AdditionalAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: AdditionalAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: AdditionalAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: AdditionalAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: AdditionalAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: AdditionalAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: AdditionalAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: AdditionalAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: AdditionalAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: AdditionalAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        AdditionalAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (7 << 5) | 3:
@@ -407,32 +357,7 @@ namespace Torvano.Contracts.Trade
                     case (7 << 5) | 24:
                     case (7 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: ExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: ExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: ExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: ExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: ExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: ExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: ExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: ExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: ExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        ExecutedAmount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (9 << 5) | 3:
@@ -457,32 +382,7 @@ namespace Torvano.Contracts.Trade
                     case (9 << 5) | 24:
                     case (9 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: OsId_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: OsId_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: OsId_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: OsId_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: OsId_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: OsId_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: OsId_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: OsId_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: OsId_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: OsId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        OsId_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (101 << 5) | 3:
@@ -507,32 +407,7 @@ namespace Torvano.Contracts.Trade
                     case (101 << 5) | 24:
                     case (101 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: orderId_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: orderId_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: orderId_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: orderId_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: orderId_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: orderId_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: orderId_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: orderId_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: orderId_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: orderId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        orderId_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (102 << 5) | 3:
@@ -583,32 +458,7 @@ namespace Torvano.Contracts.Trade
                     case (103 << 5) | 24:
                     case (103 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: branch_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: branch_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: branch_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: branch_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: branch_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: branch_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: branch_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: branch_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: branch_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        branch_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (104 << 5) | 3:
@@ -633,48 +483,17 @@ namespace Torvano.Contracts.Trade
                     case (104 << 5) | 24:
                     case (104 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: account_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: account_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: account_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: account_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: account_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: account_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: account_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: account_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: account_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        account_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (105 << 5) | 1:
                     {
-                        int i = 0;
-                        int len = Converter.ToInt32(bytes, offs, ref i);
-                        equityNumber_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
-                        offs += len + i;
+                        equityNumber_Prop = FieldReader.ReadString(bytes, ref offs);
                         break;
                     }
                     case (106 << 5) | 1:
                     {
-                        int i = 0;
-                        int len = Converter.ToInt32(bytes, offs, ref i);
-                        equityName_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
-                        offs += len + i;
+                        equityName_Prop = FieldReader.ReadString(bytes, ref offs);
                         break;
                     }
                     case (107 << 5) | 3:
@@ -725,32 +544,7 @@ namespace Torvano.Contracts.Trade
                     case (108 << 5) | 24:
                     case (108 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: amount_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: amount_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: amount_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: amount_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: amount_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: amount_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: amount_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: amount_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: amount_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        amount_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (109 << 5) | 3:
@@ -775,32 +569,7 @@ namespace Torvano.Contracts.Trade
                     case (109 << 5) | 24:
                     case (109 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: summ_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: summ_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: summ_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: summ_Prop = (long)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: summ_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: summ_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: summ_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: summ_Prop = (long)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: summ_Prop = (long)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        summ_Prop = FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (110 << 5) | 2:
@@ -831,32 +600,7 @@ namespace Torvano.Contracts.Trade
                     case (111 << 5) | 24:
                     case (111 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: limit_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: limit_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: limit_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: limit_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: limit_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: limit_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: limit_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: limit_Prop = Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: limit_Prop = Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        limit_Prop = FieldReader.ReadDouble(bytes, ref offs, value_tag);
                         break;
                     }
                     case (112 << 5) | 26:
@@ -902,32 +646,7 @@ namespace Torvano.Contracts.Trade
                     case (115 << 5) | 24:
                     case (115 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: timeStamp_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: timeStamp_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: timeStamp_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: timeStamp_Prop = (long)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: timeStamp_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: timeStamp_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: timeStamp_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: timeStamp_Prop = (long)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: timeStamp_Prop = (long)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: timeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        timeStamp_Prop = FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (116 << 5) | 2:
@@ -990,32 +709,7 @@ namespace Torvano.Contracts.Trade
                     case (119 << 5) | 24:
                     case (119 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: amountRemainder_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: amountRemainder_Prop = Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: amountRemainder_Prop = Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: amountRemainder_Prop = Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: amountRemainder_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: amountRemainder_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: amountRemainder_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: amountRemainder_Prop = (float)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: amountRemainder_Prop = Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: amountRemainder_Prop = (float)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        amountRemainder_Prop = (float)FieldReader.ReadDouble(bytes, ref offs, value_tag);
                         break;
                     }
                     case (120 << 5) | 3:
@@ -1040,40 +734,12 @@ namespace Torvano.Contracts.Trade
                     case (120 << 5) | 24:
                     case (120 << 5) | 25:
                     {
-                        int i = 0;
-                        switch (value_tag)
-                        {
-                            case 3: parentId_Prop = Converter.ToInt32(bytes, offs, ref i); break;
-                            case 4: parentId_Prop = (int)Converter.ToUInt32(bytes, offs, ref i); break;
-                            case 5: parentId_Prop = (int)Converter.ToInt64(bytes, offs, ref i); break;
-                            case 6: parentId_Prop = (int)Converter.ToUInt64(bytes, offs, ref i); break;
-                            case 7: parentId_Prop = Converter.ToInt16(bytes, offs, ref i); break;
-                            case 8: parentId_Prop = Converter.ToUInt16(bytes, offs, ref i); break;
-                            case 9: parentId_Prop = Converter.ToByte(bytes, offs, ref i); break;
-                            case 12: parentId_Prop = (int)Converter.ToDouble(bytes, offs, ref i); break;
-                            case 13: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 14: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 15: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 16: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 17: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 18: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                            case 19: parentId_Prop = (int)Converter.ToSingle(bytes, offs, ref i); break;
-                            case 20: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10.0m); break;
-                            case 21: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100.0m); break;
-                            case 22: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000.0m); break;
-                            case 23: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 10000.0m); break;
-                            case 24: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 100000.0m); break;
-                            case 25: parentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref i) / 1000000.0m); break;
-                        }
-                        offs += i;
+                        parentId_Prop = (int)FieldReader.ReadInt64(bytes, ref offs, value_tag);
                         break;
                     }
                     case (121 << 5) | 1:
                     {
-                        int i = 0;
-                        int len = Converter.ToInt32(bytes, offs, ref i);
-                        currencyCode_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
-                        offs += len + i;
+                        currencyCode_Prop = FieldReader.ReadString(bytes, ref offs);
                         break;
                     }
                     case (122 << 5) | 28:
@@ -1099,10 +765,7 @@ namespace Torvano.Contracts.Trade
                     }
                     case (123 << 5) | 1:
                     {
-                        int i = 0;
-                        int len = Converter.ToInt32(bytes, offs, ref i);
-                        Username_Prop = Encoding.UTF8.GetString(bytes, offs + i, len);
-                        offs += len + i;
+                        Username_Prop = FieldReader.ReadString(bytes, ref offs);
                         break;
                     }
                     default: skip = true; break;

@@ -398,10 +398,10 @@ namespace Torvano.Contracts.Trade
                         offs += size;
                         break;
                     case 3521: //EquityNumber
-                        EquityNumber_Prop = ReadString(bytes, ref offs);
+                        EquityNumber_Prop = FieldReader.ReadString(bytes, ref offs);
                         break;
                     case 3553: //EquityName
-                        EquityName_Prop = ReadString(bytes, ref offs);
+                        EquityName_Prop = FieldReader.ReadString(bytes, ref offs);
                         break;
                     case 3587: //Amount
                         Amount_Prop = Converter.ToInt32(bytes, offs, ref size);
@@ -428,10 +428,10 @@ namespace Torvano.Contracts.Trade
                         offs += 1;
                         break;
                     case 3776 | 5: case 3776 | 12: case 3776 | 13: case 3776 | 14: case 3776 | 15: case 3776 | 16: case 3776 | 17: case 3776 | 18: //ExecutedPrice
-                        ExecutedPrice_Prop = ReadPrice(bytes, ref offs, typeCode);
+                        ExecutedPrice_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
                         break;
                     case 3808 | 5: case 3808 | 12: case 3808 | 13: case 3808 | 14: case 3808 | 15: case 3808 | 16: case 3808 | 17: case 3808 | 18: //Limit
-                        Limit_Prop = ReadPrice(bytes, ref offs, typeCode);
+                        Limit_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
                         break;
                     case 3866: //StartDate
                         StartDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref size));
@@ -450,14 +450,14 @@ namespace Torvano.Contracts.Trade
                         offs += 1;
                         break;
                     case 3969: //Username
-                        Username_Prop = ReadString(bytes, ref offs);
+                        Username_Prop = FieldReader.ReadString(bytes, ref offs);
                         break;
                     case 7170: //sendSMS
                         sendSMS_Prop = Converter.ToBoolean(bytes, offs);
                         offs += 1;
                         break;
                     case 7200 | 5: case 7200 | 12: case 7200 | 13: case 7200 | 14: case 7200 | 15: case 7200 | 16: case 7200 | 17: case 7200 | 18: //MarketVWAP
-                        MarketVWAP_Prop = ReadPrice(bytes, ref offs, typeCode);
+                        MarketVWAP_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
                         break;
                     case 7237: //MarketVolume
                         MarketVolume_Prop = Converter.ToInt64(bytes, offs, ref size);
@@ -472,7 +472,7 @@ namespace Torvano.Contracts.Trade
                         offs += size;
                         break;
                     case 7328 | 5: case 7328 | 12: case 7328 | 13: case 7328 | 14: case 7328 | 15: case 7328 | 16: case 7328 | 17: case 7328 | 18: //MarketVWAPBounded
-                        MarketVWAPBounded_Prop = ReadPrice(bytes, ref offs, typeCode);
+                        MarketVWAPBounded_Prop = FieldReader.ReadDouble(bytes, ref offs, typeCode);
                         break;
                     default:
                         Converter.SkipField((int)typeCode, bytes, ref offs);
@@ -481,23 +481,5 @@ namespace Torvano.Contracts.Trade
             }
         }
 
-        // A price goes out as the raw double (type 12), a whole Int64 (type 5) or an Int64 scaled by
-        // 10 to 1000000 (types 13 to 18), as the precision setters pick the type code.
-        private static double ReadPrice(byte[] bytes, ref int offs, uint typeCode)
-        {
-            int size = 0;
-            double value = typeCode == 12 ? Converter.ToDouble(bytes, offs, ref size) : Converter.ToInt64(bytes, offs, ref size);
-            offs += size;
-            return typeCode >= 13 ? value / Math.Pow(10, typeCode - 12) : value;
-        }
-
-        private static string ReadString(byte[] bytes, ref int offs)
-        {
-            int size = 0;
-            int length = Converter.ToInt32(bytes, offs, ref size);
-            string value = Encoding.UTF8.GetString(bytes, offs + size, length);
-            offs += size + length;
-            return value;
-        }
     }
 }

@@ -497,19 +497,19 @@ namespace Torvano.Contracts.Trade
 						offs += size;
 						break;
 					case 896 | 5: case 896 | 12: case 896 | 13: case 896 | 14: case 896 | 15: case 896 | 16: case 896 | 17: case 896 | 18: //OurLimit1
-						OurLimit1_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						OurLimit1_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 928 | 5: case 928 | 12: case 928 | 13: case 928 | 14: case 928 | 15: case 928 | 16: case 928 | 17: case 928 | 18: //OurLimit2
-						OurLimit2_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						OurLimit2_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 960 | 5: case 960 | 12: case 960 | 13: case 960 | 14: case 960 | 15: case 960 | 16: case 960 | 17: case 960 | 18: //OurLimit3
-						OurLimit3_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						OurLimit3_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 992 | 5: case 992 | 12: case 992 | 13: case 992 | 14: case 992 | 15: case 992 | 16: case 992 | 17: case 992 | 18: //OurLimit4
-						OurLimit4_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						OurLimit4_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 1024 | 5: case 1024 | 12: case 1024 | 13: case 1024 | 14: case 1024 | 15: case 1024 | 16: case 1024 | 17: case 1024 | 18: //OurLimit5
-						OurLimit5_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						OurLimit5_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 1059: //OurAmount1
 						OurAmount1_Prop = Converter.ToInt32(bytes, offs, ref size);
@@ -532,20 +532,20 @@ namespace Torvano.Contracts.Trade
 						offs += size;
 						break;
 					case 1216 | 5: case 1216 | 12: case 1216 | 13: case 1216 | 14: case 1216 | 15: case 1216 | 16: case 1216 | 17: case 1216 | 18: //LowerLimit
-						LowerLimit_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						LowerLimit_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 1248 | 5: case 1248 | 12: case 1248 | 13: case 1248 | 14: case 1248 | 15: case 1248 | 16: case 1248 | 17: case 1248 | 18: //UpperLimit
-						UpperLimit_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						UpperLimit_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 1285: //EntryAmount
 						EntryAmount_Prop = Converter.ToInt64(bytes, offs, ref size);
 						offs += size;
 						break;
 					case 1312 | 5: case 1312 | 12: case 1312 | 13: case 1312 | 14: case 1312 | 15: case 1312 | 16: case 1312 | 17: case 1312 | 18: //MaxParticipation
-						MaxParticipation_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						MaxParticipation_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 1344 | 5: case 1344 | 12: case 1344 | 13: case 1344 | 14: case 1344 | 15: case 1344 | 16: case 1344 | 17: case 1344 | 18: //MinParticipation
-						MinParticipation_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						MinParticipation_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 1378: //ShortConfirmed
 						ShortConfirmed_Prop = Converter.ToBoolean(bytes, offs);
@@ -592,10 +592,10 @@ namespace Torvano.Contracts.Trade
 						offs += size;
 						break;
 					case 3521: //EquityNumber
-						EquityNumber_Prop = ReadString(bytes, ref offs);
+						EquityNumber_Prop = FieldReader.ReadString(bytes, ref offs);
 						break;
 					case 3553: //EquityName
-						EquityName_Prop = ReadString(bytes, ref offs);
+						EquityName_Prop = FieldReader.ReadString(bytes, ref offs);
 						break;
 					case 3587: //Amount
 						Amount_Prop = Converter.ToInt32(bytes, offs, ref size);
@@ -622,10 +622,10 @@ namespace Torvano.Contracts.Trade
 						offs += 1;
 						break;
 					case 3776 | 5: case 3776 | 12: case 3776 | 13: case 3776 | 14: case 3776 | 15: case 3776 | 16: case 3776 | 17: case 3776 | 18: //ExecutedPrice
-						ExecutedPrice_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						ExecutedPrice_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 3808 | 5: case 3808 | 12: case 3808 | 13: case 3808 | 14: case 3808 | 15: case 3808 | 16: case 3808 | 17: case 3808 | 18: //Limit
-						Limit_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						Limit_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 3866: //StartDate
 						StartDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref size));
@@ -644,14 +644,14 @@ namespace Torvano.Contracts.Trade
 						offs += 1;
 						break;
 					case 3969: //Username
-						Username_Prop = ReadString(bytes, ref offs);
+						Username_Prop = FieldReader.ReadString(bytes, ref offs);
 						break;
 					case 7170: //sendSMS
 						sendSMS_Prop = Converter.ToBoolean(bytes, offs);
 						offs += 1;
 						break;
 					case 7200 | 5: case 7200 | 12: case 7200 | 13: case 7200 | 14: case 7200 | 15: case 7200 | 16: case 7200 | 17: case 7200 | 18: //MarketVWAP
-						MarketVWAP_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						MarketVWAP_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					case 7237: //MarketVolume
 						MarketVolume_Prop = Converter.ToInt64(bytes, offs, ref size);
@@ -666,7 +666,7 @@ namespace Torvano.Contracts.Trade
 						offs += size;
 						break;
 					case 7328 | 5: case 7328 | 12: case 7328 | 13: case 7328 | 14: case 7328 | 15: case 7328 | 16: case 7328 | 17: case 7328 | 18: //MarketVWAPBounded
-						MarketVWAPBounded_Prop = ReadPrice(bytes, ref offs, tag & 31);
+						MarketVWAPBounded_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
 						break;
 					default:
 						Converter.SkipField((int)(tag & 31), bytes, ref offs);
@@ -675,23 +675,5 @@ namespace Torvano.Contracts.Trade
 			}
 		}
 
-		// A price goes out as the raw double (type 12), a whole Int64 (type 5) or an Int64 scaled by
-		// 10 to 1000000 (types 13 to 18), as the precision setters pick the type code.
-		private static double ReadPrice(byte[] bytes, ref int offs, uint typeCode)
-		{
-			int size = 0;
-			double value = typeCode == 12 ? Converter.ToDouble(bytes, offs, ref size) : Converter.ToInt64(bytes, offs, ref size);
-			offs += size;
-			return typeCode >= 13 ? value / Math.Pow(10, typeCode - 12) : value;
-		}
-
-		private static string ReadString(byte[] bytes, ref int offs)
-		{
-			int size = 0;
-			int length = Converter.ToInt32(bytes, offs, ref size);
-			string value = System.Text.Encoding.UTF8.GetString(bytes, offs + size, length);
-			offs += size + length;
-			return value;
-		}
 	}
 }

@@ -358,10 +358,10 @@ namespace Torvano.Contracts.Trade {
                         offs += 1;
                         break;
                     case 864 | 5: case 864 | 12: case 864 | 13: case 864 | 14: case 864 | 15: case 864 | 16: case 864 | 17: case 864 | 18: //BookLimit
-                        BookLimit_Prop = ReadPrice(bytes, ref offs, tag & 31);
+                        BookLimit_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     case 896 | 5: case 896 | 12: case 896 | 13: case 896 | 14: case 896 | 15: case 896 | 16: case 896 | 17: case 896 | 18: //BookAmount
-                        BookAmount_Prop = ReadPrice(bytes, ref offs, tag & 31);
+                        BookAmount_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     case 963: //WindowRemainingAmount
                         WindowRemainingAmount_Prop = Converter.ToInt32(bytes, offs, ref size);
@@ -388,17 +388,17 @@ namespace Torvano.Contracts.Trade {
                         offs += 1;
                         break;
                     case 1152 | 5: case 1152 | 12: case 1152 | 13: case 1152 | 14: case 1152 | 15: case 1152 | 16: case 1152 | 17: case 1152 | 18: //MaxParticipation
-                        MaxParticipation_Prop = ReadPrice(bytes, ref offs, tag & 31);
+                        MaxParticipation_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     case 1504 | 5: case 1504 | 12: case 1504 | 13: case 1504 | 14: case 1504 | 15: case 1504 | 16: case 1504 | 17: case 1504 | 18: //LimitThreshold
-                        LimitThreshold_Prop = ReadPrice(bytes, ref offs, tag & 31);
+                        LimitThreshold_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     case 1538: //ShortConfirmed
                         ShortConfirmed_Prop = Converter.ToBoolean(bytes, offs);
                         offs += 1;
                         break;
                     case 1568 | 5: case 1568 | 12: case 1568 | 13: case 1568 | 14: case 1568 | 15: case 1568 | 16: case 1568 | 17: case 1568 | 18: //Progress
-                        Progress_Prop = ReadPrice(bytes, ref offs, tag & 31);
+                        Progress_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     case 1635: //AvgStartTranIx
                         AvgStartTranIx_Prop = Converter.ToInt32(bytes, offs, ref size);
@@ -409,24 +409,24 @@ namespace Torvano.Contracts.Trade {
                         offs += size;
                         break;
                     case 1920 | 5: case 1920 | 12: case 1920 | 13: case 1920 | 14: case 1920 | 15: case 1920 | 16: case 1920 | 17: case 1920 | 18: //EquityAverageRate
-                        EquityAverageRate_Prop = ReadPrice(bytes, ref offs, tag & 31);
+                        EquityAverageRate_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     case 1978: //ActualStartDate
                         ActualStartDate_Prop = System.DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref size));
                         offs += size;
                         break;
                     case 1984 | 5: case 1984 | 12: case 1984 | 13: case 1984 | 14: case 1984 | 15: case 1984 | 16: case 1984 | 17: case 1984 | 18: //ActualParticipation
-                        ActualParticipation_Prop = ReadPrice(bytes, ref offs, tag & 31);
+                        ActualParticipation_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     case 2025: //CompositionType
                         CompositionType_Prop = (XWAPCompositionType)Converter.ToByte(bytes, offs);
                         offs += 1;
                         break;
                     case 2048 | 5: case 2048 | 12: case 2048 | 13: case 2048 | 14: case 2048 | 15: case 2048 | 16: case 2048 | 17: case 2048 | 18: //UpperLimit
-                        UpperLimit_Prop = ReadPrice(bytes, ref offs, tag & 31);
+                        UpperLimit_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     case 2080 | 5: case 2080 | 12: case 2080 | 13: case 2080 | 14: case 2080 | 15: case 2080 | 16: case 2080 | 17: case 2080 | 18: //LowerLimit
-                        LowerLimit_Prop = ReadPrice(bytes, ref offs, tag & 31);
+                        LowerLimit_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     case 3209: //OrderType
                         OrderType_Prop = (AdvancedOrderType)Converter.ToByte(bytes, offs);
@@ -465,10 +465,10 @@ namespace Torvano.Contracts.Trade {
                         offs += size;
                         break;
                     case 3521: //EquityNumber
-                        EquityNumber_Prop = ReadString(bytes, ref offs);
+                        EquityNumber_Prop = FieldReader.ReadString(bytes, ref offs);
                         break;
                     case 3553: //EquityName
-                        EquityName_Prop = ReadString(bytes, ref offs);
+                        EquityName_Prop = FieldReader.ReadString(bytes, ref offs);
                         break;
                     case 3587: //Amount
                         Amount_Prop = Converter.ToInt32(bytes, offs, ref size);
@@ -495,10 +495,10 @@ namespace Torvano.Contracts.Trade {
                         offs += 1;
                         break;
                     case 3776 | 5: case 3776 | 12: case 3776 | 13: case 3776 | 14: case 3776 | 15: case 3776 | 16: case 3776 | 17: case 3776 | 18: //ExecutedPrice
-                        ExecutedPrice_Prop = ReadPrice(bytes, ref offs, tag & 31);
+                        ExecutedPrice_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     case 3808 | 5: case 3808 | 12: case 3808 | 13: case 3808 | 14: case 3808 | 15: case 3808 | 16: case 3808 | 17: case 3808 | 18: //Limit
-                        Limit_Prop = ReadPrice(bytes, ref offs, tag & 31);
+                        Limit_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     case 3866: //StartDate
                         StartDate_Prop = System.DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref size));
@@ -517,14 +517,14 @@ namespace Torvano.Contracts.Trade {
                         offs += 1;
                         break;
                     case 3969: //Username
-                        Username_Prop = ReadString(bytes, ref offs);
+                        Username_Prop = FieldReader.ReadString(bytes, ref offs);
                         break;
                     case 7170: //sendSMS
                         sendSMS_Prop = Converter.ToBoolean(bytes, offs);
                         offs += 1;
                         break;
                     case 7200 | 5: case 7200 | 12: case 7200 | 13: case 7200 | 14: case 7200 | 15: case 7200 | 16: case 7200 | 17: case 7200 | 18: //MarketVWAP
-                        MarketVWAP_Prop = ReadPrice(bytes, ref offs, tag & 31);
+                        MarketVWAP_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     case 7237: //MarketVolume
                         MarketVolume_Prop = Converter.ToInt64(bytes, offs, ref size);
@@ -539,30 +539,13 @@ namespace Torvano.Contracts.Trade {
                         offs += size;
                         break;
                     case 7328 | 5: case 7328 | 12: case 7328 | 13: case 7328 | 14: case 7328 | 15: case 7328 | 16: case 7328 | 17: case 7328 | 18: //MarketVWAPBounded
-                        MarketVWAPBounded_Prop = ReadPrice(bytes, ref offs, tag & 31);
+                        MarketVWAPBounded_Prop = FieldReader.ReadDouble(bytes, ref offs, tag & 31);
                         break;
                     default:
                         Converter.SkipField((int)(tag & 31), bytes, ref offs);
                         break;
                 }
             }
-        }
-
-        // A price goes out as the raw double (type 12), a whole Int64 (type 5) or an Int64 scaled by
-        // 10 to 1000000 (types 13 to 18), as the precision setters pick the type code.
-        private static double ReadPrice(byte[] bytes, ref int offs, uint typeCode) {
-            int size = 0;
-            double value = typeCode == 12 ? Converter.ToDouble(bytes, offs, ref size) : Converter.ToInt64(bytes, offs, ref size);
-            offs += size;
-            return typeCode >= 13 ? value / System.Math.Pow(10, typeCode - 12) : value;
-        }
-
-        private static string ReadString(byte[] bytes, ref int offs) {
-            int size = 0;
-            int length = Converter.ToInt32(bytes, offs, ref size);
-            string value = System.Text.Encoding.UTF8.GetString(bytes, offs + size, length);
-            offs += size + length;
-            return value;
         }
 
         /// <summary>
