@@ -125,28 +125,28 @@ namespace Torvano.Contracts.Trade
 				// place.
 				switch(SellLimit3_precision) {
     				case Precision.zero: 
-    					this.SellLimit3_TypeCode = (int)TypeCode.Double; 
+    					this.SellLimit3_TypeCode = TypeCode.Double; 
     					break;
 					case Precision.one:
-    					this.SellLimit3_TypeCode = (int)TypeCode.Decimal; 
+    					this.SellLimit3_TypeCode = TypeCode.Decimal; 
     					break;
 					case Precision.two:
-    					this.SellLimit3_TypeCode = (int)TypeCode.DoubleOne; 
+    					this.SellLimit3_TypeCode = TypeCode.DoubleOne; 
     					break;
 					case Precision.three:
-    					this.SellLimit3_TypeCode = (int)TypeCode.DoubleTwo; 
+    					this.SellLimit3_TypeCode = TypeCode.DoubleTwo; 
     					break;
 					case Precision.four:
-    					this.SellLimit3_TypeCode = (int)TypeCode.DoubleThree; 
+    					this.SellLimit3_TypeCode = TypeCode.DoubleThree; 
     					break;
 					case Precision.five:
-    					this.SellLimit3_TypeCode = (int)TypeCode.DoubleFour; 
+    					this.SellLimit3_TypeCode = TypeCode.DoubleFour; 
     					break;
 					case Precision.six:
-    					this.SellLimit3_TypeCode = (int)TypeCode.DoubleFive; 
+    					this.SellLimit3_TypeCode = TypeCode.DoubleFive; 
     					break;
 					case Precision.seven:
-    					this.SellLimit3_TypeCode = (int)TypeCode.DoubleSix; 
+    					this.SellLimit3_TypeCode = TypeCode.DoubleSix; 
     					break;
 				}
 			}
@@ -324,28 +324,28 @@ namespace Torvano.Contracts.Trade
 				SellLimit4_precision = value;
 				switch(SellLimit4_precision) {
     				case Precision.zero: 
-    					this.SellLimit4_TypeCode = (int)TypeCode.Double; 
+    					this.SellLimit4_TypeCode = TypeCode.Double; 
     					break;
 					case Precision.one:
-    					this.SellLimit4_TypeCode = (int)TypeCode.Decimal; 
+    					this.SellLimit4_TypeCode = TypeCode.Decimal; 
     					break;
 					case Precision.two:
-    					this.SellLimit4_TypeCode = (int)TypeCode.DoubleOne; 
+    					this.SellLimit4_TypeCode = TypeCode.DoubleOne; 
     					break;
 					case Precision.three:
-    					this.SellLimit4_TypeCode = (int)TypeCode.DoubleTwo; 
+    					this.SellLimit4_TypeCode = TypeCode.DoubleTwo; 
     					break;
 					case Precision.four:
-    					this.SellLimit4_TypeCode = (int)TypeCode.DoubleThree; 
+    					this.SellLimit4_TypeCode = TypeCode.DoubleThree; 
     					break;
 					case Precision.five:
-    					this.SellLimit4_TypeCode = (int)TypeCode.DoubleFour; 
+    					this.SellLimit4_TypeCode = TypeCode.DoubleFour; 
     					break;
 					case Precision.six:
-    					this.SellLimit4_TypeCode = (int)TypeCode.DoubleFive; 
+    					this.SellLimit4_TypeCode = TypeCode.DoubleFive; 
     					break;
 					case Precision.seven:
-    					this.SellLimit4_TypeCode = (int)TypeCode.DoubleSix; 
+    					this.SellLimit4_TypeCode = TypeCode.DoubleSix; 
     					break;
 				}
 			}
@@ -512,28 +512,28 @@ namespace Torvano.Contracts.Trade
 				SellLimit5_precision = value;
 				switch(SellLimit5_precision) {
     				case Precision.zero: 
-    					this.SellLimit5_TypeCode = (int)TypeCode.Double; 
+    					this.SellLimit5_TypeCode = TypeCode.Double; 
     					break;
 					case Precision.one:
-    					this.SellLimit5_TypeCode = (int)TypeCode.Decimal; 
+    					this.SellLimit5_TypeCode = TypeCode.Decimal; 
     					break;
 					case Precision.two:
-    					this.SellLimit5_TypeCode = (int)TypeCode.DoubleOne; 
+    					this.SellLimit5_TypeCode = TypeCode.DoubleOne; 
     					break;
 					case Precision.three:
-    					this.SellLimit5_TypeCode = (int)TypeCode.DoubleTwo; 
+    					this.SellLimit5_TypeCode = TypeCode.DoubleTwo; 
     					break;
 					case Precision.four:
-    					this.SellLimit5_TypeCode = (int)TypeCode.DoubleThree; 
+    					this.SellLimit5_TypeCode = TypeCode.DoubleThree; 
     					break;
 					case Precision.five:
-    					this.SellLimit5_TypeCode = (int)TypeCode.DoubleFour; 
+    					this.SellLimit5_TypeCode = TypeCode.DoubleFour; 
     					break;
 					case Precision.six:
-    					this.SellLimit5_TypeCode = (int)TypeCode.DoubleFive; 
+    					this.SellLimit5_TypeCode = TypeCode.DoubleFive; 
     					break;
 					case Precision.seven:
-    					this.SellLimit5_TypeCode = (int)TypeCode.DoubleSix; 
+    					this.SellLimit5_TypeCode = TypeCode.DoubleSix; 
     					break;
 				}
 			}
@@ -698,28 +698,28 @@ namespace Torvano.Contracts.Trade
 				UpperLimit_precision = value;
 				switch(UpperLimit_precision) {
     				case Precision.zero: 
-    					this.UpperLimit_TypeCode = (int)TypeCode.Double; 
+    					this.UpperLimit_TypeCode = TypeCode.Double; 
     					break;
 					case Precision.one:
-    					this.UpperLimit_TypeCode = (int)TypeCode.Decimal; 
+    					this.UpperLimit_TypeCode = TypeCode.Decimal; 
     					break;
 					case Precision.two:
-    					this.UpperLimit_TypeCode = (int)TypeCode.DoubleOne; 
+    					this.UpperLimit_TypeCode = TypeCode.DoubleOne; 
     					break;
 					case Precision.three:
-    					this.UpperLimit_TypeCode = (int)TypeCode.DoubleTwo; 
+    					this.UpperLimit_TypeCode = TypeCode.DoubleTwo; 
     					break;
 					case Precision.four:
-    					this.UpperLimit_TypeCode = (int)TypeCode.DoubleThree; 
+    					this.UpperLimit_TypeCode = TypeCode.DoubleThree; 
     					break;
 					case Precision.five:
-    					this.UpperLimit_TypeCode = (int)TypeCode.DoubleFour; 
+    					this.UpperLimit_TypeCode = TypeCode.DoubleFour; 
     					break;
 					case Precision.six:
-    					this.UpperLimit_TypeCode = (int)TypeCode.DoubleFive; 
+    					this.UpperLimit_TypeCode = TypeCode.DoubleFive; 
     					break;
 					case Precision.seven:
-    					this.UpperLimit_TypeCode = (int)TypeCode.DoubleSix; 
+    					this.UpperLimit_TypeCode = TypeCode.DoubleSix; 
     					break;
 				}
 			}
@@ -884,28 +884,28 @@ namespace Torvano.Contracts.Trade
 				LowerLimit_precision = value;
 				switch(LowerLimit_precision) {
     				case Precision.zero: 
-    					this.LowerLimit_TypeCode = (int)TypeCode.Double; 
+    					this.LowerLimit_TypeCode = TypeCode.Double; 
     					break;
 					case Precision.one:
-    					this.LowerLimit_TypeCode = (int)TypeCode.Decimal; 
+    					this.LowerLimit_TypeCode = TypeCode.Decimal; 
     					break;
 					case Precision.two:
-    					this.LowerLimit_TypeCode = (int)TypeCode.DoubleOne; 
+    					this.LowerLimit_TypeCode = TypeCode.DoubleOne; 
     					break;
 					case Precision.three:
-    					this.LowerLimit_TypeCode = (int)TypeCode.DoubleTwo; 
+    					this.LowerLimit_TypeCode = TypeCode.DoubleTwo; 
     					break;
 					case Precision.four:
-    					this.LowerLimit_TypeCode = (int)TypeCode.DoubleThree; 
+    					this.LowerLimit_TypeCode = TypeCode.DoubleThree; 
     					break;
 					case Precision.five:
-    					this.LowerLimit_TypeCode = (int)TypeCode.DoubleFour; 
+    					this.LowerLimit_TypeCode = TypeCode.DoubleFour; 
     					break;
 					case Precision.six:
-    					this.LowerLimit_TypeCode = (int)TypeCode.DoubleFive; 
+    					this.LowerLimit_TypeCode = TypeCode.DoubleFive; 
     					break;
 					case Precision.seven:
-    					this.LowerLimit_TypeCode = (int)TypeCode.DoubleSix; 
+    					this.LowerLimit_TypeCode = TypeCode.DoubleSix; 
     					break;
 				}
 			}
@@ -1354,28 +1354,28 @@ namespace Torvano.Contracts.Trade
 				BookLimit_precision = value;
 				switch(BookLimit_precision) {
     				case Precision.zero: 
-    					this.BookLimit_TypeCode = (int)TypeCode.Double; 
+    					this.BookLimit_TypeCode = TypeCode.Double; 
     					break;
 					case Precision.one:
-    					this.BookLimit_TypeCode = (int)TypeCode.Decimal; 
+    					this.BookLimit_TypeCode = TypeCode.Decimal; 
     					break;
 					case Precision.two:
-    					this.BookLimit_TypeCode = (int)TypeCode.DoubleOne; 
+    					this.BookLimit_TypeCode = TypeCode.DoubleOne; 
     					break;
 					case Precision.three:
-    					this.BookLimit_TypeCode = (int)TypeCode.DoubleTwo; 
+    					this.BookLimit_TypeCode = TypeCode.DoubleTwo; 
     					break;
 					case Precision.four:
-    					this.BookLimit_TypeCode = (int)TypeCode.DoubleThree; 
+    					this.BookLimit_TypeCode = TypeCode.DoubleThree; 
     					break;
 					case Precision.five:
-    					this.BookLimit_TypeCode = (int)TypeCode.DoubleFour; 
+    					this.BookLimit_TypeCode = TypeCode.DoubleFour; 
     					break;
 					case Precision.six:
-    					this.BookLimit_TypeCode = (int)TypeCode.DoubleFive; 
+    					this.BookLimit_TypeCode = TypeCode.DoubleFive; 
     					break;
 					case Precision.seven:
-    					this.BookLimit_TypeCode = (int)TypeCode.DoubleSix; 
+    					this.BookLimit_TypeCode = TypeCode.DoubleSix; 
     					break;
 				}
 			}
@@ -1552,28 +1552,28 @@ namespace Torvano.Contracts.Trade
 				BookAmount_precision = value;
 				switch(BookAmount_precision) {
     				case Precision.zero: 
-    					this.BookAmount_TypeCode = (int)TypeCode.Double; 
+    					this.BookAmount_TypeCode = TypeCode.Double; 
     					break;
 					case Precision.one:
-    					this.BookAmount_TypeCode = (int)TypeCode.Decimal; 
+    					this.BookAmount_TypeCode = TypeCode.Decimal; 
     					break;
 					case Precision.two:
-    					this.BookAmount_TypeCode = (int)TypeCode.DoubleOne; 
+    					this.BookAmount_TypeCode = TypeCode.DoubleOne; 
     					break;
 					case Precision.three:
-    					this.BookAmount_TypeCode = (int)TypeCode.DoubleTwo; 
+    					this.BookAmount_TypeCode = TypeCode.DoubleTwo; 
     					break;
 					case Precision.four:
-    					this.BookAmount_TypeCode = (int)TypeCode.DoubleThree; 
+    					this.BookAmount_TypeCode = TypeCode.DoubleThree; 
     					break;
 					case Precision.five:
-    					this.BookAmount_TypeCode = (int)TypeCode.DoubleFour; 
+    					this.BookAmount_TypeCode = TypeCode.DoubleFour; 
     					break;
 					case Precision.six:
-    					this.BookAmount_TypeCode = (int)TypeCode.DoubleFive; 
+    					this.BookAmount_TypeCode = TypeCode.DoubleFive; 
     					break;
 					case Precision.seven:
-    					this.BookAmount_TypeCode = (int)TypeCode.DoubleSix; 
+    					this.BookAmount_TypeCode = TypeCode.DoubleSix; 
     					break;
 				}
 			}

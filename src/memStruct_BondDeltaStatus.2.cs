@@ -27,28 +27,28 @@ namespace Torvano.Contracts.Trade
                 switch(YieldDeltaByDuration_precision)
                 {
                 case Precision.None:
-                    YieldDeltaByDuration_TypeCode = (int)TypeCode.Ratio0;
+                    YieldDeltaByDuration_TypeCode = TypeCode.Ratio0;
                     break;
                 case Precision.One:
-                    YieldDeltaByDuration_TypeCode = (int)TypeCode.Ratio1;
+                    YieldDeltaByDuration_TypeCode = TypeCode.Ratio1;
                     break;
                 case Precision.Ten:
-                    YieldDeltaByDuration_TypeCode = (int)TypeCode.Ratio10;
+                    YieldDeltaByDuration_TypeCode = TypeCode.Ratio10;
                     break;
                 case Precision.Hundred:
-                    YieldDeltaByDuration_TypeCode = (int)TypeCode.Ratio100;
+                    YieldDeltaByDuration_TypeCode = TypeCode.Ratio100;
                     break;
                 case Precision.Thousand:
-                    YieldDeltaByDuration_TypeCode = (int)TypeCode.Ratio1000;
+                    YieldDeltaByDuration_TypeCode = TypeCode.Ratio1000;
                     break;
                 case Precision.TenThousand:
-                    YieldDeltaByDuration_TypeCode = (int)TypeCode.Ratio10000;
+                    YieldDeltaByDuration_TypeCode = TypeCode.Ratio10000;
                     break;
                 case Precision.HundredThousand:
-                    YieldDeltaByDuration_TypeCode = (int)TypeCode.Ratio100000;
+                    YieldDeltaByDuration_TypeCode = TypeCode.Ratio100000;
                     break;
                 case Precision.Million:
-                    YieldDeltaByDuration_TypeCode = (int)TypeCode.Ratio1000000;
+                    YieldDeltaByDuration_TypeCode = TypeCode.Ratio1000000;
                     break;
                 // An unlisted precision falls through on purpose, leaving
                 // YieldDeltaByDuration_TypeCode untouched.
@@ -237,28 +237,28 @@ namespace Torvano.Contracts.Trade
                 switch(ExecutedYield_precision)
                 {
                 case Precision.None:
-                    ExecutedYield_TypeCode = (int)TypeCode.Ratio0;
+                    ExecutedYield_TypeCode = TypeCode.Ratio0;
                     break;
                 case Precision.One:
-                    ExecutedYield_TypeCode = (int)TypeCode.Ratio1;
+                    ExecutedYield_TypeCode = TypeCode.Ratio1;
                     break;
                 case Precision.Ten:
-                    ExecutedYield_TypeCode = (int)TypeCode.Ratio10;
+                    ExecutedYield_TypeCode = TypeCode.Ratio10;
                     break;
                 case Precision.Hundred:
-                    ExecutedYield_TypeCode = (int)TypeCode.Ratio100;
+                    ExecutedYield_TypeCode = TypeCode.Ratio100;
                     break;
                 case Precision.Thousand:
-                    ExecutedYield_TypeCode = (int)TypeCode.Ratio1000;
+                    ExecutedYield_TypeCode = TypeCode.Ratio1000;
                     break;
                 case Precision.TenThousand:
-                    ExecutedYield_TypeCode = (int)TypeCode.Ratio10000;
+                    ExecutedYield_TypeCode = TypeCode.Ratio10000;
                     break;
                 case Precision.HundredThousand:
-                    ExecutedYield_TypeCode = (int)TypeCode.Ratio100000;
+                    ExecutedYield_TypeCode = TypeCode.Ratio100000;
                     break;
                 case Precision.Million:
-                    ExecutedYield_TypeCode = (int)TypeCode.Ratio1000000;
+                    ExecutedYield_TypeCode = TypeCode.Ratio1000000;
                     break;
                 default:
                     break;
@@ -371,28 +371,28 @@ namespace Torvano.Contracts.Trade
                 switch(ExecutedDiff_precision)
                 {
                 case Precision.None:
-                    ExecutedDiff_TypeCode = (int)TypeCode.Ratio0;
+                    ExecutedDiff_TypeCode = TypeCode.Ratio0;
                     break;
                 case Precision.One:
-                    ExecutedDiff_TypeCode = (int)TypeCode.Ratio1;
+                    ExecutedDiff_TypeCode = TypeCode.Ratio1;
                     break;
                 case Precision.Ten:
-                    ExecutedDiff_TypeCode = (int)TypeCode.Ratio10;
+                    ExecutedDiff_TypeCode = TypeCode.Ratio10;
                     break;
                 case Precision.Hundred:
-                    ExecutedDiff_TypeCode = (int)TypeCode.Ratio100;
+                    ExecutedDiff_TypeCode = TypeCode.Ratio100;
                     break;
                 case Precision.Thousand:
-                    ExecutedDiff_TypeCode = (int)TypeCode.Ratio1000;
+                    ExecutedDiff_TypeCode = TypeCode.Ratio1000;
                     break;
                 case Precision.TenThousand:
-                    ExecutedDiff_TypeCode = (int)TypeCode.Ratio10000;
+                    ExecutedDiff_TypeCode = TypeCode.Ratio10000;
                     break;
                 case Precision.HundredThousand:
-                    ExecutedDiff_TypeCode = (int)TypeCode.Ratio100000;
+                    ExecutedDiff_TypeCode = TypeCode.Ratio100000;
                     break;
                 case Precision.Million:
-                    ExecutedDiff_TypeCode = (int)TypeCode.Ratio1000000;
+                    ExecutedDiff_TypeCode = TypeCode.Ratio1000000;
                     break;
                 default:
                     break;
