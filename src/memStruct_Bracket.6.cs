@@ -397,7 +397,7 @@ namespace Torvano.Contracts.Trade
                     if((m_DirtyBits[4] & 8 )!= 0)
                     {
                         bytes.AddRange(Torvano.Shared.Serialization.Base.Converter.GetBytes(3493u));
-                        bytes.AddRange(Torvano.Shared.Serialization.Base.Converter.GetBytes((Int32)this.summ));
+                        bytes.AddRange(Torvano.Shared.Serialization.Base.Converter.GetBytes((Int64)this.summ));
                     }
                     // сериализация bySumm
                     if((m_DirtyBits[4] & 16 )!= 0)
