@@ -22,6 +22,8 @@ namespace Torvano.Contracts.Trade
                 if (m_DirtyBits[i] == 0) break;
                 if ((m_DirtyBits[i] & 128) != 0)
                     numFields++;
+                else
+                    break;
             }
             List<byte> bytesArray = new List<byte>(Converter.GetBytes(memStruct_Participation.ENTITY_TYPE));
             List<byte> data = new List<byte>();
