@@ -633,9 +633,9 @@ namespace Torvano.Contracts.Trade
 
 		public bool Amount_IsDirty()
 		{
-			// Amount_IsDirty tests byte 4 with the ENTITY_TYPE mask, and the setters OR in the
+			// Amount_IsDirty tests bit 0x20 of byte 4, and the setters OR in the
 			// same mask.
-			return ((( m_DirtyBits[4] & ENTITY_TYPE )) != 0);
+			return ((( m_DirtyBits[4] & 0x20 )) != 0);
 		}
 
 		public int Amount_Get()
@@ -650,7 +650,7 @@ namespace Torvano.Contracts.Trade
 			m_DirtyBits[1] |= 0x80;
 			m_DirtyBits[2] |= 0x80;
 			m_DirtyBits[3] |= 0x80;
-			m_DirtyBits[4] |= ENTITY_TYPE;
+			m_DirtyBits[4] |= 0x20;
 		}
 		public int Amount_Prop
 		{
@@ -665,7 +665,7 @@ namespace Torvano.Contracts.Trade
 				m_DirtyBits[1] |= 0x80;
 				m_DirtyBits[2] |= 0x80;
 				m_DirtyBits[3] |= 0x80;
-				m_DirtyBits[4] |= ENTITY_TYPE;
+				m_DirtyBits[4] |= 0x20;
 			}
 		}
 
@@ -727,7 +727,7 @@ namespace Torvano.Contracts.Trade
 			m_DirtyBits[1] |= 0x80;
 			m_DirtyBits[2] |= 0x80;
 			m_DirtyBits[3] |= 0x80;
-			m_DirtyBits[4] |= ENTITY_TYPE;
+			m_DirtyBits[4] |= 0x20;
 		}
 
 		public void Amount_Set(string Amount_new, int defaultValue)
@@ -740,7 +740,7 @@ namespace Torvano.Contracts.Trade
 			m_DirtyBits[1] |= 0x80;
 			m_DirtyBits[2] |= 0x80;
 			m_DirtyBits[3] |= 0x80;
-			m_DirtyBits[4] |= ENTITY_TYPE;
+			m_DirtyBits[4] |= 0x20;
 		}
 		public string BookLimit1_Name()
 		{
