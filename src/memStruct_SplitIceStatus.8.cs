@@ -51,9 +51,8 @@ namespace Torvano.Contracts.Trade
             if (this.SubCommands != null)
                 result.SubCommands = new List<memStruct_SplitIceSubStatus>(this.SubCommands);
             // Monitor is a nested entity with its own dirty bits, so only its changed fields are
-            // carried. Monitor_dirty is passed as given and must match what the nested type
-            // expects.
-            if (this.Monitor != null)
+            // carried. Monitor_dirty is passed only when the snapshot holds one.
+            if (this.Monitor != null && m_change.Monitor_dirty != null)
                 result.Monitor = (memStruct_OrderMonitorStats)this.Monitor.GetChangesByDirtyBits(m_change.Monitor_dirty);
 
             // Masking off the MSB skips the whole block when the byte only flags continuation and
