@@ -802,7 +802,7 @@ namespace Torvano.Contracts.Trade
 
             // Statistics are included only when this instance has them. The nested call is given
             // the nested flags carried in the supplied bits.
-            if(Monitor != null)
+            if(Monitor != null && ___dirty_bits.Monitor_dirty != null)
             {
                 ___changes.Monitor = (memStruct_OrderMonitorStats)Monitor.GetChangesByDirtyBits(___dirty_bits.Monitor_dirty);
             }

@@ -466,10 +466,9 @@ namespace Torvano.Contracts.Trade
             
             // CommandId is taken from this record, not from the dirty-bit set.
             ret.CommandId = CommandId;
-            // The nested Monitor is only built when this record has one. The dirty-bit set's
-            // Monitor_dirty is passed through as is, so how a null value there is handled depends
-            // on the Monitor's own method.
-            if (Monitor != null) ret.Monitor = (memStruct_OrderMonitorStats)Monitor.GetChangesByDirtyBits(chg.Monitor_dirty);
+            // The nested Monitor is only built when this record has one and the dirty-bit set
+            // carries its Monitor_dirty.
+            if (Monitor != null && chg.Monitor_dirty != null) ret.Monitor = (memStruct_OrderMonitorStats)Monitor.GetChangesByDirtyBits(chg.Monitor_dirty);
             
             // A byte holding only the continuation bit contributes no fields.
             if ((chg.m_DirtyBits[0] & ~128) != 0)

@@ -578,9 +578,9 @@ namespace Torvano.Contracts.Trade
 			// CommandId is always carried over from this state.
 			mmsRetVal.CommandId = this.CommandId;
 
-			// The Monitor delta is produced only when this state has a Monitor. Its sub-mask is
-			// passed through as given, even when it is null.
-			if (this.Monitor != null)
+			// The Monitor delta is produced only when this state has a Monitor and the bits carry
+			// its sub-mask.
+			if (this.Monitor != null && dirtyBits.Monitor_dirty != null)
 				mmsRetVal.Monitor = (memStruct_OrderMonitorStats)
 				                    this.Monitor.GetChangesByDirtyBits(dirtyBits.Monitor_dirty);
 

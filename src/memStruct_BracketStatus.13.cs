@@ -398,7 +398,7 @@ namespace Torvano.Contracts.Trade
 			mrg.CommandId = CommandId;
 			// The nested Monitor is filtered by its own dirty bits. When this entity has no
 			// Monitor, the result has none, whatever the flags say.
-			if ( Monitor != null)
+			if ( Monitor != null && chg.Monitor_dirty != null)
 				mrg.Monitor = (memStruct_OrderMonitorStats)Monitor.GetChangesByDirtyBits(chg.Monitor_dirty);
 			if ((chg.m_DirtyBits[0] & 0x7F) != 0)
 			{

@@ -489,9 +489,9 @@ public partial class memStruct_OrderStatusBase : IDataEntity, IMergeable, IClone
 
 
 		ret.CommandId = CommandId;
-		// A Monitor is produced only when this entity has one. The nested dirty bits in
-		// o.Monitor_dirty are passed through even when they are null.
-		if (Monitor != null)
+		// A Monitor is produced only when this entity has one and o.Monitor_dirty holds its
+		// nested dirty bits.
+		if (Monitor != null && o.Monitor_dirty != null)
 		{
 			ret.Monitor = (memStruct_OrderMonitorStats)Monitor.GetChangesByDirtyBits(o.Monitor_dirty);
 		}

@@ -415,7 +415,7 @@ namespace Torvano.Contracts.Trade
             
             // The Monitor is rebuilt only when this copy has one. Monitor marks that arrive while
             // this copy has no Monitor are dropped.
-            if (this.Monitor != null)
+            if (this.Monitor != null && ch.Monitor_dirty != null)
             {
 				res.Monitor = (memStruct_OrderMonitorStats)this.Monitor.GetChangesByDirtyBits(ch.Monitor_dirty);
             }

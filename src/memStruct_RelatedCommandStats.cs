@@ -2376,11 +2376,11 @@ namespace Torvano.Contracts.Trade
 					break;
 				hasNextFields++;
 			}
-			if(Main != null)
+			if(Main != null && dbits.Main_dirty != null)
 			{
 				rc.Main = (memStruct_RelatedCommandSideStats)Main.GetChangesByDirtyBits(dbits.Main_dirty);
 			}
-			if(Related != null)
+			if(Related != null && dbits.Related_dirty != null)
 			{
 				rc.Related = (memStruct_RelatedCommandSideStats)Related.GetChangesByDirtyBits(dbits.Related_dirty);
 			}

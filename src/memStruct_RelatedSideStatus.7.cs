@@ -33,8 +33,8 @@ namespace Torvano.Contracts.Trade
             // command.
             l_result.CommandId = this.CommandId;
             // The nested Monitor delta comes from its own dirty bits, not from these bytes. It is
-            // included whenever Monitor exists, and stays null otherwise.
-            if (this.Monitor != null)
+            // included whenever Monitor and its bits exist, and stays null otherwise.
+            if (this.Monitor != null && o.Monitor_dirty != null)
             {
                 l_result.Monitor = (Torvano.Contracts.Trade.memStruct_OrderMonitorStats)this.Monitor.GetChangesByDirtyBits((IDataEntityDirtyBits)o.Monitor_dirty);
             }

@@ -31,11 +31,11 @@ namespace Torvano.Contracts.Trade {
             res.CommandId = CommandId;
             // Nested parts take their changes from their own dirty bits, not from m_DirtyBits, and
             // are copied even when no byte here is flagged.
-            if (this.Main != null)
+            if (this.Main != null && dirty.Main_dirty != null)
                 res.Main = (memStruct_RelatedSideStatus)this.Main.GetChangesByDirtyBits(dirty.Main_dirty);
-            if (this.Related != null)
+            if (this.Related != null && dirty.Related_dirty != null)
                 res.Related = (memStruct_RelatedSideStatus)this.Related.GetChangesByDirtyBits(dirty.Related_dirty);
-            if (this.Monitor != null)
+            if (this.Monitor != null && dirty.Monitor_dirty != null)
                 res.Monitor = (memStruct_OrderMonitorStats)this.Monitor.GetChangesByDirtyBits(dirty.Monitor_dirty);
             // Only the low seven bits of each byte flag fields, one bit per field, so each group
             // covers at most seven fields.

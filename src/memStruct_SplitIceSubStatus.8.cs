@@ -27,9 +27,9 @@ namespace Torvano.Contracts.Trade {
             // переносим неизматериальные поля 
             __unchangedData.CommandId = CommandId;
             // формируем и мержим предка
-            if ((Monitor != null)) {
-                // Monitor's changes are taken from its own nested dirty bits. When Monitor is null
-                // the result keeps Monitor unset, whatever those bits say.
+            if ((Monitor != null && _change.Monitor_dirty != null)) {
+                // Monitor's changes are taken from its own nested dirty bits. When Monitor or those
+                // bits are null the result keeps Monitor unset.
                 __unchangedData.Monitor = ((memStruct_OrderMonitorStats)(Monitor.GetChangesByDirtyBits(_change.Monitor_dirty)));
             }
 

@@ -48,7 +48,7 @@ namespace Torvano.Contracts.Trade
 
             // Monitor changes are taken from the nested dirty bits that were captured in
             // GetDirtyBits.
-            if (Monitor != null) {
+            if (Monitor != null && bits.Monitor_dirty != null) {
                 ret.Monitor = (memStruct_OrderMonitorStats) Monitor.GetChangesByDirtyBits(bits.Monitor_dirty);
             }
 
