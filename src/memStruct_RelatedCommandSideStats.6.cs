@@ -28,7 +28,7 @@ namespace Torvano.Contracts.Trade
                 this.m_DirtyBits[4] |= (byte)0x80;
                 this.m_DirtyBits[5] |= (byte)0x80;
                 // Byte 6 holds OrderedLimit at 0x04, OrderedAmount at 0x08, Quote at 0x10,
-                // EquityNum under the mask ENTITY_TYPE and Summ at 0x40. Its own 0x80 is the
+                // EquityNum at 0x20 and Summ at 0x40. Its own 0x80 is the
                 // marker pointing on to byte 7.
                 this.m_DirtyBits[6] |= (byte)0x04;
             }
@@ -413,12 +413,12 @@ namespace Torvano.Contracts.Trade
         }
 
         /// <summary>
-        /// EquityNum's bit in byte 6 is whatever the ENTITY_TYPE mask holds. Its set and clear
-        /// steps must use that same mask, or IsDirty and ClearDirty will disagree.
+        /// EquityNum's bit in byte 6 is 0x20. Its set and clear steps must use that same mask, or
+        /// IsDirty and ClearDirty will disagree.
         /// </summary>
         public bool EquityNum_IsDirty()
         {
-            return (this.m_DirtyBits[6] & ENTITY_TYPE) != 0;
+            return (this.m_DirtyBits[6] & 0x20) != 0;
         }
 
         public string EquityNum_Get()
@@ -438,7 +438,7 @@ namespace Torvano.Contracts.Trade
             this.m_DirtyBits[3] |= (byte)0x80;
             this.m_DirtyBits[4] |= (byte)0x80;
             this.m_DirtyBits[5] |= (byte)0x80;
-            this.m_DirtyBits[6] |= (byte)ENTITY_TYPE;
+            this.m_DirtyBits[6] |= (byte)0x20;
         }
 
         public string EquityNum_Prop
@@ -453,7 +453,7 @@ namespace Torvano.Contracts.Trade
                 this.m_DirtyBits[3] |= (byte)0x80;
                 this.m_DirtyBits[4] |= (byte)0x80;
                 this.m_DirtyBits[5] |= (byte)0x80;
-                this.m_DirtyBits[6] |= (byte)ENTITY_TYPE;
+                this.m_DirtyBits[6] |= (byte)0x20;
             }
         }
 
@@ -478,12 +478,12 @@ namespace Torvano.Contracts.Trade
         }
 
         /// <summary>
-        /// The complement of ENTITY_TYPE is taken before the byte cast, so only the mask's own bits
-        /// are cleared from byte 6.
+        /// The complement of 0x20 is taken before the byte cast, so only the mask's own bit is
+        /// cleared from byte 6.
         /// </summary>
         public void EquityNum_ClearDirty()
         {
-            this.m_DirtyBits[6] &= unchecked((byte)~ENTITY_TYPE);
+            this.m_DirtyBits[6] &= unchecked((byte)~0x20);
 
             if (this.m_DirtyBits[6] == 0)
                 this.m_DirtyBits[5] &= unchecked((byte)~0x80);

@@ -1686,10 +1686,9 @@ namespace Torvano.Contracts.Trade
 
 				if (EntityTypeFound)
 				{
-					// ENTITY_TYPE is 31, which is 0x1f, so this mask passes only the type code to
-					// SkipField. Unknown tags are stepped over by their type alone, so newer
-					// fields do not stop the loop.
-					Converter.SkipField(((int)FieldId & ENTITY_TYPE), bytes, ref offs);
+					// The mask 0x1f passes only the type code to SkipField. Unknown tags are
+					// stepped over by their type alone, so newer fields do not stop the loop.
+					Converter.SkipField(((int)FieldId & 0x1F), bytes, ref offs);
 				}
 			}
 		}
