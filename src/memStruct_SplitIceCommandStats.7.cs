@@ -360,8 +360,8 @@ namespace Torvano.Contracts.Trade {
 			#region ContractDefinition
 			if((m_DirtyBits[6] & ~0x80) != 0x00) {
 				if((m_DirtyBits[6] & 0x01) == 0x01) {
-					// Field 43 (group 6, bit 0x01) shifted by five gives 0x6e0. MarketVWAP is
-					// field 45 (0x760) and MarketVWAPBounded is field 49 (0x7e0).
+					// Field 55 (group 6, bit 0x01) shifted by five gives 0x6e0. MarketVWAP is
+					// field 59 (0x760) and MarketVWAPBounded is field 63 (0x7e0).
 					subResult.AddRange(Converter.GetBytes((UInt32)(0x6e0 | (byte)ExecutedPrice_TypeCode)));
 					if((int)ExecutedPrice_precision >= 1)
 						subResult.AddRange(Converter.GetBytes((Int64)(ExecutedPrice * (int)ExecutedPrice_precision + (ExecutedPrice < 0.0 ? -0.5 : + 0.5))));
