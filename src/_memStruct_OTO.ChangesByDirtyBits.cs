@@ -21,11 +21,11 @@ namespace Torvano.Contracts.Trade
 			// means another byte follows. Example: bytes 0x81, 0x83, 0x02 give a count of 3, so
 			// groups 4 and 5 are skipped.
 			int DirtyBits_Count = 1;
-			for (int DirtyBits__i = 0; DirtyBits__i < 5; DirtyBits__i++)
+			for (int byteIndex = 0; byteIndex < 5; byteIndex++)
 			{
 				// A clear 0x80 bit ends the chain. Bytes after the first clear one are not read
 				// even if they hold flags.
-				if ((DirtyBits.m_DirtyBits[DirtyBits__i] & 0x80) == 0)
+				if ((DirtyBits.m_DirtyBits[byteIndex] & 0x80) == 0)
 				{
 					break;
 				}

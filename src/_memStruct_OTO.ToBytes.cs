@@ -20,9 +20,9 @@ namespace Torvano.Contracts.Trade
 	{ 
 		List <byte> buffer = new List<byte> ();
 		// Counts how many dirty-bit groups get written. Group 0 is always counted, and each group
-		// whose bit 7 is set adds the next one. For example, bytes 0x81, 0x80, 0x05 give __dbit =
+		// whose bit 7 is set adds the next one. For example, bytes 0x81, 0x80, 0x05 give dirtyByteCount =
 		// 3, so groups 0 to 2 are emitted.
-		int __dbit = 1;
+		int dirtyByteCount = 1;
 		for (int __i = 0; __i < 5; __i++)
 		{
 			// A zero group stops the count even if later groups hold bits, so the chain through
@@ -32,7 +32,7 @@ namespace Torvano.Contracts.Trade
 			// Bit 7 is a continuation flag, not a field, which is why each group masks only its
 			// low 7 bits.
 			if ((m_DirtyBits [__i] & (1 << 7)) != 0)
-				__dbit ++;
+				dirtyByteCount ++;
 		}
 		// The message type tag comes first so the reader can choose the struct before parsing any
 		// field.
@@ -130,7 +130,7 @@ namespace Torvano.Contracts.Trade
 		while (false);
 		// Once the counted groups are used up, a zero end byte closes the message. Later groups
 		// are then never sent, even if their bits are set.
-		if (__dbit < 2) {buffer.Add(0); return buffer.ToArray ();}//Write end
+		if (dirtyByteCount < 2) {buffer.Add(0); return buffer.ToArray ();}//Write end
 
 		// Group 1 holds the execution and offload fields, parentId and Username.
 		do
@@ -191,7 +191,7 @@ namespace Torvano.Contracts.Trade
 			}
 		}
 		while (false);
-		if (__dbit < 3) {buffer.Add(0); return buffer.ToArray ();}//Write end
+		if (dirtyByteCount < 3) {buffer.Add(0); return buffer.ToArray ();}//Write end
 
 		// Group 2 covers status, branch, account, equity, direction and amount.
 		do
@@ -247,7 +247,7 @@ namespace Torvano.Contracts.Trade
 			}
 		}
 		while (false);
-		if (__dbit < 4) {buffer.Add(0); return buffer.ToArray ();}//Write end
+		if (dirtyByteCount < 4) {buffer.Add(0); return buffer.ToArray ();}//Write end
 
 		// Group 3 covers sums, limit and times.
 		do
@@ -304,7 +304,7 @@ namespace Torvano.Contracts.Trade
 			}
 		}
 		while (false);
-		if (__dbit < 5) {buffer.Add(0); return buffer.ToArray ();}//Write end
+		if (dirtyByteCount < 5) {buffer.Add(0); return buffer.ToArray ();}//Write end
 
 		// Group 4 is the last. It holds 5 fields, so only bits 0 to 4 are used here.
 		do
