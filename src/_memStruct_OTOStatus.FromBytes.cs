@@ -17,11 +17,11 @@ namespace Torvano.Contracts.Trade
 		{
 			// The start is kept so the returned size covers the whole record, not just the fields.
 			var startOffs = offs;
-			var crcSize = 0;
+			var typeIdSize = 0;
 			// The leading value is read only to learn its encoded length so it can be stepped
 			// over. Its value is thrown away and nothing here checks it.
-			Converter.ToUInt32(bytes, offs, ref crcSize);
-			offs += crcSize;
+			Converter.ToUInt32(bytes, offs, ref typeIdSize);
+			offs += typeIdSize;
 
 			// Each pass reads one tag and then its payload. A tag of zero is the only way out, so
 			// the record must end with one or the loop will run past the data.
@@ -70,83 +70,83 @@ namespace Torvano.Contracts.Trade
 				case 55:
 				case 56:
 				case 57:
-					var str_StopLossTrigger_Prop = 0;
+					var StopLossTrigger_Size = 0;
 					// The inner switch picks the decoder from the wire encoding. The outer case
 					// list already limits it to the values handled here, so the inner default
 					// cannot be reached from these tags.
 					switch(id&31)
 					{
 					case 3:
-						StopLossTrigger_Prop = Converter.ToInt32(bytes, offs, ref str_StopLossTrigger_Prop);
+						StopLossTrigger_Prop = Converter.ToInt32(bytes, offs, ref StopLossTrigger_Size);
 						break;
 					case 4:
-						StopLossTrigger_Prop = Converter.ToUInt32(bytes, offs, ref str_StopLossTrigger_Prop);
+						StopLossTrigger_Prop = Converter.ToUInt32(bytes, offs, ref StopLossTrigger_Size);
 						break;
 					case 5:
-						StopLossTrigger_Prop = Converter.ToInt64(bytes, offs, ref str_StopLossTrigger_Prop);
+						StopLossTrigger_Prop = Converter.ToInt64(bytes, offs, ref StopLossTrigger_Size);
 						break;
 					case 6:
-						StopLossTrigger_Prop = Converter.ToUInt64(bytes, offs, ref str_StopLossTrigger_Prop);
+						StopLossTrigger_Prop = Converter.ToUInt64(bytes, offs, ref StopLossTrigger_Size);
 						break;
 					case 7:
-						StopLossTrigger_Prop = Converter.ToInt16(bytes, offs, ref str_StopLossTrigger_Prop);
+						StopLossTrigger_Prop = Converter.ToInt16(bytes, offs, ref StopLossTrigger_Size);
 						break;
 					case 8:
-						StopLossTrigger_Prop = Converter.ToUInt16(bytes, offs, ref str_StopLossTrigger_Prop);
+						StopLossTrigger_Prop = Converter.ToUInt16(bytes, offs, ref StopLossTrigger_Size);
 						break;
 					case 9:
-						StopLossTrigger_Prop = Converter.ToByte(bytes, offs, ref str_StopLossTrigger_Prop);
+						StopLossTrigger_Prop = Converter.ToByte(bytes, offs, ref StopLossTrigger_Size);
 						break;
 					case 12:
 						// Encoding 12 is a full 8-byte double and is taken as sent.
-						StopLossTrigger_Prop = (double) Converter.ToDouble(bytes, offs, ref str_StopLossTrigger_Prop);
+						StopLossTrigger_Prop = (double) Converter.ToDouble(bytes, offs, ref StopLossTrigger_Size);
 						break;
 					case 13:
 						// Encodings 13 to 18 are fixed-point: a 64-bit integer with 1 to 6 implied
 						// decimal places. Dividing as decimal keeps the scaling exact before the
 						// one rounding into double. For example, raw 12345 under encoding 14
 						// becomes 123.45.
-						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossTrigger_Prop) / 10m );
+						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossTrigger_Size) / 10m );
 						break;
 					case 14:
-						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossTrigger_Prop) / 100m );
+						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossTrigger_Size) / 100m );
 						break;
 					case 15:
-						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossTrigger_Prop) / 1000m );
+						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossTrigger_Size) / 1000m );
 						break;
 					case 16:
-						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossTrigger_Prop) / 10000m );
+						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossTrigger_Size) / 10000m );
 						break;
 					case 17:
-						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossTrigger_Prop) / 100000m );
+						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossTrigger_Size) / 100000m );
 						break;
 					case 18:
-						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossTrigger_Prop) / 1000000m );
+						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossTrigger_Size) / 1000000m );
 						break;
 					case 19:
 						// Encoding 19 is a 4-byte float that is widened to double, so it carries
 						// only single precision.
-						StopLossTrigger_Prop = Converter.ToSingle(bytes, offs, ref str_StopLossTrigger_Prop);
+						StopLossTrigger_Prop = Converter.ToSingle(bytes, offs, ref StopLossTrigger_Size);
 						break;
 					case 20:
 						// Encodings 20 to 25 use the same divisors as 13 to 18 (10 up to
 						// 1,000,000). Both ranges decode the same way here.
-						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossTrigger_Prop) / 10m );
+						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossTrigger_Size) / 10m );
 						break;
 					case 21:
-						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossTrigger_Prop) / 100m );
+						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossTrigger_Size) / 100m );
 						break;
 					case 22:
-						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossTrigger_Prop) / 1000m );
+						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossTrigger_Size) / 1000m );
 						break;
 					case 23:
-						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossTrigger_Prop) / 10000m );
+						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossTrigger_Size) / 10000m );
 						break;
 					case 24:
-						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossTrigger_Prop) / 100000m );
+						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossTrigger_Size) / 100000m );
 						break;
 					case 25:
-						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossTrigger_Prop) / 1000000m );
+						StopLossTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossTrigger_Size) / 1000000m );
 						break;
 					default:
 						StopLossTrigger_Prop = default(double);
@@ -155,7 +155,7 @@ namespace Torvano.Contracts.Trade
 					// The converter reports how many bytes it read, and the cursor moves on by
 					// exactly that amount. This is why every encoding width works without being
 					// listed.
-					offs += str_StopLossTrigger_Prop;
+					offs += StopLossTrigger_Size;
 					break;
 				// Field 2 uses the same set of encodings as field 1 and stores the result as a
 				// double.
@@ -180,77 +180,77 @@ namespace Torvano.Contracts.Trade
 				case 87:
 				case 88:
 				case 89:
-					var str_StopLossLimit_Prop = 0;
+					var StopLossLimit_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						StopLossLimit_Prop = Converter.ToInt32(bytes, offs, ref str_StopLossLimit_Prop);
+						StopLossLimit_Prop = Converter.ToInt32(bytes, offs, ref StopLossLimit_Size);
 						break;
 					case 4:
-						StopLossLimit_Prop = Converter.ToUInt32(bytes, offs, ref str_StopLossLimit_Prop);
+						StopLossLimit_Prop = Converter.ToUInt32(bytes, offs, ref StopLossLimit_Size);
 						break;
 					case 5:
-						StopLossLimit_Prop = Converter.ToInt64(bytes, offs, ref str_StopLossLimit_Prop);
+						StopLossLimit_Prop = Converter.ToInt64(bytes, offs, ref StopLossLimit_Size);
 						break;
 					case 6:
-						StopLossLimit_Prop = Converter.ToUInt64(bytes, offs, ref str_StopLossLimit_Prop);
+						StopLossLimit_Prop = Converter.ToUInt64(bytes, offs, ref StopLossLimit_Size);
 						break;
 					case 7:
-						StopLossLimit_Prop = Converter.ToInt16(bytes, offs, ref str_StopLossLimit_Prop);
+						StopLossLimit_Prop = Converter.ToInt16(bytes, offs, ref StopLossLimit_Size);
 						break;
 					case 8:
-						StopLossLimit_Prop = Converter.ToUInt16(bytes, offs, ref str_StopLossLimit_Prop);
+						StopLossLimit_Prop = Converter.ToUInt16(bytes, offs, ref StopLossLimit_Size);
 						break;
 					case 9:
-						StopLossLimit_Prop = Converter.ToByte(bytes, offs, ref str_StopLossLimit_Prop);
+						StopLossLimit_Prop = Converter.ToByte(bytes, offs, ref StopLossLimit_Size);
 						break;
 					case 12:
-						StopLossLimit_Prop = (double) Converter.ToDouble(bytes, offs, ref str_StopLossLimit_Prop);
+						StopLossLimit_Prop = (double) Converter.ToDouble(bytes, offs, ref StopLossLimit_Size);
 						break;
 					case 13:
-						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossLimit_Prop) / 10m );
+						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossLimit_Size) / 10m );
 						break;
 					case 14:
-						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossLimit_Prop) / 100m );
+						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossLimit_Size) / 100m );
 						break;
 					case 15:
-						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossLimit_Prop) / 1000m );
+						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossLimit_Size) / 1000m );
 						break;
 					case 16:
-						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossLimit_Prop) / 10000m );
+						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossLimit_Size) / 10000m );
 						break;
 					case 17:
-						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossLimit_Prop) / 100000m );
+						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossLimit_Size) / 100000m );
 						break;
 					case 18:
-						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossLimit_Prop) / 1000000m );
+						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossLimit_Size) / 1000000m );
 						break;
 					case 19:
-						StopLossLimit_Prop = Converter.ToSingle(bytes, offs, ref str_StopLossLimit_Prop);
+						StopLossLimit_Prop = Converter.ToSingle(bytes, offs, ref StopLossLimit_Size);
 						break;
 					case 20:
-						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossLimit_Prop) / 10m );
+						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossLimit_Size) / 10m );
 						break;
 					case 21:
-						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossLimit_Prop) / 100m );
+						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossLimit_Size) / 100m );
 						break;
 					case 22:
-						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossLimit_Prop) / 1000m );
+						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossLimit_Size) / 1000m );
 						break;
 					case 23:
-						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossLimit_Prop) / 10000m );
+						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossLimit_Size) / 10000m );
 						break;
 					case 24:
-						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossLimit_Prop) / 100000m );
+						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossLimit_Size) / 100000m );
 						break;
 					case 25:
-						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StopLossLimit_Prop) / 1000000m );
+						StopLossLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref StopLossLimit_Size) / 1000000m );
 						break;
 					default:
 						StopLossLimit_Prop = default(double);
 						break;
 					}
-					offs += str_StopLossLimit_Prop;
+					offs += StopLossLimit_Size;
 					break;
 				// Field 3 is decoded as a double in the same way.
 				case 99:
@@ -274,77 +274,77 @@ namespace Torvano.Contracts.Trade
 				case 119:
 				case 120:
 				case 121:
-					var str_TakeProfitTrigger_Prop = 0;
+					var TakeProfitTrigger_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						TakeProfitTrigger_Prop = Converter.ToInt32(bytes, offs, ref str_TakeProfitTrigger_Prop);
+						TakeProfitTrigger_Prop = Converter.ToInt32(bytes, offs, ref TakeProfitTrigger_Size);
 						break;
 					case 4:
-						TakeProfitTrigger_Prop = Converter.ToUInt32(bytes, offs, ref str_TakeProfitTrigger_Prop);
+						TakeProfitTrigger_Prop = Converter.ToUInt32(bytes, offs, ref TakeProfitTrigger_Size);
 						break;
 					case 5:
-						TakeProfitTrigger_Prop = Converter.ToInt64(bytes, offs, ref str_TakeProfitTrigger_Prop);
+						TakeProfitTrigger_Prop = Converter.ToInt64(bytes, offs, ref TakeProfitTrigger_Size);
 						break;
 					case 6:
-						TakeProfitTrigger_Prop = Converter.ToUInt64(bytes, offs, ref str_TakeProfitTrigger_Prop);
+						TakeProfitTrigger_Prop = Converter.ToUInt64(bytes, offs, ref TakeProfitTrigger_Size);
 						break;
 					case 7:
-						TakeProfitTrigger_Prop = Converter.ToInt16(bytes, offs, ref str_TakeProfitTrigger_Prop);
+						TakeProfitTrigger_Prop = Converter.ToInt16(bytes, offs, ref TakeProfitTrigger_Size);
 						break;
 					case 8:
-						TakeProfitTrigger_Prop = Converter.ToUInt16(bytes, offs, ref str_TakeProfitTrigger_Prop);
+						TakeProfitTrigger_Prop = Converter.ToUInt16(bytes, offs, ref TakeProfitTrigger_Size);
 						break;
 					case 9:
-						TakeProfitTrigger_Prop = Converter.ToByte(bytes, offs, ref str_TakeProfitTrigger_Prop);
+						TakeProfitTrigger_Prop = Converter.ToByte(bytes, offs, ref TakeProfitTrigger_Size);
 						break;
 					case 12:
-						TakeProfitTrigger_Prop = (double) Converter.ToDouble(bytes, offs, ref str_TakeProfitTrigger_Prop);
+						TakeProfitTrigger_Prop = (double) Converter.ToDouble(bytes, offs, ref TakeProfitTrigger_Size);
 						break;
 					case 13:
-						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitTrigger_Prop) / 10m );
+						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitTrigger_Size) / 10m );
 						break;
 					case 14:
-						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitTrigger_Prop) / 100m );
+						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitTrigger_Size) / 100m );
 						break;
 					case 15:
-						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitTrigger_Prop) / 1000m );
+						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitTrigger_Size) / 1000m );
 						break;
 					case 16:
-						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitTrigger_Prop) / 10000m );
+						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitTrigger_Size) / 10000m );
 						break;
 					case 17:
-						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitTrigger_Prop) / 100000m );
+						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitTrigger_Size) / 100000m );
 						break;
 					case 18:
-						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitTrigger_Prop) / 1000000m );
+						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitTrigger_Size) / 1000000m );
 						break;
 					case 19:
-						TakeProfitTrigger_Prop = Converter.ToSingle(bytes, offs, ref str_TakeProfitTrigger_Prop);
+						TakeProfitTrigger_Prop = Converter.ToSingle(bytes, offs, ref TakeProfitTrigger_Size);
 						break;
 					case 20:
-						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitTrigger_Prop) / 10m );
+						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitTrigger_Size) / 10m );
 						break;
 					case 21:
-						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitTrigger_Prop) / 100m );
+						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitTrigger_Size) / 100m );
 						break;
 					case 22:
-						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitTrigger_Prop) / 1000m );
+						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitTrigger_Size) / 1000m );
 						break;
 					case 23:
-						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitTrigger_Prop) / 10000m );
+						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitTrigger_Size) / 10000m );
 						break;
 					case 24:
-						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitTrigger_Prop) / 100000m );
+						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitTrigger_Size) / 100000m );
 						break;
 					case 25:
-						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitTrigger_Prop) / 1000000m );
+						TakeProfitTrigger_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitTrigger_Size) / 1000000m );
 						break;
 					default:
 						TakeProfitTrigger_Prop = default(double);
 						break;
 					}
-					offs += str_TakeProfitTrigger_Prop;
+					offs += TakeProfitTrigger_Size;
 					break;
 				// Field 4 is decoded as a double in the same way.
 				case 131:
@@ -368,97 +368,97 @@ namespace Torvano.Contracts.Trade
 				case 151:
 				case 152:
 				case 153:
-					var str_TakeProfitLimit_Prop = 0;
+					var TakeProfitLimit_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						TakeProfitLimit_Prop = Converter.ToInt32(bytes, offs, ref str_TakeProfitLimit_Prop);
+						TakeProfitLimit_Prop = Converter.ToInt32(bytes, offs, ref TakeProfitLimit_Size);
 						break;
 					case 4:
-						TakeProfitLimit_Prop = Converter.ToUInt32(bytes, offs, ref str_TakeProfitLimit_Prop);
+						TakeProfitLimit_Prop = Converter.ToUInt32(bytes, offs, ref TakeProfitLimit_Size);
 						break;
 					case 5:
-						TakeProfitLimit_Prop = Converter.ToInt64(bytes, offs, ref str_TakeProfitLimit_Prop);
+						TakeProfitLimit_Prop = Converter.ToInt64(bytes, offs, ref TakeProfitLimit_Size);
 						break;
 					case 6:
-						TakeProfitLimit_Prop = Converter.ToUInt64(bytes, offs, ref str_TakeProfitLimit_Prop);
+						TakeProfitLimit_Prop = Converter.ToUInt64(bytes, offs, ref TakeProfitLimit_Size);
 						break;
 					case 7:
-						TakeProfitLimit_Prop = Converter.ToInt16(bytes, offs, ref str_TakeProfitLimit_Prop);
+						TakeProfitLimit_Prop = Converter.ToInt16(bytes, offs, ref TakeProfitLimit_Size);
 						break;
 					case 8:
-						TakeProfitLimit_Prop = Converter.ToUInt16(bytes, offs, ref str_TakeProfitLimit_Prop);
+						TakeProfitLimit_Prop = Converter.ToUInt16(bytes, offs, ref TakeProfitLimit_Size);
 						break;
 					case 9:
-						TakeProfitLimit_Prop = Converter.ToByte(bytes, offs, ref str_TakeProfitLimit_Prop);
+						TakeProfitLimit_Prop = Converter.ToByte(bytes, offs, ref TakeProfitLimit_Size);
 						break;
 					case 12:
-						TakeProfitLimit_Prop = (double) Converter.ToDouble(bytes, offs, ref str_TakeProfitLimit_Prop);
+						TakeProfitLimit_Prop = (double) Converter.ToDouble(bytes, offs, ref TakeProfitLimit_Size);
 						break;
 					case 13:
-						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitLimit_Prop) / 10m );
+						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitLimit_Size) / 10m );
 						break;
 					case 14:
-						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitLimit_Prop) / 100m );
+						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitLimit_Size) / 100m );
 						break;
 					case 15:
-						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitLimit_Prop) / 1000m );
+						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitLimit_Size) / 1000m );
 						break;
 					case 16:
-						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitLimit_Prop) / 10000m );
+						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitLimit_Size) / 10000m );
 						break;
 					case 17:
-						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitLimit_Prop) / 100000m );
+						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitLimit_Size) / 100000m );
 						break;
 					case 18:
-						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitLimit_Prop) / 1000000m );
+						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitLimit_Size) / 1000000m );
 						break;
 					case 19:
-						TakeProfitLimit_Prop = Converter.ToSingle(bytes, offs, ref str_TakeProfitLimit_Prop);
+						TakeProfitLimit_Prop = Converter.ToSingle(bytes, offs, ref TakeProfitLimit_Size);
 						break;
 					case 20:
-						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitLimit_Prop) / 10m );
+						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitLimit_Size) / 10m );
 						break;
 					case 21:
-						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitLimit_Prop) / 100m );
+						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitLimit_Size) / 100m );
 						break;
 					case 22:
-						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitLimit_Prop) / 1000m );
+						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitLimit_Size) / 1000m );
 						break;
 					case 23:
-						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitLimit_Prop) / 10000m );
+						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitLimit_Size) / 10000m );
 						break;
 					case 24:
-						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitLimit_Prop) / 100000m );
+						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitLimit_Size) / 100000m );
 						break;
 					case 25:
-						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TakeProfitLimit_Prop) / 1000000m );
+						TakeProfitLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref TakeProfitLimit_Size) / 1000000m );
 						break;
 					default:
 						TakeProfitLimit_Prop = default(double);
 						break;
 					}
-					offs += str_TakeProfitLimit_Prop;
+					offs += TakeProfitLimit_Size;
 					break;
 				// Field 5 is sent only as a string (encoding 1): a length prefix, then that many
 				// UTF-8 bytes.
 				case 161:
-					var str_StopLossMethod_Prop = 0;
+					var StopLossMethod_Size = 0;
 					// The value returned is the byte count of the text. The ref value is the width
 					// of the prefix itself.
-					var len_StopLossMethod_Prop = Converter.ToInt32(bytes, offs, ref str_StopLossMethod_Prop);
+					var len_StopLossMethod_Prop = Converter.ToInt32(bytes, offs, ref StopLossMethod_Size);
 					// A length of zero gives an empty string, not null.
-					StopLossMethod_Prop = Encoding.UTF8.GetString(bytes, offs+str_StopLossMethod_Prop, len_StopLossMethod_Prop);
+					StopLossMethod_Prop = Encoding.UTF8.GetString(bytes, offs+StopLossMethod_Size, len_StopLossMethod_Prop);
 					// The cursor skips both the prefix and the text. The next tag must start right
 					// after the last UTF-8 byte.
-					offs += len_StopLossMethod_Prop + str_StopLossMethod_Prop;
+					offs += len_StopLossMethod_Prop + StopLossMethod_Size;
 					break;
 				// Field 6 is a string read in the same way as field 5.
 				case 193:
-					var str_TakeProfitMethod_Prop = 0;
-					var len_TakeProfitMethod_Prop = Converter.ToInt32(bytes, offs, ref str_TakeProfitMethod_Prop);
-					TakeProfitMethod_Prop = Encoding.UTF8.GetString(bytes, offs+str_TakeProfitMethod_Prop, len_TakeProfitMethod_Prop);
-					offs += len_TakeProfitMethod_Prop + str_TakeProfitMethod_Prop;
+					var TakeProfitMethod_Size = 0;
+					var len_TakeProfitMethod_Prop = Converter.ToInt32(bytes, offs, ref TakeProfitMethod_Size);
+					TakeProfitMethod_Prop = Encoding.UTF8.GetString(bytes, offs+TakeProfitMethod_Size, len_TakeProfitMethod_Prop);
+					offs += len_TakeProfitMethod_Prop + TakeProfitMethod_Size;
 					break;
 				// Fields 27 to 33 (tags from 867) carry order-book and offload figures. They use
 				// the same fixed-point rules as the earlier price fields.
@@ -483,77 +483,77 @@ namespace Torvano.Contracts.Trade
 				case 887:
 				case 888:
 				case 889:
-					var str_BookLimit_Prop = 0;
+					var BookLimit_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						BookLimit_Prop = Converter.ToInt32(bytes, offs, ref str_BookLimit_Prop);
+						BookLimit_Prop = Converter.ToInt32(bytes, offs, ref BookLimit_Size);
 						break;
 					case 4:
-						BookLimit_Prop = Converter.ToUInt32(bytes, offs, ref str_BookLimit_Prop);
+						BookLimit_Prop = Converter.ToUInt32(bytes, offs, ref BookLimit_Size);
 						break;
 					case 5:
-						BookLimit_Prop = Converter.ToInt64(bytes, offs, ref str_BookLimit_Prop);
+						BookLimit_Prop = Converter.ToInt64(bytes, offs, ref BookLimit_Size);
 						break;
 					case 6:
-						BookLimit_Prop = Converter.ToUInt64(bytes, offs, ref str_BookLimit_Prop);
+						BookLimit_Prop = Converter.ToUInt64(bytes, offs, ref BookLimit_Size);
 						break;
 					case 7:
-						BookLimit_Prop = Converter.ToInt16(bytes, offs, ref str_BookLimit_Prop);
+						BookLimit_Prop = Converter.ToInt16(bytes, offs, ref BookLimit_Size);
 						break;
 					case 8:
-						BookLimit_Prop = Converter.ToUInt16(bytes, offs, ref str_BookLimit_Prop);
+						BookLimit_Prop = Converter.ToUInt16(bytes, offs, ref BookLimit_Size);
 						break;
 					case 9:
-						BookLimit_Prop = Converter.ToByte(bytes, offs, ref str_BookLimit_Prop);
+						BookLimit_Prop = Converter.ToByte(bytes, offs, ref BookLimit_Size);
 						break;
 					case 12:
-						BookLimit_Prop = (double) Converter.ToDouble(bytes, offs, ref str_BookLimit_Prop);
+						BookLimit_Prop = (double) Converter.ToDouble(bytes, offs, ref BookLimit_Size);
 						break;
 					case 13:
-						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookLimit_Prop) / 10m );
+						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 10m );
 						break;
 					case 14:
-						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookLimit_Prop) / 100m );
+						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 100m );
 						break;
 					case 15:
-						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookLimit_Prop) / 1000m );
+						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 1000m );
 						break;
 					case 16:
-						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookLimit_Prop) / 10000m );
+						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 10000m );
 						break;
 					case 17:
-						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookLimit_Prop) / 100000m );
+						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 100000m );
 						break;
 					case 18:
-						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookLimit_Prop) / 1000000m );
+						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 1000000m );
 						break;
 					case 19:
-						BookLimit_Prop = Converter.ToSingle(bytes, offs, ref str_BookLimit_Prop);
+						BookLimit_Prop = Converter.ToSingle(bytes, offs, ref BookLimit_Size);
 						break;
 					case 20:
-						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookLimit_Prop) / 10m );
+						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 10m );
 						break;
 					case 21:
-						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookLimit_Prop) / 100m );
+						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 100m );
 						break;
 					case 22:
-						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookLimit_Prop) / 1000m );
+						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 1000m );
 						break;
 					case 23:
-						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookLimit_Prop) / 10000m );
+						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 10000m );
 						break;
 					case 24:
-						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookLimit_Prop) / 100000m );
+						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 100000m );
 						break;
 					case 25:
-						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookLimit_Prop) / 1000000m );
+						BookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 1000000m );
 						break;
 					default:
 						BookLimit_Prop = default(double);
 						break;
 					}
-					offs += str_BookLimit_Prop;
+					offs += BookLimit_Size;
 					break;
 				case 899:
 				case 900:
@@ -576,77 +576,77 @@ namespace Torvano.Contracts.Trade
 				case 919:
 				case 920:
 				case 921:
-					var str_BookAmount_Prop = 0;
+					var BookAmount_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						BookAmount_Prop = Converter.ToInt32(bytes, offs, ref str_BookAmount_Prop);
+						BookAmount_Prop = Converter.ToInt32(bytes, offs, ref BookAmount_Size);
 						break;
 					case 4:
-						BookAmount_Prop = Converter.ToUInt32(bytes, offs, ref str_BookAmount_Prop);
+						BookAmount_Prop = Converter.ToUInt32(bytes, offs, ref BookAmount_Size);
 						break;
 					case 5:
-						BookAmount_Prop = Converter.ToInt64(bytes, offs, ref str_BookAmount_Prop);
+						BookAmount_Prop = Converter.ToInt64(bytes, offs, ref BookAmount_Size);
 						break;
 					case 6:
-						BookAmount_Prop = Converter.ToUInt64(bytes, offs, ref str_BookAmount_Prop);
+						BookAmount_Prop = Converter.ToUInt64(bytes, offs, ref BookAmount_Size);
 						break;
 					case 7:
-						BookAmount_Prop = Converter.ToInt16(bytes, offs, ref str_BookAmount_Prop);
+						BookAmount_Prop = Converter.ToInt16(bytes, offs, ref BookAmount_Size);
 						break;
 					case 8:
-						BookAmount_Prop = Converter.ToUInt16(bytes, offs, ref str_BookAmount_Prop);
+						BookAmount_Prop = Converter.ToUInt16(bytes, offs, ref BookAmount_Size);
 						break;
 					case 9:
-						BookAmount_Prop = Converter.ToByte(bytes, offs, ref str_BookAmount_Prop);
+						BookAmount_Prop = Converter.ToByte(bytes, offs, ref BookAmount_Size);
 						break;
 					case 12:
-						BookAmount_Prop = (double) Converter.ToDouble(bytes, offs, ref str_BookAmount_Prop);
+						BookAmount_Prop = (double) Converter.ToDouble(bytes, offs, ref BookAmount_Size);
 						break;
 					case 13:
-						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookAmount_Prop) / 10m );
+						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 10m );
 						break;
 					case 14:
-						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookAmount_Prop) / 100m );
+						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 100m );
 						break;
 					case 15:
-						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookAmount_Prop) / 1000m );
+						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 1000m );
 						break;
 					case 16:
-						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookAmount_Prop) / 10000m );
+						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 10000m );
 						break;
 					case 17:
-						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookAmount_Prop) / 100000m );
+						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 100000m );
 						break;
 					case 18:
-						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookAmount_Prop) / 1000000m );
+						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 1000000m );
 						break;
 					case 19:
-						BookAmount_Prop = Converter.ToSingle(bytes, offs, ref str_BookAmount_Prop);
+						BookAmount_Prop = Converter.ToSingle(bytes, offs, ref BookAmount_Size);
 						break;
 					case 20:
-						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookAmount_Prop) / 10m );
+						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 10m );
 						break;
 					case 21:
-						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookAmount_Prop) / 100m );
+						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 100m );
 						break;
 					case 22:
-						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookAmount_Prop) / 1000m );
+						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 1000m );
 						break;
 					case 23:
-						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookAmount_Prop) / 10000m );
+						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 10000m );
 						break;
 					case 24:
-						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookAmount_Prop) / 100000m );
+						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 100000m );
 						break;
 					case 25:
-						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_BookAmount_Prop) / 1000000m );
+						BookAmount_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 1000000m );
 						break;
 					default:
 						BookAmount_Prop = default(double);
 						break;
 					}
-					offs += str_BookAmount_Prop;
+					offs += BookAmount_Size;
 					break;
 				case 931:
 				case 932:
@@ -669,77 +669,77 @@ namespace Torvano.Contracts.Trade
 				case 951:
 				case 952:
 				case 953:
-					var str_OffloadBookLimit_Prop = 0;
+					var OffloadBookLimit_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						OffloadBookLimit_Prop = Converter.ToInt32(bytes, offs, ref str_OffloadBookLimit_Prop);
+						OffloadBookLimit_Prop = Converter.ToInt32(bytes, offs, ref OffloadBookLimit_Size);
 						break;
 					case 4:
-						OffloadBookLimit_Prop = Converter.ToUInt32(bytes, offs, ref str_OffloadBookLimit_Prop);
+						OffloadBookLimit_Prop = Converter.ToUInt32(bytes, offs, ref OffloadBookLimit_Size);
 						break;
 					case 5:
-						OffloadBookLimit_Prop = Converter.ToInt64(bytes, offs, ref str_OffloadBookLimit_Prop);
+						OffloadBookLimit_Prop = Converter.ToInt64(bytes, offs, ref OffloadBookLimit_Size);
 						break;
 					case 6:
-						OffloadBookLimit_Prop = Converter.ToUInt64(bytes, offs, ref str_OffloadBookLimit_Prop);
+						OffloadBookLimit_Prop = Converter.ToUInt64(bytes, offs, ref OffloadBookLimit_Size);
 						break;
 					case 7:
-						OffloadBookLimit_Prop = Converter.ToInt16(bytes, offs, ref str_OffloadBookLimit_Prop);
+						OffloadBookLimit_Prop = Converter.ToInt16(bytes, offs, ref OffloadBookLimit_Size);
 						break;
 					case 8:
-						OffloadBookLimit_Prop = Converter.ToUInt16(bytes, offs, ref str_OffloadBookLimit_Prop);
+						OffloadBookLimit_Prop = Converter.ToUInt16(bytes, offs, ref OffloadBookLimit_Size);
 						break;
 					case 9:
-						OffloadBookLimit_Prop = Converter.ToByte(bytes, offs, ref str_OffloadBookLimit_Prop);
+						OffloadBookLimit_Prop = Converter.ToByte(bytes, offs, ref OffloadBookLimit_Size);
 						break;
 					case 12:
-						OffloadBookLimit_Prop = (double) Converter.ToDouble(bytes, offs, ref str_OffloadBookLimit_Prop);
+						OffloadBookLimit_Prop = (double) Converter.ToDouble(bytes, offs, ref OffloadBookLimit_Size);
 						break;
 					case 13:
-						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookLimit_Prop) / 10m );
+						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookLimit_Size) / 10m );
 						break;
 					case 14:
-						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookLimit_Prop) / 100m );
+						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookLimit_Size) / 100m );
 						break;
 					case 15:
-						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookLimit_Prop) / 1000m );
+						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookLimit_Size) / 1000m );
 						break;
 					case 16:
-						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookLimit_Prop) / 10000m );
+						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookLimit_Size) / 10000m );
 						break;
 					case 17:
-						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookLimit_Prop) / 100000m );
+						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookLimit_Size) / 100000m );
 						break;
 					case 18:
-						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookLimit_Prop) / 1000000m );
+						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookLimit_Size) / 1000000m );
 						break;
 					case 19:
-						OffloadBookLimit_Prop = Converter.ToSingle(bytes, offs, ref str_OffloadBookLimit_Prop);
+						OffloadBookLimit_Prop = Converter.ToSingle(bytes, offs, ref OffloadBookLimit_Size);
 						break;
 					case 20:
-						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookLimit_Prop) / 10m );
+						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookLimit_Size) / 10m );
 						break;
 					case 21:
-						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookLimit_Prop) / 100m );
+						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookLimit_Size) / 100m );
 						break;
 					case 22:
-						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookLimit_Prop) / 1000m );
+						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookLimit_Size) / 1000m );
 						break;
 					case 23:
-						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookLimit_Prop) / 10000m );
+						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookLimit_Size) / 10000m );
 						break;
 					case 24:
-						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookLimit_Prop) / 100000m );
+						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookLimit_Size) / 100000m );
 						break;
 					case 25:
-						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookLimit_Prop) / 1000000m );
+						OffloadBookLimit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookLimit_Size) / 1000000m );
 						break;
 					default:
 						OffloadBookLimit_Prop = default(double);
 						break;
 					}
-					offs += str_OffloadBookLimit_Prop;
+					offs += OffloadBookLimit_Size;
 					break;
 				case 963:
 				case 964:
@@ -765,80 +765,80 @@ namespace Torvano.Contracts.Trade
 					// This target is an int, so every wider or fractional encoding is narrowed.
 					// Decimal-to-int casts drop the fraction toward zero, so raw 12399 under
 					// encoding 14 becomes 123, not 124.
-					var str_OffloadBookAmount_Prop = 0;
+					var OffloadBookAmount_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						OffloadBookAmount_Prop = Converter.ToInt32(bytes, offs, ref str_OffloadBookAmount_Prop);
+						OffloadBookAmount_Prop = Converter.ToInt32(bytes, offs, ref OffloadBookAmount_Size);
 						break;
 					case 4:
 						// Casting an unsigned 32-bit value to int is done unchecked here, so
 						// values above int.MaxValue come out negative.
-						OffloadBookAmount_Prop = (int) Converter.ToUInt32(bytes, offs, ref str_OffloadBookAmount_Prop);
+						OffloadBookAmount_Prop = (int) Converter.ToUInt32(bytes, offs, ref OffloadBookAmount_Size);
 						break;
 					case 5:
-						OffloadBookAmount_Prop = (int) Converter.ToInt64(bytes, offs, ref str_OffloadBookAmount_Prop);
+						OffloadBookAmount_Prop = (int) Converter.ToInt64(bytes, offs, ref OffloadBookAmount_Size);
 						break;
 					case 6:
-						OffloadBookAmount_Prop = (int) Converter.ToUInt64(bytes, offs, ref str_OffloadBookAmount_Prop);
+						OffloadBookAmount_Prop = (int) Converter.ToUInt64(bytes, offs, ref OffloadBookAmount_Size);
 						break;
 					case 7:
-						OffloadBookAmount_Prop = Converter.ToInt16(bytes, offs, ref str_OffloadBookAmount_Prop);
+						OffloadBookAmount_Prop = Converter.ToInt16(bytes, offs, ref OffloadBookAmount_Size);
 						break;
 					case 8:
-						OffloadBookAmount_Prop = Converter.ToUInt16(bytes, offs, ref str_OffloadBookAmount_Prop);
+						OffloadBookAmount_Prop = Converter.ToUInt16(bytes, offs, ref OffloadBookAmount_Size);
 						break;
 					case 9:
-						OffloadBookAmount_Prop = Converter.ToByte(bytes, offs, ref str_OffloadBookAmount_Prop);
+						OffloadBookAmount_Prop = Converter.ToByte(bytes, offs, ref OffloadBookAmount_Size);
 						break;
 					case 12:
 						// Double to int also drops the fraction. For example, 7.9 becomes 7.
-						OffloadBookAmount_Prop = (int) Converter.ToDouble(bytes, offs, ref str_OffloadBookAmount_Prop);
+						OffloadBookAmount_Prop = (int) Converter.ToDouble(bytes, offs, ref OffloadBookAmount_Size);
 						break;
 					case 13:
-						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookAmount_Prop) / 10m );
+						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookAmount_Size) / 10m );
 						break;
 					case 14:
-						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookAmount_Prop) / 100m );
+						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookAmount_Size) / 100m );
 						break;
 					case 15:
-						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookAmount_Prop) / 1000m );
+						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookAmount_Size) / 1000m );
 						break;
 					case 16:
-						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookAmount_Prop) / 10000m );
+						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookAmount_Size) / 10000m );
 						break;
 					case 17:
-						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookAmount_Prop) / 100000m );
+						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookAmount_Size) / 100000m );
 						break;
 					case 18:
-						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookAmount_Prop) / 1000000m );
+						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookAmount_Size) / 1000000m );
 						break;
 					case 19:
-						OffloadBookAmount_Prop = (int) Converter.ToSingle(bytes, offs, ref str_OffloadBookAmount_Prop);
+						OffloadBookAmount_Prop = (int) Converter.ToSingle(bytes, offs, ref OffloadBookAmount_Size);
 						break;
 					case 20:
-						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookAmount_Prop) / 10m );
+						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookAmount_Size) / 10m );
 						break;
 					case 21:
-						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookAmount_Prop) / 100m );
+						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookAmount_Size) / 100m );
 						break;
 					case 22:
-						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookAmount_Prop) / 1000m );
+						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookAmount_Size) / 1000m );
 						break;
 					case 23:
-						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookAmount_Prop) / 10000m );
+						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookAmount_Size) / 10000m );
 						break;
 					case 24:
-						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookAmount_Prop) / 100000m );
+						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookAmount_Size) / 100000m );
 						break;
 					case 25:
-						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadBookAmount_Prop) / 1000000m );
+						OffloadBookAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadBookAmount_Size) / 1000000m );
 						break;
 					default:
 						OffloadBookAmount_Prop = default(int);
 						break;
 					}
-					offs += str_OffloadBookAmount_Prop;
+					offs += OffloadBookAmount_Size;
 					break;
 				case 995:
 				case 996:
@@ -861,77 +861,77 @@ namespace Torvano.Contracts.Trade
 				case 1015:
 				case 1016:
 				case 1017:
-					var str_OffloadExecutedAmount_Prop = 0;
+					var OffloadExecutedAmount_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						OffloadExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref str_OffloadExecutedAmount_Prop);
+						OffloadExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref OffloadExecutedAmount_Size);
 						break;
 					case 4:
-						OffloadExecutedAmount_Prop = (int) Converter.ToUInt32(bytes, offs, ref str_OffloadExecutedAmount_Prop);
+						OffloadExecutedAmount_Prop = (int) Converter.ToUInt32(bytes, offs, ref OffloadExecutedAmount_Size);
 						break;
 					case 5:
-						OffloadExecutedAmount_Prop = (int) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedAmount_Prop);
+						OffloadExecutedAmount_Prop = (int) Converter.ToInt64(bytes, offs, ref OffloadExecutedAmount_Size);
 						break;
 					case 6:
-						OffloadExecutedAmount_Prop = (int) Converter.ToUInt64(bytes, offs, ref str_OffloadExecutedAmount_Prop);
+						OffloadExecutedAmount_Prop = (int) Converter.ToUInt64(bytes, offs, ref OffloadExecutedAmount_Size);
 						break;
 					case 7:
-						OffloadExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref str_OffloadExecutedAmount_Prop);
+						OffloadExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref OffloadExecutedAmount_Size);
 						break;
 					case 8:
-						OffloadExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref str_OffloadExecutedAmount_Prop);
+						OffloadExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref OffloadExecutedAmount_Size);
 						break;
 					case 9:
-						OffloadExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref str_OffloadExecutedAmount_Prop);
+						OffloadExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref OffloadExecutedAmount_Size);
 						break;
 					case 12:
-						OffloadExecutedAmount_Prop = (int) Converter.ToDouble(bytes, offs, ref str_OffloadExecutedAmount_Prop);
+						OffloadExecutedAmount_Prop = (int) Converter.ToDouble(bytes, offs, ref OffloadExecutedAmount_Size);
 						break;
 					case 13:
-						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedAmount_Prop) / 10m );
+						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedAmount_Size) / 10m );
 						break;
 					case 14:
-						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedAmount_Prop) / 100m );
+						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedAmount_Size) / 100m );
 						break;
 					case 15:
-						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedAmount_Prop) / 1000m );
+						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedAmount_Size) / 1000m );
 						break;
 					case 16:
-						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedAmount_Prop) / 10000m );
+						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedAmount_Size) / 10000m );
 						break;
 					case 17:
-						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedAmount_Prop) / 100000m );
+						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedAmount_Size) / 100000m );
 						break;
 					case 18:
-						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedAmount_Prop) / 1000000m );
+						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedAmount_Size) / 1000000m );
 						break;
 					case 19:
-						OffloadExecutedAmount_Prop = (int) Converter.ToSingle(bytes, offs, ref str_OffloadExecutedAmount_Prop);
+						OffloadExecutedAmount_Prop = (int) Converter.ToSingle(bytes, offs, ref OffloadExecutedAmount_Size);
 						break;
 					case 20:
-						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedAmount_Prop) / 10m );
+						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedAmount_Size) / 10m );
 						break;
 					case 21:
-						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedAmount_Prop) / 100m );
+						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedAmount_Size) / 100m );
 						break;
 					case 22:
-						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedAmount_Prop) / 1000m );
+						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedAmount_Size) / 1000m );
 						break;
 					case 23:
-						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedAmount_Prop) / 10000m );
+						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedAmount_Size) / 10000m );
 						break;
 					case 24:
-						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedAmount_Prop) / 100000m );
+						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedAmount_Size) / 100000m );
 						break;
 					case 25:
-						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedAmount_Prop) / 1000000m );
+						OffloadExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedAmount_Size) / 1000000m );
 						break;
 					default:
 						OffloadExecutedAmount_Prop = default(int);
 						break;
 					}
-					offs += str_OffloadExecutedAmount_Prop;
+					offs += OffloadExecutedAmount_Size;
 					break;
 				case 1027:
 				case 1028:
@@ -954,77 +954,77 @@ namespace Torvano.Contracts.Trade
 				case 1047:
 				case 1048:
 				case 1049:
-					var str_OffloadExecutedPrice_Prop = 0;
+					var OffloadExecutedPrice_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						OffloadExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref str_OffloadExecutedPrice_Prop);
+						OffloadExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref OffloadExecutedPrice_Size);
 						break;
 					case 4:
-						OffloadExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref str_OffloadExecutedPrice_Prop);
+						OffloadExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref OffloadExecutedPrice_Size);
 						break;
 					case 5:
-						OffloadExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref str_OffloadExecutedPrice_Prop);
+						OffloadExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref OffloadExecutedPrice_Size);
 						break;
 					case 6:
-						OffloadExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref str_OffloadExecutedPrice_Prop);
+						OffloadExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref OffloadExecutedPrice_Size);
 						break;
 					case 7:
-						OffloadExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref str_OffloadExecutedPrice_Prop);
+						OffloadExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref OffloadExecutedPrice_Size);
 						break;
 					case 8:
-						OffloadExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref str_OffloadExecutedPrice_Prop);
+						OffloadExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref OffloadExecutedPrice_Size);
 						break;
 					case 9:
-						OffloadExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref str_OffloadExecutedPrice_Prop);
+						OffloadExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref OffloadExecutedPrice_Size);
 						break;
 					case 12:
-						OffloadExecutedPrice_Prop = (double) Converter.ToDouble(bytes, offs, ref str_OffloadExecutedPrice_Prop);
+						OffloadExecutedPrice_Prop = (double) Converter.ToDouble(bytes, offs, ref OffloadExecutedPrice_Size);
 						break;
 					case 13:
-						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedPrice_Prop) / 10m );
+						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedPrice_Size) / 10m );
 						break;
 					case 14:
-						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedPrice_Prop) / 100m );
+						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedPrice_Size) / 100m );
 						break;
 					case 15:
-						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedPrice_Prop) / 1000m );
+						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedPrice_Size) / 1000m );
 						break;
 					case 16:
-						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedPrice_Prop) / 10000m );
+						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedPrice_Size) / 10000m );
 						break;
 					case 17:
-						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedPrice_Prop) / 100000m );
+						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedPrice_Size) / 100000m );
 						break;
 					case 18:
-						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedPrice_Prop) / 1000000m );
+						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedPrice_Size) / 1000000m );
 						break;
 					case 19:
-						OffloadExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref str_OffloadExecutedPrice_Prop);
+						OffloadExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref OffloadExecutedPrice_Size);
 						break;
 					case 20:
-						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedPrice_Prop) / 10m );
+						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedPrice_Size) / 10m );
 						break;
 					case 21:
-						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedPrice_Prop) / 100m );
+						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedPrice_Size) / 100m );
 						break;
 					case 22:
-						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedPrice_Prop) / 1000m );
+						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedPrice_Size) / 1000m );
 						break;
 					case 23:
-						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedPrice_Prop) / 10000m );
+						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedPrice_Size) / 10000m );
 						break;
 					case 24:
-						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedPrice_Prop) / 100000m );
+						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedPrice_Size) / 100000m );
 						break;
 					case 25:
-						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedPrice_Prop) / 1000000m );
+						OffloadExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedPrice_Size) / 1000000m );
 						break;
 					default:
 						OffloadExecutedPrice_Prop = default(double);
 						break;
 					}
-					offs += str_OffloadExecutedPrice_Prop;
+					offs += OffloadExecutedPrice_Size;
 					break;
 				case 1059:
 				case 1060:
@@ -1049,79 +1049,79 @@ namespace Torvano.Contracts.Trade
 				case 1081:
 					// This target is a long, so fixed-point inputs lose their fraction. For
 					// example, raw 250 under encoding 13 becomes 25, and 255 also becomes 25.
-					var str_OffloadExecutedSumm_Prop = 0;
+					var OffloadExecutedSumm_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						OffloadExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref str_OffloadExecutedSumm_Prop);
+						OffloadExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref OffloadExecutedSumm_Size);
 						break;
 					case 4:
-						OffloadExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref str_OffloadExecutedSumm_Prop);
+						OffloadExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref OffloadExecutedSumm_Size);
 						break;
 					case 5:
-						OffloadExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref str_OffloadExecutedSumm_Prop);
+						OffloadExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref OffloadExecutedSumm_Size);
 						break;
 					case 6:
 						// Unsigned 64-bit values above long.MaxValue wrap to negative under the
 						// unchecked cast.
-						OffloadExecutedSumm_Prop = (long) Converter.ToUInt64(bytes, offs, ref str_OffloadExecutedSumm_Prop);
+						OffloadExecutedSumm_Prop = (long) Converter.ToUInt64(bytes, offs, ref OffloadExecutedSumm_Size);
 						break;
 					case 7:
-						OffloadExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref str_OffloadExecutedSumm_Prop);
+						OffloadExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref OffloadExecutedSumm_Size);
 						break;
 					case 8:
-						OffloadExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref str_OffloadExecutedSumm_Prop);
+						OffloadExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref OffloadExecutedSumm_Size);
 						break;
 					case 9:
-						OffloadExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref str_OffloadExecutedSumm_Prop);
+						OffloadExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref OffloadExecutedSumm_Size);
 						break;
 					case 12:
-						OffloadExecutedSumm_Prop = (long) Converter.ToDouble(bytes, offs, ref str_OffloadExecutedSumm_Prop);
+						OffloadExecutedSumm_Prop = (long) Converter.ToDouble(bytes, offs, ref OffloadExecutedSumm_Size);
 						break;
 					case 13:
-						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedSumm_Prop) / 10m );
+						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedSumm_Size) / 10m );
 						break;
 					case 14:
-						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedSumm_Prop) / 100m );
+						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedSumm_Size) / 100m );
 						break;
 					case 15:
-						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedSumm_Prop) / 1000m );
+						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedSumm_Size) / 1000m );
 						break;
 					case 16:
-						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedSumm_Prop) / 10000m );
+						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedSumm_Size) / 10000m );
 						break;
 					case 17:
-						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedSumm_Prop) / 100000m );
+						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedSumm_Size) / 100000m );
 						break;
 					case 18:
-						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedSumm_Prop) / 1000000m );
+						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedSumm_Size) / 1000000m );
 						break;
 					case 19:
-						OffloadExecutedSumm_Prop = (long) Converter.ToSingle(bytes, offs, ref str_OffloadExecutedSumm_Prop);
+						OffloadExecutedSumm_Prop = (long) Converter.ToSingle(bytes, offs, ref OffloadExecutedSumm_Size);
 						break;
 					case 20:
-						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedSumm_Prop) / 10m );
+						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedSumm_Size) / 10m );
 						break;
 					case 21:
-						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedSumm_Prop) / 100m );
+						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedSumm_Size) / 100m );
 						break;
 					case 22:
-						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedSumm_Prop) / 1000m );
+						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedSumm_Size) / 1000m );
 						break;
 					case 23:
-						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedSumm_Prop) / 10000m );
+						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedSumm_Size) / 10000m );
 						break;
 					case 24:
-						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedSumm_Prop) / 100000m );
+						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedSumm_Size) / 100000m );
 						break;
 					case 25:
-						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_OffloadExecutedSumm_Prop) / 1000000m );
+						OffloadExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref OffloadExecutedSumm_Size) / 1000000m );
 						break;
 					default:
 						OffloadExecutedSumm_Prop = default(long);
 						break;
 					}
-					offs += str_OffloadExecutedSumm_Prop;
+					offs += OffloadExecutedSumm_Size;
 					break;
 				// Field 36 (1154 = 36*32 + 2) uses encoding 2, a single-byte boolean. The cursor
 				// moves by sizeof(bool), which is 1.
@@ -1152,77 +1152,77 @@ namespace Torvano.Contracts.Trade
 				case 1207:
 				case 1208:
 				case 1209:
-					var str_MaxParticipation_Prop = 0;
+					var MaxParticipation_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						MaxParticipation_Prop = Converter.ToInt32(bytes, offs, ref str_MaxParticipation_Prop);
+						MaxParticipation_Prop = Converter.ToInt32(bytes, offs, ref MaxParticipation_Size);
 						break;
 					case 4:
-						MaxParticipation_Prop = Converter.ToUInt32(bytes, offs, ref str_MaxParticipation_Prop);
+						MaxParticipation_Prop = Converter.ToUInt32(bytes, offs, ref MaxParticipation_Size);
 						break;
 					case 5:
-						MaxParticipation_Prop = Converter.ToInt64(bytes, offs, ref str_MaxParticipation_Prop);
+						MaxParticipation_Prop = Converter.ToInt64(bytes, offs, ref MaxParticipation_Size);
 						break;
 					case 6:
-						MaxParticipation_Prop = Converter.ToUInt64(bytes, offs, ref str_MaxParticipation_Prop);
+						MaxParticipation_Prop = Converter.ToUInt64(bytes, offs, ref MaxParticipation_Size);
 						break;
 					case 7:
-						MaxParticipation_Prop = Converter.ToInt16(bytes, offs, ref str_MaxParticipation_Prop);
+						MaxParticipation_Prop = Converter.ToInt16(bytes, offs, ref MaxParticipation_Size);
 						break;
 					case 8:
-						MaxParticipation_Prop = Converter.ToUInt16(bytes, offs, ref str_MaxParticipation_Prop);
+						MaxParticipation_Prop = Converter.ToUInt16(bytes, offs, ref MaxParticipation_Size);
 						break;
 					case 9:
-						MaxParticipation_Prop = Converter.ToByte(bytes, offs, ref str_MaxParticipation_Prop);
+						MaxParticipation_Prop = Converter.ToByte(bytes, offs, ref MaxParticipation_Size);
 						break;
 					case 12:
-						MaxParticipation_Prop = (double) Converter.ToDouble(bytes, offs, ref str_MaxParticipation_Prop);
+						MaxParticipation_Prop = (double) Converter.ToDouble(bytes, offs, ref MaxParticipation_Size);
 						break;
 					case 13:
-						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MaxParticipation_Prop) / 10m );
+						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MaxParticipation_Size) / 10m );
 						break;
 					case 14:
-						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MaxParticipation_Prop) / 100m );
+						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MaxParticipation_Size) / 100m );
 						break;
 					case 15:
-						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MaxParticipation_Prop) / 1000m );
+						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MaxParticipation_Size) / 1000m );
 						break;
 					case 16:
-						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MaxParticipation_Prop) / 10000m );
+						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MaxParticipation_Size) / 10000m );
 						break;
 					case 17:
-						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MaxParticipation_Prop) / 100000m );
+						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MaxParticipation_Size) / 100000m );
 						break;
 					case 18:
-						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MaxParticipation_Prop) / 1000000m );
+						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MaxParticipation_Size) / 1000000m );
 						break;
 					case 19:
-						MaxParticipation_Prop = Converter.ToSingle(bytes, offs, ref str_MaxParticipation_Prop);
+						MaxParticipation_Prop = Converter.ToSingle(bytes, offs, ref MaxParticipation_Size);
 						break;
 					case 20:
-						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MaxParticipation_Prop) / 10m );
+						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MaxParticipation_Size) / 10m );
 						break;
 					case 21:
-						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MaxParticipation_Prop) / 100m );
+						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MaxParticipation_Size) / 100m );
 						break;
 					case 22:
-						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MaxParticipation_Prop) / 1000m );
+						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MaxParticipation_Size) / 1000m );
 						break;
 					case 23:
-						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MaxParticipation_Prop) / 10000m );
+						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MaxParticipation_Size) / 10000m );
 						break;
 					case 24:
-						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MaxParticipation_Prop) / 100000m );
+						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MaxParticipation_Size) / 100000m );
 						break;
 					case 25:
-						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MaxParticipation_Prop) / 1000000m );
+						MaxParticipation_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MaxParticipation_Size) / 1000000m );
 						break;
 					default:
 						MaxParticipation_Prop = default(double);
 						break;
 					}
-					offs += str_MaxParticipation_Prop;
+					offs += MaxParticipation_Size;
 					break;
 				case 1539:
 				case 1540:
@@ -1245,77 +1245,77 @@ namespace Torvano.Contracts.Trade
 				case 1559:
 				case 1560:
 				case 1561:
-					var str_LimitThreshold_Prop = 0;
+					var LimitThreshold_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						LimitThreshold_Prop = Converter.ToInt32(bytes, offs, ref str_LimitThreshold_Prop);
+						LimitThreshold_Prop = Converter.ToInt32(bytes, offs, ref LimitThreshold_Size);
 						break;
 					case 4:
-						LimitThreshold_Prop = Converter.ToUInt32(bytes, offs, ref str_LimitThreshold_Prop);
+						LimitThreshold_Prop = Converter.ToUInt32(bytes, offs, ref LimitThreshold_Size);
 						break;
 					case 5:
-						LimitThreshold_Prop = Converter.ToInt64(bytes, offs, ref str_LimitThreshold_Prop);
+						LimitThreshold_Prop = Converter.ToInt64(bytes, offs, ref LimitThreshold_Size);
 						break;
 					case 6:
-						LimitThreshold_Prop = Converter.ToUInt64(bytes, offs, ref str_LimitThreshold_Prop);
+						LimitThreshold_Prop = Converter.ToUInt64(bytes, offs, ref LimitThreshold_Size);
 						break;
 					case 7:
-						LimitThreshold_Prop = Converter.ToInt16(bytes, offs, ref str_LimitThreshold_Prop);
+						LimitThreshold_Prop = Converter.ToInt16(bytes, offs, ref LimitThreshold_Size);
 						break;
 					case 8:
-						LimitThreshold_Prop = Converter.ToUInt16(bytes, offs, ref str_LimitThreshold_Prop);
+						LimitThreshold_Prop = Converter.ToUInt16(bytes, offs, ref LimitThreshold_Size);
 						break;
 					case 9:
-						LimitThreshold_Prop = Converter.ToByte(bytes, offs, ref str_LimitThreshold_Prop);
+						LimitThreshold_Prop = Converter.ToByte(bytes, offs, ref LimitThreshold_Size);
 						break;
 					case 12:
-						LimitThreshold_Prop = (double) Converter.ToDouble(bytes, offs, ref str_LimitThreshold_Prop);
+						LimitThreshold_Prop = (double) Converter.ToDouble(bytes, offs, ref LimitThreshold_Size);
 						break;
 					case 13:
-						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_LimitThreshold_Prop) / 10m );
+						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref LimitThreshold_Size) / 10m );
 						break;
 					case 14:
-						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_LimitThreshold_Prop) / 100m );
+						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref LimitThreshold_Size) / 100m );
 						break;
 					case 15:
-						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_LimitThreshold_Prop) / 1000m );
+						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref LimitThreshold_Size) / 1000m );
 						break;
 					case 16:
-						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_LimitThreshold_Prop) / 10000m );
+						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref LimitThreshold_Size) / 10000m );
 						break;
 					case 17:
-						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_LimitThreshold_Prop) / 100000m );
+						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref LimitThreshold_Size) / 100000m );
 						break;
 					case 18:
-						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_LimitThreshold_Prop) / 1000000m );
+						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref LimitThreshold_Size) / 1000000m );
 						break;
 					case 19:
-						LimitThreshold_Prop = Converter.ToSingle(bytes, offs, ref str_LimitThreshold_Prop);
+						LimitThreshold_Prop = Converter.ToSingle(bytes, offs, ref LimitThreshold_Size);
 						break;
 					case 20:
-						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_LimitThreshold_Prop) / 10m );
+						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref LimitThreshold_Size) / 10m );
 						break;
 					case 21:
-						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_LimitThreshold_Prop) / 100m );
+						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref LimitThreshold_Size) / 100m );
 						break;
 					case 22:
-						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_LimitThreshold_Prop) / 1000m );
+						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref LimitThreshold_Size) / 1000m );
 						break;
 					case 23:
-						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_LimitThreshold_Prop) / 10000m );
+						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref LimitThreshold_Size) / 10000m );
 						break;
 					case 24:
-						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_LimitThreshold_Prop) / 100000m );
+						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref LimitThreshold_Size) / 100000m );
 						break;
 					case 25:
-						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_LimitThreshold_Prop) / 1000000m );
+						LimitThreshold_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref LimitThreshold_Size) / 1000000m );
 						break;
 					default:
 						LimitThreshold_Prop = default(double);
 						break;
 					}
-					offs += str_LimitThreshold_Prop;
+					offs += LimitThreshold_Size;
 					break;
 				// Field 49 is a boolean read in the same one-byte form.
 				case 1570:
@@ -1376,77 +1376,77 @@ namespace Torvano.Contracts.Trade
 				case 3257:
 					// Identifier fields are stored as int and follow the same narrowing rules as
 					// the other int fields.
-					var str_CommandId_Prop = 0;
+					var CommandId_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						CommandId_Prop = Converter.ToInt32(bytes, offs, ref str_CommandId_Prop);
+						CommandId_Prop = Converter.ToInt32(bytes, offs, ref CommandId_Size);
 						break;
 					case 4:
-						CommandId_Prop = (int) Converter.ToUInt32(bytes, offs, ref str_CommandId_Prop);
+						CommandId_Prop = (int) Converter.ToUInt32(bytes, offs, ref CommandId_Size);
 						break;
 					case 5:
-						CommandId_Prop = (int) Converter.ToInt64(bytes, offs, ref str_CommandId_Prop);
+						CommandId_Prop = (int) Converter.ToInt64(bytes, offs, ref CommandId_Size);
 						break;
 					case 6:
-						CommandId_Prop = (int) Converter.ToUInt64(bytes, offs, ref str_CommandId_Prop);
+						CommandId_Prop = (int) Converter.ToUInt64(bytes, offs, ref CommandId_Size);
 						break;
 					case 7:
-						CommandId_Prop = Converter.ToInt16(bytes, offs, ref str_CommandId_Prop);
+						CommandId_Prop = Converter.ToInt16(bytes, offs, ref CommandId_Size);
 						break;
 					case 8:
-						CommandId_Prop = Converter.ToUInt16(bytes, offs, ref str_CommandId_Prop);
+						CommandId_Prop = Converter.ToUInt16(bytes, offs, ref CommandId_Size);
 						break;
 					case 9:
-						CommandId_Prop = Converter.ToByte(bytes, offs, ref str_CommandId_Prop);
+						CommandId_Prop = Converter.ToByte(bytes, offs, ref CommandId_Size);
 						break;
 					case 12:
-						CommandId_Prop = (int) Converter.ToDouble(bytes, offs, ref str_CommandId_Prop);
+						CommandId_Prop = (int) Converter.ToDouble(bytes, offs, ref CommandId_Size);
 						break;
 					case 13:
-						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_CommandId_Prop) / 10m );
+						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref CommandId_Size) / 10m );
 						break;
 					case 14:
-						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_CommandId_Prop) / 100m );
+						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref CommandId_Size) / 100m );
 						break;
 					case 15:
-						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_CommandId_Prop) / 1000m );
+						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref CommandId_Size) / 1000m );
 						break;
 					case 16:
-						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_CommandId_Prop) / 10000m );
+						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref CommandId_Size) / 10000m );
 						break;
 					case 17:
-						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_CommandId_Prop) / 100000m );
+						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref CommandId_Size) / 100000m );
 						break;
 					case 18:
-						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_CommandId_Prop) / 1000000m );
+						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref CommandId_Size) / 1000000m );
 						break;
 					case 19:
-						CommandId_Prop = (int) Converter.ToSingle(bytes, offs, ref str_CommandId_Prop);
+						CommandId_Prop = (int) Converter.ToSingle(bytes, offs, ref CommandId_Size);
 						break;
 					case 20:
-						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_CommandId_Prop) / 10m );
+						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref CommandId_Size) / 10m );
 						break;
 					case 21:
-						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_CommandId_Prop) / 100m );
+						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref CommandId_Size) / 100m );
 						break;
 					case 22:
-						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_CommandId_Prop) / 1000m );
+						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref CommandId_Size) / 1000m );
 						break;
 					case 23:
-						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_CommandId_Prop) / 10000m );
+						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref CommandId_Size) / 10000m );
 						break;
 					case 24:
-						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_CommandId_Prop) / 100000m );
+						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref CommandId_Size) / 100000m );
 						break;
 					case 25:
-						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_CommandId_Prop) / 1000000m );
+						CommandId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref CommandId_Size) / 1000000m );
 						break;
 					default:
 						CommandId_Prop = default(int);
 						break;
 					}
-					offs += str_CommandId_Prop;
+					offs += CommandId_Size;
 					break;
 				case 3267:
 				case 3268:
@@ -1469,77 +1469,77 @@ namespace Torvano.Contracts.Trade
 				case 3287:
 				case 3288:
 				case 3289:
-					var str_ParentId_Prop = 0;
+					var ParentId_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						ParentId_Prop = Converter.ToInt32(bytes, offs, ref str_ParentId_Prop);
+						ParentId_Prop = Converter.ToInt32(bytes, offs, ref ParentId_Size);
 						break;
 					case 4:
-						ParentId_Prop = (int) Converter.ToUInt32(bytes, offs, ref str_ParentId_Prop);
+						ParentId_Prop = (int) Converter.ToUInt32(bytes, offs, ref ParentId_Size);
 						break;
 					case 5:
-						ParentId_Prop = (int) Converter.ToInt64(bytes, offs, ref str_ParentId_Prop);
+						ParentId_Prop = (int) Converter.ToInt64(bytes, offs, ref ParentId_Size);
 						break;
 					case 6:
-						ParentId_Prop = (int) Converter.ToUInt64(bytes, offs, ref str_ParentId_Prop);
+						ParentId_Prop = (int) Converter.ToUInt64(bytes, offs, ref ParentId_Size);
 						break;
 					case 7:
-						ParentId_Prop = Converter.ToInt16(bytes, offs, ref str_ParentId_Prop);
+						ParentId_Prop = Converter.ToInt16(bytes, offs, ref ParentId_Size);
 						break;
 					case 8:
-						ParentId_Prop = Converter.ToUInt16(bytes, offs, ref str_ParentId_Prop);
+						ParentId_Prop = Converter.ToUInt16(bytes, offs, ref ParentId_Size);
 						break;
 					case 9:
-						ParentId_Prop = Converter.ToByte(bytes, offs, ref str_ParentId_Prop);
+						ParentId_Prop = Converter.ToByte(bytes, offs, ref ParentId_Size);
 						break;
 					case 12:
-						ParentId_Prop = (int) Converter.ToDouble(bytes, offs, ref str_ParentId_Prop);
+						ParentId_Prop = (int) Converter.ToDouble(bytes, offs, ref ParentId_Size);
 						break;
 					case 13:
-						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ParentId_Prop) / 10m );
+						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ParentId_Size) / 10m );
 						break;
 					case 14:
-						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ParentId_Prop) / 100m );
+						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ParentId_Size) / 100m );
 						break;
 					case 15:
-						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ParentId_Prop) / 1000m );
+						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ParentId_Size) / 1000m );
 						break;
 					case 16:
-						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ParentId_Prop) / 10000m );
+						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ParentId_Size) / 10000m );
 						break;
 					case 17:
-						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ParentId_Prop) / 100000m );
+						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ParentId_Size) / 100000m );
 						break;
 					case 18:
-						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ParentId_Prop) / 1000000m );
+						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ParentId_Size) / 1000000m );
 						break;
 					case 19:
-						ParentId_Prop = (int) Converter.ToSingle(bytes, offs, ref str_ParentId_Prop);
+						ParentId_Prop = (int) Converter.ToSingle(bytes, offs, ref ParentId_Size);
 						break;
 					case 20:
-						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ParentId_Prop) / 10m );
+						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ParentId_Size) / 10m );
 						break;
 					case 21:
-						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ParentId_Prop) / 100m );
+						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ParentId_Size) / 100m );
 						break;
 					case 22:
-						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ParentId_Prop) / 1000m );
+						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ParentId_Size) / 1000m );
 						break;
 					case 23:
-						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ParentId_Prop) / 10000m );
+						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ParentId_Size) / 10000m );
 						break;
 					case 24:
-						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ParentId_Prop) / 100000m );
+						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ParentId_Size) / 100000m );
 						break;
 					case 25:
-						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ParentId_Prop) / 1000000m );
+						ParentId_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ParentId_Size) / 1000000m );
 						break;
 					default:
 						ParentId_Prop = default(int);
 						break;
 					}
-					offs += str_ParentId_Prop;
+					offs += ParentId_Size;
 					break;
 				case 3299:
 				case 3300:
@@ -1562,77 +1562,77 @@ namespace Torvano.Contracts.Trade
 				case 3319:
 				case 3320:
 				case 3321:
-					var str_TimeStamp_Prop = 0;
+					var TimeStamp_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						TimeStamp_Prop = Converter.ToInt32(bytes, offs, ref str_TimeStamp_Prop);
+						TimeStamp_Prop = Converter.ToInt32(bytes, offs, ref TimeStamp_Size);
 						break;
 					case 4:
-						TimeStamp_Prop = Converter.ToUInt32(bytes, offs, ref str_TimeStamp_Prop);
+						TimeStamp_Prop = Converter.ToUInt32(bytes, offs, ref TimeStamp_Size);
 						break;
 					case 5:
-						TimeStamp_Prop = Converter.ToInt64(bytes, offs, ref str_TimeStamp_Prop);
+						TimeStamp_Prop = Converter.ToInt64(bytes, offs, ref TimeStamp_Size);
 						break;
 					case 6:
-						TimeStamp_Prop = (long) Converter.ToUInt64(bytes, offs, ref str_TimeStamp_Prop);
+						TimeStamp_Prop = (long) Converter.ToUInt64(bytes, offs, ref TimeStamp_Size);
 						break;
 					case 7:
-						TimeStamp_Prop = Converter.ToInt16(bytes, offs, ref str_TimeStamp_Prop);
+						TimeStamp_Prop = Converter.ToInt16(bytes, offs, ref TimeStamp_Size);
 						break;
 					case 8:
-						TimeStamp_Prop = Converter.ToUInt16(bytes, offs, ref str_TimeStamp_Prop);
+						TimeStamp_Prop = Converter.ToUInt16(bytes, offs, ref TimeStamp_Size);
 						break;
 					case 9:
-						TimeStamp_Prop = Converter.ToByte(bytes, offs, ref str_TimeStamp_Prop);
+						TimeStamp_Prop = Converter.ToByte(bytes, offs, ref TimeStamp_Size);
 						break;
 					case 12:
-						TimeStamp_Prop = (long) Converter.ToDouble(bytes, offs, ref str_TimeStamp_Prop);
+						TimeStamp_Prop = (long) Converter.ToDouble(bytes, offs, ref TimeStamp_Size);
 						break;
 					case 13:
-						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TimeStamp_Prop) / 10m );
+						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref TimeStamp_Size) / 10m );
 						break;
 					case 14:
-						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TimeStamp_Prop) / 100m );
+						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref TimeStamp_Size) / 100m );
 						break;
 					case 15:
-						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TimeStamp_Prop) / 1000m );
+						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref TimeStamp_Size) / 1000m );
 						break;
 					case 16:
-						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TimeStamp_Prop) / 10000m );
+						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref TimeStamp_Size) / 10000m );
 						break;
 					case 17:
-						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TimeStamp_Prop) / 100000m );
+						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref TimeStamp_Size) / 100000m );
 						break;
 					case 18:
-						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TimeStamp_Prop) / 1000000m );
+						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref TimeStamp_Size) / 1000000m );
 						break;
 					case 19:
-						TimeStamp_Prop = (long) Converter.ToSingle(bytes, offs, ref str_TimeStamp_Prop);
+						TimeStamp_Prop = (long) Converter.ToSingle(bytes, offs, ref TimeStamp_Size);
 						break;
 					case 20:
-						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TimeStamp_Prop) / 10m );
+						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref TimeStamp_Size) / 10m );
 						break;
 					case 21:
-						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TimeStamp_Prop) / 100m );
+						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref TimeStamp_Size) / 100m );
 						break;
 					case 22:
-						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TimeStamp_Prop) / 1000m );
+						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref TimeStamp_Size) / 1000m );
 						break;
 					case 23:
-						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TimeStamp_Prop) / 10000m );
+						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref TimeStamp_Size) / 10000m );
 						break;
 					case 24:
-						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TimeStamp_Prop) / 100000m );
+						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref TimeStamp_Size) / 100000m );
 						break;
 					case 25:
-						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_TimeStamp_Prop) / 1000000m );
+						TimeStamp_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref TimeStamp_Size) / 1000000m );
 						break;
 					default:
 						TimeStamp_Prop = default(long);
 						break;
 					}
-					offs += str_TimeStamp_Prop;
+					offs += TimeStamp_Size;
 					break;
 				case 3331:
 				case 3332:
@@ -1704,11 +1704,11 @@ namespace Torvano.Contracts.Trade
 				case 3415:
 				case 3416:
 				case 3417:
-					var str_FailReason_Prop = 0;
+					var FailReason_Size = 0;
 					// This field is always read as a 32-bit signed int, whatever encoding its tag
 					// names. The cursor moves by the width the converter reports.
-					FailReason_Prop = (AdvFailReason) Converter.ToInt32(bytes, offs, ref str_FailReason_Prop);
-					offs += str_FailReason_Prop;
+					FailReason_Prop = (AdvFailReason) Converter.ToInt32(bytes, offs, ref FailReason_Size);
+					offs += FailReason_Size;
 					break;
 				case 3427:
 				case 3428:
@@ -1732,77 +1732,77 @@ namespace Torvano.Contracts.Trade
 				case 3448:
 				case 3449:
 					// The code is an int and follows the usual narrowing rules.
-					var str_FailCode_Prop = 0;
+					var FailCode_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						FailCode_Prop = Converter.ToInt32(bytes, offs, ref str_FailCode_Prop);
+						FailCode_Prop = Converter.ToInt32(bytes, offs, ref FailCode_Size);
 						break;
 					case 4:
-						FailCode_Prop = (int) Converter.ToUInt32(bytes, offs, ref str_FailCode_Prop);
+						FailCode_Prop = (int) Converter.ToUInt32(bytes, offs, ref FailCode_Size);
 						break;
 					case 5:
-						FailCode_Prop = (int) Converter.ToInt64(bytes, offs, ref str_FailCode_Prop);
+						FailCode_Prop = (int) Converter.ToInt64(bytes, offs, ref FailCode_Size);
 						break;
 					case 6:
-						FailCode_Prop = (int) Converter.ToUInt64(bytes, offs, ref str_FailCode_Prop);
+						FailCode_Prop = (int) Converter.ToUInt64(bytes, offs, ref FailCode_Size);
 						break;
 					case 7:
-						FailCode_Prop = Converter.ToInt16(bytes, offs, ref str_FailCode_Prop);
+						FailCode_Prop = Converter.ToInt16(bytes, offs, ref FailCode_Size);
 						break;
 					case 8:
-						FailCode_Prop = Converter.ToUInt16(bytes, offs, ref str_FailCode_Prop);
+						FailCode_Prop = Converter.ToUInt16(bytes, offs, ref FailCode_Size);
 						break;
 					case 9:
-						FailCode_Prop = Converter.ToByte(bytes, offs, ref str_FailCode_Prop);
+						FailCode_Prop = Converter.ToByte(bytes, offs, ref FailCode_Size);
 						break;
 					case 12:
-						FailCode_Prop = (int) Converter.ToDouble(bytes, offs, ref str_FailCode_Prop);
+						FailCode_Prop = (int) Converter.ToDouble(bytes, offs, ref FailCode_Size);
 						break;
 					case 13:
-						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_FailCode_Prop) / 10m );
+						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref FailCode_Size) / 10m );
 						break;
 					case 14:
-						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_FailCode_Prop) / 100m );
+						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref FailCode_Size) / 100m );
 						break;
 					case 15:
-						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_FailCode_Prop) / 1000m );
+						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref FailCode_Size) / 1000m );
 						break;
 					case 16:
-						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_FailCode_Prop) / 10000m );
+						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref FailCode_Size) / 10000m );
 						break;
 					case 17:
-						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_FailCode_Prop) / 100000m );
+						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref FailCode_Size) / 100000m );
 						break;
 					case 18:
-						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_FailCode_Prop) / 1000000m );
+						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref FailCode_Size) / 1000000m );
 						break;
 					case 19:
-						FailCode_Prop = (int) Converter.ToSingle(bytes, offs, ref str_FailCode_Prop);
+						FailCode_Prop = (int) Converter.ToSingle(bytes, offs, ref FailCode_Size);
 						break;
 					case 20:
-						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_FailCode_Prop) / 10m );
+						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref FailCode_Size) / 10m );
 						break;
 					case 21:
-						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_FailCode_Prop) / 100m );
+						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref FailCode_Size) / 100m );
 						break;
 					case 22:
-						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_FailCode_Prop) / 1000m );
+						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref FailCode_Size) / 1000m );
 						break;
 					case 23:
-						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_FailCode_Prop) / 10000m );
+						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref FailCode_Size) / 10000m );
 						break;
 					case 24:
-						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_FailCode_Prop) / 100000m );
+						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref FailCode_Size) / 100000m );
 						break;
 					case 25:
-						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_FailCode_Prop) / 1000000m );
+						FailCode_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref FailCode_Size) / 1000000m );
 						break;
 					default:
 						FailCode_Prop = default(int);
 						break;
 					}
-					offs += str_FailCode_Prop;
+					offs += FailCode_Size;
 					break;
 				case 3459:
 				case 3460:
@@ -1825,77 +1825,77 @@ namespace Torvano.Contracts.Trade
 				case 3479:
 				case 3480:
 				case 3481:
-					var str_Branch_Prop = 0;
+					var Branch_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						Branch_Prop = Converter.ToInt32(bytes, offs, ref str_Branch_Prop);
+						Branch_Prop = Converter.ToInt32(bytes, offs, ref Branch_Size);
 						break;
 					case 4:
-						Branch_Prop = (int) Converter.ToUInt32(bytes, offs, ref str_Branch_Prop);
+						Branch_Prop = (int) Converter.ToUInt32(bytes, offs, ref Branch_Size);
 						break;
 					case 5:
-						Branch_Prop = (int) Converter.ToInt64(bytes, offs, ref str_Branch_Prop);
+						Branch_Prop = (int) Converter.ToInt64(bytes, offs, ref Branch_Size);
 						break;
 					case 6:
-						Branch_Prop = (int) Converter.ToUInt64(bytes, offs, ref str_Branch_Prop);
+						Branch_Prop = (int) Converter.ToUInt64(bytes, offs, ref Branch_Size);
 						break;
 					case 7:
-						Branch_Prop = Converter.ToInt16(bytes, offs, ref str_Branch_Prop);
+						Branch_Prop = Converter.ToInt16(bytes, offs, ref Branch_Size);
 						break;
 					case 8:
-						Branch_Prop = Converter.ToUInt16(bytes, offs, ref str_Branch_Prop);
+						Branch_Prop = Converter.ToUInt16(bytes, offs, ref Branch_Size);
 						break;
 					case 9:
-						Branch_Prop = Converter.ToByte(bytes, offs, ref str_Branch_Prop);
+						Branch_Prop = Converter.ToByte(bytes, offs, ref Branch_Size);
 						break;
 					case 12:
-						Branch_Prop = (int) Converter.ToDouble(bytes, offs, ref str_Branch_Prop);
+						Branch_Prop = (int) Converter.ToDouble(bytes, offs, ref Branch_Size);
 						break;
 					case 13:
-						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Branch_Prop) / 10m );
+						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Branch_Size) / 10m );
 						break;
 					case 14:
-						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Branch_Prop) / 100m );
+						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Branch_Size) / 100m );
 						break;
 					case 15:
-						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Branch_Prop) / 1000m );
+						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Branch_Size) / 1000m );
 						break;
 					case 16:
-						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Branch_Prop) / 10000m );
+						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Branch_Size) / 10000m );
 						break;
 					case 17:
-						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Branch_Prop) / 100000m );
+						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Branch_Size) / 100000m );
 						break;
 					case 18:
-						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Branch_Prop) / 1000000m );
+						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Branch_Size) / 1000000m );
 						break;
 					case 19:
-						Branch_Prop = (int) Converter.ToSingle(bytes, offs, ref str_Branch_Prop);
+						Branch_Prop = (int) Converter.ToSingle(bytes, offs, ref Branch_Size);
 						break;
 					case 20:
-						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Branch_Prop) / 10m );
+						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Branch_Size) / 10m );
 						break;
 					case 21:
-						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Branch_Prop) / 100m );
+						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Branch_Size) / 100m );
 						break;
 					case 22:
-						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Branch_Prop) / 1000m );
+						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Branch_Size) / 1000m );
 						break;
 					case 23:
-						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Branch_Prop) / 10000m );
+						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Branch_Size) / 10000m );
 						break;
 					case 24:
-						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Branch_Prop) / 100000m );
+						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Branch_Size) / 100000m );
 						break;
 					case 25:
-						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Branch_Prop) / 1000000m );
+						Branch_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Branch_Size) / 1000000m );
 						break;
 					default:
 						Branch_Prop = default(int);
 						break;
 					}
-					offs += str_Branch_Prop;
+					offs += Branch_Size;
 					break;
 				case 3491:
 				case 3492:
@@ -1918,90 +1918,90 @@ namespace Torvano.Contracts.Trade
 				case 3511:
 				case 3512:
 				case 3513:
-					var str_Account_Prop = 0;
+					var Account_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						Account_Prop = Converter.ToInt32(bytes, offs, ref str_Account_Prop);
+						Account_Prop = Converter.ToInt32(bytes, offs, ref Account_Size);
 						break;
 					case 4:
-						Account_Prop = (int) Converter.ToUInt32(bytes, offs, ref str_Account_Prop);
+						Account_Prop = (int) Converter.ToUInt32(bytes, offs, ref Account_Size);
 						break;
 					case 5:
-						Account_Prop = (int) Converter.ToInt64(bytes, offs, ref str_Account_Prop);
+						Account_Prop = (int) Converter.ToInt64(bytes, offs, ref Account_Size);
 						break;
 					case 6:
-						Account_Prop = (int) Converter.ToUInt64(bytes, offs, ref str_Account_Prop);
+						Account_Prop = (int) Converter.ToUInt64(bytes, offs, ref Account_Size);
 						break;
 					case 7:
-						Account_Prop = Converter.ToInt16(bytes, offs, ref str_Account_Prop);
+						Account_Prop = Converter.ToInt16(bytes, offs, ref Account_Size);
 						break;
 					case 8:
-						Account_Prop = Converter.ToUInt16(bytes, offs, ref str_Account_Prop);
+						Account_Prop = Converter.ToUInt16(bytes, offs, ref Account_Size);
 						break;
 					case 9:
-						Account_Prop = Converter.ToByte(bytes, offs, ref str_Account_Prop);
+						Account_Prop = Converter.ToByte(bytes, offs, ref Account_Size);
 						break;
 					case 12:
-						Account_Prop = (int) Converter.ToDouble(bytes, offs, ref str_Account_Prop);
+						Account_Prop = (int) Converter.ToDouble(bytes, offs, ref Account_Size);
 						break;
 					case 13:
-						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Account_Prop) / 10m );
+						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Account_Size) / 10m );
 						break;
 					case 14:
-						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Account_Prop) / 100m );
+						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Account_Size) / 100m );
 						break;
 					case 15:
-						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Account_Prop) / 1000m );
+						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Account_Size) / 1000m );
 						break;
 					case 16:
-						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Account_Prop) / 10000m );
+						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Account_Size) / 10000m );
 						break;
 					case 17:
-						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Account_Prop) / 100000m );
+						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Account_Size) / 100000m );
 						break;
 					case 18:
-						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Account_Prop) / 1000000m );
+						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Account_Size) / 1000000m );
 						break;
 					case 19:
-						Account_Prop = (int) Converter.ToSingle(bytes, offs, ref str_Account_Prop);
+						Account_Prop = (int) Converter.ToSingle(bytes, offs, ref Account_Size);
 						break;
 					case 20:
-						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Account_Prop) / 10m );
+						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Account_Size) / 10m );
 						break;
 					case 21:
-						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Account_Prop) / 100m );
+						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Account_Size) / 100m );
 						break;
 					case 22:
-						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Account_Prop) / 1000m );
+						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Account_Size) / 1000m );
 						break;
 					case 23:
-						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Account_Prop) / 10000m );
+						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Account_Size) / 10000m );
 						break;
 					case 24:
-						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Account_Prop) / 100000m );
+						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Account_Size) / 100000m );
 						break;
 					case 25:
-						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Account_Prop) / 1000000m );
+						Account_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Account_Size) / 1000000m );
 						break;
 					default:
 						Account_Prop = default(int);
 						break;
 					}
-					offs += str_Account_Prop;
+					offs += Account_Size;
 					break;
 				case 3521:
-					var str_EquityNumber_Prop = 0;
+					var EquityNumber_Size = 0;
 					// Fields 110 and 111 are strings with the same layout as field 5.
-					var len_EquityNumber_Prop = Converter.ToInt32(bytes, offs, ref str_EquityNumber_Prop);
-					EquityNumber_Prop = Encoding.UTF8.GetString(bytes, offs+str_EquityNumber_Prop, len_EquityNumber_Prop);
-					offs += len_EquityNumber_Prop + str_EquityNumber_Prop;
+					var len_EquityNumber_Prop = Converter.ToInt32(bytes, offs, ref EquityNumber_Size);
+					EquityNumber_Prop = Encoding.UTF8.GetString(bytes, offs+EquityNumber_Size, len_EquityNumber_Prop);
+					offs += len_EquityNumber_Prop + EquityNumber_Size;
 					break;
 				case 3553:
-					var str_EquityName_Prop = 0;
-					var len_EquityName_Prop = Converter.ToInt32(bytes, offs, ref str_EquityName_Prop);
-					EquityName_Prop = Encoding.UTF8.GetString(bytes, offs+str_EquityName_Prop, len_EquityName_Prop);
-					offs += len_EquityName_Prop + str_EquityName_Prop;
+					var EquityName_Size = 0;
+					var len_EquityName_Prop = Converter.ToInt32(bytes, offs, ref EquityName_Size);
+					EquityName_Prop = Encoding.UTF8.GetString(bytes, offs+EquityName_Size, len_EquityName_Prop);
+					offs += len_EquityName_Prop + EquityName_Size;
 					break;
 				case 3587:
 				case 3588:
@@ -2024,77 +2024,77 @@ namespace Torvano.Contracts.Trade
 				case 3607:
 				case 3608:
 				case 3609:
-					var str_Amount_Prop = 0;
+					var Amount_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						Amount_Prop = Converter.ToInt32(bytes, offs, ref str_Amount_Prop);
+						Amount_Prop = Converter.ToInt32(bytes, offs, ref Amount_Size);
 						break;
 					case 4:
-						Amount_Prop = (int) Converter.ToUInt32(bytes, offs, ref str_Amount_Prop);
+						Amount_Prop = (int) Converter.ToUInt32(bytes, offs, ref Amount_Size);
 						break;
 					case 5:
-						Amount_Prop = (int) Converter.ToInt64(bytes, offs, ref str_Amount_Prop);
+						Amount_Prop = (int) Converter.ToInt64(bytes, offs, ref Amount_Size);
 						break;
 					case 6:
-						Amount_Prop = (int) Converter.ToUInt64(bytes, offs, ref str_Amount_Prop);
+						Amount_Prop = (int) Converter.ToUInt64(bytes, offs, ref Amount_Size);
 						break;
 					case 7:
-						Amount_Prop = Converter.ToInt16(bytes, offs, ref str_Amount_Prop);
+						Amount_Prop = Converter.ToInt16(bytes, offs, ref Amount_Size);
 						break;
 					case 8:
-						Amount_Prop = Converter.ToUInt16(bytes, offs, ref str_Amount_Prop);
+						Amount_Prop = Converter.ToUInt16(bytes, offs, ref Amount_Size);
 						break;
 					case 9:
-						Amount_Prop = Converter.ToByte(bytes, offs, ref str_Amount_Prop);
+						Amount_Prop = Converter.ToByte(bytes, offs, ref Amount_Size);
 						break;
 					case 12:
-						Amount_Prop = (int) Converter.ToDouble(bytes, offs, ref str_Amount_Prop);
+						Amount_Prop = (int) Converter.ToDouble(bytes, offs, ref Amount_Size);
 						break;
 					case 13:
-						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Amount_Prop) / 10m );
+						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Amount_Size) / 10m );
 						break;
 					case 14:
-						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Amount_Prop) / 100m );
+						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Amount_Size) / 100m );
 						break;
 					case 15:
-						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Amount_Prop) / 1000m );
+						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Amount_Size) / 1000m );
 						break;
 					case 16:
-						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Amount_Prop) / 10000m );
+						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Amount_Size) / 10000m );
 						break;
 					case 17:
-						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Amount_Prop) / 100000m );
+						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Amount_Size) / 100000m );
 						break;
 					case 18:
-						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Amount_Prop) / 1000000m );
+						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Amount_Size) / 1000000m );
 						break;
 					case 19:
-						Amount_Prop = (int) Converter.ToSingle(bytes, offs, ref str_Amount_Prop);
+						Amount_Prop = (int) Converter.ToSingle(bytes, offs, ref Amount_Size);
 						break;
 					case 20:
-						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Amount_Prop) / 10m );
+						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Amount_Size) / 10m );
 						break;
 					case 21:
-						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Amount_Prop) / 100m );
+						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Amount_Size) / 100m );
 						break;
 					case 22:
-						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Amount_Prop) / 1000m );
+						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Amount_Size) / 1000m );
 						break;
 					case 23:
-						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Amount_Prop) / 10000m );
+						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Amount_Size) / 10000m );
 						break;
 					case 24:
-						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Amount_Prop) / 100000m );
+						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Amount_Size) / 100000m );
 						break;
 					case 25:
-						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Amount_Prop) / 1000000m );
+						Amount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref Amount_Size) / 1000000m );
 						break;
 					default:
 						Amount_Prop = default(int);
 						break;
 					}
-					offs += str_Amount_Prop;
+					offs += Amount_Size;
 					break;
 				case 3619:
 				case 3620:
@@ -2117,77 +2117,77 @@ namespace Torvano.Contracts.Trade
 				case 3639:
 				case 3640:
 				case 3641:
-					var str_ExecutedAmount_Prop = 0;
+					var ExecutedAmount_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						ExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref str_ExecutedAmount_Prop);
+						ExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref ExecutedAmount_Size);
 						break;
 					case 4:
-						ExecutedAmount_Prop = (int) Converter.ToUInt32(bytes, offs, ref str_ExecutedAmount_Prop);
+						ExecutedAmount_Prop = (int) Converter.ToUInt32(bytes, offs, ref ExecutedAmount_Size);
 						break;
 					case 5:
-						ExecutedAmount_Prop = (int) Converter.ToInt64(bytes, offs, ref str_ExecutedAmount_Prop);
+						ExecutedAmount_Prop = (int) Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size);
 						break;
 					case 6:
-						ExecutedAmount_Prop = (int) Converter.ToUInt64(bytes, offs, ref str_ExecutedAmount_Prop);
+						ExecutedAmount_Prop = (int) Converter.ToUInt64(bytes, offs, ref ExecutedAmount_Size);
 						break;
 					case 7:
-						ExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref str_ExecutedAmount_Prop);
+						ExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref ExecutedAmount_Size);
 						break;
 					case 8:
-						ExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref str_ExecutedAmount_Prop);
+						ExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref ExecutedAmount_Size);
 						break;
 					case 9:
-						ExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref str_ExecutedAmount_Prop);
+						ExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref ExecutedAmount_Size);
 						break;
 					case 12:
-						ExecutedAmount_Prop = (int) Converter.ToDouble(bytes, offs, ref str_ExecutedAmount_Prop);
+						ExecutedAmount_Prop = (int) Converter.ToDouble(bytes, offs, ref ExecutedAmount_Size);
 						break;
 					case 13:
-						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedAmount_Prop) / 10m );
+						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 10m );
 						break;
 					case 14:
-						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedAmount_Prop) / 100m );
+						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 100m );
 						break;
 					case 15:
-						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedAmount_Prop) / 1000m );
+						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 1000m );
 						break;
 					case 16:
-						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedAmount_Prop) / 10000m );
+						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 10000m );
 						break;
 					case 17:
-						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedAmount_Prop) / 100000m );
+						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 100000m );
 						break;
 					case 18:
-						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedAmount_Prop) / 1000000m );
+						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 1000000m );
 						break;
 					case 19:
-						ExecutedAmount_Prop = (int) Converter.ToSingle(bytes, offs, ref str_ExecutedAmount_Prop);
+						ExecutedAmount_Prop = (int) Converter.ToSingle(bytes, offs, ref ExecutedAmount_Size);
 						break;
 					case 20:
-						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedAmount_Prop) / 10m );
+						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 10m );
 						break;
 					case 21:
-						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedAmount_Prop) / 100m );
+						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 100m );
 						break;
 					case 22:
-						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedAmount_Prop) / 1000m );
+						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 1000m );
 						break;
 					case 23:
-						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedAmount_Prop) / 10000m );
+						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 10000m );
 						break;
 					case 24:
-						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedAmount_Prop) / 100000m );
+						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 100000m );
 						break;
 					case 25:
-						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedAmount_Prop) / 1000000m );
+						ExecutedAmount_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 1000000m );
 						break;
 					default:
 						ExecutedAmount_Prop = default(int);
 						break;
 					}
-					offs += str_ExecutedAmount_Prop;
+					offs += ExecutedAmount_Size;
 					break;
 				case 3651:
 				case 3652:
@@ -2212,77 +2212,77 @@ namespace Torvano.Contracts.Trade
 				case 3673:
 					// The sum fields are longs. Fixed-point encodings drop their fraction toward
 					// zero, and unsigned 64-bit values wrap as unchecked casts do.
-					var str_Summ_Prop = 0;
+					var Summ_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						Summ_Prop = Converter.ToInt32(bytes, offs, ref str_Summ_Prop);
+						Summ_Prop = Converter.ToInt32(bytes, offs, ref Summ_Size);
 						break;
 					case 4:
-						Summ_Prop = Converter.ToUInt32(bytes, offs, ref str_Summ_Prop);
+						Summ_Prop = Converter.ToUInt32(bytes, offs, ref Summ_Size);
 						break;
 					case 5:
-						Summ_Prop = Converter.ToInt64(bytes, offs, ref str_Summ_Prop);
+						Summ_Prop = Converter.ToInt64(bytes, offs, ref Summ_Size);
 						break;
 					case 6:
-						Summ_Prop = (long) Converter.ToUInt64(bytes, offs, ref str_Summ_Prop);
+						Summ_Prop = (long) Converter.ToUInt64(bytes, offs, ref Summ_Size);
 						break;
 					case 7:
-						Summ_Prop = Converter.ToInt16(bytes, offs, ref str_Summ_Prop);
+						Summ_Prop = Converter.ToInt16(bytes, offs, ref Summ_Size);
 						break;
 					case 8:
-						Summ_Prop = Converter.ToUInt16(bytes, offs, ref str_Summ_Prop);
+						Summ_Prop = Converter.ToUInt16(bytes, offs, ref Summ_Size);
 						break;
 					case 9:
-						Summ_Prop = Converter.ToByte(bytes, offs, ref str_Summ_Prop);
+						Summ_Prop = Converter.ToByte(bytes, offs, ref Summ_Size);
 						break;
 					case 12:
-						Summ_Prop = (long) Converter.ToDouble(bytes, offs, ref str_Summ_Prop);
+						Summ_Prop = (long) Converter.ToDouble(bytes, offs, ref Summ_Size);
 						break;
 					case 13:
-						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Summ_Prop) / 10m );
+						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref Summ_Size) / 10m );
 						break;
 					case 14:
-						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Summ_Prop) / 100m );
+						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref Summ_Size) / 100m );
 						break;
 					case 15:
-						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Summ_Prop) / 1000m );
+						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref Summ_Size) / 1000m );
 						break;
 					case 16:
-						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Summ_Prop) / 10000m );
+						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref Summ_Size) / 10000m );
 						break;
 					case 17:
-						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Summ_Prop) / 100000m );
+						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref Summ_Size) / 100000m );
 						break;
 					case 18:
-						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Summ_Prop) / 1000000m );
+						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref Summ_Size) / 1000000m );
 						break;
 					case 19:
-						Summ_Prop = (long) Converter.ToSingle(bytes, offs, ref str_Summ_Prop);
+						Summ_Prop = (long) Converter.ToSingle(bytes, offs, ref Summ_Size);
 						break;
 					case 20:
-						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Summ_Prop) / 10m );
+						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref Summ_Size) / 10m );
 						break;
 					case 21:
-						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Summ_Prop) / 100m );
+						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref Summ_Size) / 100m );
 						break;
 					case 22:
-						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Summ_Prop) / 1000m );
+						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref Summ_Size) / 1000m );
 						break;
 					case 23:
-						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Summ_Prop) / 10000m );
+						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref Summ_Size) / 10000m );
 						break;
 					case 24:
-						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Summ_Prop) / 100000m );
+						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref Summ_Size) / 100000m );
 						break;
 					case 25:
-						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Summ_Prop) / 1000000m );
+						Summ_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref Summ_Size) / 1000000m );
 						break;
 					default:
 						Summ_Prop = default(long);
 						break;
 					}
-					offs += str_Summ_Prop;
+					offs += Summ_Size;
 					break;
 				case 3683:
 				case 3684:
@@ -2305,77 +2305,77 @@ namespace Torvano.Contracts.Trade
 				case 3703:
 				case 3704:
 				case 3705:
-					var str_ExecutedSumm_Prop = 0;
+					var ExecutedSumm_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						ExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref str_ExecutedSumm_Prop);
+						ExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref ExecutedSumm_Size);
 						break;
 					case 4:
-						ExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref str_ExecutedSumm_Prop);
+						ExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref ExecutedSumm_Size);
 						break;
 					case 5:
-						ExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref str_ExecutedSumm_Prop);
+						ExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size);
 						break;
 					case 6:
-						ExecutedSumm_Prop = (long) Converter.ToUInt64(bytes, offs, ref str_ExecutedSumm_Prop);
+						ExecutedSumm_Prop = (long) Converter.ToUInt64(bytes, offs, ref ExecutedSumm_Size);
 						break;
 					case 7:
-						ExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref str_ExecutedSumm_Prop);
+						ExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref ExecutedSumm_Size);
 						break;
 					case 8:
-						ExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref str_ExecutedSumm_Prop);
+						ExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref ExecutedSumm_Size);
 						break;
 					case 9:
-						ExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref str_ExecutedSumm_Prop);
+						ExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref ExecutedSumm_Size);
 						break;
 					case 12:
-						ExecutedSumm_Prop = (long) Converter.ToDouble(bytes, offs, ref str_ExecutedSumm_Prop);
+						ExecutedSumm_Prop = (long) Converter.ToDouble(bytes, offs, ref ExecutedSumm_Size);
 						break;
 					case 13:
-						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedSumm_Prop) / 10m );
+						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 10m );
 						break;
 					case 14:
-						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedSumm_Prop) / 100m );
+						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 100m );
 						break;
 					case 15:
-						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedSumm_Prop) / 1000m );
+						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 1000m );
 						break;
 					case 16:
-						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedSumm_Prop) / 10000m );
+						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 10000m );
 						break;
 					case 17:
-						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedSumm_Prop) / 100000m );
+						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 100000m );
 						break;
 					case 18:
-						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedSumm_Prop) / 1000000m );
+						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 1000000m );
 						break;
 					case 19:
-						ExecutedSumm_Prop = (long) Converter.ToSingle(bytes, offs, ref str_ExecutedSumm_Prop);
+						ExecutedSumm_Prop = (long) Converter.ToSingle(bytes, offs, ref ExecutedSumm_Size);
 						break;
 					case 20:
-						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedSumm_Prop) / 10m );
+						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 10m );
 						break;
 					case 21:
-						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedSumm_Prop) / 100m );
+						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 100m );
 						break;
 					case 22:
-						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedSumm_Prop) / 1000m );
+						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 1000m );
 						break;
 					case 23:
-						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedSumm_Prop) / 10000m );
+						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 10000m );
 						break;
 					case 24:
-						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedSumm_Prop) / 100000m );
+						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 100000m );
 						break;
 					case 25:
-						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedSumm_Prop) / 1000000m );
+						ExecutedSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 1000000m );
 						break;
 					default:
 						ExecutedSumm_Prop = default(long);
 						break;
 					}
-					offs += str_ExecutedSumm_Prop;
+					offs += ExecutedSumm_Size;
 					break;
 				case 3715:
 				case 3716:
@@ -2398,77 +2398,77 @@ namespace Torvano.Contracts.Trade
 				case 3735:
 				case 3736:
 				case 3737:
-					var str_RemainingSumm_Prop = 0;
+					var RemainingSumm_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						RemainingSumm_Prop = Converter.ToInt32(bytes, offs, ref str_RemainingSumm_Prop);
+						RemainingSumm_Prop = Converter.ToInt32(bytes, offs, ref RemainingSumm_Size);
 						break;
 					case 4:
-						RemainingSumm_Prop = Converter.ToUInt32(bytes, offs, ref str_RemainingSumm_Prop);
+						RemainingSumm_Prop = Converter.ToUInt32(bytes, offs, ref RemainingSumm_Size);
 						break;
 					case 5:
-						RemainingSumm_Prop = Converter.ToInt64(bytes, offs, ref str_RemainingSumm_Prop);
+						RemainingSumm_Prop = Converter.ToInt64(bytes, offs, ref RemainingSumm_Size);
 						break;
 					case 6:
-						RemainingSumm_Prop = (long) Converter.ToUInt64(bytes, offs, ref str_RemainingSumm_Prop);
+						RemainingSumm_Prop = (long) Converter.ToUInt64(bytes, offs, ref RemainingSumm_Size);
 						break;
 					case 7:
-						RemainingSumm_Prop = Converter.ToInt16(bytes, offs, ref str_RemainingSumm_Prop);
+						RemainingSumm_Prop = Converter.ToInt16(bytes, offs, ref RemainingSumm_Size);
 						break;
 					case 8:
-						RemainingSumm_Prop = Converter.ToUInt16(bytes, offs, ref str_RemainingSumm_Prop);
+						RemainingSumm_Prop = Converter.ToUInt16(bytes, offs, ref RemainingSumm_Size);
 						break;
 					case 9:
-						RemainingSumm_Prop = Converter.ToByte(bytes, offs, ref str_RemainingSumm_Prop);
+						RemainingSumm_Prop = Converter.ToByte(bytes, offs, ref RemainingSumm_Size);
 						break;
 					case 12:
-						RemainingSumm_Prop = (long) Converter.ToDouble(bytes, offs, ref str_RemainingSumm_Prop);
+						RemainingSumm_Prop = (long) Converter.ToDouble(bytes, offs, ref RemainingSumm_Size);
 						break;
 					case 13:
-						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_RemainingSumm_Prop) / 10m );
+						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 10m );
 						break;
 					case 14:
-						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_RemainingSumm_Prop) / 100m );
+						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 100m );
 						break;
 					case 15:
-						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_RemainingSumm_Prop) / 1000m );
+						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 1000m );
 						break;
 					case 16:
-						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_RemainingSumm_Prop) / 10000m );
+						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 10000m );
 						break;
 					case 17:
-						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_RemainingSumm_Prop) / 100000m );
+						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 100000m );
 						break;
 					case 18:
-						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_RemainingSumm_Prop) / 1000000m );
+						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 1000000m );
 						break;
 					case 19:
-						RemainingSumm_Prop = (long) Converter.ToSingle(bytes, offs, ref str_RemainingSumm_Prop);
+						RemainingSumm_Prop = (long) Converter.ToSingle(bytes, offs, ref RemainingSumm_Size);
 						break;
 					case 20:
-						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_RemainingSumm_Prop) / 10m );
+						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 10m );
 						break;
 					case 21:
-						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_RemainingSumm_Prop) / 100m );
+						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 100m );
 						break;
 					case 22:
-						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_RemainingSumm_Prop) / 1000m );
+						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 1000m );
 						break;
 					case 23:
-						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_RemainingSumm_Prop) / 10000m );
+						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 10000m );
 						break;
 					case 24:
-						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_RemainingSumm_Prop) / 100000m );
+						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 100000m );
 						break;
 					case 25:
-						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_RemainingSumm_Prop) / 1000000m );
+						RemainingSumm_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 1000000m );
 						break;
 					default:
 						RemainingSumm_Prop = default(long);
 						break;
 					}
-					offs += str_RemainingSumm_Prop;
+					offs += RemainingSumm_Size;
 					break;
 				// Field 117 is a one-byte boolean.
 				case 3746:
@@ -2500,77 +2500,77 @@ namespace Torvano.Contracts.Trade
 				case 3801:
 					// The executed price and limit are doubles and keep fixed-point fractions,
 					// unlike the integer amount fields above.
-					var str_ExecutedPrice_Prop = 0;
+					var ExecutedPrice_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						ExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref str_ExecutedPrice_Prop);
+						ExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref ExecutedPrice_Size);
 						break;
 					case 4:
-						ExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref str_ExecutedPrice_Prop);
+						ExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref ExecutedPrice_Size);
 						break;
 					case 5:
-						ExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref str_ExecutedPrice_Prop);
+						ExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size);
 						break;
 					case 6:
-						ExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref str_ExecutedPrice_Prop);
+						ExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref ExecutedPrice_Size);
 						break;
 					case 7:
-						ExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref str_ExecutedPrice_Prop);
+						ExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref ExecutedPrice_Size);
 						break;
 					case 8:
-						ExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref str_ExecutedPrice_Prop);
+						ExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref ExecutedPrice_Size);
 						break;
 					case 9:
-						ExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref str_ExecutedPrice_Prop);
+						ExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref ExecutedPrice_Size);
 						break;
 					case 12:
-						ExecutedPrice_Prop = (double) Converter.ToDouble(bytes, offs, ref str_ExecutedPrice_Prop);
+						ExecutedPrice_Prop = (double) Converter.ToDouble(bytes, offs, ref ExecutedPrice_Size);
 						break;
 					case 13:
-						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedPrice_Prop) / 10m );
+						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 10m );
 						break;
 					case 14:
-						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedPrice_Prop) / 100m );
+						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 100m );
 						break;
 					case 15:
-						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedPrice_Prop) / 1000m );
+						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 1000m );
 						break;
 					case 16:
-						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedPrice_Prop) / 10000m );
+						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 10000m );
 						break;
 					case 17:
-						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedPrice_Prop) / 100000m );
+						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 100000m );
 						break;
 					case 18:
-						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedPrice_Prop) / 1000000m );
+						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 1000000m );
 						break;
 					case 19:
-						ExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref str_ExecutedPrice_Prop);
+						ExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref ExecutedPrice_Size);
 						break;
 					case 20:
-						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedPrice_Prop) / 10m );
+						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 10m );
 						break;
 					case 21:
-						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedPrice_Prop) / 100m );
+						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 100m );
 						break;
 					case 22:
-						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedPrice_Prop) / 1000m );
+						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 1000m );
 						break;
 					case 23:
-						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedPrice_Prop) / 10000m );
+						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 10000m );
 						break;
 					case 24:
-						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedPrice_Prop) / 100000m );
+						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 100000m );
 						break;
 					case 25:
-						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_ExecutedPrice_Prop) / 1000000m );
+						ExecutedPrice_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 1000000m );
 						break;
 					default:
 						ExecutedPrice_Prop = default(double);
 						break;
 					}
-					offs += str_ExecutedPrice_Prop;
+					offs += ExecutedPrice_Size;
 					break;
 				case 3811:
 				case 3812:
@@ -2593,91 +2593,91 @@ namespace Torvano.Contracts.Trade
 				case 3831:
 				case 3832:
 				case 3833:
-					var str_Limit_Prop = 0;
+					var Limit_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						Limit_Prop = Converter.ToInt32(bytes, offs, ref str_Limit_Prop);
+						Limit_Prop = Converter.ToInt32(bytes, offs, ref Limit_Size);
 						break;
 					case 4:
-						Limit_Prop = Converter.ToUInt32(bytes, offs, ref str_Limit_Prop);
+						Limit_Prop = Converter.ToUInt32(bytes, offs, ref Limit_Size);
 						break;
 					case 5:
-						Limit_Prop = Converter.ToInt64(bytes, offs, ref str_Limit_Prop);
+						Limit_Prop = Converter.ToInt64(bytes, offs, ref Limit_Size);
 						break;
 					case 6:
-						Limit_Prop = Converter.ToUInt64(bytes, offs, ref str_Limit_Prop);
+						Limit_Prop = Converter.ToUInt64(bytes, offs, ref Limit_Size);
 						break;
 					case 7:
-						Limit_Prop = Converter.ToInt16(bytes, offs, ref str_Limit_Prop);
+						Limit_Prop = Converter.ToInt16(bytes, offs, ref Limit_Size);
 						break;
 					case 8:
-						Limit_Prop = Converter.ToUInt16(bytes, offs, ref str_Limit_Prop);
+						Limit_Prop = Converter.ToUInt16(bytes, offs, ref Limit_Size);
 						break;
 					case 9:
-						Limit_Prop = Converter.ToByte(bytes, offs, ref str_Limit_Prop);
+						Limit_Prop = Converter.ToByte(bytes, offs, ref Limit_Size);
 						break;
 					case 12:
-						Limit_Prop = (double) Converter.ToDouble(bytes, offs, ref str_Limit_Prop);
+						Limit_Prop = (double) Converter.ToDouble(bytes, offs, ref Limit_Size);
 						break;
 					case 13:
-						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Limit_Prop) / 10m );
+						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref Limit_Size) / 10m );
 						break;
 					case 14:
-						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Limit_Prop) / 100m );
+						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref Limit_Size) / 100m );
 						break;
 					case 15:
-						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Limit_Prop) / 1000m );
+						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref Limit_Size) / 1000m );
 						break;
 					case 16:
-						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Limit_Prop) / 10000m );
+						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref Limit_Size) / 10000m );
 						break;
 					case 17:
-						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Limit_Prop) / 100000m );
+						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref Limit_Size) / 100000m );
 						break;
 					case 18:
-						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Limit_Prop) / 1000000m );
+						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref Limit_Size) / 1000000m );
 						break;
 					case 19:
-						Limit_Prop = Converter.ToSingle(bytes, offs, ref str_Limit_Prop);
+						Limit_Prop = Converter.ToSingle(bytes, offs, ref Limit_Size);
 						break;
 					case 20:
-						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Limit_Prop) / 10m );
+						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref Limit_Size) / 10m );
 						break;
 					case 21:
-						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Limit_Prop) / 100m );
+						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref Limit_Size) / 100m );
 						break;
 					case 22:
-						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Limit_Prop) / 1000m );
+						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref Limit_Size) / 1000m );
 						break;
 					case 23:
-						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Limit_Prop) / 10000m );
+						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref Limit_Size) / 10000m );
 						break;
 					case 24:
-						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Limit_Prop) / 100000m );
+						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref Limit_Size) / 100000m );
 						break;
 					case 25:
-						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_Limit_Prop) / 1000000m );
+						Limit_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref Limit_Size) / 1000000m );
 						break;
 					default:
 						Limit_Prop = default(double);
 						break;
 					}
-					offs += str_Limit_Prop;
+					offs += Limit_Size;
 					break;
 				// Date fields use encoding 26. A 64-bit integer is passed to DateTime.FromBinary,
 				// which restores both the ticks and the DateTimeKind.
 				case 3866:
-					var str_StartDate_Prop = 0;
+					var StartDate_Size = 0;
 					// The sender must have produced this value with DateTime.ToBinary, or the kind
 					// and ticks will be read wrongly.
-					StartDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref str_StartDate_Prop));
-					offs += str_StartDate_Prop;
+					StartDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref StartDate_Size));
+					offs += StartDate_Size;
 					break;
 				case 3898:
-					var str_EndDate_Prop = 0;
-					EndDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref str_EndDate_Prop));
-					offs += str_EndDate_Prop;
+					var EndDate_Size = 0;
+					EndDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref EndDate_Size));
+					offs += EndDate_Size;
 					break;
 				case 3930:
 					// The tag's width counter is reused here. It was already added to offs above,
@@ -2727,77 +2727,77 @@ namespace Torvano.Contracts.Trade
 				case 7223:
 				case 7224:
 				case 7225:
-					var str_MarketVWAP_Prop = 0;
+					var MarketVWAP_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						MarketVWAP_Prop = Converter.ToInt32(bytes, offs, ref str_MarketVWAP_Prop);
+						MarketVWAP_Prop = Converter.ToInt32(bytes, offs, ref MarketVWAP_Size);
 						break;
 					case 4:
-						MarketVWAP_Prop = Converter.ToUInt32(bytes, offs, ref str_MarketVWAP_Prop);
+						MarketVWAP_Prop = Converter.ToUInt32(bytes, offs, ref MarketVWAP_Size);
 						break;
 					case 5:
-						MarketVWAP_Prop = Converter.ToInt64(bytes, offs, ref str_MarketVWAP_Prop);
+						MarketVWAP_Prop = Converter.ToInt64(bytes, offs, ref MarketVWAP_Size);
 						break;
 					case 6:
-						MarketVWAP_Prop = Converter.ToUInt64(bytes, offs, ref str_MarketVWAP_Prop);
+						MarketVWAP_Prop = Converter.ToUInt64(bytes, offs, ref MarketVWAP_Size);
 						break;
 					case 7:
-						MarketVWAP_Prop = Converter.ToInt16(bytes, offs, ref str_MarketVWAP_Prop);
+						MarketVWAP_Prop = Converter.ToInt16(bytes, offs, ref MarketVWAP_Size);
 						break;
 					case 8:
-						MarketVWAP_Prop = Converter.ToUInt16(bytes, offs, ref str_MarketVWAP_Prop);
+						MarketVWAP_Prop = Converter.ToUInt16(bytes, offs, ref MarketVWAP_Size);
 						break;
 					case 9:
-						MarketVWAP_Prop = Converter.ToByte(bytes, offs, ref str_MarketVWAP_Prop);
+						MarketVWAP_Prop = Converter.ToByte(bytes, offs, ref MarketVWAP_Size);
 						break;
 					case 12:
-						MarketVWAP_Prop = (double) Converter.ToDouble(bytes, offs, ref str_MarketVWAP_Prop);
+						MarketVWAP_Prop = (double) Converter.ToDouble(bytes, offs, ref MarketVWAP_Size);
 						break;
 					case 13:
-						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAP_Prop) / 10m );
+						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 10m );
 						break;
 					case 14:
-						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAP_Prop) / 100m );
+						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 100m );
 						break;
 					case 15:
-						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAP_Prop) / 1000m );
+						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 1000m );
 						break;
 					case 16:
-						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAP_Prop) / 10000m );
+						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 10000m );
 						break;
 					case 17:
-						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAP_Prop) / 100000m );
+						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 100000m );
 						break;
 					case 18:
-						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAP_Prop) / 1000000m );
+						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 1000000m );
 						break;
 					case 19:
-						MarketVWAP_Prop = Converter.ToSingle(bytes, offs, ref str_MarketVWAP_Prop);
+						MarketVWAP_Prop = Converter.ToSingle(bytes, offs, ref MarketVWAP_Size);
 						break;
 					case 20:
-						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAP_Prop) / 10m );
+						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 10m );
 						break;
 					case 21:
-						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAP_Prop) / 100m );
+						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 100m );
 						break;
 					case 22:
-						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAP_Prop) / 1000m );
+						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 1000m );
 						break;
 					case 23:
-						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAP_Prop) / 10000m );
+						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 10000m );
 						break;
 					case 24:
-						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAP_Prop) / 100000m );
+						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 100000m );
 						break;
 					case 25:
-						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAP_Prop) / 1000000m );
+						MarketVWAP_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 1000000m );
 						break;
 					default:
 						MarketVWAP_Prop = default(double);
 						break;
 					}
-					offs += str_MarketVWAP_Prop;
+					offs += MarketVWAP_Size;
 					break;
 				case 7235:
 				case 7236:
@@ -2822,77 +2822,77 @@ namespace Torvano.Contracts.Trade
 				case 7257:
 					// The market volume is a long. An unsigned 64-bit input wraps when it exceeds
 					// long.MaxValue.
-					var str_MarketVolume_Prop = 0;
+					var MarketVolume_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						MarketVolume_Prop = Converter.ToInt32(bytes, offs, ref str_MarketVolume_Prop);
+						MarketVolume_Prop = Converter.ToInt32(bytes, offs, ref MarketVolume_Size);
 						break;
 					case 4:
-						MarketVolume_Prop = Converter.ToUInt32(bytes, offs, ref str_MarketVolume_Prop);
+						MarketVolume_Prop = Converter.ToUInt32(bytes, offs, ref MarketVolume_Size);
 						break;
 					case 5:
-						MarketVolume_Prop = Converter.ToInt64(bytes, offs, ref str_MarketVolume_Prop);
+						MarketVolume_Prop = Converter.ToInt64(bytes, offs, ref MarketVolume_Size);
 						break;
 					case 6:
-						MarketVolume_Prop = (Int64) Converter.ToUInt64(bytes, offs, ref str_MarketVolume_Prop);
+						MarketVolume_Prop = (Int64) Converter.ToUInt64(bytes, offs, ref MarketVolume_Size);
 						break;
 					case 7:
-						MarketVolume_Prop = Converter.ToInt16(bytes, offs, ref str_MarketVolume_Prop);
+						MarketVolume_Prop = Converter.ToInt16(bytes, offs, ref MarketVolume_Size);
 						break;
 					case 8:
-						MarketVolume_Prop = Converter.ToUInt16(bytes, offs, ref str_MarketVolume_Prop);
+						MarketVolume_Prop = Converter.ToUInt16(bytes, offs, ref MarketVolume_Size);
 						break;
 					case 9:
-						MarketVolume_Prop = Converter.ToByte(bytes, offs, ref str_MarketVolume_Prop);
+						MarketVolume_Prop = Converter.ToByte(bytes, offs, ref MarketVolume_Size);
 						break;
 					case 12:
-						MarketVolume_Prop = (long) Converter.ToDouble(bytes, offs, ref str_MarketVolume_Prop);
+						MarketVolume_Prop = (long) Converter.ToDouble(bytes, offs, ref MarketVolume_Size);
 						break;
 					case 13:
-						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVolume_Prop) / 10m );
+						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 10m );
 						break;
 					case 14:
-						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVolume_Prop) / 100m );
+						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 100m );
 						break;
 					case 15:
-						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVolume_Prop) / 1000m );
+						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 1000m );
 						break;
 					case 16:
-						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVolume_Prop) / 10000m );
+						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 10000m );
 						break;
 					case 17:
-						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVolume_Prop) / 100000m );
+						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 100000m );
 						break;
 					case 18:
-						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVolume_Prop) / 1000000m );
+						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 1000000m );
 						break;
 					case 19:
-						MarketVolume_Prop = (long) Converter.ToSingle(bytes, offs, ref str_MarketVolume_Prop);
+						MarketVolume_Prop = (long) Converter.ToSingle(bytes, offs, ref MarketVolume_Size);
 						break;
 					case 20:
-						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVolume_Prop) / 10m );
+						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 10m );
 						break;
 					case 21:
-						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVolume_Prop) / 100m );
+						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 100m );
 						break;
 					case 22:
-						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVolume_Prop) / 1000m );
+						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 1000m );
 						break;
 					case 23:
-						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVolume_Prop) / 10000m );
+						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 10000m );
 						break;
 					case 24:
-						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVolume_Prop) / 100000m );
+						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 100000m );
 						break;
 					case 25:
-						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVolume_Prop) / 1000000m );
+						MarketVolume_Prop = (long) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 1000000m );
 						break;
 					default:
 						MarketVolume_Prop = default(Int64);
 						break;
 					}
-					offs += str_MarketVolume_Prop;
+					offs += MarketVolume_Size;
 					break;
 				case 7267:
 				case 7268:
@@ -2916,77 +2916,77 @@ namespace Torvano.Contracts.Trade
 				case 7288:
 				case 7289:
 					// The deal index bounds are ints and follow the usual narrowing rules.
-					var str_StartDealsIndex_Prop = 0;
+					var StartDealsIndex_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						StartDealsIndex_Prop = Converter.ToInt32(bytes, offs, ref str_StartDealsIndex_Prop);
+						StartDealsIndex_Prop = Converter.ToInt32(bytes, offs, ref StartDealsIndex_Size);
 						break;
 					case 4:
-						StartDealsIndex_Prop = (int) Converter.ToUInt32(bytes, offs, ref str_StartDealsIndex_Prop);
+						StartDealsIndex_Prop = (int) Converter.ToUInt32(bytes, offs, ref StartDealsIndex_Size);
 						break;
 					case 5:
-						StartDealsIndex_Prop = (int) Converter.ToInt64(bytes, offs, ref str_StartDealsIndex_Prop);
+						StartDealsIndex_Prop = (int) Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size);
 						break;
 					case 6:
-						StartDealsIndex_Prop = (int) Converter.ToUInt64(bytes, offs, ref str_StartDealsIndex_Prop);
+						StartDealsIndex_Prop = (int) Converter.ToUInt64(bytes, offs, ref StartDealsIndex_Size);
 						break;
 					case 7:
-						StartDealsIndex_Prop = Converter.ToInt16(bytes, offs, ref str_StartDealsIndex_Prop);
+						StartDealsIndex_Prop = Converter.ToInt16(bytes, offs, ref StartDealsIndex_Size);
 						break;
 					case 8:
-						StartDealsIndex_Prop = Converter.ToUInt16(bytes, offs, ref str_StartDealsIndex_Prop);
+						StartDealsIndex_Prop = Converter.ToUInt16(bytes, offs, ref StartDealsIndex_Size);
 						break;
 					case 9:
-						StartDealsIndex_Prop = Converter.ToByte(bytes, offs, ref str_StartDealsIndex_Prop);
+						StartDealsIndex_Prop = Converter.ToByte(bytes, offs, ref StartDealsIndex_Size);
 						break;
 					case 12:
-						StartDealsIndex_Prop = (int) Converter.ToDouble(bytes, offs, ref str_StartDealsIndex_Prop);
+						StartDealsIndex_Prop = (int) Converter.ToDouble(bytes, offs, ref StartDealsIndex_Size);
 						break;
 					case 13:
-						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StartDealsIndex_Prop) / 10m );
+						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 10m );
 						break;
 					case 14:
-						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StartDealsIndex_Prop) / 100m );
+						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 100m );
 						break;
 					case 15:
-						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StartDealsIndex_Prop) / 1000m );
+						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 1000m );
 						break;
 					case 16:
-						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StartDealsIndex_Prop) / 10000m );
+						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 10000m );
 						break;
 					case 17:
-						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StartDealsIndex_Prop) / 100000m );
+						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 100000m );
 						break;
 					case 18:
-						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StartDealsIndex_Prop) / 1000000m );
+						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 1000000m );
 						break;
 					case 19:
-						StartDealsIndex_Prop = (int) Converter.ToSingle(bytes, offs, ref str_StartDealsIndex_Prop);
+						StartDealsIndex_Prop = (int) Converter.ToSingle(bytes, offs, ref StartDealsIndex_Size);
 						break;
 					case 20:
-						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StartDealsIndex_Prop) / 10m );
+						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 10m );
 						break;
 					case 21:
-						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StartDealsIndex_Prop) / 100m );
+						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 100m );
 						break;
 					case 22:
-						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StartDealsIndex_Prop) / 1000m );
+						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 1000m );
 						break;
 					case 23:
-						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StartDealsIndex_Prop) / 10000m );
+						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 10000m );
 						break;
 					case 24:
-						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StartDealsIndex_Prop) / 100000m );
+						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 100000m );
 						break;
 					case 25:
-						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_StartDealsIndex_Prop) / 1000000m );
+						StartDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 1000000m );
 						break;
 					default:
 						StartDealsIndex_Prop = default(int);
 						break;
 					}
-					offs += str_StartDealsIndex_Prop;
+					offs += StartDealsIndex_Size;
 					break;
 				case 7299:
 				case 7300:
@@ -3009,77 +3009,77 @@ namespace Torvano.Contracts.Trade
 				case 7319:
 				case 7320:
 				case 7321:
-					var str_EndDealsIndex_Prop = 0;
+					var EndDealsIndex_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						EndDealsIndex_Prop = Converter.ToInt32(bytes, offs, ref str_EndDealsIndex_Prop);
+						EndDealsIndex_Prop = Converter.ToInt32(bytes, offs, ref EndDealsIndex_Size);
 						break;
 					case 4:
-						EndDealsIndex_Prop = (int) Converter.ToUInt32(bytes, offs, ref str_EndDealsIndex_Prop);
+						EndDealsIndex_Prop = (int) Converter.ToUInt32(bytes, offs, ref EndDealsIndex_Size);
 						break;
 					case 5:
-						EndDealsIndex_Prop = (int) Converter.ToInt64(bytes, offs, ref str_EndDealsIndex_Prop);
+						EndDealsIndex_Prop = (int) Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size);
 						break;
 					case 6:
-						EndDealsIndex_Prop = (int) Converter.ToUInt64(bytes, offs, ref str_EndDealsIndex_Prop);
+						EndDealsIndex_Prop = (int) Converter.ToUInt64(bytes, offs, ref EndDealsIndex_Size);
 						break;
 					case 7:
-						EndDealsIndex_Prop = Converter.ToInt16(bytes, offs, ref str_EndDealsIndex_Prop);
+						EndDealsIndex_Prop = Converter.ToInt16(bytes, offs, ref EndDealsIndex_Size);
 						break;
 					case 8:
-						EndDealsIndex_Prop = Converter.ToUInt16(bytes, offs, ref str_EndDealsIndex_Prop);
+						EndDealsIndex_Prop = Converter.ToUInt16(bytes, offs, ref EndDealsIndex_Size);
 						break;
 					case 9:
-						EndDealsIndex_Prop = Converter.ToByte(bytes, offs, ref str_EndDealsIndex_Prop);
+						EndDealsIndex_Prop = Converter.ToByte(bytes, offs, ref EndDealsIndex_Size);
 						break;
 					case 12:
-						EndDealsIndex_Prop = (int) Converter.ToDouble(bytes, offs, ref str_EndDealsIndex_Prop);
+						EndDealsIndex_Prop = (int) Converter.ToDouble(bytes, offs, ref EndDealsIndex_Size);
 						break;
 					case 13:
-						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_EndDealsIndex_Prop) / 10m );
+						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 10m );
 						break;
 					case 14:
-						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_EndDealsIndex_Prop) / 100m );
+						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 100m );
 						break;
 					case 15:
-						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_EndDealsIndex_Prop) / 1000m );
+						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 1000m );
 						break;
 					case 16:
-						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_EndDealsIndex_Prop) / 10000m );
+						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 10000m );
 						break;
 					case 17:
-						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_EndDealsIndex_Prop) / 100000m );
+						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 100000m );
 						break;
 					case 18:
-						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_EndDealsIndex_Prop) / 1000000m );
+						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 1000000m );
 						break;
 					case 19:
-						EndDealsIndex_Prop = (int) Converter.ToSingle(bytes, offs, ref str_EndDealsIndex_Prop);
+						EndDealsIndex_Prop = (int) Converter.ToSingle(bytes, offs, ref EndDealsIndex_Size);
 						break;
 					case 20:
-						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_EndDealsIndex_Prop) / 10m );
+						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 10m );
 						break;
 					case 21:
-						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_EndDealsIndex_Prop) / 100m );
+						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 100m );
 						break;
 					case 22:
-						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_EndDealsIndex_Prop) / 1000m );
+						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 1000m );
 						break;
 					case 23:
-						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_EndDealsIndex_Prop) / 10000m );
+						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 10000m );
 						break;
 					case 24:
-						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_EndDealsIndex_Prop) / 100000m );
+						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 100000m );
 						break;
 					case 25:
-						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref str_EndDealsIndex_Prop) / 1000000m );
+						EndDealsIndex_Prop = (int) ( (decimal) Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 1000000m );
 						break;
 					default:
 						EndDealsIndex_Prop = default(int);
 						break;
 					}
-					offs += str_EndDealsIndex_Prop;
+					offs += EndDealsIndex_Size;
 					break;
 				case 7331:
 				case 7332:
@@ -3102,77 +3102,77 @@ namespace Torvano.Contracts.Trade
 				case 7351:
 				case 7352:
 				case 7353:
-					var str_MarketVWAPBounded_Prop = 0;
+					var MarketVWAPBounded_Size = 0;
 					switch(id&31)
 					{
 					case 3:
-						MarketVWAPBounded_Prop = Converter.ToInt32(bytes, offs, ref str_MarketVWAPBounded_Prop);
+						MarketVWAPBounded_Prop = Converter.ToInt32(bytes, offs, ref MarketVWAPBounded_Size);
 						break;
 					case 4:
-						MarketVWAPBounded_Prop = Converter.ToUInt32(bytes, offs, ref str_MarketVWAPBounded_Prop);
+						MarketVWAPBounded_Prop = Converter.ToUInt32(bytes, offs, ref MarketVWAPBounded_Size);
 						break;
 					case 5:
-						MarketVWAPBounded_Prop = Converter.ToInt64(bytes, offs, ref str_MarketVWAPBounded_Prop);
+						MarketVWAPBounded_Prop = Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size);
 						break;
 					case 6:
-						MarketVWAPBounded_Prop = Converter.ToUInt64(bytes, offs, ref str_MarketVWAPBounded_Prop);
+						MarketVWAPBounded_Prop = Converter.ToUInt64(bytes, offs, ref MarketVWAPBounded_Size);
 						break;
 					case 7:
-						MarketVWAPBounded_Prop = Converter.ToInt16(bytes, offs, ref str_MarketVWAPBounded_Prop);
+						MarketVWAPBounded_Prop = Converter.ToInt16(bytes, offs, ref MarketVWAPBounded_Size);
 						break;
 					case 8:
-						MarketVWAPBounded_Prop = Converter.ToUInt16(bytes, offs, ref str_MarketVWAPBounded_Prop);
+						MarketVWAPBounded_Prop = Converter.ToUInt16(bytes, offs, ref MarketVWAPBounded_Size);
 						break;
 					case 9:
-						MarketVWAPBounded_Prop = Converter.ToByte(bytes, offs, ref str_MarketVWAPBounded_Prop);
+						MarketVWAPBounded_Prop = Converter.ToByte(bytes, offs, ref MarketVWAPBounded_Size);
 						break;
 					case 12:
-						MarketVWAPBounded_Prop = (double) Converter.ToDouble(bytes, offs, ref str_MarketVWAPBounded_Prop);
+						MarketVWAPBounded_Prop = (double) Converter.ToDouble(bytes, offs, ref MarketVWAPBounded_Size);
 						break;
 					case 13:
-						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAPBounded_Prop) / 10m );
+						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 10m );
 						break;
 					case 14:
-						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAPBounded_Prop) / 100m );
+						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 100m );
 						break;
 					case 15:
-						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAPBounded_Prop) / 1000m );
+						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 1000m );
 						break;
 					case 16:
-						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAPBounded_Prop) / 10000m );
+						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 10000m );
 						break;
 					case 17:
-						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAPBounded_Prop) / 100000m );
+						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 100000m );
 						break;
 					case 18:
-						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAPBounded_Prop) / 1000000m );
+						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 1000000m );
 						break;
 					case 19:
-						MarketVWAPBounded_Prop = Converter.ToSingle(bytes, offs, ref str_MarketVWAPBounded_Prop);
+						MarketVWAPBounded_Prop = Converter.ToSingle(bytes, offs, ref MarketVWAPBounded_Size);
 						break;
 					case 20:
-						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAPBounded_Prop) / 10m );
+						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 10m );
 						break;
 					case 21:
-						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAPBounded_Prop) / 100m );
+						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 100m );
 						break;
 					case 22:
-						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAPBounded_Prop) / 1000m );
+						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 1000m );
 						break;
 					case 23:
-						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAPBounded_Prop) / 10000m );
+						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 10000m );
 						break;
 					case 24:
-						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAPBounded_Prop) / 100000m );
+						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 100000m );
 						break;
 					case 25:
-						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref str_MarketVWAPBounded_Prop) / 1000000m );
+						MarketVWAPBounded_Prop = (double) ( (decimal) Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 1000000m );
 						break;
 					default:
 						MarketVWAPBounded_Prop = default(double);
 						break;
 					}
-					offs += str_MarketVWAPBounded_Prop;
+					offs += MarketVWAPBounded_Size;
 					break;
 				// Field 230 (7389 = 230*32 + 29) is a nested record with its own closing zero tag.
 				// Its FromBytes returns the bytes it used, and that moves the cursor past it.
