@@ -318,14 +318,14 @@ namespace Torvano.Contracts.Trade
         public IDataEntity GetRealChanges(IDataEntity change)
         {
             // change must be a memStruct_Account. Any other type fails at this cast.
-            var arithOriginalObj = (memStruct_Account)change;
+            var changeEntity = (memStruct_Account)change;
             var obj = new memStruct_Account();
 
             // The same continuation-bit count as in Merge, taken from change's flags.
             var byteFieldCounter = 1;
             for (var i = 0; i < 4; i++)
             {
-                if ((arithOriginalObj.m_DirtyBits[i] & 0x80) == 0)
+                if ((changeEntity.m_DirtyBits[i] & 0x80) == 0)
                 {
                     break;
                 }
@@ -334,197 +334,197 @@ namespace Torvano.Contracts.Trade
 
             // Keys are always copied from change, even when no field survives, so the result still
             // identifies its account.
-            obj.Branch = arithOriginalObj.Branch;
-            obj.Account = arithOriginalObj.Account;
+            obj.Branch = changeEntity.Branch;
+            obj.Account = changeEntity.Account;
 
             // Merge byte #0 (7 fields)
-            if ((arithOriginalObj.m_DirtyBits[0] & 0x7f) != 0)
+            if ((changeEntity.m_DirtyBits[0] & 0x7f) != 0)
             {
-                if ((arithOriginalObj.m_DirtyBits[0] & (1 << 0)) != 0)
+                if ((changeEntity.m_DirtyBits[0] & (1 << 0)) != 0)
                 {
                     // String != in C# compares contents, so an equal string held in a different
                     // instance counts as unchanged.
-                    if ((m_DirtyBits[0] & (1 << 0)) == 0 || (accountNameH != arithOriginalObj.accountNameH))
+                    if ((m_DirtyBits[0] & (1 << 0)) == 0 || (accountNameH != changeEntity.accountNameH))
                     {
-                        obj.accountNameH_Set(arithOriginalObj.accountNameH);
+                        obj.accountNameH_Set(changeEntity.accountNameH);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[0] & (1 << 1)) != 0)
+                if ((changeEntity.m_DirtyBits[0] & (1 << 1)) != 0)
                 {
-                    if ((m_DirtyBits[0] & (1 << 1)) == 0 || (telCodeID != arithOriginalObj.telCodeID))
+                    if ((m_DirtyBits[0] & (1 << 1)) == 0 || (telCodeID != changeEntity.telCodeID))
                     {
-                        obj.telCodeID_Set(arithOriginalObj.telCodeID);
+                        obj.telCodeID_Set(changeEntity.telCodeID);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[0] & (1 << 2)) != 0)
+                if ((changeEntity.m_DirtyBits[0] & (1 << 2)) != 0)
                 {
                     // For double fields, NaN compares unequal to itself. A flagged NaN is
                     // therefore always reported as a change, even when both sides hold NaN.
-                    if ((m_DirtyBits[0] & (1 << 2)) == 0 || (morningCash != arithOriginalObj.morningCash))
+                    if ((m_DirtyBits[0] & (1 << 2)) == 0 || (morningCash != changeEntity.morningCash))
                     {
-                        obj.morningCash_Set(arithOriginalObj.morningCash);
+                        obj.morningCash_Set(changeEntity.morningCash);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[0] & (1 << 3)) != 0)
+                if ((changeEntity.m_DirtyBits[0] & (1 << 3)) != 0)
                 {
-                    if ((m_DirtyBits[0] & (1 << 3)) == 0 || (morningVL != arithOriginalObj.morningVL))
+                    if ((m_DirtyBits[0] & (1 << 3)) == 0 || (morningVL != changeEntity.morningVL))
                     {
-                        obj.morningVL_Set(arithOriginalObj.morningVL);
+                        obj.morningVL_Set(changeEntity.morningVL);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[0] & (1 << 4)) != 0)
+                if ((changeEntity.m_DirtyBits[0] & (1 << 4)) != 0)
                 {
-                    if ((m_DirtyBits[0] & (1 << 4)) == 0 || (cash != arithOriginalObj.cash))
+                    if ((m_DirtyBits[0] & (1 << 4)) == 0 || (cash != changeEntity.cash))
                     {
-                        obj.cash_Set(arithOriginalObj.cash);
+                        obj.cash_Set(changeEntity.cash);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[0] & (1 << 5)) != 0)
+                if ((changeEntity.m_DirtyBits[0] & (1 << 5)) != 0)
                 {
-                    if ((m_DirtyBits[0] & (1 << 5)) == 0 || (existingCollateral != arithOriginalObj.existingCollateral))
+                    if ((m_DirtyBits[0] & (1 << 5)) == 0 || (existingCollateral != changeEntity.existingCollateral))
                     {
-                        obj.existingCollateral_Set(arithOriginalObj.existingCollateral);
+                        obj.existingCollateral_Set(changeEntity.existingCollateral);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[0] & (1 << 6)) != 0)
+                if ((changeEntity.m_DirtyBits[0] & (1 << 6)) != 0)
                 {
-                    if ((m_DirtyBits[0] & (1 << 6)) == 0 || (generalMargin != arithOriginalObj.generalMargin))
+                    if ((m_DirtyBits[0] & (1 << 6)) == 0 || (generalMargin != changeEntity.generalMargin))
                     {
-                        obj.generalMargin_Set(arithOriginalObj.generalMargin);
+                        obj.generalMargin_Set(changeEntity.generalMargin);
                     }
                 }
             }
             // Merge byte #1 (7 fields)
             if (byteFieldCounter < 2) return obj;
-            if ((arithOriginalObj.m_DirtyBits[1] & 0x7f) != 0)
+            if ((changeEntity.m_DirtyBits[1] & 0x7f) != 0)
             {
-                if ((arithOriginalObj.m_DirtyBits[1] & (1 << 0)) != 0)
+                if ((changeEntity.m_DirtyBits[1] & (1 << 0)) != 0)
                 {
-                    if ((m_DirtyBits[1] & (1 << 0)) == 0 || (extraLONGAddition != arithOriginalObj.extraLONGAddition))
+                    if ((m_DirtyBits[1] & (1 << 0)) == 0 || (extraLONGAddition != changeEntity.extraLONGAddition))
                     {
-                        obj.extraLONGAddition_Set(arithOriginalObj.extraLONGAddition);
+                        obj.extraLONGAddition_Set(changeEntity.extraLONGAddition);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[1] & (1 << 1)) != 0)
+                if ((changeEntity.m_DirtyBits[1] & (1 << 1)) != 0)
                 {
-                    if ((m_DirtyBits[1] & (1 << 1)) == 0 || (income != arithOriginalObj.income))
+                    if ((m_DirtyBits[1] & (1 << 1)) == 0 || (income != changeEntity.income))
                     {
-                        obj.income_Set(arithOriginalObj.income);
+                        obj.income_Set(changeEntity.income);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[1] & (1 << 2)) != 0)
+                if ((changeEntity.m_DirtyBits[1] & (1 << 2)) != 0)
                 {
-                    if ((m_DirtyBits[1] & (1 << 2)) == 0 || (accountVL != arithOriginalObj.accountVL))
+                    if ((m_DirtyBits[1] & (1 << 2)) == 0 || (accountVL != changeEntity.accountVL))
                     {
-                        obj.accountVL_Set(arithOriginalObj.accountVL);
+                        obj.accountVL_Set(changeEntity.accountVL);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[1] & (1 << 3)) != 0)
+                if ((changeEntity.m_DirtyBits[1] & (1 << 3)) != 0)
                 {
-                    if ((m_DirtyBits[1] & (1 << 3)) == 0 || (creditUtilization != arithOriginalObj.creditUtilization))
+                    if ((m_DirtyBits[1] & (1 << 3)) == 0 || (creditUtilization != changeEntity.creditUtilization))
                     {
-                        obj.creditUtilization_Set(arithOriginalObj.creditUtilization);
+                        obj.creditUtilization_Set(changeEntity.creditUtilization);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[1] & (1 << 4)) != 0)
+                if ((changeEntity.m_DirtyBits[1] & (1 << 4)) != 0)
                 {
-                    if ((m_DirtyBits[1] & (1 << 4)) == 0 || (requestedCollateral != arithOriginalObj.requestedCollateral))
+                    if ((m_DirtyBits[1] & (1 << 4)) == 0 || (requestedCollateral != changeEntity.requestedCollateral))
                     {
-                        obj.requestedCollateral_Set(arithOriginalObj.requestedCollateral);
+                        obj.requestedCollateral_Set(changeEntity.requestedCollateral);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[1] & (1 << 5)) != 0)
+                if ((changeEntity.m_DirtyBits[1] & (1 << 5)) != 0)
                 {
-                    if ((m_DirtyBits[1] & (1 << 5)) == 0 || (buyingPowerOL != arithOriginalObj.buyingPowerOL))
+                    if ((m_DirtyBits[1] & (1 << 5)) == 0 || (buyingPowerOL != changeEntity.buyingPowerOL))
                     {
-                        obj.buyingPowerOL_Set(arithOriginalObj.buyingPowerOL);
+                        obj.buyingPowerOL_Set(changeEntity.buyingPowerOL);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[1] & (1 << 6)) != 0)
+                if ((changeEntity.m_DirtyBits[1] & (1 << 6)) != 0)
                 {
-                    if ((m_DirtyBits[1] & (1 << 6)) == 0 || (accountVLMorning != arithOriginalObj.accountVLMorning))
+                    if ((m_DirtyBits[1] & (1 << 6)) == 0 || (accountVLMorning != changeEntity.accountVLMorning))
                     {
-                        obj.accountVLMorning_Set(arithOriginalObj.accountVLMorning);
+                        obj.accountVLMorning_Set(changeEntity.accountVLMorning);
                     }
                 }
             }
             // Merge byte #2 (7 fields)
             if (byteFieldCounter < 3) return obj;
-            if ((arithOriginalObj.m_DirtyBits[2] & 0x7f) != 0)
+            if ((changeEntity.m_DirtyBits[2] & 0x7f) != 0)
             {
-                if ((arithOriginalObj.m_DirtyBits[2] & (1 << 0)) != 0)
+                if ((changeEntity.m_DirtyBits[2] & (1 << 0)) != 0)
                 {
-                    if ((m_DirtyBits[2] & (1 << 0)) == 0 || (misgeretEquities != arithOriginalObj.misgeretEquities))
+                    if ((m_DirtyBits[2] & (1 << 0)) == 0 || (misgeretEquities != changeEntity.misgeretEquities))
                     {
-                        obj.misgeretEquities_Set(arithOriginalObj.misgeretEquities);
+                        obj.misgeretEquities_Set(changeEntity.misgeretEquities);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[2] & (1 << 1)) != 0)
+                if ((changeEntity.m_DirtyBits[2] & (1 << 1)) != 0)
                 {
-                    if ((m_DirtyBits[2] & (1 << 1)) == 0 || (misgeretNigzarim != arithOriginalObj.misgeretNigzarim))
+                    if ((m_DirtyBits[2] & (1 << 1)) == 0 || (misgeretNigzarim != changeEntity.misgeretNigzarim))
                     {
-                        obj.misgeretNigzarim_Set(arithOriginalObj.misgeretNigzarim);
+                        obj.misgeretNigzarim_Set(changeEntity.misgeretNigzarim);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[2] & (1 << 2)) != 0)
+                if ((changeEntity.m_DirtyBits[2] & (1 << 2)) != 0)
                 {
-                    if ((m_DirtyBits[2] & (1 << 2)) == 0 || (dailySellsMargin != arithOriginalObj.dailySellsMargin))
+                    if ((m_DirtyBits[2] & (1 << 2)) == 0 || (dailySellsMargin != changeEntity.dailySellsMargin))
                     {
-                        obj.dailySellsMargin_Set(arithOriginalObj.dailySellsMargin);
+                        obj.dailySellsMargin_Set(changeEntity.dailySellsMargin);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[2] & (1 << 3)) != 0)
+                if ((changeEntity.m_DirtyBits[2] & (1 << 3)) != 0)
                 {
-                    if ((m_DirtyBits[2] & (1 << 3)) == 0 || (dailyBuysMargin != arithOriginalObj.dailyBuysMargin))
+                    if ((m_DirtyBits[2] & (1 << 3)) == 0 || (dailyBuysMargin != changeEntity.dailyBuysMargin))
                     {
-                        obj.dailyBuysMargin_Set(arithOriginalObj.dailyBuysMargin);
+                        obj.dailyBuysMargin_Set(changeEntity.dailyBuysMargin);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[2] & (1 << 4)) != 0)
+                if ((changeEntity.m_DirtyBits[2] & (1 << 4)) != 0)
                 {
-                    if ((m_DirtyBits[2] & (1 << 4)) == 0 || (dailyBuysSellsMargin != arithOriginalObj.dailyBuysSellsMargin))
+                    if ((m_DirtyBits[2] & (1 << 4)) == 0 || (dailyBuysSellsMargin != changeEntity.dailyBuysSellsMargin))
                     {
-                        obj.dailyBuysSellsMargin_Set(arithOriginalObj.dailyBuysSellsMargin);
+                        obj.dailyBuysSellsMargin_Set(changeEntity.dailyBuysSellsMargin);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[2] & (1 << 5)) != 0)
+                if ((changeEntity.m_DirtyBits[2] & (1 << 5)) != 0)
                 {
-                    if ((m_DirtyBits[2] & (1 << 5)) == 0 || (dailyBuysSellsNetoMargin != arithOriginalObj.dailyBuysSellsNetoMargin))
+                    if ((m_DirtyBits[2] & (1 << 5)) == 0 || (dailyBuysSellsNetoMargin != changeEntity.dailyBuysSellsNetoMargin))
                     {
-                        obj.dailyBuysSellsNetoMargin_Set(arithOriginalObj.dailyBuysSellsNetoMargin);
+                        obj.dailyBuysSellsNetoMargin_Set(changeEntity.dailyBuysSellsNetoMargin);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[2] & (1 << 6)) != 0)
+                if ((changeEntity.m_DirtyBits[2] & (1 << 6)) != 0)
                 {
-                    if ((m_DirtyBits[2] & (1 << 6)) == 0 || (dailySellsShortMargin != arithOriginalObj.dailySellsShortMargin))
+                    if ((m_DirtyBits[2] & (1 << 6)) == 0 || (dailySellsShortMargin != changeEntity.dailySellsShortMargin))
                     {
-                        obj.dailySellsShortMargin_Set(arithOriginalObj.dailySellsShortMargin);
+                        obj.dailySellsShortMargin_Set(changeEntity.dailySellsShortMargin);
                     }
                 }
             }
             // Merge byte #3 (3 fields)
             if (byteFieldCounter < 4) return obj;
-            if ((arithOriginalObj.m_DirtyBits[3] & 0x7f) != 0)
+            if ((changeEntity.m_DirtyBits[3] & 0x7f) != 0)
             {
-                if ((arithOriginalObj.m_DirtyBits[3] & (1 << 0)) != 0)
+                if ((changeEntity.m_DirtyBits[3] & (1 << 0)) != 0)
                 {
-                    if ((m_DirtyBits[3] & (1 << 0)) == 0 || (portfolioMorningVL != arithOriginalObj.portfolioMorningVL))
+                    if ((m_DirtyBits[3] & (1 << 0)) == 0 || (portfolioMorningVL != changeEntity.portfolioMorningVL))
                     {
-                        obj.portfolioMorningVL_Set(arithOriginalObj.portfolioMorningVL);
+                        obj.portfolioMorningVL_Set(changeEntity.portfolioMorningVL);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[3] & (1 << 1)) != 0)
+                if ((changeEntity.m_DirtyBits[3] & (1 << 1)) != 0)
                 {
-                    if ((m_DirtyBits[3] & (1 << 1)) == 0 || (portfolioVL != arithOriginalObj.portfolioVL))
+                    if ((m_DirtyBits[3] & (1 << 1)) == 0 || (portfolioVL != changeEntity.portfolioVL))
                     {
-                        obj.portfolioVL_Set(arithOriginalObj.portfolioVL);
+                        obj.portfolioVL_Set(changeEntity.portfolioVL);
                     }
                 }
-                if ((arithOriginalObj.m_DirtyBits[3] & (1 << 2)) != 0)
+                if ((changeEntity.m_DirtyBits[3] & (1 << 2)) != 0)
                 {
-                    if ((m_DirtyBits[3] & (1 << 2)) == 0 || (currencyCode != arithOriginalObj.currencyCode))
+                    if ((m_DirtyBits[3] & (1 << 2)) == 0 || (currencyCode != changeEntity.currencyCode))
                     {
-                        obj.currencyCode_Set(arithOriginalObj.currencyCode);
+                        obj.currencyCode_Set(changeEntity.currencyCode);
                     }
                 }
             }

@@ -16,7 +16,7 @@ namespace Torvano.Contracts.Trade
             // Counts how many dirty-bit bytes get written. Byte 0 is always written. Each later
             // byte is added only while the byte before it has bit 128 set, so bit 128 works as a
             // "more bytes follow" flag.
-            int m_nonEmptyDirtyBits = 1;
+            int dirtyByteCount = 1;
 
             for (int i = 0; i < 4; i++)
             {
@@ -30,7 +30,7 @@ namespace Torvano.Contracts.Trade
 
                 if((m_DirtyBits[i] & 128) != 0)
                 {
-                    m_nonEmptyDirtyBits = m_nonEmptyDirtyBits + 1;
+                    dirtyByteCount = dirtyByteCount + 1;
                 }
             }
             
@@ -42,7 +42,7 @@ namespace Torvano.Contracts.Trade
 
             // The dirty-bit bytes come first in the body. A reader needs them to know which tagged
             // fields follow.
-            for (int i = 0; i < m_nonEmptyDirtyBits; i++)
+            for (int i = 0; i < dirtyByteCount; i++)
 			{
 			    structList.Add(m_DirtyBits[i]);
 			}
@@ -57,7 +57,7 @@ namespace Torvano.Contracts.Trade
 
             structList.AddRange(Converter.GetBytes(this.Account));
 
-            if(m_nonEmptyDirtyBits >= 1)
+            if(dirtyByteCount >= 1)
 
             {
 
@@ -192,7 +192,7 @@ namespace Torvano.Contracts.Trade
             // This return is taken when there is only one dirty-bit byte. The later groups are
             // skipped because their dirty-bit bytes were never written, so a reader could not
             // interpret them. The output has the same header-then-body shape as the full path.
-            if(m_nonEmptyDirtyBits < 2)
+            if(dirtyByteCount < 2)
             {
                 arrayResult.AddRange(Converter.GetBytes(structList.Count));
 
@@ -201,7 +201,7 @@ namespace Torvano.Contracts.Trade
                 return arrayResult.ToArray();
             }
 
-            if(m_nonEmptyDirtyBits >= 2)
+            if(dirtyByteCount >= 2)
 
             {
 
@@ -336,7 +336,7 @@ namespace Torvano.Contracts.Trade
             }
 
             // This return is taken when only two dirty-bit bytes were written.
-            if(m_nonEmptyDirtyBits < 3)
+            if(dirtyByteCount < 3)
             {
                 arrayResult.AddRange(Converter.GetBytes(structList.Count));
 
@@ -345,7 +345,7 @@ namespace Torvano.Contracts.Trade
                 return arrayResult.ToArray();
             }
 
-            if(m_nonEmptyDirtyBits >= 3)
+            if(dirtyByteCount >= 3)
 
             {
 
@@ -479,7 +479,7 @@ namespace Torvano.Contracts.Trade
             }
 
             // This return is taken when only three dirty-bit bytes were written.
-            if(m_nonEmptyDirtyBits < 4)
+            if(dirtyByteCount < 4)
             {
                 arrayResult.AddRange(Converter.GetBytes(structList.Count));
 
@@ -488,7 +488,7 @@ namespace Torvano.Contracts.Trade
                 return arrayResult.ToArray();
             }
 
-            if(m_nonEmptyDirtyBits >= 4)
+            if(dirtyByteCount >= 4)
 
             {
 
