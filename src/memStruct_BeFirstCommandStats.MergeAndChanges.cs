@@ -36,11 +36,11 @@ namespace Torvano.Contracts.Trade
             m_DirtyBits[ 8] |= o.m_DirtyBits[ 8];
             m_DirtyBits[ 9] |= o.m_DirtyBits[ 9];
 
-            // parNum counts the leading dirty-bit bytes of the update, plus one. Bit 0x80 of a
+            // dirtyByteCount counts the leading dirty-bit bytes of the update, plus one. Bit 0x80 of a
             // byte means another flag byte follows, so the count stops at the first byte without
-            // it. For example, if bytes 0 and 1 have 0x80 set and byte 2 does not, parNum ends at
+            // it. For example, if bytes 0 and 1 have 0x80 set and byte 2 does not, dirtyByteCount ends at
             // 3 and only bytes 0 to 2 are read below.
-            int parNum = 1;
+            int dirtyByteCount = 1;
             // The scan goes through at most 10 bytes. It reads the update's own flags, not the
             // merged ones, so the number of bytes walked depends only on what the update carries.
             for (int ofs = 0; ofs < 10; ++ofs)
@@ -48,7 +48,7 @@ namespace Torvano.Contracts.Trade
                 // The 0x80 test is on an int here, while the field tests below use long masks.
                 // This gives the same result for the low byte.
                 if ((o.m_DirtyBits[ofs] & 0x80) == 0) break;
-                parNum++;
+                dirtyByteCount++;
             }
 
             // Masking out 0x80 skips the whole group when the byte carries only the continuation
@@ -76,7 +76,7 @@ namespace Torvano.Contracts.Trade
             // Each later byte is read only if the byte before it carried the continuation bit. A
             // flag byte beyond the continuation chain is ignored here, even though its bits were
             // already ORed into m_DirtyBits above.
-            if (parNum < 2) return this;
+            if (dirtyByteCount < 2) return this;
             // Byte 1 holds the next seven fields, continuing from BuyAmount4 in byte 0.
             if ((o.m_DirtyBits[1] & ~0x80L) != 0)
             {
@@ -98,7 +98,7 @@ namespace Torvano.Contracts.Trade
 
             // The same rule applies to every group: the early return runs before that group's byte
             // is read, so a shorter chain leaves the remaining fields of this object untouched.
-            if (parNum < 3) return this;
+            if (dirtyByteCount < 3) return this;
             if ((o.m_DirtyBits[2] & ~0x80L) != 0)
             {
                 if ((o.m_DirtyBits[2] & 0x01L) != 0)
@@ -117,7 +117,7 @@ namespace Torvano.Contracts.Trade
                     this.SellLimit3 = o.SellLimit3;
             }
 
-            if (parNum < 4) return this;
+            if (dirtyByteCount < 4) return this;
             if ((o.m_DirtyBits[3] & ~0x80L) != 0)
             {
                 if ((o.m_DirtyBits[3] & 0x01L) != 0)
@@ -136,7 +136,7 @@ namespace Torvano.Contracts.Trade
                     this.BookLimit = o.BookLimit;
             }
 
-            if (parNum < 5) return this;
+            if (dirtyByteCount < 5) return this;
             if ((o.m_DirtyBits[4] & ~0x80L) != 0)
             {
                 if ((o.m_DirtyBits[4] & 0x01L) != 0)
@@ -155,7 +155,7 @@ namespace Torvano.Contracts.Trade
                     this.IsAlone = o.IsAlone;
             }
 
-            if (parNum < 6) return this;
+            if (dirtyByteCount < 6) return this;
             if ((o.m_DirtyBits[5] & ~0x80L) != 0)
             {
                 if ((o.m_DirtyBits[5] & 0x01L) != 0)
@@ -174,7 +174,7 @@ namespace Torvano.Contracts.Trade
                     this.MaxOvertakeDepth = o.MaxOvertakeDepth;
             }
 
-            if (parNum < 7) return this;
+            if (dirtyByteCount < 7) return this;
             if ((o.m_DirtyBits[6] & ~0x80L) != 0)
             {
                 if ((o.m_DirtyBits[6] & 0x01L) != 0)
@@ -193,7 +193,7 @@ namespace Torvano.Contracts.Trade
                     this.IceNextAmount = o.IceNextAmount;
             }
 
-            if (parNum < 8) return this;
+            if (dirtyByteCount < 8) return this;
             if ((o.m_DirtyBits[7] & ~0x80L) != 0)
             {
                 if ((o.m_DirtyBits[7] & 0x01L) != 0)
@@ -212,7 +212,7 @@ namespace Torvano.Contracts.Trade
                     this.ExecutedSumm = o.ExecutedSumm;
             }
 
-            if (parNum < 9) return this;
+            if (dirtyByteCount < 9) return this;
             if ((o.m_DirtyBits[8] & ~0x80L) != 0)
             {
                 if ((o.m_DirtyBits[8] & 0x01L) != 0)
@@ -254,14 +254,14 @@ namespace Torvano.Contracts.Trade
             // _Set method. A field that is flagged in change but has the same value as here is
             // therefore left out of the result.
             var res = new memStruct_BeFirstCommandStats();
-            // parNum is worked out the same way as in Merge, from the continuation bits of change
-            // alone. For example, a change whose byte 0 lacks 0x80 gives parNum 1, so only the
+            // dirtyByteCount is worked out the same way as in Merge, from the continuation bits of change
+            // alone. For example, a change whose byte 0 lacks 0x80 gives dirtyByteCount 1, so only the
             // first seven fields can appear in the result.
-            int parNum = 1;
+            int dirtyByteCount = 1;
             for (int ofs = 0; ofs < 10; ++ofs)
             {
                 if ((o.m_DirtyBits[ofs] & 0x80) == 0) break;
-                parNum++;
+                dirtyByteCount++;
             }
 
             if ((o.m_DirtyBits[0] & ~0x80L) != 0)
@@ -294,7 +294,7 @@ namespace Torvano.Contracts.Trade
 
             // The early return gives back whatever was collected so far. An update with no
             // continuation bit yields at most the byte 0 fields.
-            if (parNum < 2) return res;
+            if (dirtyByteCount < 2) return res;
             // From here on, each block repeats the byte 0 pattern for the next seven fields. Both
             // the flag in change and the flag in this object are tested at the same byte and bit.
             if ((o.m_DirtyBits[1] & ~0x80L) != 0)
@@ -324,7 +324,7 @@ namespace Torvano.Contracts.Trade
 
             // The chain of returns mirrors Merge, so both methods always read the same set of flag
             // bytes from a given change.
-            if (parNum < 3) return res;
+            if (dirtyByteCount < 3) return res;
             if ((o.m_DirtyBits[2] & ~0x80L) != 0)
             {
                 if ((o.m_DirtyBits[2] & 0x01L) != 0)
@@ -350,7 +350,7 @@ namespace Torvano.Contracts.Trade
                         res.SellLimit3_Set(o.SellLimit3);
             }
 
-            if (parNum < 4) return res;
+            if (dirtyByteCount < 4) return res;
             if ((o.m_DirtyBits[3] & ~0x80L) != 0)
             {
                 if ((o.m_DirtyBits[3] & 0x01L) != 0)
@@ -376,7 +376,7 @@ namespace Torvano.Contracts.Trade
                         res.BookLimit_Set(o.BookLimit);
             }
 
-            if (parNum < 5) return res;
+            if (dirtyByteCount < 5) return res;
             if ((o.m_DirtyBits[4] & ~0x80L) != 0)
             {
                 if ((o.m_DirtyBits[4] & 0x01L) != 0)
@@ -402,7 +402,7 @@ namespace Torvano.Contracts.Trade
                         res.IsAlone_Set(o.IsAlone);
             }
 
-            if (parNum < 6) return res;
+            if (dirtyByteCount < 6) return res;
             if ((o.m_DirtyBits[5] & ~0x80L) != 0)
             {
                 if ((o.m_DirtyBits[5] & 0x01L) != 0)
@@ -428,7 +428,7 @@ namespace Torvano.Contracts.Trade
                         res.MaxOvertakeDepth_Set(o.MaxOvertakeDepth);
             }
 
-            if (parNum < 7) return res;
+            if (dirtyByteCount < 7) return res;
             if ((o.m_DirtyBits[6] & ~0x80L) != 0)
             {
                 if ((o.m_DirtyBits[6] & 0x01L) != 0)
@@ -454,7 +454,7 @@ namespace Torvano.Contracts.Trade
                         res.IceNextAmount_Set(o.IceNextAmount);
             }
 
-            if (parNum < 8) return res;
+            if (dirtyByteCount < 8) return res;
             if ((o.m_DirtyBits[7] & ~0x80L) != 0)
             {
                 if ((o.m_DirtyBits[7] & 0x01L) != 0)
@@ -484,7 +484,7 @@ namespace Torvano.Contracts.Trade
 
             // Byte 8 is the last group read here, so the result holds at most the fields from
             // bytes 0 to 8.
-            if (parNum < 9) return res;
+            if (dirtyByteCount < 9) return res;
             if ((o.m_DirtyBits[8] & ~0x80L) != 0)
             {
                 if ((o.m_DirtyBits[8] & 0x01L) != 0)

@@ -428,11 +428,11 @@ public partial class memStruct_BeFirstCommandStats : IDataEntity, IMergeable, IC
                      // A null OrderType is written the same way as an empty string: a zero length
                      // with no bytes. The reader cannot tell null and empty apart after a round
                      // trip.
-                     byte[] data1185 = OrderType != null ? Encoding.UTF8.GetBytes(OrderType) : new byte [] {};
+                     byte[] orderTypeBytes = OrderType != null ? Encoding.UTF8.GetBytes(OrderType) : new byte [] {};
                      // The length written is the UTF-8 byte count, not the character count, and it
                      // comes as a 32-bit prefix before the bytes.
-                     bytes.AddRange (Converter.GetBytes((Int32) data1185.Length));
-                     bytes.AddRange (data1185);
+                     bytes.AddRange (Converter.GetBytes((Int32) orderTypeBytes.Length));
+                     bytes.AddRange (orderTypeBytes);
                 }
                 if ((m_DirtyBits [5] & 0x4) != 0)
                 {
