@@ -1020,30 +1020,30 @@ namespace Torvano.Contracts.Trade {
                     case 3932: { // TYPE_ARRAY_OBJECTS
                         // A one-byte element type comes next. Only 29 is decoded as nested detail
                         // records, and any other value sends the field to the generic skipper.
-                        byte marker0 = Converter.ToByte(bytes, offs);
+                        byte elementType = Converter.ToByte(bytes, offs);
                         ++offs;
-                        if (marker0 != 29) {
+                        if (elementType != 29) {
                             skipProp = true;
                         } else {
-                            // readX is the element count and read27 is the width of the count
+                            // detailCount is the element count and read27 is the width of the count
                             // prefix.
-                            int read27 = 0, readX = Converter.ToInt32(bytes, offs, ref read27);
+                            int read27 = 0, detailCount = Converter.ToInt32(bytes, offs, ref read27);
                             offs += read27;
                             // The count is checked against the bytes left before the list is
                             // sized. Each element needs at least one byte, so a larger count
                             // cannot be real and would only force a huge allocation.
-                            if (readX < 0 || readX > bytes.Length - offs) {
+                            if (detailCount < 0 || detailCount > bytes.Length - offs) {
                                 throw new ArgumentOutOfRangeException("bytes");
                             }
                             // The list is sized up front from the checked count.
-                            List<memStruct_AdvancedOrderDetail> Ms = new List<memStruct_AdvancedOrderDetail>(readX);
-                            for (int i = 0; i < readX; ++i) {
-                                memStruct_AdvancedOrderDetail msv = new memStruct_AdvancedOrderDetail();
+                            List<memStruct_AdvancedOrderDetail> Ms = new List<memStruct_AdvancedOrderDetail>(detailCount);
+                            for (int i = 0; i < detailCount; ++i) {
+                                memStruct_AdvancedOrderDetail detailEntry = new memStruct_AdvancedOrderDetail();
                                 // Each nested record reports how many bytes it consumed, and offs
                                 // moves forward by that amount so the next element starts in the
                                 // right place.
-                                offs += msv.FromBytes(bytes, offs);
-                                Ms.Add(msv);
+                                offs += detailEntry.FromBytes(bytes, offs);
+                                Ms.Add(detailEntry);
                             }
                             // The decoded list replaces details as a whole. It is not merged into
                             // any existing entries.
