@@ -58,11 +58,11 @@ namespace Torvano.Contracts.Trade
         /// On a parse failure, including null or text out of the Int64 range, the value and the
         /// dirty bits are left untouched.
         /// </summary>
-        public void MarketVolume_Set(string MarketVolume_new) { Int64 __x; if(!Int64.TryParse(MarketVolume_new, out __x)) { return; } MarketVolume = __x; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x40; } 
+        public void MarketVolume_Set(string MarketVolume_new) { Int64 parsedValue; if(!Int64.TryParse(MarketVolume_new, out parsedValue)) { return; } MarketVolume = parsedValue; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x40; } 
         /// <summary>
         /// On a parse failure, the default is stored and the field is still marked dirty.
         /// </summary>
-        public void MarketVolume_Set(string MarketVolume_new, Int64 defaultValue) { Int64 __x; if(!Int64.TryParse(MarketVolume_new, out __x)) { __x = defaultValue; } MarketVolume = __x; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x40; } 
+        public void MarketVolume_Set(string MarketVolume_new, Int64 defaultValue) { Int64 parsedValue; if(!Int64.TryParse(MarketVolume_new, out parsedValue)) { parsedValue = defaultValue; } MarketVolume = parsedValue; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x40; } 
         public string StartDealsIndex_Name() { return "StartDealsIndex"; }
         public bool StartDealsIndex_IsDirty() { return ((m_DirtyBits[9] & 0x01) != 0); }
         public Int32 StartDealsIndex_Get() { return StartDealsIndex; }
@@ -85,11 +85,11 @@ namespace Torvano.Contracts.Trade
         /// Parsing uses the current culture. Text that fails, or that is outside the Int32 range,
         /// changes nothing.
         /// </summary>
-        public void StartDealsIndex_Set(string StartDealsIndex_new) { Int32 __x; if(!Int32.TryParse(StartDealsIndex_new, out __x)) { return; } StartDealsIndex = __x; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x01; } 
+        public void StartDealsIndex_Set(string StartDealsIndex_new) { Int32 parsedValue; if(!Int32.TryParse(StartDealsIndex_new, out parsedValue)) { return; } StartDealsIndex = parsedValue; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x01; } 
         /// <summary>
         /// A failed parse stores defaultValue and marks the field dirty anyway.
         /// </summary>
-        public void StartDealsIndex_Set(string StartDealsIndex_new, Int32 defaultValue) { Int32 __x; if(!Int32.TryParse(StartDealsIndex_new, out __x)) { __x = defaultValue; } StartDealsIndex = __x; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x01; } 
+        public void StartDealsIndex_Set(string StartDealsIndex_new, Int32 defaultValue) { Int32 parsedValue; if(!Int32.TryParse(StartDealsIndex_new, out parsedValue)) { parsedValue = defaultValue; } StartDealsIndex = parsedValue; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x01; } 
         public string EndDealsIndex_Name() { return "EndDealsIndex"; }
         public bool EndDealsIndex_IsDirty() { return ((m_DirtyBits[9] & 0x02) != 0); }
         public Int32 EndDealsIndex_Get() { return EndDealsIndex; }
@@ -105,8 +105,8 @@ namespace Torvano.Contracts.Trade
         /// The mask 0xfd clears only bit 0x02. The other flags in byte 9 keep the summary bits set.
         /// </summary>
         public void EndDealsIndex_ClearDirty() { m_DirtyBits[9] &= 0xfd; if (m_DirtyBits[9]==0) m_DirtyBits[8] &= 0x7f; if (m_DirtyBits[8]==0) m_DirtyBits[7] &= 0x7f; if (m_DirtyBits[7]==0) m_DirtyBits[6] &= 0x7f; if (m_DirtyBits[6]==0) m_DirtyBits[5] &= 0x7f; if (m_DirtyBits[5]==0) m_DirtyBits[4] &= 0x7f; if (m_DirtyBits[4]==0) m_DirtyBits[3] &= 0x7f; if (m_DirtyBits[3]==0) m_DirtyBits[2] &= 0x7f; if (m_DirtyBits[2]==0) m_DirtyBits[1] &= 0x7f; if (m_DirtyBits[1]==0) m_DirtyBits[0] &= 0x7f; } 
-        public void EndDealsIndex_Set(string EndDealsIndex_new) { Int32 __x; if(!Int32.TryParse(EndDealsIndex_new, out __x)) { return; } EndDealsIndex = __x; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x02; } 
-        public void EndDealsIndex_Set(string EndDealsIndex_new, Int32 defaultValue) { Int32 __x; if(!Int32.TryParse(EndDealsIndex_new, out __x)) { __x = defaultValue; } EndDealsIndex = __x; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x02; } 
+        public void EndDealsIndex_Set(string EndDealsIndex_new) { Int32 parsedValue; if(!Int32.TryParse(EndDealsIndex_new, out parsedValue)) { return; } EndDealsIndex = parsedValue; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x02; } 
+        public void EndDealsIndex_Set(string EndDealsIndex_new, Int32 defaultValue) { Int32 parsedValue; if(!Int32.TryParse(EndDealsIndex_new, out parsedValue)) { parsedValue = defaultValue; } EndDealsIndex = parsedValue; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x02; } 
         public string MarketVWAPBounded_Name() { return "MarketVWAPBounded"; }
         public bool MarketVWAPBounded_IsDirty() { return ((m_DirtyBits[9] & 0x04) != 0); }
         public Double MarketVWAPBounded_Get() { return MarketVWAPBounded; }
@@ -131,11 +131,11 @@ namespace Torvano.Contracts.Trade
         /// parse differently on another machine. A failure leaves the value and the flags
         /// unchanged.
         /// </summary>
-        public void MarketVWAPBounded_Set(string MarketVWAPBounded_new) { Double __x; if(!Double.TryParse(MarketVWAPBounded_new, out __x)) { return; } MarketVWAPBounded = __x; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x04; } 
+        public void MarketVWAPBounded_Set(string MarketVWAPBounded_new) { Double parsedValue; if(!Double.TryParse(MarketVWAPBounded_new, out parsedValue)) { return; } MarketVWAPBounded = parsedValue; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x04; } 
         /// <summary>
         /// A failed parse falls back to defaultValue and marks the field dirty.
         /// </summary>
-        public void MarketVWAPBounded_Set(string MarketVWAPBounded_new, Double defaultValue) { Double __x; if(!Double.TryParse(MarketVWAPBounded_new, out __x)) { __x = defaultValue; } MarketVWAPBounded = __x; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x04; } 
+        public void MarketVWAPBounded_Set(string MarketVWAPBounded_new, Double defaultValue) { Double parsedValue; if(!Double.TryParse(MarketVWAPBounded_new, out parsedValue)) { parsedValue = defaultValue; } MarketVWAPBounded = parsedValue; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x04; } 
         /// <summary>
         /// The setter stores the precision and maps it to the type code for this field. None and
         /// Precision0 map to 12, Precision1 to 5, and Precision2 to Precision6 to 14 through 18. Any other enum
@@ -173,7 +173,7 @@ namespace Torvano.Contracts.Trade
         /// space. Text such as "1" is rejected, which leaves the value and the flags unchanged.
         /// There is no overload with a default value.
         /// </summary>
-        public void BeFirst_Set(string BeFirst_new) { Boolean __x; if(!Boolean.TryParse(BeFirst_new, out __x)) { return; } BeFirst = __x; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x08; } 
+        public void BeFirst_Set(string BeFirst_new) { Boolean parsedValue; if(!Boolean.TryParse(BeFirst_new, out parsedValue)) { return; } BeFirst = parsedValue; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x08; } 
         public string Aggressive_Name() { return "Aggressive"; }
         public bool Aggressive_IsDirty() { return ((m_DirtyBits[9] & 0x10) != 0); }
         public Boolean Aggressive_Get() { return Aggressive; }
@@ -190,7 +190,7 @@ namespace Torvano.Contracts.Trade
         /// <summary>
         /// A failed parse returns early without marking the field dirty.
         /// </summary>
-        public void Aggressive_Set(string Aggressive_new) { Boolean __x; if(!Boolean.TryParse(Aggressive_new, out __x)) { return; } Aggressive = __x; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x10; } 
+        public void Aggressive_Set(string Aggressive_new) { Boolean parsedValue; if(!Boolean.TryParse(Aggressive_new, out parsedValue)) { return; } Aggressive = parsedValue; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x10; } 
         public string MinOvertakeAmount_Name() { return "MinOvertakeAmount"; }
         public bool MinOvertakeAmount_IsDirty() { return ((m_DirtyBits[9] & 0x20) != 0); }
         public Int32 MinOvertakeAmount_Get() { return MinOvertakeAmount; }
@@ -206,11 +206,11 @@ namespace Torvano.Contracts.Trade
         /// The mask 0xdf clears only bit 0x20.
         /// </summary>
         public void MinOvertakeAmount_ClearDirty() { m_DirtyBits[9] &= 0xdf; if (m_DirtyBits[9]==0) m_DirtyBits[8] &= 0x7f; if (m_DirtyBits[8]==0) m_DirtyBits[7] &= 0x7f; if (m_DirtyBits[7]==0) m_DirtyBits[6] &= 0x7f; if (m_DirtyBits[6]==0) m_DirtyBits[5] &= 0x7f; if (m_DirtyBits[5]==0) m_DirtyBits[4] &= 0x7f; if (m_DirtyBits[4]==0) m_DirtyBits[3] &= 0x7f; if (m_DirtyBits[3]==0) m_DirtyBits[2] &= 0x7f; if (m_DirtyBits[2]==0) m_DirtyBits[1] &= 0x7f; if (m_DirtyBits[1]==0) m_DirtyBits[0] &= 0x7f; } 
-        public void MinOvertakeAmount_Set(string MinOvertakeAmount_new) { Int32 __x; if(!Int32.TryParse(MinOvertakeAmount_new, out __x)) { return; } MinOvertakeAmount = __x; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x20; } 
+        public void MinOvertakeAmount_Set(string MinOvertakeAmount_new) { Int32 parsedValue; if(!Int32.TryParse(MinOvertakeAmount_new, out parsedValue)) { return; } MinOvertakeAmount = parsedValue; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x20; } 
         /// <summary>
         /// An unparsable value is replaced by defaultValue, and the field is marked dirty.
         /// </summary>
-        public void MinOvertakeAmount_Set(string MinOvertakeAmount_new, Int32 defaultValue) { Int32 __x; if(!Int32.TryParse(MinOvertakeAmount_new, out __x)) { __x = defaultValue; } MinOvertakeAmount = __x; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x20; } 
+        public void MinOvertakeAmount_Set(string MinOvertakeAmount_new, Int32 defaultValue) { Int32 parsedValue; if(!Int32.TryParse(MinOvertakeAmount_new, out parsedValue)) { parsedValue = defaultValue; } MinOvertakeAmount = parsedValue; m_DirtyBits[0] |= 0x80; m_DirtyBits[1] |= 0x80; m_DirtyBits[2] |= 0x80; m_DirtyBits[3] |= 0x80; m_DirtyBits[4] |= 0x80; m_DirtyBits[5] |= 0x80; m_DirtyBits[6] |= 0x80; m_DirtyBits[7] |= 0x80; m_DirtyBits[8] |= 0x80; m_DirtyBits[9] |= 0x20; } 
         public string ForceLastOnLayer_Name() { return "ForceLastOnLayer"; }
         /// <summary>
         /// This is the flag for bit 0x40 of byte 9.
