@@ -15,10 +15,10 @@ namespace Torvano.Contracts.Trade
 		public IDictionary<string, object> GetDirtyValues()
 		{
 			Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-			int m_DirtyBitIndex = 1;
+			int dirtyByteCount = 1;
 			int i = 0;
 			// Counts how many leading flag bytes are in use. The scan stops at the first byte
-			// whose bit 128 is clear. For example, bytes 0x81, 0x02 give m_DirtyBitIndex 2:
+			// whose bit 128 is clear. For example, bytes 0x81, 0x02 give dirtyByteCount 2:
 			// BookLimit from byte 0 and Spread from byte 1.
 			for (; ; i++)
 			{
@@ -26,7 +26,7 @@ namespace Torvano.Contracts.Trade
 				{
 					break;
 				}
-				m_DirtyBitIndex++;
+				dirtyByteCount++;
 			}
 			// The low seven bits are tested as a group first, so a byte that only carries the
 			// continuation bit adds no fields.
@@ -70,7 +70,7 @@ namespace Torvano.Contracts.Trade
 			}
 			// Each later byte is read only if the byte before it carried bit 128. Flags set in a
 			// byte past the last continuation are ignored.
-			if (m_DirtyBitIndex < 2)
+			if (dirtyByteCount < 2)
 			{
 				return values;
 			}
@@ -112,7 +112,7 @@ namespace Torvano.Contracts.Trade
 				}
 
 			}
-			if (m_DirtyBitIndex < 3)
+			if (dirtyByteCount < 3)
 			{
 				return values;
 			}
@@ -154,7 +154,7 @@ namespace Torvano.Contracts.Trade
 				}
 
 			}
-			if (m_DirtyBitIndex < 4)
+			if (dirtyByteCount < 4)
 			{
 				return values;
 			}
@@ -196,7 +196,7 @@ namespace Torvano.Contracts.Trade
 				}
 
 			}
-			if (m_DirtyBitIndex < 5)
+			if (dirtyByteCount < 5)
 			{
 				return values;
 			}
@@ -238,7 +238,7 @@ namespace Torvano.Contracts.Trade
 				}
 
 			}
-			if (m_DirtyBitIndex < 6)
+			if (dirtyByteCount < 6)
 			{
 				return values;
 			}
@@ -280,7 +280,7 @@ namespace Torvano.Contracts.Trade
 				}
 
 			}
-			if (m_DirtyBitIndex < 7)
+			if (dirtyByteCount < 7)
 			{
 				return values;
 			}
@@ -322,7 +322,7 @@ namespace Torvano.Contracts.Trade
 				}
 
 			}
-			if (m_DirtyBitIndex < 8)
+			if (dirtyByteCount < 8)
 			{
 				return values;
 			}
@@ -728,14 +728,14 @@ namespace Torvano.Contracts.Trade
 			m_DirtyBits[8] |= mergeableStrong.m_DirtyBits[8];
 			// The byte count is taken from the incoming record's continuation bits, not from the
 			// merged ones. Only the bytes the incoming record actually uses are copied below.
-			int m_DirtyBitIndex = 1;
+			int dirtyByteCount = 1;
 			for (int i = 0; i < 9; i++)
 			{
 				if ((mergeableStrong.m_DirtyBits[i] & (byte)128) == 0)
 				{
 					break;
 				}
-				m_DirtyBitIndex++;
+				dirtyByteCount++;
 			}
 			// Monitor stats are merged whenever the incoming record has them, whatever the dirty
 			// flags say. If this record has none yet, a fresh instance is created first, so the
@@ -798,7 +798,7 @@ namespace Torvano.Contracts.Trade
 			}
 			// Stops early once the incoming record's flags end, returning this with only the
 			// groups read so far applied.
-			if (m_DirtyBitIndex < 2)
+			if (dirtyByteCount < 2)
 			{
 				return this;
 			}
@@ -840,7 +840,7 @@ namespace Torvano.Contracts.Trade
 				}
 
 			}
-			if (m_DirtyBitIndex < 3)
+			if (dirtyByteCount < 3)
 			{
 				return this;
 			}
@@ -882,7 +882,7 @@ namespace Torvano.Contracts.Trade
 				}
 
 			}
-			if (m_DirtyBitIndex < 4)
+			if (dirtyByteCount < 4)
 			{
 				return this;
 			}
@@ -924,7 +924,7 @@ namespace Torvano.Contracts.Trade
 				}
 
 			}
-			if (m_DirtyBitIndex < 5)
+			if (dirtyByteCount < 5)
 			{
 				return this;
 			}
@@ -966,7 +966,7 @@ namespace Torvano.Contracts.Trade
 				}
 
 			}
-			if (m_DirtyBitIndex < 6)
+			if (dirtyByteCount < 6)
 			{
 				return this;
 			}
@@ -1008,7 +1008,7 @@ namespace Torvano.Contracts.Trade
 				}
 
 			}
-			if (m_DirtyBitIndex < 7)
+			if (dirtyByteCount < 7)
 			{
 				return this;
 			}
@@ -1050,7 +1050,7 @@ namespace Torvano.Contracts.Trade
 				}
 
 			}
-			if (m_DirtyBitIndex < 8)
+			if (dirtyByteCount < 8)
 			{
 				return this;
 			}

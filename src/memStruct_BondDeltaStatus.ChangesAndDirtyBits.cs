@@ -17,7 +17,7 @@ namespace Torvano.Contracts.Trade
 		public IDataEntity GetRealChanges(IDataEntity change)
 		{
 			memStruct_BondDeltaStatus value    = ((memStruct_BondDeltaStatus)change);
-			memStruct_BondDeltaStatus mmsRetVal = new memStruct_BondDeltaStatus();
+			memStruct_BondDeltaStatus realChanges = new memStruct_BondDeltaStatus();
 			// Bit 0x80 of each mask byte means another mask byte follows. The count starts at 1
 			// because byte 0 is always read. Example: if bytes 0 and 1 have 0x80 set and byte 2
 			// does not, the loop stops at i = 2 and the level is 3, so bytes 0 to 2 are examined.
@@ -33,7 +33,7 @@ namespace Torvano.Contracts.Trade
 
 			// CommandId is always copied from the incoming state, whether or not it changed, so
 			// every delta carries it.
-			mmsRetVal.CommandId = value.CommandId;
+			realChanges.CommandId = value.CommandId;
 
 			// When this state has no Monitor, a clone of the incoming one is taken whole because
 			// there is nothing to compare against. When the incoming Monitor is null, the delta
@@ -41,10 +41,10 @@ namespace Torvano.Contracts.Trade
 			if (this.Monitor == null)
 			{
 				if (value.Monitor != null)
-					mmsRetVal.Monitor = (memStruct_OrderMonitorStats) value.Monitor.Clone();
+					realChanges.Monitor = (memStruct_OrderMonitorStats) value.Monitor.Clone();
 			}
 			else if (value.Monitor != null)
-				mmsRetVal.Monitor = (memStruct_OrderMonitorStats) this.Monitor.GetRealChanges(value.Monitor);
+				realChanges.Monitor = (memStruct_OrderMonitorStats) this.Monitor.GetRealChanges(value.Monitor);
 
 			// Fields, 0 byte
 			if ((value.m_DirtyBits[0] & 0x7f) != 0) // dirty bits has changes
@@ -57,7 +57,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[0] & 0x1) == 0 ||
 						this.BookLimit != value.BookLimit)
 					{
-						mmsRetVal.BookLimit_Set(value.BookLimit);
+						realChanges.BookLimit_Set(value.BookLimit);
 					}
 				}
 				if ((value.m_DirtyBits[0] & 0x2) > 0) // BookAmount
@@ -65,7 +65,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[0] & 0x2) == 0 ||
 						this.BookAmount != value.BookAmount)
 					{
-						mmsRetVal.BookAmount_Set(value.BookAmount);
+						realChanges.BookAmount_Set(value.BookAmount);
 					}
 				}
 				if ((value.m_DirtyBits[0] & 0x4) > 0) // ChunkExecutedAmount
@@ -73,7 +73,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[0] & 0x4) == 0 ||
 						this.ChunkExecutedAmount != value.ChunkExecutedAmount)
 					{
-						mmsRetVal.ChunkExecutedAmount_Set(value.ChunkExecutedAmount);
+						realChanges.ChunkExecutedAmount_Set(value.ChunkExecutedAmount);
 					}
 				}
 				if ((value.m_DirtyBits[0] & 0x8) > 0) // ChunkTotalAmount
@@ -81,7 +81,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[0] & 0x8) == 0 ||
 						this.ChunkTotalAmount != value.ChunkTotalAmount)
 					{
-						mmsRetVal.ChunkTotalAmount_Set(value.ChunkTotalAmount);
+						realChanges.ChunkTotalAmount_Set(value.ChunkTotalAmount);
 					}
 				}
 				if ((value.m_DirtyBits[0] & 0x10) > 0) // IsFirst
@@ -89,7 +89,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[0] & 0x10) == 0 ||
 						this.IsFirst != value.IsFirst)
 					{
-						mmsRetVal.IsFirst_Set(value.IsFirst);
+						realChanges.IsFirst_Set(value.IsFirst);
 					}
 				}
 				if ((value.m_DirtyBits[0] & 0x20) > 0) // IsAlone
@@ -97,7 +97,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[0] & 0x20) == 0 ||
 						this.IsAlone != value.IsAlone)
 					{
-						mmsRetVal.IsAlone_Set(value.IsAlone);
+						realChanges.IsAlone_Set(value.IsAlone);
 					}
 				}
 				if ((value.m_DirtyBits[0] & 0x40) > 0) // Quote
@@ -105,7 +105,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[0] & 0x40) == 0 ||
 						this.Quote != value.Quote)
 					{
-						mmsRetVal.Quote_Set(value.Quote);
+						realChanges.Quote_Set(value.Quote);
 					}
 				}
 			} // if (value.m_DirtyBits[0] != 0)
@@ -113,7 +113,7 @@ namespace Torvano.Contracts.Trade
 			// This early return skips every later mask byte. A byte that lies past the last
 			// continuation flag is ignored even if it has low bits set.
 			if (bitstreamLevel < 2)
-				return mmsRetVal;
+				return realChanges;
 
 			// Fields, 1 byte
 			if ((value.m_DirtyBits[1] & 0x7f) != 0) // dirty bits has changes
@@ -123,7 +123,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[1] & 0x1) == 0 ||
 						this.Completed != value.Completed)
 					{
-						mmsRetVal.Completed_Set(value.Completed);
+						realChanges.Completed_Set(value.Completed);
 					}
 				}
 				if ((value.m_DirtyBits[1] & 0x2) > 0) // Spread
@@ -131,7 +131,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[1] & 0x2) == 0 ||
 						this.Spread != value.Spread)
 					{
-						mmsRetVal.Spread_Set(value.Spread);
+						realChanges.Spread_Set(value.Spread);
 					}
 				}
 				if ((value.m_DirtyBits[1] & 0x4) > 0) // MaxOrderSize
@@ -139,7 +139,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[1] & 0x4) == 0 ||
 						this.MaxOrderSize != value.MaxOrderSize)
 					{
-						mmsRetVal.MaxOrderSize_Set(value.MaxOrderSize);
+						realChanges.MaxOrderSize_Set(value.MaxOrderSize);
 					}
 				}
 				if ((value.m_DirtyBits[1] & 0x8) > 0) // Yield
@@ -147,7 +147,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[1] & 0x8) == 0 ||
 						this.Yield != value.Yield)
 					{
-						mmsRetVal.Yield_Set(value.Yield);
+						realChanges.Yield_Set(value.Yield);
 					}
 				}
 				if ((value.m_DirtyBits[1] & 0x10) > 0) // YieldDeltaByDuration
@@ -155,7 +155,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[1] & 0x10) == 0 ||
 						this.YieldDeltaByDuration != value.YieldDeltaByDuration)
 					{
-						mmsRetVal.YieldDeltaByDuration_Set(value.YieldDeltaByDuration);
+						realChanges.YieldDeltaByDuration_Set(value.YieldDeltaByDuration);
 					}
 				}
 				if ((value.m_DirtyBits[1] & 0x20) > 0) // ShortConfirmed
@@ -163,7 +163,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[1] & 0x20) == 0 ||
 						this.ShortConfirmed != value.ShortConfirmed)
 					{
-						mmsRetVal.ShortConfirmed_Set(value.ShortConfirmed);
+						realChanges.ShortConfirmed_Set(value.ShortConfirmed);
 					}
 				}
 				if ((value.m_DirtyBits[1] & 0x40) > 0) // ExecutedYield
@@ -171,13 +171,13 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[1] & 0x40) == 0 ||
 						this.ExecutedYield != value.ExecutedYield)
 					{
-						mmsRetVal.ExecutedYield_Set(value.ExecutedYield);
+						realChanges.ExecutedYield_Set(value.ExecutedYield);
 					}
 				}
 			} // if (value.m_DirtyBits[1] != 0)
 
 			if (bitstreamLevel < 3)
-				return mmsRetVal;
+				return realChanges;
 
 			// Fields, 2 byte
 			if ((value.m_DirtyBits[2] & 0x7f) != 0) // dirty bits has changes
@@ -187,7 +187,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[2] & 0x1) == 0 ||
 						this.ExecutedDiff != value.ExecutedDiff)
 					{
-						mmsRetVal.ExecutedDiff_Set(value.ExecutedDiff);
+						realChanges.ExecutedDiff_Set(value.ExecutedDiff);
 					}
 				}
 				if ((value.m_DirtyBits[2] & 0x2) > 0) // MatchField
@@ -195,7 +195,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[2] & 0x2) == 0 ||
 						this.MatchField != value.MatchField)
 					{
-						mmsRetVal.MatchField_Set(value.MatchField);
+						realChanges.MatchField_Set(value.MatchField);
 					}
 				}
 				if ((value.m_DirtyBits[2] & 0x4) > 0) // BeFirst
@@ -203,7 +203,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[2] & 0x4) == 0 ||
 						this.BeFirst != value.BeFirst)
 					{
-						mmsRetVal.BeFirst_Set(value.BeFirst);
+						realChanges.BeFirst_Set(value.BeFirst);
 					}
 				}
 				if ((value.m_DirtyBits[2] & 0x8) > 0) // Aggressive
@@ -211,7 +211,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[2] & 0x8) == 0 ||
 						this.Aggressive != value.Aggressive)
 					{
-						mmsRetVal.Aggressive_Set(value.Aggressive);
+						realChanges.Aggressive_Set(value.Aggressive);
 					}
 				}
 				if ((value.m_DirtyBits[2] & 0x10) > 0) // MinOvertakeAmount
@@ -219,7 +219,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[2] & 0x10) == 0 ||
 						this.MinOvertakeAmount != value.MinOvertakeAmount)
 					{
-						mmsRetVal.MinOvertakeAmount_Set(value.MinOvertakeAmount);
+						realChanges.MinOvertakeAmount_Set(value.MinOvertakeAmount);
 					}
 				}
 				if ((value.m_DirtyBits[2] & 0x20) > 0) // ForceLastOnLayer
@@ -227,7 +227,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[2] & 0x20) == 0 ||
 						this.ForceLastOnLayer != value.ForceLastOnLayer)
 					{
-						mmsRetVal.ForceLastOnLayer_Set(value.ForceLastOnLayer);
+						realChanges.ForceLastOnLayer_Set(value.ForceLastOnLayer);
 					}
 				}
 				if ((value.m_DirtyBits[2] & 0x40) > 0) // MinKickAmount
@@ -235,13 +235,13 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[2] & 0x40) == 0 ||
 						this.MinKickAmount != value.MinKickAmount)
 					{
-						mmsRetVal.MinKickAmount_Set(value.MinKickAmount);
+						realChanges.MinKickAmount_Set(value.MinKickAmount);
 					}
 				}
 			} // if (value.m_DirtyBits[2] != 0)
 
 			if (bitstreamLevel < 4)
-				return mmsRetVal;
+				return realChanges;
 
 			// Fields, 3 byte
 			if ((value.m_DirtyBits[3] & 0x7f) != 0) // dirty bits has changes
@@ -251,7 +251,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[3] & 0x1) == 0 ||
 						this.SubOrderType != value.SubOrderType)
 					{
-						mmsRetVal.SubOrderType_Set(value.SubOrderType);
+						realChanges.SubOrderType_Set(value.SubOrderType);
 					}
 				}
 				if ((value.m_DirtyBits[3] & 0x2) > 0) // IceInitialAmount
@@ -259,7 +259,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[3] & 0x2) == 0 ||
 						this.IceInitialAmount != value.IceInitialAmount)
 					{
-						mmsRetVal.IceInitialAmount_Set(value.IceInitialAmount);
+						realChanges.IceInitialAmount_Set(value.IceInitialAmount);
 					}
 				}
 				if ((value.m_DirtyBits[3] & 0x4) > 0) // IceNextAmount
@@ -267,7 +267,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[3] & 0x4) == 0 ||
 						this.IceNextAmount != value.IceNextAmount)
 					{
-						mmsRetVal.IceNextAmount_Set(value.IceNextAmount);
+						realChanges.IceNextAmount_Set(value.IceNextAmount);
 					}
 				}
 				if ((value.m_DirtyBits[3] & 0x8) > 0) // ReactionDelay
@@ -275,7 +275,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[3] & 0x8) == 0 ||
 						this.ReactionDelay != value.ReactionDelay)
 					{
-						mmsRetVal.ReactionDelay_Set(value.ReactionDelay);
+						realChanges.ReactionDelay_Set(value.ReactionDelay);
 					}
 				}
 				if ((value.m_DirtyBits[3] & 0x10) > 0) // OrderType
@@ -283,7 +283,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[3] & 0x10) == 0 ||
 						this.OrderType != value.OrderType)
 					{
-						mmsRetVal.OrderType_Set(value.OrderType);
+						realChanges.OrderType_Set(value.OrderType);
 					}
 				}
 				if ((value.m_DirtyBits[3] & 0x20) > 0) // ParentId
@@ -291,7 +291,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[3] & 0x20) == 0 ||
 						this.ParentId != value.ParentId)
 					{
-						mmsRetVal.ParentId_Set(value.ParentId);
+						realChanges.ParentId_Set(value.ParentId);
 					}
 				}
 				if ((value.m_DirtyBits[3] & 0x40) > 0) // TimeStamp
@@ -299,13 +299,13 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[3] & 0x40) == 0 ||
 						this.TimeStamp != value.TimeStamp)
 					{
-						mmsRetVal.TimeStamp_Set(value.TimeStamp);
+						realChanges.TimeStamp_Set(value.TimeStamp);
 					}
 				}
 			} // if (value.m_DirtyBits[3] != 0)
 
 			if (bitstreamLevel < 5)
-				return mmsRetVal;
+				return realChanges;
 
 			// Fields, 4 byte
 			if ((value.m_DirtyBits[4] & 0x7f) != 0) // dirty bits has changes
@@ -315,7 +315,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[4] & 0x1) == 0 ||
 						this.Status != value.Status)
 					{
-						mmsRetVal.Status_Set(value.Status);
+						realChanges.Status_Set(value.Status);
 					}
 				}
 				if ((value.m_DirtyBits[4] & 0x2) > 0) // SubStatus
@@ -323,7 +323,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[4] & 0x2) == 0 ||
 						this.SubStatus != value.SubStatus)
 					{
-						mmsRetVal.SubStatus_Set(value.SubStatus);
+						realChanges.SubStatus_Set(value.SubStatus);
 					}
 				}
 				if ((value.m_DirtyBits[4] & 0x4) > 0) // FailReason
@@ -331,7 +331,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[4] & 0x4) == 0 ||
 						this.FailReason != value.FailReason)
 					{
-						mmsRetVal.FailReason_Set(value.FailReason);
+						realChanges.FailReason_Set(value.FailReason);
 					}
 				}
 				if ((value.m_DirtyBits[4] & 0x8) > 0) // FailCode
@@ -339,7 +339,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[4] & 0x8) == 0 ||
 						this.FailCode != value.FailCode)
 					{
-						mmsRetVal.FailCode_Set(value.FailCode);
+						realChanges.FailCode_Set(value.FailCode);
 					}
 				}
 				if ((value.m_DirtyBits[4] & 0x10) > 0) // Branch
@@ -347,7 +347,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[4] & 0x10) == 0 ||
 						this.Branch != value.Branch)
 					{
-						mmsRetVal.Branch_Set(value.Branch);
+						realChanges.Branch_Set(value.Branch);
 					}
 				}
 				if ((value.m_DirtyBits[4] & 0x20) > 0) // Account
@@ -355,7 +355,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[4] & 0x20) == 0 ||
 						this.Account != value.Account)
 					{
-						mmsRetVal.Account_Set(value.Account);
+						realChanges.Account_Set(value.Account);
 					}
 				}
 				if ((value.m_DirtyBits[4] & 0x40) > 0) // EquityNumber
@@ -363,13 +363,13 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[4] & 0x40) == 0 ||
 						this.EquityNumber != value.EquityNumber)
 					{
-						mmsRetVal.EquityNumber_Set(value.EquityNumber);
+						realChanges.EquityNumber_Set(value.EquityNumber);
 					}
 				}
 			} // if (value.m_DirtyBits[4] != 0)
 
 			if (bitstreamLevel < 6)
-				return mmsRetVal;
+				return realChanges;
 
 			// Fields, 5 byte
 			if ((value.m_DirtyBits[5] & 0x7f) != 0) // dirty bits has changes
@@ -379,7 +379,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[5] & 0x1) == 0 ||
 						this.EquityName != value.EquityName)
 					{
-						mmsRetVal.EquityName_Set(value.EquityName);
+						realChanges.EquityName_Set(value.EquityName);
 					}
 				}
 				if ((value.m_DirtyBits[5] & 0x2) > 0) // Amount
@@ -387,7 +387,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[5] & 0x2) == 0 ||
 						this.Amount != value.Amount)
 					{
-						mmsRetVal.Amount_Set(value.Amount);
+						realChanges.Amount_Set(value.Amount);
 					}
 				}
 				if ((value.m_DirtyBits[5] & 0x4) > 0) // ExecutedAmount
@@ -395,7 +395,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[5] & 0x4) == 0 ||
 						this.ExecutedAmount != value.ExecutedAmount)
 					{
-						mmsRetVal.ExecutedAmount_Set(value.ExecutedAmount);
+						realChanges.ExecutedAmount_Set(value.ExecutedAmount);
 					}
 				}
 				if ((value.m_DirtyBits[5] & 0x8) > 0) // Summ
@@ -403,7 +403,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[5] & 0x8) == 0 ||
 						this.Summ != value.Summ)
 					{
-						mmsRetVal.Summ_Set(value.Summ);
+						realChanges.Summ_Set(value.Summ);
 					}
 				}
 				if ((value.m_DirtyBits[5] & 0x10) > 0) // ExecutedSumm
@@ -411,7 +411,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[5] & 0x10) == 0 ||
 						this.ExecutedSumm != value.ExecutedSumm)
 					{
-						mmsRetVal.ExecutedSumm_Set(value.ExecutedSumm);
+						realChanges.ExecutedSumm_Set(value.ExecutedSumm);
 					}
 				}
 				if ((value.m_DirtyBits[5] & 0x20) > 0) // RemainingSumm
@@ -419,7 +419,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[5] & 0x20) == 0 ||
 						this.RemainingSumm != value.RemainingSumm)
 					{
-						mmsRetVal.RemainingSumm_Set(value.RemainingSumm);
+						realChanges.RemainingSumm_Set(value.RemainingSumm);
 					}
 				}
 				if ((value.m_DirtyBits[5] & 0x40) > 0) // BySumm
@@ -427,13 +427,13 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[5] & 0x40) == 0 ||
 						this.BySumm != value.BySumm)
 					{
-						mmsRetVal.BySumm_Set(value.BySumm);
+						realChanges.BySumm_Set(value.BySumm);
 					}
 				}
 			} // if (value.m_DirtyBits[5] != 0)
 
 			if (bitstreamLevel < 7)
-				return mmsRetVal;
+				return realChanges;
 
 			// Fields, 6 byte
 			if ((value.m_DirtyBits[6] & 0x7f) != 0) // dirty bits has changes
@@ -443,7 +443,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[6] & 0x1) == 0 ||
 						this.ExecutedPrice != value.ExecutedPrice)
 					{
-						mmsRetVal.ExecutedPrice_Set(value.ExecutedPrice);
+						realChanges.ExecutedPrice_Set(value.ExecutedPrice);
 					}
 				}
 				if ((value.m_DirtyBits[6] & 0x2) > 0) // Limit
@@ -451,7 +451,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[6] & 0x2) == 0 ||
 						this.Limit != value.Limit)
 					{
-						mmsRetVal.Limit_Set(value.Limit);
+						realChanges.Limit_Set(value.Limit);
 					}
 				}
 				if ((value.m_DirtyBits[6] & 0x4) > 0) // StartDate
@@ -459,7 +459,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[6] & 0x4) == 0 ||
 						this.StartDate != value.StartDate)
 					{
-						mmsRetVal.StartDate_Set(value.StartDate);
+						realChanges.StartDate_Set(value.StartDate);
 					}
 				}
 				if ((value.m_DirtyBits[6] & 0x8) > 0) // EndDate
@@ -467,7 +467,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[6] & 0x8) == 0 ||
 						this.EndDate != value.EndDate)
 					{
-						mmsRetVal.EndDate_Set(value.EndDate);
+						realChanges.EndDate_Set(value.EndDate);
 					}
 				}
 				if ((value.m_DirtyBits[6] & 0x10) > 0) // UpdateTime
@@ -475,7 +475,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[6] & 0x10) == 0 ||
 						this.UpdateTime != value.UpdateTime)
 					{
-						mmsRetVal.UpdateTime_Set(value.UpdateTime);
+						realChanges.UpdateTime_Set(value.UpdateTime);
 					}
 				}
 				if ((value.m_DirtyBits[6] & 0x20) > 0) // Buy
@@ -483,7 +483,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[6] & 0x20) == 0 ||
 						this.Buy != value.Buy)
 					{
-						mmsRetVal.Buy_Set(value.Buy);
+						realChanges.Buy_Set(value.Buy);
 					}
 				}
 				if ((value.m_DirtyBits[6] & 0x40) > 0) // Username
@@ -491,13 +491,13 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[6] & 0x40) == 0 ||
 						this.Username != value.Username)
 					{
-						mmsRetVal.Username_Set(value.Username);
+						realChanges.Username_Set(value.Username);
 					}
 				}
 			} // if (value.m_DirtyBits[6] != 0)
 
 			if (bitstreamLevel < 8)
-				return mmsRetVal;
+				return realChanges;
 
 			// Fields, 7 byte
 			if ((value.m_DirtyBits[7] & 0x7f) != 0) // dirty bits has changes
@@ -508,7 +508,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[7] & 0x1) == 0 ||
 						this.sendSMS != value.sendSMS)
 					{
-						mmsRetVal.sendSMS_Set(value.sendSMS);
+						realChanges.sendSMS_Set(value.sendSMS);
 					}
 				}
 				if ((value.m_DirtyBits[7] & 0x2) > 0) // MarketVWAP
@@ -516,7 +516,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[7] & 0x2) == 0 ||
 						this.MarketVWAP != value.MarketVWAP)
 					{
-						mmsRetVal.MarketVWAP_Set(value.MarketVWAP);
+						realChanges.MarketVWAP_Set(value.MarketVWAP);
 					}
 				}
 				if ((value.m_DirtyBits[7] & 0x4) > 0) // MarketVolume
@@ -524,7 +524,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[7] & 0x4) == 0 ||
 						this.MarketVolume != value.MarketVolume)
 					{
-						mmsRetVal.MarketVolume_Set(value.MarketVolume);
+						realChanges.MarketVolume_Set(value.MarketVolume);
 					}
 				}
 				if ((value.m_DirtyBits[7] & 0x8) > 0) // StartDealsIndex
@@ -532,7 +532,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[7] & 0x8) == 0 ||
 						this.StartDealsIndex != value.StartDealsIndex)
 					{
-						mmsRetVal.StartDealsIndex_Set(value.StartDealsIndex);
+						realChanges.StartDealsIndex_Set(value.StartDealsIndex);
 					}
 				}
 				if ((value.m_DirtyBits[7] & 0x10) > 0) // EndDealsIndex
@@ -540,7 +540,7 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[7] & 0x10) == 0 ||
 						this.EndDealsIndex != value.EndDealsIndex)
 					{
-						mmsRetVal.EndDealsIndex_Set(value.EndDealsIndex);
+						realChanges.EndDealsIndex_Set(value.EndDealsIndex);
 					}
 				}
 				if ((value.m_DirtyBits[7] & 0x20) > 0) // MarketVWAPBounded
@@ -548,12 +548,12 @@ namespace Torvano.Contracts.Trade
 					if ((this.m_DirtyBits[7] & 0x20) == 0 ||
 						this.MarketVWAPBounded != value.MarketVWAPBounded)
 					{
-						mmsRetVal.MarketVWAPBounded_Set(value.MarketVWAPBounded);
+						realChanges.MarketVWAPBounded_Set(value.MarketVWAPBounded);
 					}
 				}
 			} // if (value.m_DirtyBits[7] != 0)
 
-			return mmsRetVal;
+			return realChanges;
 		}
 
 		/// <summary>
@@ -564,7 +564,7 @@ namespace Torvano.Contracts.Trade
 		public IDataEntity GetChangesByDirtyBits(IDataEntityDirtyBits change)
 		{
 			memStruct_BondDeltaStatus_DirtyBits dirtyBits = (memStruct_BondDeltaStatus_DirtyBits) change;
-			memStruct_BondDeltaStatus mmsRetVal = new memStruct_BondDeltaStatus();
+			memStruct_BondDeltaStatus realChanges = new memStruct_BondDeltaStatus();
 			int bitstreamLevel = 1;
 			// Same continuation-bit walk as in GetRealChanges. The level comes from the mask
 			// passed in, not from this object's own mask.
@@ -576,188 +576,188 @@ namespace Torvano.Contracts.Trade
 			}
 
 			// CommandId is always carried over from this state.
-			mmsRetVal.CommandId = this.CommandId;
+			realChanges.CommandId = this.CommandId;
 
 			// The Monitor delta is produced only when this state has a Monitor and the bits carry
 			// its sub-mask.
 			if (this.Monitor != null && dirtyBits.Monitor_dirty != null)
-				mmsRetVal.Monitor = (memStruct_OrderMonitorStats)
+				realChanges.Monitor = (memStruct_OrderMonitorStats)
 				                    this.Monitor.GetChangesByDirtyBits(dirtyBits.Monitor_dirty);
 
 			// Fields, 0 byte
 			if ((dirtyBits.m_DirtyBits[0] & 0x7f) != 0) // dirty bits has changes
 			{
 				if ((dirtyBits.m_DirtyBits[0] & 0x1) > 0) // BookLimit
-					mmsRetVal.BookLimit_Set(this.BookLimit);
+					realChanges.BookLimit_Set(this.BookLimit);
 				if ((dirtyBits.m_DirtyBits[0] & 0x2) > 0) // BookAmount
-					mmsRetVal.BookAmount_Set(this.BookAmount);
+					realChanges.BookAmount_Set(this.BookAmount);
 				if ((dirtyBits.m_DirtyBits[0] & 0x4) > 0) // ChunkExecutedAmount
-					mmsRetVal.ChunkExecutedAmount_Set(this.ChunkExecutedAmount);
+					realChanges.ChunkExecutedAmount_Set(this.ChunkExecutedAmount);
 				if ((dirtyBits.m_DirtyBits[0] & 0x8) > 0) // ChunkTotalAmount
-					mmsRetVal.ChunkTotalAmount_Set(this.ChunkTotalAmount);
+					realChanges.ChunkTotalAmount_Set(this.ChunkTotalAmount);
 				if ((dirtyBits.m_DirtyBits[0] & 0x10) > 0) // IsFirst
-					mmsRetVal.IsFirst_Set(this.IsFirst);
+					realChanges.IsFirst_Set(this.IsFirst);
 				if ((dirtyBits.m_DirtyBits[0] & 0x20) > 0) // IsAlone
-					mmsRetVal.IsAlone_Set(this.IsAlone);
+					realChanges.IsAlone_Set(this.IsAlone);
 				if ((dirtyBits.m_DirtyBits[0] & 0x40) > 0) // Quote
-					mmsRetVal.Quote_Set(this.Quote);
+					realChanges.Quote_Set(this.Quote);
 			} // if (value.m_DirtyBits[0] != 0)
 
 			// Mask bytes past the last continuation flag are not examined, just as in
 			// GetRealChanges.
 			if (bitstreamLevel < 2)
-				return mmsRetVal;
+				return realChanges;
 
 			// Fields, 1 byte
 			if ((dirtyBits.m_DirtyBits[1] & 0x7f) != 0) // dirty bits has changes
 			{
 				if ((dirtyBits.m_DirtyBits[1] & 0x1) > 0) // Completed
-					mmsRetVal.Completed_Set(this.Completed);
+					realChanges.Completed_Set(this.Completed);
 				if ((dirtyBits.m_DirtyBits[1] & 0x2) > 0) // Spread
-					mmsRetVal.Spread_Set(this.Spread);
+					realChanges.Spread_Set(this.Spread);
 				if ((dirtyBits.m_DirtyBits[1] & 0x4) > 0) // MaxOrderSize
-					mmsRetVal.MaxOrderSize_Set(this.MaxOrderSize);
+					realChanges.MaxOrderSize_Set(this.MaxOrderSize);
 				if ((dirtyBits.m_DirtyBits[1] & 0x8) > 0) // Yield
-					mmsRetVal.Yield_Set(this.Yield);
+					realChanges.Yield_Set(this.Yield);
 				if ((dirtyBits.m_DirtyBits[1] & 0x10) > 0) // YieldDeltaByDuration
-					mmsRetVal.YieldDeltaByDuration_Set(this.YieldDeltaByDuration);
+					realChanges.YieldDeltaByDuration_Set(this.YieldDeltaByDuration);
 				if ((dirtyBits.m_DirtyBits[1] & 0x20) > 0) // ShortConfirmed
-					mmsRetVal.ShortConfirmed_Set(this.ShortConfirmed);
+					realChanges.ShortConfirmed_Set(this.ShortConfirmed);
 				if ((dirtyBits.m_DirtyBits[1] & 0x40) > 0) // ExecutedYield
-					mmsRetVal.ExecutedYield_Set(this.ExecutedYield);
+					realChanges.ExecutedYield_Set(this.ExecutedYield);
 			} // if (value.m_DirtyBits[1] != 0)
 
 			if (bitstreamLevel < 3)
-				return mmsRetVal;
+				return realChanges;
 
 			// Fields, 2 byte
 			if ((dirtyBits.m_DirtyBits[2] & 0x7f) != 0) // dirty bits has changes
 			{
 				if ((dirtyBits.m_DirtyBits[2] & 0x1) > 0) // ExecutedDiff
-					mmsRetVal.ExecutedDiff_Set(this.ExecutedDiff);
+					realChanges.ExecutedDiff_Set(this.ExecutedDiff);
 				if ((dirtyBits.m_DirtyBits[2] & 0x2) > 0) // MatchField
-					mmsRetVal.MatchField_Set(this.MatchField);
+					realChanges.MatchField_Set(this.MatchField);
 				if ((dirtyBits.m_DirtyBits[2] & 0x4) > 0) // BeFirst
-					mmsRetVal.BeFirst_Set(this.BeFirst);
+					realChanges.BeFirst_Set(this.BeFirst);
 				if ((dirtyBits.m_DirtyBits[2] & 0x8) > 0) // Aggressive
-					mmsRetVal.Aggressive_Set(this.Aggressive);
+					realChanges.Aggressive_Set(this.Aggressive);
 				if ((dirtyBits.m_DirtyBits[2] & 0x10) > 0) // MinOvertakeAmount
-					mmsRetVal.MinOvertakeAmount_Set(this.MinOvertakeAmount);
+					realChanges.MinOvertakeAmount_Set(this.MinOvertakeAmount);
 				if ((dirtyBits.m_DirtyBits[2] & 0x20) > 0) // ForceLastOnLayer
-					mmsRetVal.ForceLastOnLayer_Set(this.ForceLastOnLayer);
+					realChanges.ForceLastOnLayer_Set(this.ForceLastOnLayer);
 				if ((dirtyBits.m_DirtyBits[2] & 0x40) > 0) // MinKickAmount
-					mmsRetVal.MinKickAmount_Set(this.MinKickAmount);
+					realChanges.MinKickAmount_Set(this.MinKickAmount);
 			} // if (value.m_DirtyBits[2] != 0)
 
 			if (bitstreamLevel < 4)
-				return mmsRetVal;
+				return realChanges;
 
 			// Fields, 3 byte
 			if ((dirtyBits.m_DirtyBits[3] & 0x7f) != 0) // dirty bits has changes
 			{
 				if ((dirtyBits.m_DirtyBits[3] & 0x1) > 0) // SubOrderType
-					mmsRetVal.SubOrderType_Set(this.SubOrderType);
+					realChanges.SubOrderType_Set(this.SubOrderType);
 				if ((dirtyBits.m_DirtyBits[3] & 0x2) > 0) // IceInitialAmount
-					mmsRetVal.IceInitialAmount_Set(this.IceInitialAmount);
+					realChanges.IceInitialAmount_Set(this.IceInitialAmount);
 				if ((dirtyBits.m_DirtyBits[3] & 0x4) > 0) // IceNextAmount
-					mmsRetVal.IceNextAmount_Set(this.IceNextAmount);
+					realChanges.IceNextAmount_Set(this.IceNextAmount);
 				if ((dirtyBits.m_DirtyBits[3] & 0x8) > 0) // ReactionDelay
-					mmsRetVal.ReactionDelay_Set(this.ReactionDelay);
+					realChanges.ReactionDelay_Set(this.ReactionDelay);
 				if ((dirtyBits.m_DirtyBits[3] & 0x10) > 0) // OrderType
-					mmsRetVal.OrderType_Set(this.OrderType);
+					realChanges.OrderType_Set(this.OrderType);
 				if ((dirtyBits.m_DirtyBits[3] & 0x20) > 0) // ParentId
-					mmsRetVal.ParentId_Set(this.ParentId);
+					realChanges.ParentId_Set(this.ParentId);
 				if ((dirtyBits.m_DirtyBits[3] & 0x40) > 0) // TimeStamp
-					mmsRetVal.TimeStamp_Set(this.TimeStamp);
+					realChanges.TimeStamp_Set(this.TimeStamp);
 			} // if (value.m_DirtyBits[3] != 0)
 
 			if (bitstreamLevel < 5)
-				return mmsRetVal;
+				return realChanges;
 
 			// Fields, 4 byte
 			if ((dirtyBits.m_DirtyBits[4] & 0x7f) != 0) // dirty bits has changes
 			{
 				if ((dirtyBits.m_DirtyBits[4] & 0x1) > 0) // Status
-					mmsRetVal.Status_Set(this.Status);
+					realChanges.Status_Set(this.Status);
 				if ((dirtyBits.m_DirtyBits[4] & 0x2) > 0) // SubStatus
-					mmsRetVal.SubStatus_Set(this.SubStatus);
+					realChanges.SubStatus_Set(this.SubStatus);
 				if ((dirtyBits.m_DirtyBits[4] & 0x4) > 0) // FailReason
-					mmsRetVal.FailReason_Set(this.FailReason);
+					realChanges.FailReason_Set(this.FailReason);
 				if ((dirtyBits.m_DirtyBits[4] & 0x8) > 0) // FailCode
-					mmsRetVal.FailCode_Set(this.FailCode);
+					realChanges.FailCode_Set(this.FailCode);
 				if ((dirtyBits.m_DirtyBits[4] & 0x10) > 0) // Branch
-					mmsRetVal.Branch_Set(this.Branch);
+					realChanges.Branch_Set(this.Branch);
 				if ((dirtyBits.m_DirtyBits[4] & 0x20) > 0) // Account
-					mmsRetVal.Account_Set(this.Account);
+					realChanges.Account_Set(this.Account);
 				if ((dirtyBits.m_DirtyBits[4] & 0x40) > 0) // EquityNumber
-					mmsRetVal.EquityNumber_Set(this.EquityNumber);
+					realChanges.EquityNumber_Set(this.EquityNumber);
 			} // if (value.m_DirtyBits[4] != 0)
 
 			if (bitstreamLevel < 6)
-				return mmsRetVal;
+				return realChanges;
 
 			// Fields, 5 byte
 			if ((dirtyBits.m_DirtyBits[5] & 0x7f) != 0) // dirty bits has changes
 			{
 				if ((dirtyBits.m_DirtyBits[5] & 0x1) > 0) // EquityName
-					mmsRetVal.EquityName_Set(this.EquityName);
+					realChanges.EquityName_Set(this.EquityName);
 				if ((dirtyBits.m_DirtyBits[5] & 0x2) > 0) // Amount
-					mmsRetVal.Amount_Set(this.Amount);
+					realChanges.Amount_Set(this.Amount);
 				if ((dirtyBits.m_DirtyBits[5] & 0x4) > 0) // ExecutedAmount
-					mmsRetVal.ExecutedAmount_Set(this.ExecutedAmount);
+					realChanges.ExecutedAmount_Set(this.ExecutedAmount);
 				if ((dirtyBits.m_DirtyBits[5] & 0x8) > 0) // Summ
-					mmsRetVal.Summ_Set(this.Summ);
+					realChanges.Summ_Set(this.Summ);
 				if ((dirtyBits.m_DirtyBits[5] & 0x10) > 0) // ExecutedSumm
-					mmsRetVal.ExecutedSumm_Set(this.ExecutedSumm);
+					realChanges.ExecutedSumm_Set(this.ExecutedSumm);
 				if ((dirtyBits.m_DirtyBits[5] & 0x20) > 0) // RemainingSumm
-					mmsRetVal.RemainingSumm_Set(this.RemainingSumm);
+					realChanges.RemainingSumm_Set(this.RemainingSumm);
 				if ((dirtyBits.m_DirtyBits[5] & 0x40) > 0) // BySumm
-					mmsRetVal.BySumm_Set(this.BySumm);
+					realChanges.BySumm_Set(this.BySumm);
 			} // if (value.m_DirtyBits[5] != 0)
 
 			if (bitstreamLevel < 7)
-				return mmsRetVal;
+				return realChanges;
 
 			// Fields, 6 byte
 			if ((dirtyBits.m_DirtyBits[6] & 0x7f) != 0) // dirty bits has changes
 			{
 				if ((dirtyBits.m_DirtyBits[6] & 0x1) > 0) // ExecutedPrice
-					mmsRetVal.ExecutedPrice_Set(this.ExecutedPrice);
+					realChanges.ExecutedPrice_Set(this.ExecutedPrice);
 				if ((dirtyBits.m_DirtyBits[6] & 0x2) > 0) // Limit
-					mmsRetVal.Limit_Set(this.Limit);
+					realChanges.Limit_Set(this.Limit);
 				if ((dirtyBits.m_DirtyBits[6] & 0x4) > 0) // StartDate
-					mmsRetVal.StartDate_Set(this.StartDate);
+					realChanges.StartDate_Set(this.StartDate);
 				if ((dirtyBits.m_DirtyBits[6] & 0x8) > 0) // EndDate
-					mmsRetVal.EndDate_Set(this.EndDate);
+					realChanges.EndDate_Set(this.EndDate);
 				if ((dirtyBits.m_DirtyBits[6] & 0x10) > 0) // UpdateTime
-					mmsRetVal.UpdateTime_Set(this.UpdateTime);
+					realChanges.UpdateTime_Set(this.UpdateTime);
 				if ((dirtyBits.m_DirtyBits[6] & 0x20) > 0) // Buy
-					mmsRetVal.Buy_Set(this.Buy);
+					realChanges.Buy_Set(this.Buy);
 				if ((dirtyBits.m_DirtyBits[6] & 0x40) > 0) // Username
-					mmsRetVal.Username_Set(this.Username);
+					realChanges.Username_Set(this.Username);
 			} // if (value.m_DirtyBits[6] != 0)
 
 			if (bitstreamLevel < 8)
-				return mmsRetVal;
+				return realChanges;
 
 			// Fields, 7 byte
 			if ((dirtyBits.m_DirtyBits[7] & 0x7f) != 0) // dirty bits has changes
 			{
 				if ((dirtyBits.m_DirtyBits[7] & 0x1) > 0) // sendSMS
-					mmsRetVal.sendSMS_Set(this.sendSMS);
+					realChanges.sendSMS_Set(this.sendSMS);
 				if ((dirtyBits.m_DirtyBits[7] & 0x2) > 0) // MarketVWAP
-					mmsRetVal.MarketVWAP_Set(this.MarketVWAP);
+					realChanges.MarketVWAP_Set(this.MarketVWAP);
 				if ((dirtyBits.m_DirtyBits[7] & 0x4) > 0) // MarketVolume
-					mmsRetVal.MarketVolume_Set(this.MarketVolume);
+					realChanges.MarketVolume_Set(this.MarketVolume);
 				if ((dirtyBits.m_DirtyBits[7] & 0x8) > 0) // StartDealsIndex
-					mmsRetVal.StartDealsIndex_Set(this.StartDealsIndex);
+					realChanges.StartDealsIndex_Set(this.StartDealsIndex);
 				if ((dirtyBits.m_DirtyBits[7] & 0x10) > 0) // EndDealsIndex
-					mmsRetVal.EndDealsIndex_Set(this.EndDealsIndex);
+					realChanges.EndDealsIndex_Set(this.EndDealsIndex);
 				if ((dirtyBits.m_DirtyBits[7] & 0x20) > 0) // MarketVWAPBounded
-					mmsRetVal.MarketVWAPBounded_Set(this.MarketVWAPBounded);
+					realChanges.MarketVWAPBounded_Set(this.MarketVWAPBounded);
 			} // if (value.m_DirtyBits[7] != 0)
 
-			return mmsRetVal;
+			return realChanges;
 		}
 
 		/// <summary>
@@ -766,27 +766,27 @@ namespace Torvano.Contracts.Trade
 		/// </summary>
 		public IDataEntityDirtyBits GetDirtyBits()
 		{
-			memStruct_BondDeltaStatus_DirtyBits mmsRetVal = new memStruct_BondDeltaStatus_DirtyBits(this.Key);
+			memStruct_BondDeltaStatus_DirtyBits realChanges = new memStruct_BondDeltaStatus_DirtyBits(this.Key);
 
 			// All nine bytes are copied, including byte 8, which neither delta method reads for
 			// fields. Copying them keeps the continuation flags intact.
-			mmsRetVal.m_DirtyBits[0] = m_DirtyBits[0];
-			mmsRetVal.m_DirtyBits[1] = m_DirtyBits[1];
-			mmsRetVal.m_DirtyBits[2] = m_DirtyBits[2];
-			mmsRetVal.m_DirtyBits[3] = m_DirtyBits[3];
-			mmsRetVal.m_DirtyBits[4] = m_DirtyBits[4];
-			mmsRetVal.m_DirtyBits[5] = m_DirtyBits[5];
-			mmsRetVal.m_DirtyBits[6] = m_DirtyBits[6];
-			mmsRetVal.m_DirtyBits[7] = m_DirtyBits[7];
-			mmsRetVal.m_DirtyBits[8] = m_DirtyBits[8];
+			realChanges.m_DirtyBits[0] = m_DirtyBits[0];
+			realChanges.m_DirtyBits[1] = m_DirtyBits[1];
+			realChanges.m_DirtyBits[2] = m_DirtyBits[2];
+			realChanges.m_DirtyBits[3] = m_DirtyBits[3];
+			realChanges.m_DirtyBits[4] = m_DirtyBits[4];
+			realChanges.m_DirtyBits[5] = m_DirtyBits[5];
+			realChanges.m_DirtyBits[6] = m_DirtyBits[6];
+			realChanges.m_DirtyBits[7] = m_DirtyBits[7];
+			realChanges.m_DirtyBits[8] = m_DirtyBits[8];
 
 			// The Monitor sub-mask is left unset when there is no Monitor. GetChangesByDirtyBits
 			// then receives whatever its mask holds for that slot.
 			if (this.Monitor != null)
-				mmsRetVal.Monitor_dirty = (memStruct_OrderMonitorStats_DirtyBits)
+				realChanges.Monitor_dirty = (memStruct_OrderMonitorStats_DirtyBits)
 				                          this.Monitor.GetDirtyBits();
 
-			return mmsRetVal;
+			return realChanges;
 		}
 
 		/// <summary>
