@@ -38,9 +38,9 @@ namespace Torvano.Contracts.Trade
             // The details block is always written, dirty or not, as a count followed by each
             // detail's own bytes.
             writer.AddRange(Converter.GetBytes(details.Count));
-            foreach(memStruct_AdvancedOrderDetail itemX in details)
+            foreach(memStruct_AdvancedOrderDetail detailEntry in details)
             {
-                writer.AddRange(itemX.ToBytes());
+                writer.AddRange(detailEntry.ToBytes());
             }
             // Masking with 127 leaves out the continuation bit, so a byte holding only 128 writes
             // no fields but still lets later groups be read.
@@ -83,16 +83,16 @@ namespace Torvano.Contracts.Trade
                     // A null string is written the same way as an empty one (length 0 and no
                     // bytes), so null does not survive a round trip. The length is a byte count in
                     // UTF-8, not a character count.
-                    byte[] retBytesX = (StopLossMethod != null ? Encoding.UTF8.GetBytes(StopLossMethod) : new byte[] {});
-                    writer.AddRange(Converter.GetBytes(retBytesX.Length));
-                    writer.AddRange(retBytesX);
+                    byte[] textBytes = (StopLossMethod != null ? Encoding.UTF8.GetBytes(StopLossMethod) : new byte[] {});
+                    writer.AddRange(Converter.GetBytes(textBytes.Length));
+                    writer.AddRange(textBytes);
                 }
                 if ( (m_DirtyBits[0] & 32) != 0)
                 {
                     writer.AddRange(Converter.GetBytes(((uint)193)));
-                    byte[] retBytesX = (TakeProfitMethod != null ? Encoding.UTF8.GetBytes(TakeProfitMethod) : new byte[] {});
-                    writer.AddRange(Converter.GetBytes(retBytesX.Length));
-                    writer.AddRange(retBytesX);
+                    byte[] textBytes = (TakeProfitMethod != null ? Encoding.UTF8.GetBytes(TakeProfitMethod) : new byte[] {});
+                    writer.AddRange(Converter.GetBytes(textBytes.Length));
+                    writer.AddRange(textBytes);
                 }
                 if ( (m_DirtyBits[0] & 64) != 0)
                 {
@@ -218,9 +218,9 @@ namespace Torvano.Contracts.Trade
                 if ( (m_DirtyBits[3] & 4) != 0)
                 {
                     writer.AddRange(Converter.GetBytes(((uint)3937)));
-                    byte[] retBytesX = (Username != null ? Encoding.UTF8.GetBytes(Username) : new byte[] {});
-                    writer.AddRange(Converter.GetBytes(retBytesX.Length));
-                    writer.AddRange(retBytesX);
+                    byte[] textBytes = (Username != null ? Encoding.UTF8.GetBytes(Username) : new byte[] {});
+                    writer.AddRange(Converter.GetBytes(textBytes.Length));
+                    writer.AddRange(textBytes);
                 }
                 if ( (m_DirtyBits[3] & 8) != 0)
                 {
@@ -242,9 +242,9 @@ namespace Torvano.Contracts.Trade
                 if ( (m_DirtyBits[3] & 64) != 0)
                 {
                     writer.AddRange(Converter.GetBytes(((uint)3361)));
-                    byte[] retBytesX = (equityNumber != null ? Encoding.UTF8.GetBytes(equityNumber) : new byte[] {});
-                    writer.AddRange(Converter.GetBytes(retBytesX.Length));
-                    writer.AddRange(retBytesX);
+                    byte[] textBytes = (equityNumber != null ? Encoding.UTF8.GetBytes(equityNumber) : new byte[] {});
+                    writer.AddRange(Converter.GetBytes(textBytes.Length));
+                    writer.AddRange(textBytes);
                 }
             }
             if (dirtyBitsLength < 5)
@@ -257,9 +257,9 @@ namespace Torvano.Contracts.Trade
                 if ( (m_DirtyBits[4] & 1) != 0)
                 {
                     writer.AddRange(Converter.GetBytes(((uint)3393)));
-                    byte[] retBytesX = (equityName != null ? Encoding.UTF8.GetBytes(equityName) : new byte[] {});
-                    writer.AddRange(Converter.GetBytes(retBytesX.Length));
-                    writer.AddRange(retBytesX);
+                    byte[] textBytes = (equityName != null ? Encoding.UTF8.GetBytes(equityName) : new byte[] {});
+                    writer.AddRange(Converter.GetBytes(textBytes.Length));
+                    writer.AddRange(textBytes);
                 }
                 if ( (m_DirtyBits[4] & 2) != 0)
                 {
@@ -354,9 +354,9 @@ namespace Torvano.Contracts.Trade
                 if ( (m_DirtyBits[6] & 1) != 0)
                 {
                     writer.AddRange(Converter.GetBytes(((uint)3873)));
-                    byte[] retBytesX = (currencyCode != null ? Encoding.UTF8.GetBytes(currencyCode) : new byte[] {});
-                    writer.AddRange(Converter.GetBytes(retBytesX.Length));
-                    writer.AddRange(retBytesX);
+                    byte[] textBytes = (currencyCode != null ? Encoding.UTF8.GetBytes(currencyCode) : new byte[] {});
+                    writer.AddRange(Converter.GetBytes(textBytes.Length));
+                    writer.AddRange(textBytes);
                 }
             }
             // The closing 0 byte is written even when every field in every group was written.

@@ -62,9 +62,9 @@ namespace Torvano.Contracts.Trade
                 // own record through its ToBytes.
                 bytes.Add((byte)29);
                 bytes.AddRange(Torvano.Shared.Serialization.Base.Converter.GetBytes(details.Count));
-                foreach (memStruct_AdvancedOrderDetail col_iterator_entity in details)
+                foreach (memStruct_AdvancedOrderDetail detail in details)
                 {
-                    bytes.AddRange(col_iterator_entity.ToBytes());
+                    bytes.AddRange(detail.ToBytes());
                 }
             }
             {
