@@ -534,9 +534,9 @@ namespace Torvano.Contracts.Trade
                     tmpResult.AddRange(Converter.GetBytes((uint)1569));
                     // A null string is written as length 0, the same as an empty string, so the
                     // reader cannot tell the two apart.
-                    var tmp_0_StopLossMethod = StopLossMethod != null ? Encoding.UTF8.GetBytes(StopLossMethod) : new byte[0];
-                    tmpResult.AddRange(Converter.GetBytes(tmp_0_StopLossMethod.Length));
-                    tmpResult.AddRange(tmp_0_StopLossMethod);
+                    var stopLossMethodBytes = StopLossMethod != null ? Encoding.UTF8.GetBytes(StopLossMethod) : new byte[0];
+                    tmpResult.AddRange(Converter.GetBytes(stopLossMethodBytes.Length));
+                    tmpResult.AddRange(stopLossMethodBytes);
                 }
                 // поле TakeProfitMethod
                 if ((m_DirtyBits[5] & 32) != 0)
@@ -544,9 +544,9 @@ namespace Torvano.Contracts.Trade
                     tmpResult.AddRange(Converter.GetBytes((uint)1601));
                     // TakeProfitMethod uses the same length-prefixed UTF-8 layout as
                     // StopLossMethod.
-                    var tmp_1_TakeProfitMethod = TakeProfitMethod != null ? Encoding.UTF8.GetBytes(TakeProfitMethod) : new byte[0];
-                    tmpResult.AddRange(Converter.GetBytes(tmp_1_TakeProfitMethod.Length));
-                    tmpResult.AddRange(tmp_1_TakeProfitMethod);
+                    var takeProfitMethodBytes = TakeProfitMethod != null ? Encoding.UTF8.GetBytes(TakeProfitMethod) : new byte[0];
+                    tmpResult.AddRange(Converter.GetBytes(takeProfitMethodBytes.Length));
+                    tmpResult.AddRange(takeProfitMethodBytes);
                 }
                 // поле Status
                 if ((m_DirtyBits[5] & 64) != 0)
