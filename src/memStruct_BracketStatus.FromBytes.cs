@@ -81,96 +81,96 @@ namespace Torvano.Contracts.Trade
 					case 0x38:
 					case 0x39:
 					{
-						// The converter sets l_ to the number of bytes it consumed, and l_ is
+						// The converter sets valueSize to the number of bytes it consumed, and valueSize is
 						// added to offs once after the switch, so every branch must read through a
 						// call that sets it.
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
 								// Code 3: an Int32 widens to double exactly.
-								StopLossTrigger_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								StopLossTrigger_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								StopLossTrigger_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								StopLossTrigger_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
 								// Code 5: an Int64 widens to double implicitly, and magnitudes
 								// above 2^53 round to the nearest representable value.
-								StopLossTrigger_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								StopLossTrigger_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
 								// Code 6: UInt64 to double also rounds above 2^53, so
 								// 9007199254740993 becomes 9007199254740992.
-								StopLossTrigger_Prop = Converter.ToUInt64(bytes, offs, ref l_);
+								StopLossTrigger_Prop = Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								StopLossTrigger_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								StopLossTrigger_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								StopLossTrigger_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								StopLossTrigger_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								StopLossTrigger_Prop = Converter.ToByte(bytes, offs, ref l_);
+								StopLossTrigger_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
 								// Code 12: the double is stored unchanged.
-								StopLossTrigger_Prop = Converter.ToDouble(bytes, offs, ref l_);
+								StopLossTrigger_Prop = Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
 								// Code 13 carries the value times ten. The division is done in
 								// decimal, which is exact for these divisors, so the only rounding
 								// is the final step to double: 12345 becomes 1234.5. Codes 14 to
 								// 18 divide by 100 up to 1000000 in the same way.
-								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
 								// Code 19: the single widens to double exactly, but it holds only
 								// about seven significant digits to begin with.
-								StopLossTrigger_Prop = Converter.ToSingle(bytes, offs, ref l_);
+								StopLossTrigger_Prop = Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
 								// Codes 20 to 25 decode exactly like 13 to 18, each dividing by
 								// the same power of ten.
-								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								StopLossTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								StopLossTrigger_Prop = default(double);
 								break;
 						}
-						// Advancing by l_ keeps offs on the next tag. The width of the value comes
+						// Advancing by valueSize keeps offs on the next tag. The width of the value comes
 						// from the converter, not from the code.
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 2, StopLossLimit, a double, decoded by the same rules as
@@ -197,79 +197,79 @@ namespace Torvano.Contracts.Trade
 					case 0x58:
 					case 0x59:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								StopLossLimit_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								StopLossLimit_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								StopLossLimit_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								StopLossLimit_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								StopLossLimit_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								StopLossLimit_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								StopLossLimit_Prop = Converter.ToUInt64(bytes, offs, ref l_);
+								StopLossLimit_Prop = Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								StopLossLimit_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								StopLossLimit_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								StopLossLimit_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								StopLossLimit_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								StopLossLimit_Prop = Converter.ToByte(bytes, offs, ref l_);
+								StopLossLimit_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								StopLossLimit_Prop = Converter.ToDouble(bytes, offs, ref l_);
+								StopLossLimit_Prop = Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
 								// With code 13, -505 becomes -50.5; the sign carries through the
 								// decimal division.
-								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								StopLossLimit_Prop = Converter.ToSingle(bytes, offs, ref l_);
+								StopLossLimit_Prop = Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								StopLossLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								StopLossLimit_Prop = default(double);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 3, TakeProfitTrigger, a double with the same per-code rules as the
@@ -296,77 +296,77 @@ namespace Torvano.Contracts.Trade
 					case 0x78:
 					case 0x79:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								TakeProfitTrigger_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								TakeProfitTrigger_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								TakeProfitTrigger_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								TakeProfitTrigger_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								TakeProfitTrigger_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								TakeProfitTrigger_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								TakeProfitTrigger_Prop = Converter.ToUInt64(bytes, offs, ref l_);
+								TakeProfitTrigger_Prop = Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								TakeProfitTrigger_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								TakeProfitTrigger_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								TakeProfitTrigger_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								TakeProfitTrigger_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								TakeProfitTrigger_Prop = Converter.ToByte(bytes, offs, ref l_);
+								TakeProfitTrigger_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								TakeProfitTrigger_Prop = Converter.ToDouble(bytes, offs, ref l_);
+								TakeProfitTrigger_Prop = Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								TakeProfitTrigger_Prop = Converter.ToSingle(bytes, offs, ref l_);
+								TakeProfitTrigger_Prop = Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								TakeProfitTrigger_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								TakeProfitTrigger_Prop = default(double);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 4, TakeProfitLimit, a double with the same per-code rules.
@@ -392,77 +392,77 @@ namespace Torvano.Contracts.Trade
 					case 0x98:
 					case 0x99:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								TakeProfitLimit_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								TakeProfitLimit_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								TakeProfitLimit_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								TakeProfitLimit_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								TakeProfitLimit_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								TakeProfitLimit_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								TakeProfitLimit_Prop = Converter.ToUInt64(bytes, offs, ref l_);
+								TakeProfitLimit_Prop = Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								TakeProfitLimit_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								TakeProfitLimit_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								TakeProfitLimit_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								TakeProfitLimit_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								TakeProfitLimit_Prop = Converter.ToByte(bytes, offs, ref l_);
+								TakeProfitLimit_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								TakeProfitLimit_Prop = Converter.ToDouble(bytes, offs, ref l_);
+								TakeProfitLimit_Prop = Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								TakeProfitLimit_Prop = Converter.ToSingle(bytes, offs, ref l_);
+								TakeProfitLimit_Prop = Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								TakeProfitLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								TakeProfitLimit_Prop = default(double);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 5 with code 1: StopLossMethod, a UTF-8 string preceded by its byte
@@ -471,24 +471,24 @@ namespace Torvano.Contracts.Trade
 					// throw ArgumentOutOfRangeException.
 					case 0xa1:
 					{
-						var l_ = 0;
-						var slen = Converter.ToInt32(bytes, offs, ref l_);
+						var valueSize = 0;
+						var slen = Converter.ToInt32(bytes, offs, ref valueSize);
 						// The text begins after the length prefix, which is why the read starts at
-						// offs + l_ rather than offs.
-						StopLossMethod_Prop = System.Text.Encoding.UTF8.GetString(bytes, offs + l_, slen);
+						// offs + valueSize rather than offs.
+						StopLossMethod_Prop = System.Text.Encoding.UTF8.GetString(bytes, offs + valueSize, slen);
 						// This steps over both the prefix and the text so that the next tag is
 						// read from the right place. slen counts bytes, not characters.
-						offs += slen + l_;
+						offs += slen + valueSize;
 					}
 					break;
 					// Slot 6, TakeProfitMethod, read like StopLossMethod: a byte-length prefix
 					// followed by UTF-8 text.
 					case 0xc1:
 					{
-						var l_ = 0;
-						var slen = Converter.ToInt32(bytes, offs, ref l_);
-						TakeProfitMethod_Prop = System.Text.Encoding.UTF8.GetString(bytes, offs + l_, slen);
-						offs += slen + l_;
+						var valueSize = 0;
+						var slen = Converter.ToInt32(bytes, offs, ref valueSize);
+						TakeProfitMethod_Prop = System.Text.Encoding.UTF8.GetString(bytes, offs + valueSize, slen);
+						offs += slen + valueSize;
 					}
 					break;
 					// Slot 36 with code 2: Completed, a boolean stored in exactly one byte.
@@ -524,77 +524,77 @@ namespace Torvano.Contracts.Trade
 					case 0x4b8:
 					case 0x4b9:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								MaxParticipation_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								MaxParticipation_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								MaxParticipation_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								MaxParticipation_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								MaxParticipation_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								MaxParticipation_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								MaxParticipation_Prop = Converter.ToUInt64(bytes, offs, ref l_);
+								MaxParticipation_Prop = Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								MaxParticipation_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								MaxParticipation_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								MaxParticipation_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								MaxParticipation_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								MaxParticipation_Prop = Converter.ToByte(bytes, offs, ref l_);
+								MaxParticipation_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								MaxParticipation_Prop = Converter.ToDouble(bytes, offs, ref l_);
+								MaxParticipation_Prop = Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								MaxParticipation_Prop = Converter.ToSingle(bytes, offs, ref l_);
+								MaxParticipation_Prop = Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								MaxParticipation_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								MaxParticipation_Prop = default(double);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 48, LimitThreshold, a double with the same per-code rules.
@@ -620,77 +620,77 @@ namespace Torvano.Contracts.Trade
 					case 0x618:
 					case 0x619:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								LimitThreshold_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								LimitThreshold_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								LimitThreshold_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								LimitThreshold_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								LimitThreshold_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								LimitThreshold_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								LimitThreshold_Prop = Converter.ToUInt64(bytes, offs, ref l_);
+								LimitThreshold_Prop = Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								LimitThreshold_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								LimitThreshold_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								LimitThreshold_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								LimitThreshold_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								LimitThreshold_Prop = Converter.ToByte(bytes, offs, ref l_);
+								LimitThreshold_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								LimitThreshold_Prop = Converter.ToDouble(bytes, offs, ref l_);
+								LimitThreshold_Prop = Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								LimitThreshold_Prop = Converter.ToSingle(bytes, offs, ref l_);
+								LimitThreshold_Prop = Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								LimitThreshold_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								LimitThreshold_Prop = default(double);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 49, ShortConfirmed, a one-byte boolean; the step is fixed at 1.
@@ -756,9 +756,9 @@ namespace Torvano.Contracts.Trade
 					case 0x678:
 					case 0x679:
 					{
-						var l_ = 0;
-						FailReasonOffload_Prop = (AdvFailReason)Converter.ToInt32(bytes, offs, ref l_);
-						offs += l_;
+						var valueSize = 0;
+						FailReasonOffload_Prop = (AdvFailReason)Converter.ToInt32(bytes, offs, ref valueSize);
+						offs += valueSize;
 					}
 					break;
 					// Slot 52, FailCodeOffload, an int. Wider sources are narrowed by explicit
@@ -785,89 +785,89 @@ namespace Torvano.Contracts.Trade
 					case 0x698:
 					case 0x699:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								FailCodeOffload_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								FailCodeOffload_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
 								// UInt32 to int keeps the bit pattern in an unchecked context, so
 								// 4294967295 becomes -1.
-								FailCodeOffload_Prop = (int)Converter.ToUInt32(bytes, offs, ref l_);
+								FailCodeOffload_Prop = (int)Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
 								// Int64 to int keeps only the low 32 bits in an unchecked context,
 								// so 4294967297 becomes 1.
-								FailCodeOffload_Prop = (int)Converter.ToInt64(bytes, offs, ref l_);
+								FailCodeOffload_Prop = (int)Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								FailCodeOffload_Prop = (int)Converter.ToUInt64(bytes, offs, ref l_);
+								FailCodeOffload_Prop = (int)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								FailCodeOffload_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								FailCodeOffload_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								FailCodeOffload_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								FailCodeOffload_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								FailCodeOffload_Prop = Converter.ToByte(bytes, offs, ref l_);
+								FailCodeOffload_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
 								// Double to int drops the fraction toward zero: 7.9 gives 7 and
 								// -7.9 gives -7. An out-of-range value or NaN gives an unspecified
 								// result in an unchecked context.
-								FailCodeOffload_Prop = (int)Converter.ToDouble(bytes, offs, ref l_);
+								FailCodeOffload_Prop = (int)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
 								// Decimal to int truncates toward zero and throws
 								// OverflowException when the quotient does not fit an int. For
 								// example, -15 gives -1.5 and then -1, while 30000000000 gives
 								// 3000000000 and throws.
-								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
 								// Single to int truncates the same way as the double case above.
-								FailCodeOffload_Prop = (int)Converter.ToSingle(bytes, offs, ref l_);
+								FailCodeOffload_Prop = (int)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								FailCodeOffload_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								FailCodeOffload_Prop = default(int);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 100, OrderType: one raw byte is cast to AdvancedOrderType regardless of
@@ -921,77 +921,77 @@ namespace Torvano.Contracts.Trade
 					case 0xcb8:
 					case 0xcb9:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								CommandId_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								CommandId_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								CommandId_Prop = (int)Converter.ToUInt32(bytes, offs, ref l_);
+								CommandId_Prop = (int)Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								CommandId_Prop = (int)Converter.ToInt64(bytes, offs, ref l_);
+								CommandId_Prop = (int)Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								CommandId_Prop = (int)Converter.ToUInt64(bytes, offs, ref l_);
+								CommandId_Prop = (int)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								CommandId_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								CommandId_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								CommandId_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								CommandId_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								CommandId_Prop = Converter.ToByte(bytes, offs, ref l_);
+								CommandId_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								CommandId_Prop = (int)Converter.ToDouble(bytes, offs, ref l_);
+								CommandId_Prop = (int)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								CommandId_Prop = (int)Converter.ToSingle(bytes, offs, ref l_);
+								CommandId_Prop = (int)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								CommandId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								CommandId_Prop = default(int);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 102, ParentId, an int with the same casts and the same
@@ -1018,77 +1018,77 @@ namespace Torvano.Contracts.Trade
 					case 0xcd8:
 					case 0xcd9:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								ParentId_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								ParentId_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								ParentId_Prop = (int)Converter.ToUInt32(bytes, offs, ref l_);
+								ParentId_Prop = (int)Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								ParentId_Prop = (int)Converter.ToInt64(bytes, offs, ref l_);
+								ParentId_Prop = (int)Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								ParentId_Prop = (int)Converter.ToUInt64(bytes, offs, ref l_);
+								ParentId_Prop = (int)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								ParentId_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								ParentId_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								ParentId_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								ParentId_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								ParentId_Prop = Converter.ToByte(bytes, offs, ref l_);
+								ParentId_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								ParentId_Prop = (int)Converter.ToDouble(bytes, offs, ref l_);
+								ParentId_Prop = (int)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								ParentId_Prop = (int)Converter.ToSingle(bytes, offs, ref l_);
+								ParentId_Prop = (int)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								ParentId_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								ParentId_Prop = default(int);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 103, TimeStamp, a long. The scaled codes divide and then truncate
@@ -1115,83 +1115,83 @@ namespace Torvano.Contracts.Trade
 					case 0xcf8:
 					case 0xcf9:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								TimeStamp_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								TimeStamp_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								TimeStamp_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								TimeStamp_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								TimeStamp_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								TimeStamp_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
 								// UInt64 to long keeps the bit pattern in an unchecked context, so
 								// values above long.MaxValue turn negative.
-								TimeStamp_Prop = (long)Converter.ToUInt64(bytes, offs, ref l_);
+								TimeStamp_Prop = (long)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								TimeStamp_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								TimeStamp_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								TimeStamp_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								TimeStamp_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								TimeStamp_Prop = Converter.ToByte(bytes, offs, ref l_);
+								TimeStamp_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
 								// The fraction is dropped toward zero, so 12.9 gives 12.
-								TimeStamp_Prop = (long)Converter.ToDouble(bytes, offs, ref l_);
+								TimeStamp_Prop = (long)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
 								// With code 15, 12345 gives 12.345, truncated to 12. An Int64
 								// divided by at least ten always fits a long, so this cast cannot
 								// overflow.
-								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								TimeStamp_Prop = (long)Converter.ToSingle(bytes, offs, ref l_);
+								TimeStamp_Prop = (long)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								TimeStamp_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								TimeStamp_Prop = default(long);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 104, Status: one raw byte cast to AdvOrderStatus, whatever code the tag
@@ -1273,9 +1273,9 @@ namespace Torvano.Contracts.Trade
 					case 0xd58:
 					case 0xd59:
 					{
-						var l_ = 0;
-						FailReason_Prop = (AdvFailReason)Converter.ToInt32(bytes, offs, ref l_);
-						offs += l_;
+						var valueSize = 0;
+						FailReason_Prop = (AdvFailReason)Converter.ToInt32(bytes, offs, ref valueSize);
+						offs += valueSize;
 					}
 					break;
 					// Slot 107, FailCode, an int with the same narrowing rules as FailCodeOffload.
@@ -1301,77 +1301,77 @@ namespace Torvano.Contracts.Trade
 					case 0xd78:
 					case 0xd79:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								FailCode_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								FailCode_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								FailCode_Prop = (int)Converter.ToUInt32(bytes, offs, ref l_);
+								FailCode_Prop = (int)Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								FailCode_Prop = (int)Converter.ToInt64(bytes, offs, ref l_);
+								FailCode_Prop = (int)Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								FailCode_Prop = (int)Converter.ToUInt64(bytes, offs, ref l_);
+								FailCode_Prop = (int)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								FailCode_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								FailCode_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								FailCode_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								FailCode_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								FailCode_Prop = Converter.ToByte(bytes, offs, ref l_);
+								FailCode_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								FailCode_Prop = (int)Converter.ToDouble(bytes, offs, ref l_);
+								FailCode_Prop = (int)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								FailCode_Prop = (int)Converter.ToSingle(bytes, offs, ref l_);
+								FailCode_Prop = (int)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								FailCode_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								FailCode_Prop = default(int);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 108, Branch, an int with the same narrowing rules.
@@ -1397,77 +1397,77 @@ namespace Torvano.Contracts.Trade
 					case 0xd98:
 					case 0xd99:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								Branch_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								Branch_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								Branch_Prop = (int)Converter.ToUInt32(bytes, offs, ref l_);
+								Branch_Prop = (int)Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								Branch_Prop = (int)Converter.ToInt64(bytes, offs, ref l_);
+								Branch_Prop = (int)Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								Branch_Prop = (int)Converter.ToUInt64(bytes, offs, ref l_);
+								Branch_Prop = (int)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								Branch_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								Branch_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								Branch_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								Branch_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								Branch_Prop = Converter.ToByte(bytes, offs, ref l_);
+								Branch_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								Branch_Prop = (int)Converter.ToDouble(bytes, offs, ref l_);
+								Branch_Prop = (int)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								Branch_Prop = (int)Converter.ToSingle(bytes, offs, ref l_);
+								Branch_Prop = (int)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								Branch_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								Branch_Prop = default(int);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 109, Account, an int with the same narrowing rules. A code 6 value
@@ -1494,96 +1494,96 @@ namespace Torvano.Contracts.Trade
 					case 0xdb8:
 					case 0xdb9:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								Account_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								Account_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								Account_Prop = (int)Converter.ToUInt32(bytes, offs, ref l_);
+								Account_Prop = (int)Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								Account_Prop = (int)Converter.ToInt64(bytes, offs, ref l_);
+								Account_Prop = (int)Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								Account_Prop = (int)Converter.ToUInt64(bytes, offs, ref l_);
+								Account_Prop = (int)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								Account_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								Account_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								Account_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								Account_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								Account_Prop = Converter.ToByte(bytes, offs, ref l_);
+								Account_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								Account_Prop = (int)Converter.ToDouble(bytes, offs, ref l_);
+								Account_Prop = (int)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								Account_Prop = (int)Converter.ToSingle(bytes, offs, ref l_);
+								Account_Prop = (int)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								Account_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								Account_Prop = default(int);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 110, EquityNumber, a byte-length-prefixed UTF-8 string; a zero length
 					// gives an empty string.
 					case 0xdc1:
 					{
-						var l_ = 0;
-						var slen = Converter.ToInt32(bytes, offs, ref l_);
-						EquityNumber_Prop = System.Text.Encoding.UTF8.GetString(bytes, offs + l_, slen);
-						offs += slen + l_;
+						var valueSize = 0;
+						var slen = Converter.ToInt32(bytes, offs, ref valueSize);
+						EquityNumber_Prop = System.Text.Encoding.UTF8.GetString(bytes, offs + valueSize, slen);
+						offs += slen + valueSize;
 					}
 					break;
 					// Slot 111, EquityName, read like EquityNumber.
 					case 0xde1:
 					{
-						var l_ = 0;
-						var slen = Converter.ToInt32(bytes, offs, ref l_);
-						EquityName_Prop = System.Text.Encoding.UTF8.GetString(bytes, offs + l_, slen);
-						offs += slen + l_;
+						var valueSize = 0;
+						var slen = Converter.ToInt32(bytes, offs, ref valueSize);
+						EquityName_Prop = System.Text.Encoding.UTF8.GetString(bytes, offs + valueSize, slen);
+						offs += slen + valueSize;
 					}
 					break;
 					// Slot 112, Amount, an int. Fractions from code 12, code 19 and the scaled
@@ -1610,77 +1610,77 @@ namespace Torvano.Contracts.Trade
 					case 0xe18:
 					case 0xe19:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								Amount_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								Amount_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								Amount_Prop = (int)Converter.ToUInt32(bytes, offs, ref l_);
+								Amount_Prop = (int)Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								Amount_Prop = (int)Converter.ToInt64(bytes, offs, ref l_);
+								Amount_Prop = (int)Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								Amount_Prop = (int)Converter.ToUInt64(bytes, offs, ref l_);
+								Amount_Prop = (int)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								Amount_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								Amount_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								Amount_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								Amount_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								Amount_Prop = Converter.ToByte(bytes, offs, ref l_);
+								Amount_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								Amount_Prop = (int)Converter.ToDouble(bytes, offs, ref l_);
+								Amount_Prop = (int)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								Amount_Prop = (int)Converter.ToSingle(bytes, offs, ref l_);
+								Amount_Prop = (int)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								Amount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								Amount_Prop = default(int);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 113, ExecutedAmount, an int with the same truncation and narrowing as
@@ -1707,77 +1707,77 @@ namespace Torvano.Contracts.Trade
 					case 0xe38:
 					case 0xe39:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								ExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								ExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								ExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref l_);
+								ExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								ExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref l_);
+								ExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								ExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref l_);
+								ExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								ExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								ExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								ExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								ExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								ExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref l_);
+								ExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								ExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref l_);
+								ExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								ExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref l_);
+								ExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								ExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								ExecutedAmount_Prop = default(int);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 114, Summ, a long. UInt32 and smaller widen without loss, and the
@@ -1804,77 +1804,77 @@ namespace Torvano.Contracts.Trade
 					case 0xe58:
 					case 0xe59:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								Summ_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								Summ_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								Summ_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								Summ_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								Summ_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								Summ_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								Summ_Prop = (long)Converter.ToUInt64(bytes, offs, ref l_);
+								Summ_Prop = (long)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								Summ_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								Summ_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								Summ_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								Summ_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								Summ_Prop = Converter.ToByte(bytes, offs, ref l_);
+								Summ_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								Summ_Prop = (long)Converter.ToDouble(bytes, offs, ref l_);
+								Summ_Prop = (long)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								Summ_Prop = (long)Converter.ToSingle(bytes, offs, ref l_);
+								Summ_Prop = (long)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								Summ_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								Summ_Prop = default(long);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 115, ExecutedSumm, a long with the same rules as Summ.
@@ -1900,77 +1900,77 @@ namespace Torvano.Contracts.Trade
 					case 0xe78:
 					case 0xe79:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								ExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								ExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								ExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								ExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								ExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								ExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								ExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref l_);
+								ExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								ExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								ExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								ExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								ExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								ExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref l_);
+								ExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								ExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref l_);
+								ExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								ExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref l_);
+								ExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								ExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								ExecutedSumm_Prop = default(long);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 116, RemainingSumm, a long with the same rules as Summ.
@@ -1996,77 +1996,77 @@ namespace Torvano.Contracts.Trade
 					case 0xe98:
 					case 0xe99:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								RemainingSumm_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								RemainingSumm_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								RemainingSumm_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								RemainingSumm_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								RemainingSumm_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								RemainingSumm_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								RemainingSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref l_);
+								RemainingSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								RemainingSumm_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								RemainingSumm_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								RemainingSumm_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								RemainingSumm_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								RemainingSumm_Prop = Converter.ToByte(bytes, offs, ref l_);
+								RemainingSumm_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								RemainingSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref l_);
+								RemainingSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								RemainingSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref l_);
+								RemainingSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								RemainingSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								RemainingSumm_Prop = default(long);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 117, BySumm, a one-byte boolean with a fixed step of 1.
@@ -2100,77 +2100,77 @@ namespace Torvano.Contracts.Trade
 					case 0xed8:
 					case 0xed9:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								ExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								ExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								ExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								ExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								ExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								ExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								ExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref l_);
+								ExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								ExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								ExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								ExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								ExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								ExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref l_);
+								ExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								ExecutedPrice_Prop = Converter.ToDouble(bytes, offs, ref l_);
+								ExecutedPrice_Prop = Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								ExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref l_);
+								ExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								ExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								ExecutedPrice_Prop = default(double);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 119, Limit, a double with the same per-code rules as ExecutedPrice.
@@ -2196,77 +2196,77 @@ namespace Torvano.Contracts.Trade
 					case 0xef8:
 					case 0xef9:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								Limit_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								Limit_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								Limit_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								Limit_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								Limit_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								Limit_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								Limit_Prop = Converter.ToUInt64(bytes, offs, ref l_);
+								Limit_Prop = Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								Limit_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								Limit_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								Limit_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								Limit_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								Limit_Prop = Converter.ToByte(bytes, offs, ref l_);
+								Limit_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								Limit_Prop = Converter.ToDouble(bytes, offs, ref l_);
+								Limit_Prop = Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								Limit_Prop = Converter.ToSingle(bytes, offs, ref l_);
+								Limit_Prop = Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								Limit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								Limit_Prop = default(double);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 120 with code 26: StartDate. The Int64 goes to DateTime.FromBinary,
@@ -2274,17 +2274,17 @@ namespace Torvano.Contracts.Trade
 					// bits carry the Kind.
 					case 0xf1a:
 					{
-						var l_ = 0;
-						StartDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref l_));
-						offs += l_;
+						var valueSize = 0;
+						StartDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref valueSize));
+						offs += valueSize;
 					}
 					break;
 					// Slot 121, EndDate, decoded like StartDate.
 					case 0xf3a:
 					{
-						var l_ = 0;
-						EndDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref l_));
-						offs += l_;
+						var valueSize = 0;
+						EndDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref valueSize));
+						offs += valueSize;
 					}
 					break;
 					// Slot 53, StopLossExecutedSumm, a long. The cases are not in numeric order,
@@ -2311,77 +2311,77 @@ namespace Torvano.Contracts.Trade
 					case 0x6b8:
 					case 0x6b9:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								StopLossExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								StopLossExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								StopLossExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								StopLossExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								StopLossExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								StopLossExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								StopLossExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref l_);
+								StopLossExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								StopLossExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								StopLossExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								StopLossExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								StopLossExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								StopLossExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref l_);
+								StopLossExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								StopLossExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref l_);
+								StopLossExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								StopLossExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref l_);
+								StopLossExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								StopLossExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								StopLossExecutedSumm_Prop = default(long);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 54, StopLossExecutedAmount, an int. Scaled values outside int range
@@ -2408,77 +2408,77 @@ namespace Torvano.Contracts.Trade
 					case 0x6d8:
 					case 0x6d9:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								StopLossExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								StopLossExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								StopLossExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref l_);
+								StopLossExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								StopLossExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref l_);
+								StopLossExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								StopLossExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref l_);
+								StopLossExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								StopLossExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								StopLossExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								StopLossExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								StopLossExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								StopLossExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref l_);
+								StopLossExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								StopLossExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref l_);
+								StopLossExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								StopLossExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref l_);
+								StopLossExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								StopLossExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								StopLossExecutedAmount_Prop = default(int);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 55, StopLossExecutedPrice, a double with the usual per-code rules.
@@ -2504,77 +2504,77 @@ namespace Torvano.Contracts.Trade
 					case 0x6f8:
 					case 0x6f9:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								StopLossExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								StopLossExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								StopLossExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								StopLossExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								StopLossExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								StopLossExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								StopLossExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref l_);
+								StopLossExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								StopLossExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								StopLossExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								StopLossExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								StopLossExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								StopLossExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref l_);
+								StopLossExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								StopLossExecutedPrice_Prop = Converter.ToDouble(bytes, offs, ref l_);
+								StopLossExecutedPrice_Prop = Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								StopLossExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref l_);
+								StopLossExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								StopLossExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								StopLossExecutedPrice_Prop = default(double);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 56, TakeProfitExecutedSumm, a long with the same rules as Summ.
@@ -2600,77 +2600,77 @@ namespace Torvano.Contracts.Trade
 					case 0x718:
 					case 0x719:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								TakeProfitExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								TakeProfitExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								TakeProfitExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								TakeProfitExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								TakeProfitExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								TakeProfitExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								TakeProfitExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref l_);
+								TakeProfitExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								TakeProfitExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								TakeProfitExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								TakeProfitExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								TakeProfitExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								TakeProfitExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref l_);
+								TakeProfitExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								TakeProfitExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref l_);
+								TakeProfitExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								TakeProfitExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref l_);
+								TakeProfitExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								TakeProfitExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								TakeProfitExecutedSumm_Prop = default(long);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 57, TakeProfitExecutedAmount, an int with the same truncation and
@@ -2697,77 +2697,77 @@ namespace Torvano.Contracts.Trade
 					case 0x738:
 					case 0x739:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								TakeProfitExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								TakeProfitExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								TakeProfitExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref l_);
+								TakeProfitExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								TakeProfitExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref l_);
+								TakeProfitExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								TakeProfitExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref l_);
+								TakeProfitExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								TakeProfitExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								TakeProfitExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								TakeProfitExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								TakeProfitExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								TakeProfitExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref l_);
+								TakeProfitExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								TakeProfitExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref l_);
+								TakeProfitExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								TakeProfitExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref l_);
+								TakeProfitExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								TakeProfitExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								TakeProfitExecutedAmount_Prop = default(int);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 58, TakeProfitExecutedPrice, a double with the usual per-code rules.
@@ -2793,77 +2793,77 @@ namespace Torvano.Contracts.Trade
 					case 0x758:
 					case 0x759:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								TakeProfitExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								TakeProfitExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								TakeProfitExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								TakeProfitExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								TakeProfitExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								TakeProfitExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								TakeProfitExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref l_);
+								TakeProfitExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								TakeProfitExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								TakeProfitExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								TakeProfitExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								TakeProfitExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								TakeProfitExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref l_);
+								TakeProfitExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								TakeProfitExecutedPrice_Prop = Converter.ToDouble(bytes, offs, ref l_);
+								TakeProfitExecutedPrice_Prop = Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								TakeProfitExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref l_);
+								TakeProfitExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								TakeProfitExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								TakeProfitExecutedPrice_Prop = default(double);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 29, OffloadBookLimit, a double with the usual per-code rules.
@@ -2889,77 +2889,77 @@ namespace Torvano.Contracts.Trade
 					case 0x3b8:
 					case 0x3b9:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								OffloadBookLimit_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								OffloadBookLimit_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								OffloadBookLimit_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								OffloadBookLimit_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								OffloadBookLimit_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								OffloadBookLimit_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								OffloadBookLimit_Prop = Converter.ToUInt64(bytes, offs, ref l_);
+								OffloadBookLimit_Prop = Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								OffloadBookLimit_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								OffloadBookLimit_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								OffloadBookLimit_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								OffloadBookLimit_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								OffloadBookLimit_Prop = Converter.ToByte(bytes, offs, ref l_);
+								OffloadBookLimit_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								OffloadBookLimit_Prop = Converter.ToDouble(bytes, offs, ref l_);
+								OffloadBookLimit_Prop = Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								OffloadBookLimit_Prop = Converter.ToSingle(bytes, offs, ref l_);
+								OffloadBookLimit_Prop = Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								OffloadBookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								OffloadBookLimit_Prop = default(double);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 30, OffloadBookAmount, an int. Any fraction is dropped here, unlike
@@ -2986,77 +2986,77 @@ namespace Torvano.Contracts.Trade
 					case 0x3d8:
 					case 0x3d9:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								OffloadBookAmount_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								OffloadBookAmount_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								OffloadBookAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref l_);
+								OffloadBookAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								OffloadBookAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref l_);
+								OffloadBookAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								OffloadBookAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref l_);
+								OffloadBookAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								OffloadBookAmount_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								OffloadBookAmount_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								OffloadBookAmount_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								OffloadBookAmount_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								OffloadBookAmount_Prop = Converter.ToByte(bytes, offs, ref l_);
+								OffloadBookAmount_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								OffloadBookAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref l_);
+								OffloadBookAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								OffloadBookAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref l_);
+								OffloadBookAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								OffloadBookAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								OffloadBookAmount_Prop = default(int);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 31, OffloadExecutedAmount, an int with the same rules as Amount.
@@ -3082,77 +3082,77 @@ namespace Torvano.Contracts.Trade
 					case 0x3f8:
 					case 0x3f9:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								OffloadExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								OffloadExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								OffloadExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref l_);
+								OffloadExecutedAmount_Prop = (int)Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								OffloadExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref l_);
+								OffloadExecutedAmount_Prop = (int)Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								OffloadExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref l_);
+								OffloadExecutedAmount_Prop = (int)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								OffloadExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								OffloadExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								OffloadExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								OffloadExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								OffloadExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref l_);
+								OffloadExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								OffloadExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref l_);
+								OffloadExecutedAmount_Prop = (int)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								OffloadExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref l_);
+								OffloadExecutedAmount_Prop = (int)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								OffloadExecutedAmount_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								OffloadExecutedAmount_Prop = default(int);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 32, OffloadExecutedPrice, a double with the usual per-code rules.
@@ -3178,77 +3178,77 @@ namespace Torvano.Contracts.Trade
 					case 0x418:
 					case 0x419:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								OffloadExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								OffloadExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								OffloadExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								OffloadExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								OffloadExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								OffloadExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								OffloadExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref l_);
+								OffloadExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								OffloadExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								OffloadExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								OffloadExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								OffloadExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								OffloadExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref l_);
+								OffloadExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								OffloadExecutedPrice_Prop = Converter.ToDouble(bytes, offs, ref l_);
+								OffloadExecutedPrice_Prop = Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								OffloadExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref l_);
+								OffloadExecutedPrice_Prop = Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								OffloadExecutedPrice_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								OffloadExecutedPrice_Prop = default(double);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 33, OffloadExecutedSumm, a long with the same rules as Summ.
@@ -3274,86 +3274,86 @@ namespace Torvano.Contracts.Trade
 					case 0x438:
 					case 0x439:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								OffloadExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								OffloadExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								OffloadExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								OffloadExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								OffloadExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								OffloadExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								OffloadExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref l_);
+								OffloadExecutedSumm_Prop = (long)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								OffloadExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								OffloadExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								OffloadExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								OffloadExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								OffloadExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref l_);
+								OffloadExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								OffloadExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref l_);
+								OffloadExecutedSumm_Prop = (long)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								OffloadExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref l_);
+								OffloadExecutedSumm_Prop = (long)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								OffloadExecutedSumm_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								OffloadExecutedSumm_Prop = default(long);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 122 with code 26: UpdateTime, passed through DateTime.FromBinary like
 					// StartDate.
 					case 0xf5a:
 					{
-						var l_ = 0;
-						UpdateTime_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref l_));
-						offs += l_;
+						var valueSize = 0;
+						UpdateTime_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref valueSize));
+						offs += valueSize;
 					}
 					break;
 					// Slot 123, Buy, a one-byte boolean with a fixed step of 1.
@@ -3367,10 +3367,10 @@ namespace Torvano.Contracts.Trade
 					// an empty string.
 					case 0xf81:
 					{
-						var l_ = 0;
-						var slen = Converter.ToInt32(bytes, offs, ref l_);
-						Username_Prop = System.Text.Encoding.UTF8.GetString(bytes, offs + l_, slen);
-						offs += slen + l_;
+						var valueSize = 0;
+						var slen = Converter.ToInt32(bytes, offs, ref valueSize);
+						Username_Prop = System.Text.Encoding.UTF8.GetString(bytes, offs + valueSize, slen);
+						offs += slen + valueSize;
 					}
 					break;
 					// Slot 224, sendSMS, a one-byte boolean with a fixed step of 1.
@@ -3403,77 +3403,77 @@ namespace Torvano.Contracts.Trade
 					case 0x1c38:
 					case 0x1c39:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								MarketVWAP_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								MarketVWAP_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								MarketVWAP_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								MarketVWAP_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								MarketVWAP_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								MarketVWAP_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								MarketVWAP_Prop = Converter.ToUInt64(bytes, offs, ref l_);
+								MarketVWAP_Prop = Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								MarketVWAP_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								MarketVWAP_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								MarketVWAP_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								MarketVWAP_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								MarketVWAP_Prop = Converter.ToByte(bytes, offs, ref l_);
+								MarketVWAP_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								MarketVWAP_Prop = (double)Converter.ToDouble(bytes, offs, ref l_);
+								MarketVWAP_Prop = (double)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								MarketVWAP_Prop = (double)Converter.ToSingle(bytes, offs, ref l_);
+								MarketVWAP_Prop = (double)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								MarketVWAP_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								MarketVWAP_Prop = default(double);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 226, MarketVolume, a long. The scaled codes truncate toward zero.
@@ -3499,77 +3499,77 @@ namespace Torvano.Contracts.Trade
 					case 0x1c58:
 					case 0x1c59:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								MarketVolume_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								MarketVolume_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								MarketVolume_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								MarketVolume_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								MarketVolume_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								MarketVolume_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								MarketVolume_Prop = (long)Converter.ToUInt64(bytes, offs, ref l_);
+								MarketVolume_Prop = (long)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								MarketVolume_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								MarketVolume_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								MarketVolume_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								MarketVolume_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								MarketVolume_Prop = Converter.ToByte(bytes, offs, ref l_);
+								MarketVolume_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								MarketVolume_Prop = (long)Converter.ToDouble(bytes, offs, ref l_);
+								MarketVolume_Prop = (long)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								MarketVolume_Prop = (long)Converter.ToSingle(bytes, offs, ref l_);
+								MarketVolume_Prop = (long)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								MarketVolume_Prop = (long)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								MarketVolume_Prop = default(long);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 227, StartDealsIndex, an int with the same narrowing rules as
@@ -3596,77 +3596,77 @@ namespace Torvano.Contracts.Trade
 					case 0x1c78:
 					case 0x1c79:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								StartDealsIndex_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								StartDealsIndex_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								StartDealsIndex_Prop = (int)Converter.ToUInt32(bytes, offs, ref l_);
+								StartDealsIndex_Prop = (int)Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								StartDealsIndex_Prop = (int)Converter.ToInt64(bytes, offs, ref l_);
+								StartDealsIndex_Prop = (int)Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								StartDealsIndex_Prop = (int)Converter.ToUInt64(bytes, offs, ref l_);
+								StartDealsIndex_Prop = (int)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								StartDealsIndex_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								StartDealsIndex_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								StartDealsIndex_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								StartDealsIndex_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								StartDealsIndex_Prop = Converter.ToByte(bytes, offs, ref l_);
+								StartDealsIndex_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								StartDealsIndex_Prop = (int)Converter.ToDouble(bytes, offs, ref l_);
+								StartDealsIndex_Prop = (int)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								StartDealsIndex_Prop = (int)Converter.ToSingle(bytes, offs, ref l_);
+								StartDealsIndex_Prop = (int)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								StartDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								StartDealsIndex_Prop = default(int);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 228, EndDealsIndex, an int. Nothing here compares it with
@@ -3693,77 +3693,77 @@ namespace Torvano.Contracts.Trade
 					case 0x1c98:
 					case 0x1c99:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								EndDealsIndex_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								EndDealsIndex_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								EndDealsIndex_Prop = (int)Converter.ToUInt32(bytes, offs, ref l_);
+								EndDealsIndex_Prop = (int)Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								EndDealsIndex_Prop = (int)Converter.ToInt64(bytes, offs, ref l_);
+								EndDealsIndex_Prop = (int)Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								EndDealsIndex_Prop = (int)Converter.ToUInt64(bytes, offs, ref l_);
+								EndDealsIndex_Prop = (int)Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								EndDealsIndex_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								EndDealsIndex_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								EndDealsIndex_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								EndDealsIndex_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								EndDealsIndex_Prop = Converter.ToByte(bytes, offs, ref l_);
+								EndDealsIndex_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								EndDealsIndex_Prop = (int)Converter.ToDouble(bytes, offs, ref l_);
+								EndDealsIndex_Prop = (int)Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								EndDealsIndex_Prop = (int)Converter.ToSingle(bytes, offs, ref l_);
+								EndDealsIndex_Prop = (int)Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								EndDealsIndex_Prop = (int)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								EndDealsIndex_Prop = default(int);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 229, MarketVWAPBounded, a double with the usual per-code rules.
@@ -3789,77 +3789,77 @@ namespace Torvano.Contracts.Trade
 					case 0x1cb8:
 					case 0x1cb9:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								MarketVWAPBounded_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								MarketVWAPBounded_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								MarketVWAPBounded_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								MarketVWAPBounded_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								MarketVWAPBounded_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								MarketVWAPBounded_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								MarketVWAPBounded_Prop = Converter.ToUInt64(bytes, offs, ref l_);
+								MarketVWAPBounded_Prop = Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								MarketVWAPBounded_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								MarketVWAPBounded_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								MarketVWAPBounded_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								MarketVWAPBounded_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								MarketVWAPBounded_Prop = Converter.ToByte(bytes, offs, ref l_);
+								MarketVWAPBounded_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								MarketVWAPBounded_Prop = Converter.ToDouble(bytes, offs, ref l_);
+								MarketVWAPBounded_Prop = Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								MarketVWAPBounded_Prop = Converter.ToSingle(bytes, offs, ref l_);
+								MarketVWAPBounded_Prop = Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								MarketVWAPBounded_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								MarketVWAPBounded_Prop = default(double);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 27, BookLimit, a double with the usual per-code rules.
@@ -3885,77 +3885,77 @@ namespace Torvano.Contracts.Trade
 					case 0x378:
 					case 0x379:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								BookLimit_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								BookLimit_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								BookLimit_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								BookLimit_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								BookLimit_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								BookLimit_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								BookLimit_Prop = Converter.ToUInt64(bytes, offs, ref l_);
+								BookLimit_Prop = Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								BookLimit_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								BookLimit_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								BookLimit_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								BookLimit_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								BookLimit_Prop = Converter.ToByte(bytes, offs, ref l_);
+								BookLimit_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								BookLimit_Prop = Converter.ToDouble(bytes, offs, ref l_);
+								BookLimit_Prop = Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								BookLimit_Prop = Converter.ToSingle(bytes, offs, ref l_);
+								BookLimit_Prop = Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								BookLimit_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								BookLimit_Prop = default(double);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 28, BookAmount, a double, so fractional amounts survive here even
@@ -3982,77 +3982,77 @@ namespace Torvano.Contracts.Trade
 					case 0x398:
 					case 0x399:
 					{
-						var l_ = 0;
+						var valueSize = 0;
 						switch(fieldNo)
 						{
 							case 3:
-								BookAmount_Prop = Converter.ToInt32(bytes, offs, ref l_);
+								BookAmount_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
 								break;
 							case 4:
-								BookAmount_Prop = Converter.ToUInt32(bytes, offs, ref l_);
+								BookAmount_Prop = Converter.ToUInt32(bytes, offs, ref valueSize);
 								break;
 							case 5:
-								BookAmount_Prop = Converter.ToInt64(bytes, offs, ref l_);
+								BookAmount_Prop = Converter.ToInt64(bytes, offs, ref valueSize);
 								break;
 							case 6:
-								BookAmount_Prop = Converter.ToUInt64(bytes, offs, ref l_);
+								BookAmount_Prop = Converter.ToUInt64(bytes, offs, ref valueSize);
 								break;
 							case 7:
-								BookAmount_Prop = Converter.ToInt16(bytes, offs, ref l_);
+								BookAmount_Prop = Converter.ToInt16(bytes, offs, ref valueSize);
 								break;
 							case 8:
-								BookAmount_Prop = Converter.ToUInt16(bytes, offs, ref l_);
+								BookAmount_Prop = Converter.ToUInt16(bytes, offs, ref valueSize);
 								break;
 							case 9:
-								BookAmount_Prop = Converter.ToByte(bytes, offs, ref l_);
+								BookAmount_Prop = Converter.ToByte(bytes, offs, ref valueSize);
 								break;
 							case 12:
-								BookAmount_Prop = Converter.ToDouble(bytes, offs, ref l_);
+								BookAmount_Prop = Converter.ToDouble(bytes, offs, ref valueSize);
 								break;
 							case 13:
-								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 14:
-								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 15:
-								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 16:
-								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 17:
-								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 18:
-								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							case 19:
-								BookAmount_Prop = Converter.ToSingle(bytes, offs, ref l_);
+								BookAmount_Prop = Converter.ToSingle(bytes, offs, ref valueSize);
 								break;
 							case 20:
-								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10.0m);
+								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10.0m);
 								break;
 							case 21:
-								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100.0m);
+								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100.0m);
 								break;
 							case 22:
-								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000.0m);
+								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000.0m);
 								break;
 							case 23:
-								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 10000.0m);
+								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 10000.0m);
 								break;
 							case 24:
-								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 100000.0m);
+								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 100000.0m);
 								break;
 							case 25:
-								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref l_) / 1000000.0m);
+								BookAmount_Prop = (double)((decimal)Converter.ToInt64(bytes, offs, ref valueSize) / 1000000.0m);
 								break;
 							default:
 								BookAmount_Prop = default(double);
 								break;
 						}
-						offs += l_;
+						offs += valueSize;
 					}
 					break;
 					// Slot 230 with code 29: a nested memStruct_OrderMonitorStats record.

@@ -73,15 +73,15 @@ public byte[] ToBytes() {
 			// Strings are written as a length prefix followed by UTF-8 bytes. A null string is
 			// written the same way as an empty one, with length 0, so the reader cannot tell the
 			// two apart.
-			byte[] _itemIdBytes=(StopLossMethod!=null) ? global::System.Text.Encoding.UTF8.GetBytes(StopLossMethod) : new byte[0];
-			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(_itemIdBytes.Length));
-			_buffer.AddRange(_itemIdBytes);
+			byte[] textBytes=(StopLossMethod!=null) ? global::System.Text.Encoding.UTF8.GetBytes(StopLossMethod) : new byte[0];
+			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(textBytes.Length));
+			_buffer.AddRange(textBytes);
 		}
 		if ((m_DirtyBits[0]&0x20)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((uint)193));
-			byte[] _itemIdBytes=(TakeProfitMethod!=null) ? global::System.Text.Encoding.UTF8.GetBytes(TakeProfitMethod) : new byte[0];
-			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(_itemIdBytes.Length));
-			_buffer.AddRange(_itemIdBytes);
+			byte[] textBytes=(TakeProfitMethod!=null) ? global::System.Text.Encoding.UTF8.GetBytes(TakeProfitMethod) : new byte[0];
+			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(textBytes.Length));
+			_buffer.AddRange(textBytes);
 		}
 		if ((m_DirtyBits[0]&0x40)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(864 | (uint)BookLimit_TypeCode));
@@ -272,15 +272,15 @@ public byte[] ToBytes() {
 	if ((m_DirtyBits[5]&0xffffff7f)!=0x0) {
 		if ((m_DirtyBits[5]&0x1)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((uint)3521));
-			byte[] _itemIdBytes=(EquityNumber!=null) ? global::System.Text.Encoding.UTF8.GetBytes(EquityNumber) : new byte[0];
-			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(_itemIdBytes.Length));
-			_buffer.AddRange(_itemIdBytes);
+			byte[] textBytes=(EquityNumber!=null) ? global::System.Text.Encoding.UTF8.GetBytes(EquityNumber) : new byte[0];
+			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(textBytes.Length));
+			_buffer.AddRange(textBytes);
 		}
 		if ((m_DirtyBits[5]&0x2)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((uint)3553));
-			byte[] _itemIdBytes=(EquityName!=null) ? global::System.Text.Encoding.UTF8.GetBytes(EquityName) : new byte[0];
-			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(_itemIdBytes.Length));
-			_buffer.AddRange(_itemIdBytes);
+			byte[] textBytes=(EquityName!=null) ? global::System.Text.Encoding.UTF8.GetBytes(EquityName) : new byte[0];
+			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(textBytes.Length));
+			_buffer.AddRange(textBytes);
 		}
 		if ((m_DirtyBits[5]&0x4)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((uint)3587));
@@ -355,9 +355,9 @@ public byte[] ToBytes() {
 	if ((m_DirtyBits[7]&0xffffff7f)!=0x0) {
 		if ((m_DirtyBits[7]&0x1)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((uint)3969));
-			byte[] _itemIdBytes=(Username!=null) ? global::System.Text.Encoding.UTF8.GetBytes(Username) : new byte[0];
-			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(_itemIdBytes.Length));
-			_buffer.AddRange(_itemIdBytes);
+			byte[] textBytes=(Username!=null) ? global::System.Text.Encoding.UTF8.GetBytes(Username) : new byte[0];
+			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes(textBytes.Length));
+			_buffer.AddRange(textBytes);
 		}
 		if ((m_DirtyBits[7]&0x2)!=0x0) {
 			_buffer.AddRange(global::Torvano.Shared.Serialization.Base.Converter.GetBytes((uint)7170));
