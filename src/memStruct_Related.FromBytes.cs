@@ -31,7 +31,7 @@ namespace Torvano.Contracts.Trade
 
 		public int FromBytes(byte[] bytes,int offs)
 		{
-			var d0 = offs;
+			var startOffs = offs;
 			var length = 0;
 			Converter.ToUInt32(bytes,offs,ref length);
 			offs += length;
@@ -42,7 +42,7 @@ namespace Torvano.Contracts.Trade
 				offs += bytesRead;
 				if (fieldHeader == 0)
 				{
-					m_DeserializedSize = offs - d0;
+					m_DeserializedSize = offs - startOffs;
 					return m_DeserializedSize;
 				}
 				var skipField = false;
