@@ -77,8 +77,8 @@ namespace Torvano.Contracts.Trade
 			// Int32.TryParse uses the current culture and fails on null, empty, non-numeric or
 			// out-of-range text such as "3000000000". On failure the value and dirty bits stay
 			// unchanged.
-			bool test1 = System.Int32.TryParse(SellAmount4_new, out ret_val);
-			if (!test1)
+			bool parsed = System.Int32.TryParse(SellAmount4_new, out ret_val);
+			if (!parsed)
 			{
 				// value not set if invalid.
 				return;
@@ -97,8 +97,8 @@ namespace Torvano.Contracts.Trade
 			int ret_val;
 			// On a failed parse the default is stored and the field is still marked dirty, unlike
 			// the single-argument overload.
-			bool test1 = System.Int32.TryParse(SellAmount4_new, out ret_val);
-			if (!test1)
+			bool parsed = System.Int32.TryParse(SellAmount4_new, out ret_val);
+			if (!parsed)
 			{
 				ret_val = defaultValue;
 			}
@@ -214,8 +214,8 @@ namespace Torvano.Contracts.Trade
 		{
 			int ret_val;
 			// A failed parse leaves both the value and the dirty flags untouched.
-			bool test1 = System.Int32.TryParse(SellAmount5_new, out ret_val);
-			if (!test1)
+			bool parsed = System.Int32.TryParse(SellAmount5_new, out ret_val);
+			if (!parsed)
 			{
 				// value not set if invalid.
 				return;
@@ -234,8 +234,8 @@ namespace Torvano.Contracts.Trade
 		{
 			int ret_val;
 			// On a failed parse the default is stored and the field is still marked dirty.
-			bool test1 = System.Int32.TryParse(SellAmount5_new, out ret_val);
-			if (!test1)
+			bool parsed = System.Int32.TryParse(SellAmount5_new, out ret_val);
+			if (!parsed)
 			{
 				ret_val = defaultValue;
 			}
@@ -351,8 +351,8 @@ namespace Torvano.Contracts.Trade
 			double ret_val;
 			// Double.TryParse uses the current culture, so "1.5" may fail or parse differently
 			// where the comma is the decimal separator. On failure nothing changes.
-			bool test1 = System.Double.TryParse(BuyLimit1_new, out ret_val);
-			if (!test1)
+			bool parsed = System.Double.TryParse(BuyLimit1_new, out ret_val);
+			if (!parsed)
 			{
 				// value not set if invalid.
 				return;
@@ -371,8 +371,8 @@ namespace Torvano.Contracts.Trade
 		{
 			double ret_val;
 			// On a failed parse the default is stored and the field is marked dirty.
-			bool test1 = System.Double.TryParse(BuyLimit1_new, out ret_val);
-			if (!test1)
+			bool parsed = System.Double.TryParse(BuyLimit1_new, out ret_val);
+			if (!parsed)
 			{
 				ret_val = defaultValue;
 			}
@@ -528,8 +528,8 @@ namespace Torvano.Contracts.Trade
 			double ret_val;
 			// The parse is culture-dependent. On failure the value and dirty bits are left as they
 			// were.
-			bool test1 = System.Double.TryParse(BuyLimit2_new, out ret_val);
-			if (!test1)
+			bool parsed = System.Double.TryParse(BuyLimit2_new, out ret_val);
+			if (!parsed)
 			{
 				// value not set if invalid.
 				return;
@@ -548,8 +548,8 @@ namespace Torvano.Contracts.Trade
 		{
 			double ret_val;
 			// On a failed parse the default is stored and the field is marked dirty.
-			bool test1 = System.Double.TryParse(BuyLimit2_new, out ret_val);
-			if (!test1)
+			bool parsed = System.Double.TryParse(BuyLimit2_new, out ret_val);
+			if (!parsed)
 			{
 				ret_val = defaultValue;
 			}
@@ -700,8 +700,8 @@ namespace Torvano.Contracts.Trade
 			double ret_val;
 			// The parse is culture-dependent. On failure the value and dirty bits are left as they
 			// were.
-			bool test1 = System.Double.TryParse(BuyLimit3_new, out ret_val);
-			if (!test1)
+			bool parsed = System.Double.TryParse(BuyLimit3_new, out ret_val);
+			if (!parsed)
 			{
 				// value not set if invalid.
 				return;
@@ -720,8 +720,8 @@ namespace Torvano.Contracts.Trade
 		{
 			double ret_val;
 			// On a failed parse the default is stored and the field is marked dirty.
-			bool test1 = System.Double.TryParse(BuyLimit3_new, out ret_val);
-			if (!test1)
+			bool parsed = System.Double.TryParse(BuyLimit3_new, out ret_val);
+			if (!parsed)
 			{
 				ret_val = defaultValue;
 			}
@@ -872,8 +872,8 @@ namespace Torvano.Contracts.Trade
 			double ret_val;
 			// The parse is culture-dependent. On failure the value and dirty bits are left as they
 			// were.
-			bool test1 = System.Double.TryParse(BuyLimit4_new, out ret_val);
-			if (!test1)
+			bool parsed = System.Double.TryParse(BuyLimit4_new, out ret_val);
+			if (!parsed)
 			{
 				// value not set if invalid.
 				return;
@@ -892,8 +892,8 @@ namespace Torvano.Contracts.Trade
 		{
 			double ret_val;
 			// On a failed parse the default is stored and the field is marked dirty.
-			bool test1 = System.Double.TryParse(BuyLimit4_new, out ret_val);
-			if (!test1)
+			bool parsed = System.Double.TryParse(BuyLimit4_new, out ret_val);
+			if (!parsed)
 			{
 				ret_val = defaultValue;
 			}
@@ -1044,8 +1044,8 @@ namespace Torvano.Contracts.Trade
 			double ret_val;
 			// The parse is culture-dependent. On failure the value and dirty bits are left as they
 			// were.
-			bool test1 = System.Double.TryParse(BuyLimit5_new, out ret_val);
-			if (!test1)
+			bool parsed = System.Double.TryParse(BuyLimit5_new, out ret_val);
+			if (!parsed)
 			{
 				// value not set if invalid.
 				return;
@@ -1064,8 +1064,8 @@ namespace Torvano.Contracts.Trade
 		{
 			double ret_val;
 			// On a failed parse the default is stored and the field is marked dirty.
-			bool test1 = System.Double.TryParse(BuyLimit5_new, out ret_val);
-			if (!test1)
+			bool parsed = System.Double.TryParse(BuyLimit5_new, out ret_val);
+			if (!parsed)
 			{
 				ret_val = defaultValue;
 			}
@@ -1217,8 +1217,8 @@ namespace Torvano.Contracts.Trade
 			double ret_val;
 			// The parse is culture-dependent. On failure the value and dirty bits are left as they
 			// were.
-			bool test1 = System.Double.TryParse(SellLimit1_new, out ret_val);
-			if (!test1)
+			bool parsed = System.Double.TryParse(SellLimit1_new, out ret_val);
+			if (!parsed)
 			{
 				// value not set if invalid.
 				return;
@@ -1237,8 +1237,8 @@ namespace Torvano.Contracts.Trade
 		{
 			double ret_val;
 			// On a failed parse the default is stored and the field is marked dirty.
-			bool test1 = System.Double.TryParse(SellLimit1_new, out ret_val);
-			if (!test1)
+			bool parsed = System.Double.TryParse(SellLimit1_new, out ret_val);
+			if (!parsed)
 			{
 				ret_val = defaultValue;
 			}
@@ -1404,8 +1404,8 @@ namespace Torvano.Contracts.Trade
 			double ret_val;
 			// The parse is culture-dependent. On failure the value and dirty bits are left as they
 			// were.
-			bool test1 = System.Double.TryParse(SellLimit2_new, out ret_val);
-			if (!test1)
+			bool parsed = System.Double.TryParse(SellLimit2_new, out ret_val);
+			if (!parsed)
 			{
 				// value not set if invalid.
 				return;
@@ -1426,8 +1426,8 @@ namespace Torvano.Contracts.Trade
 			double ret_val;
 			// On a failed parse the default is stored, and all five bytes are marked just as a
 			// direct set would.
-			bool test1 = System.Double.TryParse(SellLimit2_new, out ret_val);
-			if (!test1)
+			bool parsed = System.Double.TryParse(SellLimit2_new, out ret_val);
+			if (!parsed)
 			{
 				ret_val = defaultValue;
 			}

@@ -20,16 +20,16 @@ namespace Torvano.Contracts.Trade
       // Counts how many dirty-bit bytes to process. The first byte is always processed. Each byte
       // that has bit 128 set adds one more. Counting stops at the first byte that is zero. Bit 128
       // is never read as a field flag, so each byte carries at most seven fields.
-      UInt16 nWiseDirtyBiteMapCeil = 1;
-      for (int nDottedDirtyBiteMapIdx = 0; nDottedDirtyBiteMapIdx < 9; nDottedDirtyBiteMapIdx++)
+      UInt16 dirtyByteCount = 1;
+      for (int dirtyByteIndex = 0; dirtyByteIndex < 9; dirtyByteIndex++)
       {
         // A zero byte ends the count. Bytes after it are never looked at, even if some of their
         // bits are set.
-        if (m_DirtyBits[nDottedDirtyBiteMapIdx] == 0)
+        if (m_DirtyBits[dirtyByteIndex] == 0)
           break;
 
-        if ((m_DirtyBits[nDottedDirtyBiteMapIdx] & 128) != 0)
-          nWiseDirtyBiteMapCeil++;
+        if ((m_DirtyBits[dirtyByteIndex] & 128) != 0)
+          dirtyByteCount++;
       }
 
       // Entity Type Tag
@@ -110,7 +110,7 @@ namespace Torvano.Contracts.Trade
       } while (false);
       // If no further dirty-bit byte was chained, the record is closed with the zero terminator
       // here and later fields are never written. The same check follows each map.
-      if (nWiseDirtyBiteMapCeil < 2)
+      if (dirtyByteCount < 2)
       {
         // A zero byte ends the record. No tag in this method is zero, so a reader can stop on it.
         ls.Add(0);
@@ -180,7 +180,7 @@ namespace Torvano.Contracts.Trade
           ls.AddRange(Converter.GetBytes(this.BuyAmount2));
         }
       } while (false);
-      if (nWiseDirtyBiteMapCeil < 3)
+      if (dirtyByteCount < 3)
       {
         ls.Add(0);
         return ls.ToArray();
@@ -232,7 +232,7 @@ namespace Torvano.Contracts.Trade
           ls.AddRange(Converter.GetBytes(this.SellAmount4));
         }
       } while (false);
-      if (nWiseDirtyBiteMapCeil < 4)
+      if (dirtyByteCount < 4)
       {
         ls.Add(0);
         return ls.ToArray();
@@ -302,7 +302,7 @@ namespace Torvano.Contracts.Trade
             ls.AddRange(Converter.GetBytes(this.SellLimit1));
         }
       } while (false);
-      if (nWiseDirtyBiteMapCeil < 5)
+      if (dirtyByteCount < 5)
       {
         ls.Add(0);
         return ls.ToArray();
@@ -372,7 +372,7 @@ namespace Torvano.Contracts.Trade
             ls.AddRange(Converter.GetBytes(this.BookLimit1));
         }
       } while (false);
-      if (nWiseDirtyBiteMapCeil < 6)
+      if (dirtyByteCount < 6)
       {
         ls.Add(0);
         return ls.ToArray();
@@ -445,7 +445,7 @@ namespace Torvano.Contracts.Trade
             ls.AddRange(Converter.GetBytes(this.TheoreticBookAmount));
         }
       } while (false);
-      if (nWiseDirtyBiteMapCeil < 7)
+      if (dirtyByteCount < 7)
       {
         ls.Add(0);
         return ls.ToArray();
@@ -507,7 +507,7 @@ namespace Torvano.Contracts.Trade
           ls.AddRange(Converter.GetBytes(this.Summ));
         }
       } while (false);
-      if (nWiseDirtyBiteMapCeil < 8)
+      if (dirtyByteCount < 8)
       {
         ls.Add(0);
         return ls.ToArray();
@@ -567,7 +567,7 @@ namespace Torvano.Contracts.Trade
           ls.AddRange(Converter.GetBytes(this.MarketVolume));
         }
       } while (false);
-      if (nWiseDirtyBiteMapCeil < 9)
+      if (dirtyByteCount < 9)
       {
         ls.Add(0);
         return ls.ToArray();
