@@ -39,9 +39,9 @@ namespace Torvano.Contracts.Trade
             List<Byte> result2 = new List<Byte>();
             // The dirty bytes are copied with their continuation bits unchanged, so the reader can
             // find where the flag bytes end.
-            for (Int32 idrtbt = 0; idrtbt < maxDirtyByte; idrtbt++)
+            for (Int32 dirtyByteIndex = 0; dirtyByteIndex < maxDirtyByte; dirtyByteIndex++)
             {
-                result2.Add(m_DirtyBits[idrtbt]);
+                result2.Add(m_DirtyBits[dirtyByteIndex]);
             }
             // This field code and CommandId are written whatever the dirty bits say.
             result2.AddRange(Converter.GetBytes((UInt32)3235));
