@@ -15,7 +15,7 @@ namespace Torvano.Contracts.Trade
         {
             // The start offset is kept so the consumed size can be computed on return. It is taken
             // before tag1 is read, so tag1 counts toward that size.
-            int __temp_offs = offs;
+            int startOffs = offs;
             
             int tempSize = 0;
             // A UInt32 comes before the field list. offs moves past it by the width ToUInt32
@@ -28,21 +28,21 @@ namespace Torvano.Contracts.Trade
             // ends only through the zero-tag return below.
             while (true)
             {
-                int signMSB_tempSize = 0;
+                int fieldTagSize = 0;
                 // The tag gets its own width variable so the field readers below start from a
                 // fresh count.
-                uint signMSB = Converter.ToUInt32(bytes, offs, ref signMSB_tempSize);
-                offs += signMSB_tempSize;
+                uint fieldTag = Converter.ToUInt32(bytes, offs, ref fieldTagSize);
+                offs += fieldTagSize;
 
                 // A tag of zero (field 0, code 0) ends the record. The loop has no length check of
                 // its own, so the buffer must hold this terminator after the last field; what
                 // happens if the bytes run out first is decided by the individual reads.
-                if (signMSB == 0)
+                if (fieldTag == 0)
                 {
                     // The size counts everything from the starting offset: the leading tag1, every
                     // field, and the zero terminator, each with the width its ToUInt32 call
                     // reported.
-                    m_DeserializedSize = offs - __temp_offs;
+                    m_DeserializedSize = offs - startOffs;
                     //полученный из bytes объект имеет размер
                     return m_DeserializedSize;
                 }
@@ -53,13 +53,13 @@ namespace Torvano.Contracts.Trade
                 // as code 3 and read with ToInt32. Tag 35 is 1 * 32 + 3, field 1 (CommandId) as
                 // code 3. Besides the numeric codes 3-9 and 12-25, this reader uses code 2 for
                 // one-byte booleans and code 26 for DateTime values.
-                uint signLSB = signMSB & 0x0000001F;
+                uint typeCode = fieldTag & 0x0000001F;
                 // The switch matches the whole tag, so a value is decoded here only when both its
                 // field number and its code are listed. Any other pair goes to default and is
                 // skipped rather than read with the wrong width. That includes a known numeric
                 // field sent with code 10 or 11, a numeric field sent with code 2, and a boolean
                 // field sent with a numeric code.
-                switch (signMSB) {
+                switch (fieldTag) {
                 // Field 1, CommandId, is decoded to Int32. Labels 35-41 and 44-57 are 32 plus
                 // codes 3-9 and 12-25. Tags 42 and 43 (codes 10 and 11) are not listed and go to
                 // the skip path. Every numeric field below repeats this layout of labels, each one
@@ -89,35 +89,35 @@ namespace Torvano.Contracts.Trade
                         // Each reader reports through this ref how many bytes it used. offs moves
                         // by that count once, after the inner switch, so no inner case moves offs
                         // itself.
-                        int CommandId_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int CommandId_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            CommandId_Prop = Converter.ToInt32(bytes, offs, ref CommandId_Tmp__temp_offs);                      break;
+                            CommandId_Prop = Converter.ToInt32(bytes, offs, ref CommandId_Size);                      break;
                         case 4:
                             // Code 4: a UInt32 above Int32.MaxValue does not fit. In an unchecked
                             // context the cast keeps the low 32 bits, so 4294967295 becomes -1.
-                            CommandId_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref CommandId_Tmp__temp_offs);                      break;
+                            CommandId_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref CommandId_Size);                      break;
                         case 5:
                             // Code 5: narrowing Int64 to Int32 keeps the low 32 bits when
                             // unchecked, so 4294967296 (2^32) becomes 0 and 4294967297 becomes 1.
-                            CommandId_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref CommandId_Tmp__temp_offs);                      break;
+                            CommandId_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref CommandId_Size);                      break;
                         case 6:
                             // Code 6: the same narrowing from UInt64; 18446744073709551615 becomes
                             // -1 when unchecked.
-                            CommandId_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref CommandId_Tmp__temp_offs);                      break;
+                            CommandId_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref CommandId_Size);                      break;
                         case 7:
                             // Codes 7, 8 and 9 widen into Int32 with no loss: Int16 -32768, UInt16
                             // 65535 and Byte 255 arrive unchanged.
-                            CommandId_Prop = Converter.ToInt16(bytes, offs, ref CommandId_Tmp__temp_offs);                      break;
+                            CommandId_Prop = Converter.ToInt16(bytes, offs, ref CommandId_Size);                      break;
                         case 8:
-                            CommandId_Prop = Converter.ToUInt16(bytes, offs, ref CommandId_Tmp__temp_offs);                      break;
+                            CommandId_Prop = Converter.ToUInt16(bytes, offs, ref CommandId_Size);                      break;
                         case 9:
-                            CommandId_Prop = Converter.ToByte(bytes, offs, ref CommandId_Tmp__temp_offs);                      break;
+                            CommandId_Prop = Converter.ToByte(bytes, offs, ref CommandId_Size);                      break;
                         case 12:
                             // Code 12: the double is cut toward zero, so 2.9 gives 2 and -2.9
                             // gives -2. A double outside the Int32 range has no defined result in
                             // an unchecked context.
-                            CommandId_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref CommandId_Tmp__temp_offs);                      break;
+                            CommandId_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref CommandId_Size);                      break;
                         case 13:
                             // Codes 13-18 carry a fixed-point Int64 with 1 to 6 implied decimals.
                             // The division is done in decimal, so the quotient is exact, and the
@@ -127,42 +127,42 @@ namespace Torvano.Contracts.Trade
                             // cast throws OverflowException when the quotient does not fit. For
                             // example, raw 300000000000 with code 14 gives 3000000000, which is
                             // above Int32.MaxValue 2147483647.
-                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Tmp__temp_offs) / 10M);                      break;
+                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Size) / 10M);                      break;
                         case 14:
-                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Tmp__temp_offs) / 100M);                      break;
+                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Size) / 100M);                      break;
                         case 15:
-                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Tmp__temp_offs) / 1000M);                      break;
+                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Size) / 1000M);                      break;
                         case 16:
-                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Tmp__temp_offs) / 10000M);                      break;
+                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Size) / 10000M);                      break;
                         case 17:
-                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Tmp__temp_offs) / 100000M);                      break;
+                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Size) / 100000M);                      break;
                         case 18:
-                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Tmp__temp_offs) / 1000000M);                      break;
+                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Size) / 1000000M);                      break;
                         case 19:
                             // Code 19: a Single is cut toward zero in the same way as code 12, so
                             // 7.99f gives 7.
-                            CommandId_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref CommandId_Tmp__temp_offs);                      break;
+                            CommandId_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref CommandId_Size);                      break;
                         case 20:
                             // Codes 20-25 read the same Int64 and use the same divisors, 10 to
                             // 1000000, as codes 13-18. A value therefore decodes identically under
                             // code 13 and code 20, code 14 and code 21, and so on.
-                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Tmp__temp_offs) / 10M);                      break;
+                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Size) / 10M);                      break;
                         case 21:
-                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Tmp__temp_offs) / 100M);                      break;
+                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Size) / 100M);                      break;
                         case 22:
-                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Tmp__temp_offs) / 1000M);                      break;
+                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Size) / 1000M);                      break;
                         case 23:
-                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Tmp__temp_offs) / 10000M);                      break;
+                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Size) / 10000M);                      break;
                         case 24:
-                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Tmp__temp_offs) / 100000M);                      break;
+                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Size) / 100000M);                      break;
                         case 25:
-                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Tmp__temp_offs) / 1000000M);                      break;
+                            CommandId_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref CommandId_Size) / 1000000M);                      break;
                         default:
                             CommandId_Prop = 0;                      break;
                         }
                         // The single advance after the inner switch covers whichever reader ran; a
                         // reader that used n bytes moves offs by exactly n.
-                        offs += CommandId_Tmp__temp_offs; //увеличиваем смещение
+                        offs += CommandId_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 2, BaseRate, is decoded as a double. Int32, UInt32 and the 16- and 8-bit
@@ -190,65 +190,65 @@ namespace Torvano.Contracts.Trade
                 case 88:
                 case 89:
                     {
-                        int BaseRate_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int BaseRate_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            BaseRate_Prop = Converter.ToInt32(bytes, offs, ref BaseRate_Tmp__temp_offs);                      break;
+                            BaseRate_Prop = Converter.ToInt32(bytes, offs, ref BaseRate_Size);                      break;
                         case 4:
-                            BaseRate_Prop = Converter.ToUInt32(bytes, offs, ref BaseRate_Tmp__temp_offs);                      break;
+                            BaseRate_Prop = Converter.ToUInt32(bytes, offs, ref BaseRate_Size);                      break;
                         case 5:
                             // Code 5: an Int64 of 9007199254740993 (2^53 + 1) becomes
                             // 9007199254740992, the nearest double.
-                            BaseRate_Prop = Converter.ToInt64(bytes, offs, ref BaseRate_Tmp__temp_offs);                      break;
+                            BaseRate_Prop = Converter.ToInt64(bytes, offs, ref BaseRate_Size);                      break;
                         case 6:
                             // Code 6: a UInt64 converts with no cast. Above 2^53 it is rounded,
                             // and 18446744073709551615 becomes 18446744073709551616.
-                            BaseRate_Prop = Converter.ToUInt64(bytes, offs, ref BaseRate_Tmp__temp_offs);                      break;
+                            BaseRate_Prop = Converter.ToUInt64(bytes, offs, ref BaseRate_Size);                      break;
                         case 7:
-                            BaseRate_Prop = Converter.ToInt16(bytes, offs, ref BaseRate_Tmp__temp_offs);                      break;
+                            BaseRate_Prop = Converter.ToInt16(bytes, offs, ref BaseRate_Size);                      break;
                         case 8:
-                            BaseRate_Prop = Converter.ToUInt16(bytes, offs, ref BaseRate_Tmp__temp_offs);                      break;
+                            BaseRate_Prop = Converter.ToUInt16(bytes, offs, ref BaseRate_Size);                      break;
                         case 9:
-                            BaseRate_Prop = Converter.ToByte(bytes, offs, ref BaseRate_Tmp__temp_offs);                      break;
+                            BaseRate_Prop = Converter.ToByte(bytes, offs, ref BaseRate_Size);                      break;
                         case 12:
-                            BaseRate_Prop = Converter.ToDouble(bytes, offs, ref BaseRate_Tmp__temp_offs);                      break;
+                            BaseRate_Prop = Converter.ToDouble(bytes, offs, ref BaseRate_Size);                      break;
                         case 13:
                             // Fixed-point codes divide in decimal before the one conversion to
                             // double, so nothing is rounded until that last step. Raw 12345 with
                             // code 14 is exactly 123.45 in decimal and then becomes the nearest
                             // double. Converting a 19-digit Int64 to double first would round it
                             // before the division as well.
-                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Tmp__temp_offs) / 10M);                      break;
+                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Size) / 10M);                      break;
                         case 14:
-                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Tmp__temp_offs) / 100M);                      break;
+                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Size) / 100M);                      break;
                         case 15:
-                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Tmp__temp_offs) / 1000M);                      break;
+                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Size) / 1000M);                      break;
                         case 16:
-                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Tmp__temp_offs) / 10000M);                      break;
+                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Size) / 10000M);                      break;
                         case 17:
-                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Tmp__temp_offs) / 100000M);                      break;
+                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Size) / 100000M);                      break;
                         case 18:
-                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Tmp__temp_offs) / 1000000M);                      break;
+                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Size) / 1000000M);                      break;
                         case 19:
                             // Code 19: widening a Single to double is exact but keeps the Single's
                             // own error, so 0.1f arrives as 0.10000000149011612, not 0.1.
-                            BaseRate_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref BaseRate_Tmp__temp_offs);                      break;
+                            BaseRate_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref BaseRate_Size);                      break;
                         case 20:
-                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Tmp__temp_offs) / 10M);                      break;
+                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Size) / 10M);                      break;
                         case 21:
-                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Tmp__temp_offs) / 100M);                      break;
+                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Size) / 100M);                      break;
                         case 22:
-                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Tmp__temp_offs) / 1000M);                      break;
+                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Size) / 1000M);                      break;
                         case 23:
-                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Tmp__temp_offs) / 10000M);                      break;
+                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Size) / 10000M);                      break;
                         case 24:
-                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Tmp__temp_offs) / 100000M);                      break;
+                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Size) / 100000M);                      break;
                         case 25:
-                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Tmp__temp_offs) / 1000000M);                      break;
+                            BaseRate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BaseRate_Size) / 1000000M);                      break;
                         default:
                             BaseRate_Prop = 0D;                      break;
                         }
-                        offs += BaseRate_Tmp__temp_offs; //увеличиваем смещение
+                        offs += BaseRate_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 3, Rate, is decoded as a double by the same rules as BaseRate. Only its
@@ -275,55 +275,55 @@ namespace Torvano.Contracts.Trade
                 case 120:
                 case 121:
                     {
-                        int Rate_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int Rate_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            Rate_Prop = Converter.ToInt32(bytes, offs, ref Rate_Tmp__temp_offs);                      break;
+                            Rate_Prop = Converter.ToInt32(bytes, offs, ref Rate_Size);                      break;
                         case 4:
-                            Rate_Prop = Converter.ToUInt32(bytes, offs, ref Rate_Tmp__temp_offs);                      break;
+                            Rate_Prop = Converter.ToUInt32(bytes, offs, ref Rate_Size);                      break;
                         case 5:
-                            Rate_Prop = Converter.ToInt64(bytes, offs, ref Rate_Tmp__temp_offs);                      break;
+                            Rate_Prop = Converter.ToInt64(bytes, offs, ref Rate_Size);                      break;
                         case 6:
-                            Rate_Prop = Converter.ToUInt64(bytes, offs, ref Rate_Tmp__temp_offs);                      break;
+                            Rate_Prop = Converter.ToUInt64(bytes, offs, ref Rate_Size);                      break;
                         case 7:
-                            Rate_Prop = Converter.ToInt16(bytes, offs, ref Rate_Tmp__temp_offs);                      break;
+                            Rate_Prop = Converter.ToInt16(bytes, offs, ref Rate_Size);                      break;
                         case 8:
-                            Rate_Prop = Converter.ToUInt16(bytes, offs, ref Rate_Tmp__temp_offs);                      break;
+                            Rate_Prop = Converter.ToUInt16(bytes, offs, ref Rate_Size);                      break;
                         case 9:
-                            Rate_Prop = Converter.ToByte(bytes, offs, ref Rate_Tmp__temp_offs);                      break;
+                            Rate_Prop = Converter.ToByte(bytes, offs, ref Rate_Size);                      break;
                         case 12:
-                            Rate_Prop = Converter.ToDouble(bytes, offs, ref Rate_Tmp__temp_offs);                      break;
+                            Rate_Prop = Converter.ToDouble(bytes, offs, ref Rate_Size);                      break;
                         case 13:
                             // Raw 15 with code 13 gives 1.5; raw 15 with code 18 gives 0.000015.
-                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Tmp__temp_offs) / 10M);                      break;
+                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Size) / 10M);                      break;
                         case 14:
-                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Tmp__temp_offs) / 100M);                      break;
+                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Size) / 100M);                      break;
                         case 15:
-                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Tmp__temp_offs) / 1000M);                      break;
+                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Size) / 1000M);                      break;
                         case 16:
-                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Tmp__temp_offs) / 10000M);                      break;
+                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Size) / 10000M);                      break;
                         case 17:
-                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Tmp__temp_offs) / 100000M);                      break;
+                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Size) / 100000M);                      break;
                         case 18:
-                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Tmp__temp_offs) / 1000000M);                      break;
+                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Size) / 1000000M);                      break;
                         case 19:
-                            Rate_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref Rate_Tmp__temp_offs);                      break;
+                            Rate_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref Rate_Size);                      break;
                         case 20:
-                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Tmp__temp_offs) / 10M);                      break;
+                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Size) / 10M);                      break;
                         case 21:
-                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Tmp__temp_offs) / 100M);                      break;
+                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Size) / 100M);                      break;
                         case 22:
-                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Tmp__temp_offs) / 1000M);                      break;
+                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Size) / 1000M);                      break;
                         case 23:
-                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Tmp__temp_offs) / 10000M);                      break;
+                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Size) / 10000M);                      break;
                         case 24:
-                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Tmp__temp_offs) / 100000M);                      break;
+                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Size) / 100000M);                      break;
                         case 25:
-                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Tmp__temp_offs) / 1000000M);                      break;
+                            Rate_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Rate_Size) / 1000000M);                      break;
                         default:
                             Rate_Prop = 0D;                      break;
                         }
-                        offs += Rate_Tmp__temp_offs; //увеличиваем смещение
+                        offs += Rate_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 4, BuyAmount1, is decoded to Int32 by the same rules as CommandId. Wide
@@ -351,56 +351,56 @@ namespace Torvano.Contracts.Trade
                 case 152:
                 case 153:
                     {
-                        int BuyAmount1_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int BuyAmount1_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            BuyAmount1_Prop = Converter.ToInt32(bytes, offs, ref BuyAmount1_Tmp__temp_offs);                      break;
+                            BuyAmount1_Prop = Converter.ToInt32(bytes, offs, ref BuyAmount1_Size);                      break;
                         case 4:
-                            BuyAmount1_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref BuyAmount1_Tmp__temp_offs);                      break;
+                            BuyAmount1_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref BuyAmount1_Size);                      break;
                         case 5:
-                            BuyAmount1_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref BuyAmount1_Tmp__temp_offs);                      break;
+                            BuyAmount1_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref BuyAmount1_Size);                      break;
                         case 6:
-                            BuyAmount1_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref BuyAmount1_Tmp__temp_offs);                      break;
+                            BuyAmount1_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref BuyAmount1_Size);                      break;
                         case 7:
-                            BuyAmount1_Prop = Converter.ToInt16(bytes, offs, ref BuyAmount1_Tmp__temp_offs);                      break;
+                            BuyAmount1_Prop = Converter.ToInt16(bytes, offs, ref BuyAmount1_Size);                      break;
                         case 8:
-                            BuyAmount1_Prop = Converter.ToUInt16(bytes, offs, ref BuyAmount1_Tmp__temp_offs);                      break;
+                            BuyAmount1_Prop = Converter.ToUInt16(bytes, offs, ref BuyAmount1_Size);                      break;
                         case 9:
-                            BuyAmount1_Prop = Converter.ToByte(bytes, offs, ref BuyAmount1_Tmp__temp_offs);                      break;
+                            BuyAmount1_Prop = Converter.ToByte(bytes, offs, ref BuyAmount1_Size);                      break;
                         case 12:
-                            BuyAmount1_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref BuyAmount1_Tmp__temp_offs);                      break;
+                            BuyAmount1_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref BuyAmount1_Size);                      break;
                         case 13:
                             // Raw 1999 with code 13 is 199.9 and gives 199, not 200: the decimal
                             // cast cuts the fraction and never rounds it.
-                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Tmp__temp_offs) / 10M);                      break;
+                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Size) / 10M);                      break;
                         case 14:
-                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Tmp__temp_offs) / 100M);                      break;
+                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Size) / 100M);                      break;
                         case 15:
-                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Tmp__temp_offs) / 1000M);                      break;
+                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Size) / 1000M);                      break;
                         case 16:
-                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Tmp__temp_offs) / 10000M);                      break;
+                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Size) / 10000M);                      break;
                         case 17:
-                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Tmp__temp_offs) / 100000M);                      break;
+                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Size) / 100000M);                      break;
                         case 18:
-                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Size) / 1000000M);                      break;
                         case 19:
-                            BuyAmount1_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref BuyAmount1_Tmp__temp_offs);                      break;
+                            BuyAmount1_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref BuyAmount1_Size);                      break;
                         case 20:
-                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Tmp__temp_offs) / 10M);                      break;
+                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Size) / 10M);                      break;
                         case 21:
-                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Tmp__temp_offs) / 100M);                      break;
+                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Size) / 100M);                      break;
                         case 22:
-                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Tmp__temp_offs) / 1000M);                      break;
+                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Size) / 1000M);                      break;
                         case 23:
-                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Tmp__temp_offs) / 10000M);                      break;
+                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Size) / 10000M);                      break;
                         case 24:
-                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Tmp__temp_offs) / 100000M);                      break;
+                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Size) / 100000M);                      break;
                         case 25:
-                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount1_Size) / 1000000M);                      break;
                         default:
                             BuyAmount1_Prop = 0;                      break;
                         }
-                        offs += BuyAmount1_Tmp__temp_offs; //увеличиваем смещение
+                        offs += BuyAmount1_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 5, BuyAmount2, Int32; its first tag is 5 * 32 + 3 = 163.
@@ -426,54 +426,54 @@ namespace Torvano.Contracts.Trade
                 case 184:
                 case 185:
                     {
-                        int BuyAmount2_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int BuyAmount2_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            BuyAmount2_Prop = Converter.ToInt32(bytes, offs, ref BuyAmount2_Tmp__temp_offs);                      break;
+                            BuyAmount2_Prop = Converter.ToInt32(bytes, offs, ref BuyAmount2_Size);                      break;
                         case 4:
-                            BuyAmount2_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref BuyAmount2_Tmp__temp_offs);                      break;
+                            BuyAmount2_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref BuyAmount2_Size);                      break;
                         case 5:
-                            BuyAmount2_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref BuyAmount2_Tmp__temp_offs);                      break;
+                            BuyAmount2_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref BuyAmount2_Size);                      break;
                         case 6:
-                            BuyAmount2_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref BuyAmount2_Tmp__temp_offs);                      break;
+                            BuyAmount2_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref BuyAmount2_Size);                      break;
                         case 7:
-                            BuyAmount2_Prop = Converter.ToInt16(bytes, offs, ref BuyAmount2_Tmp__temp_offs);                      break;
+                            BuyAmount2_Prop = Converter.ToInt16(bytes, offs, ref BuyAmount2_Size);                      break;
                         case 8:
-                            BuyAmount2_Prop = Converter.ToUInt16(bytes, offs, ref BuyAmount2_Tmp__temp_offs);                      break;
+                            BuyAmount2_Prop = Converter.ToUInt16(bytes, offs, ref BuyAmount2_Size);                      break;
                         case 9:
-                            BuyAmount2_Prop = Converter.ToByte(bytes, offs, ref BuyAmount2_Tmp__temp_offs);                      break;
+                            BuyAmount2_Prop = Converter.ToByte(bytes, offs, ref BuyAmount2_Size);                      break;
                         case 12:
-                            BuyAmount2_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref BuyAmount2_Tmp__temp_offs);                      break;
+                            BuyAmount2_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref BuyAmount2_Size);                      break;
                         case 13:
-                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Tmp__temp_offs) / 10M);                      break;
+                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Size) / 10M);                      break;
                         case 14:
-                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Tmp__temp_offs) / 100M);                      break;
+                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Size) / 100M);                      break;
                         case 15:
-                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Tmp__temp_offs) / 1000M);                      break;
+                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Size) / 1000M);                      break;
                         case 16:
-                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Tmp__temp_offs) / 10000M);                      break;
+                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Size) / 10000M);                      break;
                         case 17:
-                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Tmp__temp_offs) / 100000M);                      break;
+                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Size) / 100000M);                      break;
                         case 18:
-                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Size) / 1000000M);                      break;
                         case 19:
-                            BuyAmount2_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref BuyAmount2_Tmp__temp_offs);                      break;
+                            BuyAmount2_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref BuyAmount2_Size);                      break;
                         case 20:
-                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Tmp__temp_offs) / 10M);                      break;
+                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Size) / 10M);                      break;
                         case 21:
-                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Tmp__temp_offs) / 100M);                      break;
+                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Size) / 100M);                      break;
                         case 22:
-                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Tmp__temp_offs) / 1000M);                      break;
+                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Size) / 1000M);                      break;
                         case 23:
-                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Tmp__temp_offs) / 10000M);                      break;
+                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Size) / 10000M);                      break;
                         case 24:
-                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Tmp__temp_offs) / 100000M);                      break;
+                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Size) / 100000M);                      break;
                         case 25:
-                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount2_Size) / 1000000M);                      break;
                         default:
                             BuyAmount2_Prop = 0;                      break;
                         }
-                        offs += BuyAmount2_Tmp__temp_offs; //увеличиваем смещение
+                        offs += BuyAmount2_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 6, BuyAmount3, Int32; its tags run from 195 (code 3) to 217 (code 25).
@@ -499,54 +499,54 @@ namespace Torvano.Contracts.Trade
                 case 216:
                 case 217:
                     {
-                        int BuyAmount3_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int BuyAmount3_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            BuyAmount3_Prop = Converter.ToInt32(bytes, offs, ref BuyAmount3_Tmp__temp_offs);                      break;
+                            BuyAmount3_Prop = Converter.ToInt32(bytes, offs, ref BuyAmount3_Size);                      break;
                         case 4:
-                            BuyAmount3_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref BuyAmount3_Tmp__temp_offs);                      break;
+                            BuyAmount3_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref BuyAmount3_Size);                      break;
                         case 5:
-                            BuyAmount3_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref BuyAmount3_Tmp__temp_offs);                      break;
+                            BuyAmount3_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref BuyAmount3_Size);                      break;
                         case 6:
-                            BuyAmount3_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref BuyAmount3_Tmp__temp_offs);                      break;
+                            BuyAmount3_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref BuyAmount3_Size);                      break;
                         case 7:
-                            BuyAmount3_Prop = Converter.ToInt16(bytes, offs, ref BuyAmount3_Tmp__temp_offs);                      break;
+                            BuyAmount3_Prop = Converter.ToInt16(bytes, offs, ref BuyAmount3_Size);                      break;
                         case 8:
-                            BuyAmount3_Prop = Converter.ToUInt16(bytes, offs, ref BuyAmount3_Tmp__temp_offs);                      break;
+                            BuyAmount3_Prop = Converter.ToUInt16(bytes, offs, ref BuyAmount3_Size);                      break;
                         case 9:
-                            BuyAmount3_Prop = Converter.ToByte(bytes, offs, ref BuyAmount3_Tmp__temp_offs);                      break;
+                            BuyAmount3_Prop = Converter.ToByte(bytes, offs, ref BuyAmount3_Size);                      break;
                         case 12:
-                            BuyAmount3_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref BuyAmount3_Tmp__temp_offs);                      break;
+                            BuyAmount3_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref BuyAmount3_Size);                      break;
                         case 13:
-                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Tmp__temp_offs) / 10M);                      break;
+                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Size) / 10M);                      break;
                         case 14:
-                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Tmp__temp_offs) / 100M);                      break;
+                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Size) / 100M);                      break;
                         case 15:
-                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Tmp__temp_offs) / 1000M);                      break;
+                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Size) / 1000M);                      break;
                         case 16:
-                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Tmp__temp_offs) / 10000M);                      break;
+                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Size) / 10000M);                      break;
                         case 17:
-                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Tmp__temp_offs) / 100000M);                      break;
+                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Size) / 100000M);                      break;
                         case 18:
-                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Size) / 1000000M);                      break;
                         case 19:
-                            BuyAmount3_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref BuyAmount3_Tmp__temp_offs);                      break;
+                            BuyAmount3_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref BuyAmount3_Size);                      break;
                         case 20:
-                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Tmp__temp_offs) / 10M);                      break;
+                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Size) / 10M);                      break;
                         case 21:
-                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Tmp__temp_offs) / 100M);                      break;
+                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Size) / 100M);                      break;
                         case 22:
-                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Tmp__temp_offs) / 1000M);                      break;
+                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Size) / 1000M);                      break;
                         case 23:
-                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Tmp__temp_offs) / 10000M);                      break;
+                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Size) / 10000M);                      break;
                         case 24:
-                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Tmp__temp_offs) / 100000M);                      break;
+                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Size) / 100000M);                      break;
                         case 25:
-                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount3_Size) / 1000000M);                      break;
                         default:
                             BuyAmount3_Prop = 0;                      break;
                         }
-                        offs += BuyAmount3_Tmp__temp_offs; //увеличиваем смещение
+                        offs += BuyAmount3_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 7, BuyAmount4, Int32; tags 234 and 235 (codes 10 and 11) are skipped
@@ -573,54 +573,54 @@ namespace Torvano.Contracts.Trade
                 case 248:
                 case 249:
                     {
-                        int BuyAmount4_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int BuyAmount4_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            BuyAmount4_Prop = Converter.ToInt32(bytes, offs, ref BuyAmount4_Tmp__temp_offs);                      break;
+                            BuyAmount4_Prop = Converter.ToInt32(bytes, offs, ref BuyAmount4_Size);                      break;
                         case 4:
-                            BuyAmount4_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref BuyAmount4_Tmp__temp_offs);                      break;
+                            BuyAmount4_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref BuyAmount4_Size);                      break;
                         case 5:
-                            BuyAmount4_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref BuyAmount4_Tmp__temp_offs);                      break;
+                            BuyAmount4_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref BuyAmount4_Size);                      break;
                         case 6:
-                            BuyAmount4_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref BuyAmount4_Tmp__temp_offs);                      break;
+                            BuyAmount4_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref BuyAmount4_Size);                      break;
                         case 7:
-                            BuyAmount4_Prop = Converter.ToInt16(bytes, offs, ref BuyAmount4_Tmp__temp_offs);                      break;
+                            BuyAmount4_Prop = Converter.ToInt16(bytes, offs, ref BuyAmount4_Size);                      break;
                         case 8:
-                            BuyAmount4_Prop = Converter.ToUInt16(bytes, offs, ref BuyAmount4_Tmp__temp_offs);                      break;
+                            BuyAmount4_Prop = Converter.ToUInt16(bytes, offs, ref BuyAmount4_Size);                      break;
                         case 9:
-                            BuyAmount4_Prop = Converter.ToByte(bytes, offs, ref BuyAmount4_Tmp__temp_offs);                      break;
+                            BuyAmount4_Prop = Converter.ToByte(bytes, offs, ref BuyAmount4_Size);                      break;
                         case 12:
-                            BuyAmount4_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref BuyAmount4_Tmp__temp_offs);                      break;
+                            BuyAmount4_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref BuyAmount4_Size);                      break;
                         case 13:
-                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Tmp__temp_offs) / 10M);                      break;
+                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Size) / 10M);                      break;
                         case 14:
-                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Tmp__temp_offs) / 100M);                      break;
+                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Size) / 100M);                      break;
                         case 15:
-                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Tmp__temp_offs) / 1000M);                      break;
+                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Size) / 1000M);                      break;
                         case 16:
-                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Tmp__temp_offs) / 10000M);                      break;
+                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Size) / 10000M);                      break;
                         case 17:
-                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Tmp__temp_offs) / 100000M);                      break;
+                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Size) / 100000M);                      break;
                         case 18:
-                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Size) / 1000000M);                      break;
                         case 19:
-                            BuyAmount4_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref BuyAmount4_Tmp__temp_offs);                      break;
+                            BuyAmount4_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref BuyAmount4_Size);                      break;
                         case 20:
-                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Tmp__temp_offs) / 10M);                      break;
+                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Size) / 10M);                      break;
                         case 21:
-                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Tmp__temp_offs) / 100M);                      break;
+                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Size) / 100M);                      break;
                         case 22:
-                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Tmp__temp_offs) / 1000M);                      break;
+                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Size) / 1000M);                      break;
                         case 23:
-                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Tmp__temp_offs) / 10000M);                      break;
+                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Size) / 10000M);                      break;
                         case 24:
-                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Tmp__temp_offs) / 100000M);                      break;
+                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Size) / 100000M);                      break;
                         case 25:
-                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount4_Size) / 1000000M);                      break;
                         default:
                             BuyAmount4_Prop = 0;                      break;
                         }
-                        offs += BuyAmount4_Tmp__temp_offs; //увеличиваем смещение
+                        offs += BuyAmount4_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 8, BuyAmount5, Int32, the last of the buy amounts; its tags run from 259
@@ -647,54 +647,54 @@ namespace Torvano.Contracts.Trade
                 case 280:
                 case 281:
                     {
-                        int BuyAmount5_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int BuyAmount5_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            BuyAmount5_Prop = Converter.ToInt32(bytes, offs, ref BuyAmount5_Tmp__temp_offs);                      break;
+                            BuyAmount5_Prop = Converter.ToInt32(bytes, offs, ref BuyAmount5_Size);                      break;
                         case 4:
-                            BuyAmount5_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref BuyAmount5_Tmp__temp_offs);                      break;
+                            BuyAmount5_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref BuyAmount5_Size);                      break;
                         case 5:
-                            BuyAmount5_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref BuyAmount5_Tmp__temp_offs);                      break;
+                            BuyAmount5_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref BuyAmount5_Size);                      break;
                         case 6:
-                            BuyAmount5_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref BuyAmount5_Tmp__temp_offs);                      break;
+                            BuyAmount5_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref BuyAmount5_Size);                      break;
                         case 7:
-                            BuyAmount5_Prop = Converter.ToInt16(bytes, offs, ref BuyAmount5_Tmp__temp_offs);                      break;
+                            BuyAmount5_Prop = Converter.ToInt16(bytes, offs, ref BuyAmount5_Size);                      break;
                         case 8:
-                            BuyAmount5_Prop = Converter.ToUInt16(bytes, offs, ref BuyAmount5_Tmp__temp_offs);                      break;
+                            BuyAmount5_Prop = Converter.ToUInt16(bytes, offs, ref BuyAmount5_Size);                      break;
                         case 9:
-                            BuyAmount5_Prop = Converter.ToByte(bytes, offs, ref BuyAmount5_Tmp__temp_offs);                      break;
+                            BuyAmount5_Prop = Converter.ToByte(bytes, offs, ref BuyAmount5_Size);                      break;
                         case 12:
-                            BuyAmount5_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref BuyAmount5_Tmp__temp_offs);                      break;
+                            BuyAmount5_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref BuyAmount5_Size);                      break;
                         case 13:
-                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Tmp__temp_offs) / 10M);                      break;
+                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Size) / 10M);                      break;
                         case 14:
-                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Tmp__temp_offs) / 100M);                      break;
+                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Size) / 100M);                      break;
                         case 15:
-                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Tmp__temp_offs) / 1000M);                      break;
+                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Size) / 1000M);                      break;
                         case 16:
-                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Tmp__temp_offs) / 10000M);                      break;
+                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Size) / 10000M);                      break;
                         case 17:
-                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Tmp__temp_offs) / 100000M);                      break;
+                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Size) / 100000M);                      break;
                         case 18:
-                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Size) / 1000000M);                      break;
                         case 19:
-                            BuyAmount5_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref BuyAmount5_Tmp__temp_offs);                      break;
+                            BuyAmount5_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref BuyAmount5_Size);                      break;
                         case 20:
-                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Tmp__temp_offs) / 10M);                      break;
+                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Size) / 10M);                      break;
                         case 21:
-                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Tmp__temp_offs) / 100M);                      break;
+                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Size) / 100M);                      break;
                         case 22:
-                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Tmp__temp_offs) / 1000M);                      break;
+                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Size) / 1000M);                      break;
                         case 23:
-                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Tmp__temp_offs) / 10000M);                      break;
+                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Size) / 10000M);                      break;
                         case 24:
-                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Tmp__temp_offs) / 100000M);                      break;
+                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Size) / 100000M);                      break;
                         case 25:
-                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyAmount5_Size) / 1000000M);                      break;
                         default:
                             BuyAmount5_Prop = 0;                      break;
                         }
-                        offs += BuyAmount5_Tmp__temp_offs; //увеличиваем смещение
+                        offs += BuyAmount5_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 9, SellAmount1, is decoded to Int32 with the same conversions as the buy
@@ -721,54 +721,54 @@ namespace Torvano.Contracts.Trade
                 case 312:
                 case 313:
                     {
-                        int SellAmount1_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int SellAmount1_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            SellAmount1_Prop = Converter.ToInt32(bytes, offs, ref SellAmount1_Tmp__temp_offs);                      break;
+                            SellAmount1_Prop = Converter.ToInt32(bytes, offs, ref SellAmount1_Size);                      break;
                         case 4:
-                            SellAmount1_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref SellAmount1_Tmp__temp_offs);                      break;
+                            SellAmount1_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref SellAmount1_Size);                      break;
                         case 5:
-                            SellAmount1_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref SellAmount1_Tmp__temp_offs);                      break;
+                            SellAmount1_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref SellAmount1_Size);                      break;
                         case 6:
-                            SellAmount1_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref SellAmount1_Tmp__temp_offs);                      break;
+                            SellAmount1_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref SellAmount1_Size);                      break;
                         case 7:
-                            SellAmount1_Prop = Converter.ToInt16(bytes, offs, ref SellAmount1_Tmp__temp_offs);                      break;
+                            SellAmount1_Prop = Converter.ToInt16(bytes, offs, ref SellAmount1_Size);                      break;
                         case 8:
-                            SellAmount1_Prop = Converter.ToUInt16(bytes, offs, ref SellAmount1_Tmp__temp_offs);                      break;
+                            SellAmount1_Prop = Converter.ToUInt16(bytes, offs, ref SellAmount1_Size);                      break;
                         case 9:
-                            SellAmount1_Prop = Converter.ToByte(bytes, offs, ref SellAmount1_Tmp__temp_offs);                      break;
+                            SellAmount1_Prop = Converter.ToByte(bytes, offs, ref SellAmount1_Size);                      break;
                         case 12:
-                            SellAmount1_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref SellAmount1_Tmp__temp_offs);                      break;
+                            SellAmount1_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref SellAmount1_Size);                      break;
                         case 13:
-                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Tmp__temp_offs) / 10M);                      break;
+                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Size) / 10M);                      break;
                         case 14:
-                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Tmp__temp_offs) / 100M);                      break;
+                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Size) / 100M);                      break;
                         case 15:
-                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Tmp__temp_offs) / 1000M);                      break;
+                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Size) / 1000M);                      break;
                         case 16:
-                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Tmp__temp_offs) / 10000M);                      break;
+                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Size) / 10000M);                      break;
                         case 17:
-                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Tmp__temp_offs) / 100000M);                      break;
+                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Size) / 100000M);                      break;
                         case 18:
-                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Tmp__temp_offs) / 1000000M);                      break;
+                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Size) / 1000000M);                      break;
                         case 19:
-                            SellAmount1_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref SellAmount1_Tmp__temp_offs);                      break;
+                            SellAmount1_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref SellAmount1_Size);                      break;
                         case 20:
-                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Tmp__temp_offs) / 10M);                      break;
+                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Size) / 10M);                      break;
                         case 21:
-                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Tmp__temp_offs) / 100M);                      break;
+                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Size) / 100M);                      break;
                         case 22:
-                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Tmp__temp_offs) / 1000M);                      break;
+                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Size) / 1000M);                      break;
                         case 23:
-                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Tmp__temp_offs) / 10000M);                      break;
+                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Size) / 10000M);                      break;
                         case 24:
-                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Tmp__temp_offs) / 100000M);                      break;
+                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Size) / 100000M);                      break;
                         case 25:
-                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Tmp__temp_offs) / 1000000M);                      break;
+                            SellAmount1_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount1_Size) / 1000000M);                      break;
                         default:
                             SellAmount1_Prop = 0;                      break;
                         }
-                        offs += SellAmount1_Tmp__temp_offs; //увеличиваем смещение
+                        offs += SellAmount1_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 10, SellAmount2, Int32; 10 * 32 + 3 = 323 is its first tag.
@@ -794,54 +794,54 @@ namespace Torvano.Contracts.Trade
                 case 344:
                 case 345:
                     {
-                        int SellAmount2_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int SellAmount2_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            SellAmount2_Prop = Converter.ToInt32(bytes, offs, ref SellAmount2_Tmp__temp_offs);                      break;
+                            SellAmount2_Prop = Converter.ToInt32(bytes, offs, ref SellAmount2_Size);                      break;
                         case 4:
-                            SellAmount2_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref SellAmount2_Tmp__temp_offs);                      break;
+                            SellAmount2_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref SellAmount2_Size);                      break;
                         case 5:
-                            SellAmount2_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref SellAmount2_Tmp__temp_offs);                      break;
+                            SellAmount2_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref SellAmount2_Size);                      break;
                         case 6:
-                            SellAmount2_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref SellAmount2_Tmp__temp_offs);                      break;
+                            SellAmount2_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref SellAmount2_Size);                      break;
                         case 7:
-                            SellAmount2_Prop = Converter.ToInt16(bytes, offs, ref SellAmount2_Tmp__temp_offs);                      break;
+                            SellAmount2_Prop = Converter.ToInt16(bytes, offs, ref SellAmount2_Size);                      break;
                         case 8:
-                            SellAmount2_Prop = Converter.ToUInt16(bytes, offs, ref SellAmount2_Tmp__temp_offs);                      break;
+                            SellAmount2_Prop = Converter.ToUInt16(bytes, offs, ref SellAmount2_Size);                      break;
                         case 9:
-                            SellAmount2_Prop = Converter.ToByte(bytes, offs, ref SellAmount2_Tmp__temp_offs);                      break;
+                            SellAmount2_Prop = Converter.ToByte(bytes, offs, ref SellAmount2_Size);                      break;
                         case 12:
-                            SellAmount2_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref SellAmount2_Tmp__temp_offs);                      break;
+                            SellAmount2_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref SellAmount2_Size);                      break;
                         case 13:
-                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Tmp__temp_offs) / 10M);                      break;
+                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Size) / 10M);                      break;
                         case 14:
-                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Tmp__temp_offs) / 100M);                      break;
+                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Size) / 100M);                      break;
                         case 15:
-                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Tmp__temp_offs) / 1000M);                      break;
+                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Size) / 1000M);                      break;
                         case 16:
-                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Tmp__temp_offs) / 10000M);                      break;
+                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Size) / 10000M);                      break;
                         case 17:
-                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Tmp__temp_offs) / 100000M);                      break;
+                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Size) / 100000M);                      break;
                         case 18:
-                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Tmp__temp_offs) / 1000000M);                      break;
+                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Size) / 1000000M);                      break;
                         case 19:
-                            SellAmount2_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref SellAmount2_Tmp__temp_offs);                      break;
+                            SellAmount2_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref SellAmount2_Size);                      break;
                         case 20:
-                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Tmp__temp_offs) / 10M);                      break;
+                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Size) / 10M);                      break;
                         case 21:
-                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Tmp__temp_offs) / 100M);                      break;
+                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Size) / 100M);                      break;
                         case 22:
-                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Tmp__temp_offs) / 1000M);                      break;
+                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Size) / 1000M);                      break;
                         case 23:
-                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Tmp__temp_offs) / 10000M);                      break;
+                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Size) / 10000M);                      break;
                         case 24:
-                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Tmp__temp_offs) / 100000M);                      break;
+                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Size) / 100000M);                      break;
                         case 25:
-                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Tmp__temp_offs) / 1000000M);                      break;
+                            SellAmount2_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount2_Size) / 1000000M);                      break;
                         default:
                             SellAmount2_Prop = 0;                      break;
                         }
-                        offs += SellAmount2_Tmp__temp_offs; //увеличиваем смещение
+                        offs += SellAmount2_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 11, SellAmount3, Int32; its tags run from 355 to 377.
@@ -867,54 +867,54 @@ namespace Torvano.Contracts.Trade
                 case 376:
                 case 377:
                     {
-                        int SellAmount3_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int SellAmount3_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            SellAmount3_Prop = Converter.ToInt32(bytes, offs, ref SellAmount3_Tmp__temp_offs);                      break;
+                            SellAmount3_Prop = Converter.ToInt32(bytes, offs, ref SellAmount3_Size);                      break;
                         case 4:
-                            SellAmount3_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref SellAmount3_Tmp__temp_offs);                      break;
+                            SellAmount3_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref SellAmount3_Size);                      break;
                         case 5:
-                            SellAmount3_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref SellAmount3_Tmp__temp_offs);                      break;
+                            SellAmount3_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref SellAmount3_Size);                      break;
                         case 6:
-                            SellAmount3_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref SellAmount3_Tmp__temp_offs);                      break;
+                            SellAmount3_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref SellAmount3_Size);                      break;
                         case 7:
-                            SellAmount3_Prop = Converter.ToInt16(bytes, offs, ref SellAmount3_Tmp__temp_offs);                      break;
+                            SellAmount3_Prop = Converter.ToInt16(bytes, offs, ref SellAmount3_Size);                      break;
                         case 8:
-                            SellAmount3_Prop = Converter.ToUInt16(bytes, offs, ref SellAmount3_Tmp__temp_offs);                      break;
+                            SellAmount3_Prop = Converter.ToUInt16(bytes, offs, ref SellAmount3_Size);                      break;
                         case 9:
-                            SellAmount3_Prop = Converter.ToByte(bytes, offs, ref SellAmount3_Tmp__temp_offs);                      break;
+                            SellAmount3_Prop = Converter.ToByte(bytes, offs, ref SellAmount3_Size);                      break;
                         case 12:
-                            SellAmount3_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref SellAmount3_Tmp__temp_offs);                      break;
+                            SellAmount3_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref SellAmount3_Size);                      break;
                         case 13:
-                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Tmp__temp_offs) / 10M);                      break;
+                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Size) / 10M);                      break;
                         case 14:
-                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Tmp__temp_offs) / 100M);                      break;
+                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Size) / 100M);                      break;
                         case 15:
-                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Tmp__temp_offs) / 1000M);                      break;
+                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Size) / 1000M);                      break;
                         case 16:
-                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Tmp__temp_offs) / 10000M);                      break;
+                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Size) / 10000M);                      break;
                         case 17:
-                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Tmp__temp_offs) / 100000M);                      break;
+                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Size) / 100000M);                      break;
                         case 18:
-                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Tmp__temp_offs) / 1000000M);                      break;
+                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Size) / 1000000M);                      break;
                         case 19:
-                            SellAmount3_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref SellAmount3_Tmp__temp_offs);                      break;
+                            SellAmount3_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref SellAmount3_Size);                      break;
                         case 20:
-                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Tmp__temp_offs) / 10M);                      break;
+                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Size) / 10M);                      break;
                         case 21:
-                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Tmp__temp_offs) / 100M);                      break;
+                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Size) / 100M);                      break;
                         case 22:
-                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Tmp__temp_offs) / 1000M);                      break;
+                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Size) / 1000M);                      break;
                         case 23:
-                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Tmp__temp_offs) / 10000M);                      break;
+                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Size) / 10000M);                      break;
                         case 24:
-                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Tmp__temp_offs) / 100000M);                      break;
+                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Size) / 100000M);                      break;
                         case 25:
-                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Tmp__temp_offs) / 1000000M);                      break;
+                            SellAmount3_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount3_Size) / 1000000M);                      break;
                         default:
                             SellAmount3_Prop = 0;                      break;
                         }
-                        offs += SellAmount3_Tmp__temp_offs; //увеличиваем смещение
+                        offs += SellAmount3_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 12, SellAmount4, Int32; its tags run from 387 to 409.
@@ -940,54 +940,54 @@ namespace Torvano.Contracts.Trade
                 case 408:
                 case 409:
                     {
-                        int SellAmount4_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int SellAmount4_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            SellAmount4_Prop = Converter.ToInt32(bytes, offs, ref SellAmount4_Tmp__temp_offs);                      break;
+                            SellAmount4_Prop = Converter.ToInt32(bytes, offs, ref SellAmount4_Size);                      break;
                         case 4:
-                            SellAmount4_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref SellAmount4_Tmp__temp_offs);                      break;
+                            SellAmount4_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref SellAmount4_Size);                      break;
                         case 5:
-                            SellAmount4_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref SellAmount4_Tmp__temp_offs);                      break;
+                            SellAmount4_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref SellAmount4_Size);                      break;
                         case 6:
-                            SellAmount4_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref SellAmount4_Tmp__temp_offs);                      break;
+                            SellAmount4_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref SellAmount4_Size);                      break;
                         case 7:
-                            SellAmount4_Prop = Converter.ToInt16(bytes, offs, ref SellAmount4_Tmp__temp_offs);                      break;
+                            SellAmount4_Prop = Converter.ToInt16(bytes, offs, ref SellAmount4_Size);                      break;
                         case 8:
-                            SellAmount4_Prop = Converter.ToUInt16(bytes, offs, ref SellAmount4_Tmp__temp_offs);                      break;
+                            SellAmount4_Prop = Converter.ToUInt16(bytes, offs, ref SellAmount4_Size);                      break;
                         case 9:
-                            SellAmount4_Prop = Converter.ToByte(bytes, offs, ref SellAmount4_Tmp__temp_offs);                      break;
+                            SellAmount4_Prop = Converter.ToByte(bytes, offs, ref SellAmount4_Size);                      break;
                         case 12:
-                            SellAmount4_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref SellAmount4_Tmp__temp_offs);                      break;
+                            SellAmount4_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref SellAmount4_Size);                      break;
                         case 13:
-                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Tmp__temp_offs) / 10M);                      break;
+                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Size) / 10M);                      break;
                         case 14:
-                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Tmp__temp_offs) / 100M);                      break;
+                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Size) / 100M);                      break;
                         case 15:
-                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Tmp__temp_offs) / 1000M);                      break;
+                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Size) / 1000M);                      break;
                         case 16:
-                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Tmp__temp_offs) / 10000M);                      break;
+                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Size) / 10000M);                      break;
                         case 17:
-                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Tmp__temp_offs) / 100000M);                      break;
+                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Size) / 100000M);                      break;
                         case 18:
-                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Tmp__temp_offs) / 1000000M);                      break;
+                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Size) / 1000000M);                      break;
                         case 19:
-                            SellAmount4_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref SellAmount4_Tmp__temp_offs);                      break;
+                            SellAmount4_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref SellAmount4_Size);                      break;
                         case 20:
-                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Tmp__temp_offs) / 10M);                      break;
+                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Size) / 10M);                      break;
                         case 21:
-                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Tmp__temp_offs) / 100M);                      break;
+                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Size) / 100M);                      break;
                         case 22:
-                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Tmp__temp_offs) / 1000M);                      break;
+                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Size) / 1000M);                      break;
                         case 23:
-                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Tmp__temp_offs) / 10000M);                      break;
+                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Size) / 10000M);                      break;
                         case 24:
-                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Tmp__temp_offs) / 100000M);                      break;
+                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Size) / 100000M);                      break;
                         case 25:
-                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Tmp__temp_offs) / 1000000M);                      break;
+                            SellAmount4_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount4_Size) / 1000000M);                      break;
                         default:
                             SellAmount4_Prop = 0;                      break;
                         }
-                        offs += SellAmount4_Tmp__temp_offs; //увеличиваем смещение
+                        offs += SellAmount4_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 13, SellAmount5, Int32; its tags run from 419 to 441.
@@ -1013,54 +1013,54 @@ namespace Torvano.Contracts.Trade
                 case 440:
                 case 441:
                     {
-                        int SellAmount5_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int SellAmount5_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            SellAmount5_Prop = Converter.ToInt32(bytes, offs, ref SellAmount5_Tmp__temp_offs);                      break;
+                            SellAmount5_Prop = Converter.ToInt32(bytes, offs, ref SellAmount5_Size);                      break;
                         case 4:
-                            SellAmount5_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref SellAmount5_Tmp__temp_offs);                      break;
+                            SellAmount5_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref SellAmount5_Size);                      break;
                         case 5:
-                            SellAmount5_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref SellAmount5_Tmp__temp_offs);                      break;
+                            SellAmount5_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref SellAmount5_Size);                      break;
                         case 6:
-                            SellAmount5_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref SellAmount5_Tmp__temp_offs);                      break;
+                            SellAmount5_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref SellAmount5_Size);                      break;
                         case 7:
-                            SellAmount5_Prop = Converter.ToInt16(bytes, offs, ref SellAmount5_Tmp__temp_offs);                      break;
+                            SellAmount5_Prop = Converter.ToInt16(bytes, offs, ref SellAmount5_Size);                      break;
                         case 8:
-                            SellAmount5_Prop = Converter.ToUInt16(bytes, offs, ref SellAmount5_Tmp__temp_offs);                      break;
+                            SellAmount5_Prop = Converter.ToUInt16(bytes, offs, ref SellAmount5_Size);                      break;
                         case 9:
-                            SellAmount5_Prop = Converter.ToByte(bytes, offs, ref SellAmount5_Tmp__temp_offs);                      break;
+                            SellAmount5_Prop = Converter.ToByte(bytes, offs, ref SellAmount5_Size);                      break;
                         case 12:
-                            SellAmount5_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref SellAmount5_Tmp__temp_offs);                      break;
+                            SellAmount5_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref SellAmount5_Size);                      break;
                         case 13:
-                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Tmp__temp_offs) / 10M);                      break;
+                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Size) / 10M);                      break;
                         case 14:
-                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Tmp__temp_offs) / 100M);                      break;
+                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Size) / 100M);                      break;
                         case 15:
-                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Tmp__temp_offs) / 1000M);                      break;
+                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Size) / 1000M);                      break;
                         case 16:
-                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Tmp__temp_offs) / 10000M);                      break;
+                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Size) / 10000M);                      break;
                         case 17:
-                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Tmp__temp_offs) / 100000M);                      break;
+                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Size) / 100000M);                      break;
                         case 18:
-                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Tmp__temp_offs) / 1000000M);                      break;
+                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Size) / 1000000M);                      break;
                         case 19:
-                            SellAmount5_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref SellAmount5_Tmp__temp_offs);                      break;
+                            SellAmount5_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref SellAmount5_Size);                      break;
                         case 20:
-                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Tmp__temp_offs) / 10M);                      break;
+                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Size) / 10M);                      break;
                         case 21:
-                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Tmp__temp_offs) / 100M);                      break;
+                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Size) / 100M);                      break;
                         case 22:
-                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Tmp__temp_offs) / 1000M);                      break;
+                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Size) / 1000M);                      break;
                         case 23:
-                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Tmp__temp_offs) / 10000M);                      break;
+                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Size) / 10000M);                      break;
                         case 24:
-                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Tmp__temp_offs) / 100000M);                      break;
+                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Size) / 100000M);                      break;
                         case 25:
-                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Tmp__temp_offs) / 1000000M);                      break;
+                            SellAmount5_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellAmount5_Size) / 1000000M);                      break;
                         default:
                             SellAmount5_Prop = 0;                      break;
                         }
-                        offs += SellAmount5_Tmp__temp_offs; //увеличиваем смещение
+                        offs += SellAmount5_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 14, BuyLimit1, is decoded as a double, like BaseRate. BuyLimit1-5 take
@@ -1087,55 +1087,55 @@ namespace Torvano.Contracts.Trade
                 case 472:
                 case 473:
                     {
-                        int BuyLimit1_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int BuyLimit1_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            BuyLimit1_Prop = Converter.ToInt32(bytes, offs, ref BuyLimit1_Tmp__temp_offs);                      break;
+                            BuyLimit1_Prop = Converter.ToInt32(bytes, offs, ref BuyLimit1_Size);                      break;
                         case 4:
-                            BuyLimit1_Prop = Converter.ToUInt32(bytes, offs, ref BuyLimit1_Tmp__temp_offs);                      break;
+                            BuyLimit1_Prop = Converter.ToUInt32(bytes, offs, ref BuyLimit1_Size);                      break;
                         case 5:
-                            BuyLimit1_Prop = Converter.ToInt64(bytes, offs, ref BuyLimit1_Tmp__temp_offs);                      break;
+                            BuyLimit1_Prop = Converter.ToInt64(bytes, offs, ref BuyLimit1_Size);                      break;
                         case 6:
-                            BuyLimit1_Prop = Converter.ToUInt64(bytes, offs, ref BuyLimit1_Tmp__temp_offs);                      break;
+                            BuyLimit1_Prop = Converter.ToUInt64(bytes, offs, ref BuyLimit1_Size);                      break;
                         case 7:
-                            BuyLimit1_Prop = Converter.ToInt16(bytes, offs, ref BuyLimit1_Tmp__temp_offs);                      break;
+                            BuyLimit1_Prop = Converter.ToInt16(bytes, offs, ref BuyLimit1_Size);                      break;
                         case 8:
-                            BuyLimit1_Prop = Converter.ToUInt16(bytes, offs, ref BuyLimit1_Tmp__temp_offs);                      break;
+                            BuyLimit1_Prop = Converter.ToUInt16(bytes, offs, ref BuyLimit1_Size);                      break;
                         case 9:
-                            BuyLimit1_Prop = Converter.ToByte(bytes, offs, ref BuyLimit1_Tmp__temp_offs);                      break;
+                            BuyLimit1_Prop = Converter.ToByte(bytes, offs, ref BuyLimit1_Size);                      break;
                         case 12:
-                            BuyLimit1_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref BuyLimit1_Tmp__temp_offs);                      break;
+                            BuyLimit1_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref BuyLimit1_Size);                      break;
                         case 13:
                             // Raw 12345 with code 13 gives 1234.5; with code 16 it gives 1.2345.
-                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Tmp__temp_offs) / 10M);                      break;
+                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Size) / 10M);                      break;
                         case 14:
-                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Tmp__temp_offs) / 100M);                      break;
+                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Size) / 100M);                      break;
                         case 15:
-                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Tmp__temp_offs) / 1000M);                      break;
+                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Size) / 1000M);                      break;
                         case 16:
-                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Tmp__temp_offs) / 10000M);                      break;
+                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Size) / 10000M);                      break;
                         case 17:
-                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Tmp__temp_offs) / 100000M);                      break;
+                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Size) / 100000M);                      break;
                         case 18:
-                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Size) / 1000000M);                      break;
                         case 19:
-                            BuyLimit1_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref BuyLimit1_Tmp__temp_offs);                      break;
+                            BuyLimit1_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref BuyLimit1_Size);                      break;
                         case 20:
-                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Tmp__temp_offs) / 10M);                      break;
+                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Size) / 10M);                      break;
                         case 21:
-                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Tmp__temp_offs) / 100M);                      break;
+                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Size) / 100M);                      break;
                         case 22:
-                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Tmp__temp_offs) / 1000M);                      break;
+                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Size) / 1000M);                      break;
                         case 23:
-                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Tmp__temp_offs) / 10000M);                      break;
+                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Size) / 10000M);                      break;
                         case 24:
-                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Tmp__temp_offs) / 100000M);                      break;
+                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Size) / 100000M);                      break;
                         case 25:
-                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit1_Size) / 1000000M);                      break;
                         default:
                             BuyLimit1_Prop = 0D;                      break;
                         }
-                        offs += BuyLimit1_Tmp__temp_offs; //увеличиваем смещение
+                        offs += BuyLimit1_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 15, BuyLimit2, double; its tags run from 483 to 505.
@@ -1161,54 +1161,54 @@ namespace Torvano.Contracts.Trade
                 case 504:
                 case 505:
                     {
-                        int BuyLimit2_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int BuyLimit2_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            BuyLimit2_Prop = Converter.ToInt32(bytes, offs, ref BuyLimit2_Tmp__temp_offs);                      break;
+                            BuyLimit2_Prop = Converter.ToInt32(bytes, offs, ref BuyLimit2_Size);                      break;
                         case 4:
-                            BuyLimit2_Prop = Converter.ToUInt32(bytes, offs, ref BuyLimit2_Tmp__temp_offs);                      break;
+                            BuyLimit2_Prop = Converter.ToUInt32(bytes, offs, ref BuyLimit2_Size);                      break;
                         case 5:
-                            BuyLimit2_Prop = Converter.ToInt64(bytes, offs, ref BuyLimit2_Tmp__temp_offs);                      break;
+                            BuyLimit2_Prop = Converter.ToInt64(bytes, offs, ref BuyLimit2_Size);                      break;
                         case 6:
-                            BuyLimit2_Prop = Converter.ToUInt64(bytes, offs, ref BuyLimit2_Tmp__temp_offs);                      break;
+                            BuyLimit2_Prop = Converter.ToUInt64(bytes, offs, ref BuyLimit2_Size);                      break;
                         case 7:
-                            BuyLimit2_Prop = Converter.ToInt16(bytes, offs, ref BuyLimit2_Tmp__temp_offs);                      break;
+                            BuyLimit2_Prop = Converter.ToInt16(bytes, offs, ref BuyLimit2_Size);                      break;
                         case 8:
-                            BuyLimit2_Prop = Converter.ToUInt16(bytes, offs, ref BuyLimit2_Tmp__temp_offs);                      break;
+                            BuyLimit2_Prop = Converter.ToUInt16(bytes, offs, ref BuyLimit2_Size);                      break;
                         case 9:
-                            BuyLimit2_Prop = Converter.ToByte(bytes, offs, ref BuyLimit2_Tmp__temp_offs);                      break;
+                            BuyLimit2_Prop = Converter.ToByte(bytes, offs, ref BuyLimit2_Size);                      break;
                         case 12:
-                            BuyLimit2_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref BuyLimit2_Tmp__temp_offs);                      break;
+                            BuyLimit2_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref BuyLimit2_Size);                      break;
                         case 13:
-                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Tmp__temp_offs) / 10M);                      break;
+                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Size) / 10M);                      break;
                         case 14:
-                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Tmp__temp_offs) / 100M);                      break;
+                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Size) / 100M);                      break;
                         case 15:
-                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Tmp__temp_offs) / 1000M);                      break;
+                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Size) / 1000M);                      break;
                         case 16:
-                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Tmp__temp_offs) / 10000M);                      break;
+                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Size) / 10000M);                      break;
                         case 17:
-                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Tmp__temp_offs) / 100000M);                      break;
+                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Size) / 100000M);                      break;
                         case 18:
-                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Size) / 1000000M);                      break;
                         case 19:
-                            BuyLimit2_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref BuyLimit2_Tmp__temp_offs);                      break;
+                            BuyLimit2_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref BuyLimit2_Size);                      break;
                         case 20:
-                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Tmp__temp_offs) / 10M);                      break;
+                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Size) / 10M);                      break;
                         case 21:
-                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Tmp__temp_offs) / 100M);                      break;
+                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Size) / 100M);                      break;
                         case 22:
-                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Tmp__temp_offs) / 1000M);                      break;
+                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Size) / 1000M);                      break;
                         case 23:
-                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Tmp__temp_offs) / 10000M);                      break;
+                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Size) / 10000M);                      break;
                         case 24:
-                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Tmp__temp_offs) / 100000M);                      break;
+                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Size) / 100000M);                      break;
                         case 25:
-                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit2_Size) / 1000000M);                      break;
                         default:
                             BuyLimit2_Prop = 0D;                      break;
                         }
-                        offs += BuyLimit2_Tmp__temp_offs; //увеличиваем смещение
+                        offs += BuyLimit2_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 16, BuyLimit3, double; its tags run from 515 to 537.
@@ -1234,54 +1234,54 @@ namespace Torvano.Contracts.Trade
                 case 536:
                 case 537:
                     {
-                        int BuyLimit3_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int BuyLimit3_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            BuyLimit3_Prop = Converter.ToInt32(bytes, offs, ref BuyLimit3_Tmp__temp_offs);                      break;
+                            BuyLimit3_Prop = Converter.ToInt32(bytes, offs, ref BuyLimit3_Size);                      break;
                         case 4:
-                            BuyLimit3_Prop = Converter.ToUInt32(bytes, offs, ref BuyLimit3_Tmp__temp_offs);                      break;
+                            BuyLimit3_Prop = Converter.ToUInt32(bytes, offs, ref BuyLimit3_Size);                      break;
                         case 5:
-                            BuyLimit3_Prop = Converter.ToInt64(bytes, offs, ref BuyLimit3_Tmp__temp_offs);                      break;
+                            BuyLimit3_Prop = Converter.ToInt64(bytes, offs, ref BuyLimit3_Size);                      break;
                         case 6:
-                            BuyLimit3_Prop = Converter.ToUInt64(bytes, offs, ref BuyLimit3_Tmp__temp_offs);                      break;
+                            BuyLimit3_Prop = Converter.ToUInt64(bytes, offs, ref BuyLimit3_Size);                      break;
                         case 7:
-                            BuyLimit3_Prop = Converter.ToInt16(bytes, offs, ref BuyLimit3_Tmp__temp_offs);                      break;
+                            BuyLimit3_Prop = Converter.ToInt16(bytes, offs, ref BuyLimit3_Size);                      break;
                         case 8:
-                            BuyLimit3_Prop = Converter.ToUInt16(bytes, offs, ref BuyLimit3_Tmp__temp_offs);                      break;
+                            BuyLimit3_Prop = Converter.ToUInt16(bytes, offs, ref BuyLimit3_Size);                      break;
                         case 9:
-                            BuyLimit3_Prop = Converter.ToByte(bytes, offs, ref BuyLimit3_Tmp__temp_offs);                      break;
+                            BuyLimit3_Prop = Converter.ToByte(bytes, offs, ref BuyLimit3_Size);                      break;
                         case 12:
-                            BuyLimit3_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref BuyLimit3_Tmp__temp_offs);                      break;
+                            BuyLimit3_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref BuyLimit3_Size);                      break;
                         case 13:
-                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Tmp__temp_offs) / 10M);                      break;
+                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Size) / 10M);                      break;
                         case 14:
-                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Tmp__temp_offs) / 100M);                      break;
+                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Size) / 100M);                      break;
                         case 15:
-                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Tmp__temp_offs) / 1000M);                      break;
+                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Size) / 1000M);                      break;
                         case 16:
-                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Tmp__temp_offs) / 10000M);                      break;
+                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Size) / 10000M);                      break;
                         case 17:
-                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Tmp__temp_offs) / 100000M);                      break;
+                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Size) / 100000M);                      break;
                         case 18:
-                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Size) / 1000000M);                      break;
                         case 19:
-                            BuyLimit3_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref BuyLimit3_Tmp__temp_offs);                      break;
+                            BuyLimit3_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref BuyLimit3_Size);                      break;
                         case 20:
-                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Tmp__temp_offs) / 10M);                      break;
+                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Size) / 10M);                      break;
                         case 21:
-                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Tmp__temp_offs) / 100M);                      break;
+                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Size) / 100M);                      break;
                         case 22:
-                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Tmp__temp_offs) / 1000M);                      break;
+                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Size) / 1000M);                      break;
                         case 23:
-                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Tmp__temp_offs) / 10000M);                      break;
+                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Size) / 10000M);                      break;
                         case 24:
-                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Tmp__temp_offs) / 100000M);                      break;
+                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Size) / 100000M);                      break;
                         case 25:
-                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit3_Size) / 1000000M);                      break;
                         default:
                             BuyLimit3_Prop = 0D;                      break;
                         }
-                        offs += BuyLimit3_Tmp__temp_offs; //увеличиваем смещение
+                        offs += BuyLimit3_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 17, BuyLimit4, double; its tags run from 547 to 569.
@@ -1307,54 +1307,54 @@ namespace Torvano.Contracts.Trade
                 case 568:
                 case 569:
                     {
-                        int BuyLimit4_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int BuyLimit4_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            BuyLimit4_Prop = Converter.ToInt32(bytes, offs, ref BuyLimit4_Tmp__temp_offs);                      break;
+                            BuyLimit4_Prop = Converter.ToInt32(bytes, offs, ref BuyLimit4_Size);                      break;
                         case 4:
-                            BuyLimit4_Prop = Converter.ToUInt32(bytes, offs, ref BuyLimit4_Tmp__temp_offs);                      break;
+                            BuyLimit4_Prop = Converter.ToUInt32(bytes, offs, ref BuyLimit4_Size);                      break;
                         case 5:
-                            BuyLimit4_Prop = Converter.ToInt64(bytes, offs, ref BuyLimit4_Tmp__temp_offs);                      break;
+                            BuyLimit4_Prop = Converter.ToInt64(bytes, offs, ref BuyLimit4_Size);                      break;
                         case 6:
-                            BuyLimit4_Prop = Converter.ToUInt64(bytes, offs, ref BuyLimit4_Tmp__temp_offs);                      break;
+                            BuyLimit4_Prop = Converter.ToUInt64(bytes, offs, ref BuyLimit4_Size);                      break;
                         case 7:
-                            BuyLimit4_Prop = Converter.ToInt16(bytes, offs, ref BuyLimit4_Tmp__temp_offs);                      break;
+                            BuyLimit4_Prop = Converter.ToInt16(bytes, offs, ref BuyLimit4_Size);                      break;
                         case 8:
-                            BuyLimit4_Prop = Converter.ToUInt16(bytes, offs, ref BuyLimit4_Tmp__temp_offs);                      break;
+                            BuyLimit4_Prop = Converter.ToUInt16(bytes, offs, ref BuyLimit4_Size);                      break;
                         case 9:
-                            BuyLimit4_Prop = Converter.ToByte(bytes, offs, ref BuyLimit4_Tmp__temp_offs);                      break;
+                            BuyLimit4_Prop = Converter.ToByte(bytes, offs, ref BuyLimit4_Size);                      break;
                         case 12:
-                            BuyLimit4_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref BuyLimit4_Tmp__temp_offs);                      break;
+                            BuyLimit4_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref BuyLimit4_Size);                      break;
                         case 13:
-                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Tmp__temp_offs) / 10M);                      break;
+                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Size) / 10M);                      break;
                         case 14:
-                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Tmp__temp_offs) / 100M);                      break;
+                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Size) / 100M);                      break;
                         case 15:
-                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Tmp__temp_offs) / 1000M);                      break;
+                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Size) / 1000M);                      break;
                         case 16:
-                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Tmp__temp_offs) / 10000M);                      break;
+                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Size) / 10000M);                      break;
                         case 17:
-                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Tmp__temp_offs) / 100000M);                      break;
+                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Size) / 100000M);                      break;
                         case 18:
-                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Size) / 1000000M);                      break;
                         case 19:
-                            BuyLimit4_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref BuyLimit4_Tmp__temp_offs);                      break;
+                            BuyLimit4_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref BuyLimit4_Size);                      break;
                         case 20:
-                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Tmp__temp_offs) / 10M);                      break;
+                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Size) / 10M);                      break;
                         case 21:
-                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Tmp__temp_offs) / 100M);                      break;
+                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Size) / 100M);                      break;
                         case 22:
-                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Tmp__temp_offs) / 1000M);                      break;
+                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Size) / 1000M);                      break;
                         case 23:
-                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Tmp__temp_offs) / 10000M);                      break;
+                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Size) / 10000M);                      break;
                         case 24:
-                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Tmp__temp_offs) / 100000M);                      break;
+                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Size) / 100000M);                      break;
                         case 25:
-                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit4_Size) / 1000000M);                      break;
                         default:
                             BuyLimit4_Prop = 0D;                      break;
                         }
-                        offs += BuyLimit4_Tmp__temp_offs; //увеличиваем смещение
+                        offs += BuyLimit4_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 18, BuyLimit5, double; its tags run from 579 to 601.
@@ -1380,54 +1380,54 @@ namespace Torvano.Contracts.Trade
                 case 600:
                 case 601:
                     {
-                        int BuyLimit5_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int BuyLimit5_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            BuyLimit5_Prop = Converter.ToInt32(bytes, offs, ref BuyLimit5_Tmp__temp_offs);                      break;
+                            BuyLimit5_Prop = Converter.ToInt32(bytes, offs, ref BuyLimit5_Size);                      break;
                         case 4:
-                            BuyLimit5_Prop = Converter.ToUInt32(bytes, offs, ref BuyLimit5_Tmp__temp_offs);                      break;
+                            BuyLimit5_Prop = Converter.ToUInt32(bytes, offs, ref BuyLimit5_Size);                      break;
                         case 5:
-                            BuyLimit5_Prop = Converter.ToInt64(bytes, offs, ref BuyLimit5_Tmp__temp_offs);                      break;
+                            BuyLimit5_Prop = Converter.ToInt64(bytes, offs, ref BuyLimit5_Size);                      break;
                         case 6:
-                            BuyLimit5_Prop = Converter.ToUInt64(bytes, offs, ref BuyLimit5_Tmp__temp_offs);                      break;
+                            BuyLimit5_Prop = Converter.ToUInt64(bytes, offs, ref BuyLimit5_Size);                      break;
                         case 7:
-                            BuyLimit5_Prop = Converter.ToInt16(bytes, offs, ref BuyLimit5_Tmp__temp_offs);                      break;
+                            BuyLimit5_Prop = Converter.ToInt16(bytes, offs, ref BuyLimit5_Size);                      break;
                         case 8:
-                            BuyLimit5_Prop = Converter.ToUInt16(bytes, offs, ref BuyLimit5_Tmp__temp_offs);                      break;
+                            BuyLimit5_Prop = Converter.ToUInt16(bytes, offs, ref BuyLimit5_Size);                      break;
                         case 9:
-                            BuyLimit5_Prop = Converter.ToByte(bytes, offs, ref BuyLimit5_Tmp__temp_offs);                      break;
+                            BuyLimit5_Prop = Converter.ToByte(bytes, offs, ref BuyLimit5_Size);                      break;
                         case 12:
-                            BuyLimit5_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref BuyLimit5_Tmp__temp_offs);                      break;
+                            BuyLimit5_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref BuyLimit5_Size);                      break;
                         case 13:
-                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Tmp__temp_offs) / 10M);                      break;
+                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Size) / 10M);                      break;
                         case 14:
-                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Tmp__temp_offs) / 100M);                      break;
+                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Size) / 100M);                      break;
                         case 15:
-                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Tmp__temp_offs) / 1000M);                      break;
+                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Size) / 1000M);                      break;
                         case 16:
-                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Tmp__temp_offs) / 10000M);                      break;
+                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Size) / 10000M);                      break;
                         case 17:
-                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Tmp__temp_offs) / 100000M);                      break;
+                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Size) / 100000M);                      break;
                         case 18:
-                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Size) / 1000000M);                      break;
                         case 19:
-                            BuyLimit5_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref BuyLimit5_Tmp__temp_offs);                      break;
+                            BuyLimit5_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref BuyLimit5_Size);                      break;
                         case 20:
-                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Tmp__temp_offs) / 10M);                      break;
+                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Size) / 10M);                      break;
                         case 21:
-                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Tmp__temp_offs) / 100M);                      break;
+                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Size) / 100M);                      break;
                         case 22:
-                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Tmp__temp_offs) / 1000M);                      break;
+                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Size) / 1000M);                      break;
                         case 23:
-                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Tmp__temp_offs) / 10000M);                      break;
+                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Size) / 10000M);                      break;
                         case 24:
-                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Tmp__temp_offs) / 100000M);                      break;
+                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Size) / 100000M);                      break;
                         case 25:
-                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Tmp__temp_offs) / 1000000M);                      break;
+                            BuyLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BuyLimit5_Size) / 1000000M);                      break;
                         default:
                             BuyLimit5_Prop = 0D;                      break;
                         }
-                        offs += BuyLimit5_Tmp__temp_offs; //увеличиваем смещение
+                        offs += BuyLimit5_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 19, SellLimit1, is decoded as a double. SellLimit1-5 take fields 19-23.
@@ -1453,54 +1453,54 @@ namespace Torvano.Contracts.Trade
                 case 632:
                 case 633:
                     {
-                        int SellLimit1_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int SellLimit1_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            SellLimit1_Prop = Converter.ToInt32(bytes, offs, ref SellLimit1_Tmp__temp_offs);                      break;
+                            SellLimit1_Prop = Converter.ToInt32(bytes, offs, ref SellLimit1_Size);                      break;
                         case 4:
-                            SellLimit1_Prop = Converter.ToUInt32(bytes, offs, ref SellLimit1_Tmp__temp_offs);                      break;
+                            SellLimit1_Prop = Converter.ToUInt32(bytes, offs, ref SellLimit1_Size);                      break;
                         case 5:
-                            SellLimit1_Prop = Converter.ToInt64(bytes, offs, ref SellLimit1_Tmp__temp_offs);                      break;
+                            SellLimit1_Prop = Converter.ToInt64(bytes, offs, ref SellLimit1_Size);                      break;
                         case 6:
-                            SellLimit1_Prop = Converter.ToUInt64(bytes, offs, ref SellLimit1_Tmp__temp_offs);                      break;
+                            SellLimit1_Prop = Converter.ToUInt64(bytes, offs, ref SellLimit1_Size);                      break;
                         case 7:
-                            SellLimit1_Prop = Converter.ToInt16(bytes, offs, ref SellLimit1_Tmp__temp_offs);                      break;
+                            SellLimit1_Prop = Converter.ToInt16(bytes, offs, ref SellLimit1_Size);                      break;
                         case 8:
-                            SellLimit1_Prop = Converter.ToUInt16(bytes, offs, ref SellLimit1_Tmp__temp_offs);                      break;
+                            SellLimit1_Prop = Converter.ToUInt16(bytes, offs, ref SellLimit1_Size);                      break;
                         case 9:
-                            SellLimit1_Prop = Converter.ToByte(bytes, offs, ref SellLimit1_Tmp__temp_offs);                      break;
+                            SellLimit1_Prop = Converter.ToByte(bytes, offs, ref SellLimit1_Size);                      break;
                         case 12:
-                            SellLimit1_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref SellLimit1_Tmp__temp_offs);                      break;
+                            SellLimit1_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref SellLimit1_Size);                      break;
                         case 13:
-                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Tmp__temp_offs) / 10M);                      break;
+                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Size) / 10M);                      break;
                         case 14:
-                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Tmp__temp_offs) / 100M);                      break;
+                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Size) / 100M);                      break;
                         case 15:
-                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Tmp__temp_offs) / 1000M);                      break;
+                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Size) / 1000M);                      break;
                         case 16:
-                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Tmp__temp_offs) / 10000M);                      break;
+                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Size) / 10000M);                      break;
                         case 17:
-                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Tmp__temp_offs) / 100000M);                      break;
+                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Size) / 100000M);                      break;
                         case 18:
-                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Tmp__temp_offs) / 1000000M);                      break;
+                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Size) / 1000000M);                      break;
                         case 19:
-                            SellLimit1_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref SellLimit1_Tmp__temp_offs);                      break;
+                            SellLimit1_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref SellLimit1_Size);                      break;
                         case 20:
-                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Tmp__temp_offs) / 10M);                      break;
+                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Size) / 10M);                      break;
                         case 21:
-                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Tmp__temp_offs) / 100M);                      break;
+                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Size) / 100M);                      break;
                         case 22:
-                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Tmp__temp_offs) / 1000M);                      break;
+                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Size) / 1000M);                      break;
                         case 23:
-                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Tmp__temp_offs) / 10000M);                      break;
+                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Size) / 10000M);                      break;
                         case 24:
-                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Tmp__temp_offs) / 100000M);                      break;
+                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Size) / 100000M);                      break;
                         case 25:
-                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Tmp__temp_offs) / 1000000M);                      break;
+                            SellLimit1_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit1_Size) / 1000000M);                      break;
                         default:
                             SellLimit1_Prop = 0D;                      break;
                         }
-                        offs += SellLimit1_Tmp__temp_offs; //увеличиваем смещение
+                        offs += SellLimit1_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 20, SellLimit2, double; its tags run from 643 to 665.
@@ -1526,54 +1526,54 @@ namespace Torvano.Contracts.Trade
                 case 664:
                 case 665:
                     {
-                        int SellLimit2_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int SellLimit2_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            SellLimit2_Prop = Converter.ToInt32(bytes, offs, ref SellLimit2_Tmp__temp_offs);                      break;
+                            SellLimit2_Prop = Converter.ToInt32(bytes, offs, ref SellLimit2_Size);                      break;
                         case 4:
-                            SellLimit2_Prop = Converter.ToUInt32(bytes, offs, ref SellLimit2_Tmp__temp_offs);                      break;
+                            SellLimit2_Prop = Converter.ToUInt32(bytes, offs, ref SellLimit2_Size);                      break;
                         case 5:
-                            SellLimit2_Prop = Converter.ToInt64(bytes, offs, ref SellLimit2_Tmp__temp_offs);                      break;
+                            SellLimit2_Prop = Converter.ToInt64(bytes, offs, ref SellLimit2_Size);                      break;
                         case 6:
-                            SellLimit2_Prop = Converter.ToUInt64(bytes, offs, ref SellLimit2_Tmp__temp_offs);                      break;
+                            SellLimit2_Prop = Converter.ToUInt64(bytes, offs, ref SellLimit2_Size);                      break;
                         case 7:
-                            SellLimit2_Prop = Converter.ToInt16(bytes, offs, ref SellLimit2_Tmp__temp_offs);                      break;
+                            SellLimit2_Prop = Converter.ToInt16(bytes, offs, ref SellLimit2_Size);                      break;
                         case 8:
-                            SellLimit2_Prop = Converter.ToUInt16(bytes, offs, ref SellLimit2_Tmp__temp_offs);                      break;
+                            SellLimit2_Prop = Converter.ToUInt16(bytes, offs, ref SellLimit2_Size);                      break;
                         case 9:
-                            SellLimit2_Prop = Converter.ToByte(bytes, offs, ref SellLimit2_Tmp__temp_offs);                      break;
+                            SellLimit2_Prop = Converter.ToByte(bytes, offs, ref SellLimit2_Size);                      break;
                         case 12:
-                            SellLimit2_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref SellLimit2_Tmp__temp_offs);                      break;
+                            SellLimit2_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref SellLimit2_Size);                      break;
                         case 13:
-                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Tmp__temp_offs) / 10M);                      break;
+                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Size) / 10M);                      break;
                         case 14:
-                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Tmp__temp_offs) / 100M);                      break;
+                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Size) / 100M);                      break;
                         case 15:
-                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Tmp__temp_offs) / 1000M);                      break;
+                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Size) / 1000M);                      break;
                         case 16:
-                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Tmp__temp_offs) / 10000M);                      break;
+                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Size) / 10000M);                      break;
                         case 17:
-                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Tmp__temp_offs) / 100000M);                      break;
+                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Size) / 100000M);                      break;
                         case 18:
-                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Tmp__temp_offs) / 1000000M);                      break;
+                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Size) / 1000000M);                      break;
                         case 19:
-                            SellLimit2_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref SellLimit2_Tmp__temp_offs);                      break;
+                            SellLimit2_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref SellLimit2_Size);                      break;
                         case 20:
-                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Tmp__temp_offs) / 10M);                      break;
+                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Size) / 10M);                      break;
                         case 21:
-                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Tmp__temp_offs) / 100M);                      break;
+                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Size) / 100M);                      break;
                         case 22:
-                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Tmp__temp_offs) / 1000M);                      break;
+                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Size) / 1000M);                      break;
                         case 23:
-                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Tmp__temp_offs) / 10000M);                      break;
+                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Size) / 10000M);                      break;
                         case 24:
-                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Tmp__temp_offs) / 100000M);                      break;
+                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Size) / 100000M);                      break;
                         case 25:
-                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Tmp__temp_offs) / 1000000M);                      break;
+                            SellLimit2_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit2_Size) / 1000000M);                      break;
                         default:
                             SellLimit2_Prop = 0D;                      break;
                         }
-                        offs += SellLimit2_Tmp__temp_offs; //увеличиваем смещение
+                        offs += SellLimit2_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 21, SellLimit3, double; its tags run from 675 to 697.
@@ -1599,54 +1599,54 @@ namespace Torvano.Contracts.Trade
                 case 696:
                 case 697:
                     {
-                        int SellLimit3_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int SellLimit3_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            SellLimit3_Prop = Converter.ToInt32(bytes, offs, ref SellLimit3_Tmp__temp_offs);                      break;
+                            SellLimit3_Prop = Converter.ToInt32(bytes, offs, ref SellLimit3_Size);                      break;
                         case 4:
-                            SellLimit3_Prop = Converter.ToUInt32(bytes, offs, ref SellLimit3_Tmp__temp_offs);                      break;
+                            SellLimit3_Prop = Converter.ToUInt32(bytes, offs, ref SellLimit3_Size);                      break;
                         case 5:
-                            SellLimit3_Prop = Converter.ToInt64(bytes, offs, ref SellLimit3_Tmp__temp_offs);                      break;
+                            SellLimit3_Prop = Converter.ToInt64(bytes, offs, ref SellLimit3_Size);                      break;
                         case 6:
-                            SellLimit3_Prop = Converter.ToUInt64(bytes, offs, ref SellLimit3_Tmp__temp_offs);                      break;
+                            SellLimit3_Prop = Converter.ToUInt64(bytes, offs, ref SellLimit3_Size);                      break;
                         case 7:
-                            SellLimit3_Prop = Converter.ToInt16(bytes, offs, ref SellLimit3_Tmp__temp_offs);                      break;
+                            SellLimit3_Prop = Converter.ToInt16(bytes, offs, ref SellLimit3_Size);                      break;
                         case 8:
-                            SellLimit3_Prop = Converter.ToUInt16(bytes, offs, ref SellLimit3_Tmp__temp_offs);                      break;
+                            SellLimit3_Prop = Converter.ToUInt16(bytes, offs, ref SellLimit3_Size);                      break;
                         case 9:
-                            SellLimit3_Prop = Converter.ToByte(bytes, offs, ref SellLimit3_Tmp__temp_offs);                      break;
+                            SellLimit3_Prop = Converter.ToByte(bytes, offs, ref SellLimit3_Size);                      break;
                         case 12:
-                            SellLimit3_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref SellLimit3_Tmp__temp_offs);                      break;
+                            SellLimit3_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref SellLimit3_Size);                      break;
                         case 13:
-                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Tmp__temp_offs) / 10M);                      break;
+                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Size) / 10M);                      break;
                         case 14:
-                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Tmp__temp_offs) / 100M);                      break;
+                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Size) / 100M);                      break;
                         case 15:
-                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Tmp__temp_offs) / 1000M);                      break;
+                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Size) / 1000M);                      break;
                         case 16:
-                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Tmp__temp_offs) / 10000M);                      break;
+                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Size) / 10000M);                      break;
                         case 17:
-                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Tmp__temp_offs) / 100000M);                      break;
+                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Size) / 100000M);                      break;
                         case 18:
-                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Tmp__temp_offs) / 1000000M);                      break;
+                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Size) / 1000000M);                      break;
                         case 19:
-                            SellLimit3_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref SellLimit3_Tmp__temp_offs);                      break;
+                            SellLimit3_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref SellLimit3_Size);                      break;
                         case 20:
-                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Tmp__temp_offs) / 10M);                      break;
+                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Size) / 10M);                      break;
                         case 21:
-                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Tmp__temp_offs) / 100M);                      break;
+                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Size) / 100M);                      break;
                         case 22:
-                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Tmp__temp_offs) / 1000M);                      break;
+                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Size) / 1000M);                      break;
                         case 23:
-                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Tmp__temp_offs) / 10000M);                      break;
+                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Size) / 10000M);                      break;
                         case 24:
-                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Tmp__temp_offs) / 100000M);                      break;
+                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Size) / 100000M);                      break;
                         case 25:
-                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Tmp__temp_offs) / 1000000M);                      break;
+                            SellLimit3_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit3_Size) / 1000000M);                      break;
                         default:
                             SellLimit3_Prop = 0D;                      break;
                         }
-                        offs += SellLimit3_Tmp__temp_offs; //увеличиваем смещение
+                        offs += SellLimit3_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 22, SellLimit4, double; its tags run from 707 to 729.
@@ -1672,54 +1672,54 @@ namespace Torvano.Contracts.Trade
                 case 728:
                 case 729:
                     {
-                        int SellLimit4_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int SellLimit4_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            SellLimit4_Prop = Converter.ToInt32(bytes, offs, ref SellLimit4_Tmp__temp_offs);                      break;
+                            SellLimit4_Prop = Converter.ToInt32(bytes, offs, ref SellLimit4_Size);                      break;
                         case 4:
-                            SellLimit4_Prop = Converter.ToUInt32(bytes, offs, ref SellLimit4_Tmp__temp_offs);                      break;
+                            SellLimit4_Prop = Converter.ToUInt32(bytes, offs, ref SellLimit4_Size);                      break;
                         case 5:
-                            SellLimit4_Prop = Converter.ToInt64(bytes, offs, ref SellLimit4_Tmp__temp_offs);                      break;
+                            SellLimit4_Prop = Converter.ToInt64(bytes, offs, ref SellLimit4_Size);                      break;
                         case 6:
-                            SellLimit4_Prop = Converter.ToUInt64(bytes, offs, ref SellLimit4_Tmp__temp_offs);                      break;
+                            SellLimit4_Prop = Converter.ToUInt64(bytes, offs, ref SellLimit4_Size);                      break;
                         case 7:
-                            SellLimit4_Prop = Converter.ToInt16(bytes, offs, ref SellLimit4_Tmp__temp_offs);                      break;
+                            SellLimit4_Prop = Converter.ToInt16(bytes, offs, ref SellLimit4_Size);                      break;
                         case 8:
-                            SellLimit4_Prop = Converter.ToUInt16(bytes, offs, ref SellLimit4_Tmp__temp_offs);                      break;
+                            SellLimit4_Prop = Converter.ToUInt16(bytes, offs, ref SellLimit4_Size);                      break;
                         case 9:
-                            SellLimit4_Prop = Converter.ToByte(bytes, offs, ref SellLimit4_Tmp__temp_offs);                      break;
+                            SellLimit4_Prop = Converter.ToByte(bytes, offs, ref SellLimit4_Size);                      break;
                         case 12:
-                            SellLimit4_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref SellLimit4_Tmp__temp_offs);                      break;
+                            SellLimit4_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref SellLimit4_Size);                      break;
                         case 13:
-                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Tmp__temp_offs) / 10M);                      break;
+                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Size) / 10M);                      break;
                         case 14:
-                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Tmp__temp_offs) / 100M);                      break;
+                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Size) / 100M);                      break;
                         case 15:
-                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Tmp__temp_offs) / 1000M);                      break;
+                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Size) / 1000M);                      break;
                         case 16:
-                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Tmp__temp_offs) / 10000M);                      break;
+                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Size) / 10000M);                      break;
                         case 17:
-                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Tmp__temp_offs) / 100000M);                      break;
+                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Size) / 100000M);                      break;
                         case 18:
-                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Tmp__temp_offs) / 1000000M);                      break;
+                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Size) / 1000000M);                      break;
                         case 19:
-                            SellLimit4_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref SellLimit4_Tmp__temp_offs);                      break;
+                            SellLimit4_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref SellLimit4_Size);                      break;
                         case 20:
-                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Tmp__temp_offs) / 10M);                      break;
+                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Size) / 10M);                      break;
                         case 21:
-                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Tmp__temp_offs) / 100M);                      break;
+                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Size) / 100M);                      break;
                         case 22:
-                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Tmp__temp_offs) / 1000M);                      break;
+                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Size) / 1000M);                      break;
                         case 23:
-                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Tmp__temp_offs) / 10000M);                      break;
+                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Size) / 10000M);                      break;
                         case 24:
-                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Tmp__temp_offs) / 100000M);                      break;
+                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Size) / 100000M);                      break;
                         case 25:
-                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Tmp__temp_offs) / 1000000M);                      break;
+                            SellLimit4_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit4_Size) / 1000000M);                      break;
                         default:
                             SellLimit4_Prop = 0D;                      break;
                         }
-                        offs += SellLimit4_Tmp__temp_offs; //увеличиваем смещение
+                        offs += SellLimit4_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 23, SellLimit5, double; its tags run from 739 to 761.
@@ -1745,54 +1745,54 @@ namespace Torvano.Contracts.Trade
                 case 760:
                 case 761:
                     {
-                        int SellLimit5_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int SellLimit5_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            SellLimit5_Prop = Converter.ToInt32(bytes, offs, ref SellLimit5_Tmp__temp_offs);                      break;
+                            SellLimit5_Prop = Converter.ToInt32(bytes, offs, ref SellLimit5_Size);                      break;
                         case 4:
-                            SellLimit5_Prop = Converter.ToUInt32(bytes, offs, ref SellLimit5_Tmp__temp_offs);                      break;
+                            SellLimit5_Prop = Converter.ToUInt32(bytes, offs, ref SellLimit5_Size);                      break;
                         case 5:
-                            SellLimit5_Prop = Converter.ToInt64(bytes, offs, ref SellLimit5_Tmp__temp_offs);                      break;
+                            SellLimit5_Prop = Converter.ToInt64(bytes, offs, ref SellLimit5_Size);                      break;
                         case 6:
-                            SellLimit5_Prop = Converter.ToUInt64(bytes, offs, ref SellLimit5_Tmp__temp_offs);                      break;
+                            SellLimit5_Prop = Converter.ToUInt64(bytes, offs, ref SellLimit5_Size);                      break;
                         case 7:
-                            SellLimit5_Prop = Converter.ToInt16(bytes, offs, ref SellLimit5_Tmp__temp_offs);                      break;
+                            SellLimit5_Prop = Converter.ToInt16(bytes, offs, ref SellLimit5_Size);                      break;
                         case 8:
-                            SellLimit5_Prop = Converter.ToUInt16(bytes, offs, ref SellLimit5_Tmp__temp_offs);                      break;
+                            SellLimit5_Prop = Converter.ToUInt16(bytes, offs, ref SellLimit5_Size);                      break;
                         case 9:
-                            SellLimit5_Prop = Converter.ToByte(bytes, offs, ref SellLimit5_Tmp__temp_offs);                      break;
+                            SellLimit5_Prop = Converter.ToByte(bytes, offs, ref SellLimit5_Size);                      break;
                         case 12:
-                            SellLimit5_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref SellLimit5_Tmp__temp_offs);                      break;
+                            SellLimit5_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref SellLimit5_Size);                      break;
                         case 13:
-                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Tmp__temp_offs) / 10M);                      break;
+                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Size) / 10M);                      break;
                         case 14:
-                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Tmp__temp_offs) / 100M);                      break;
+                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Size) / 100M);                      break;
                         case 15:
-                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Tmp__temp_offs) / 1000M);                      break;
+                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Size) / 1000M);                      break;
                         case 16:
-                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Tmp__temp_offs) / 10000M);                      break;
+                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Size) / 10000M);                      break;
                         case 17:
-                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Tmp__temp_offs) / 100000M);                      break;
+                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Size) / 100000M);                      break;
                         case 18:
-                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Tmp__temp_offs) / 1000000M);                      break;
+                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Size) / 1000000M);                      break;
                         case 19:
-                            SellLimit5_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref SellLimit5_Tmp__temp_offs);                      break;
+                            SellLimit5_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref SellLimit5_Size);                      break;
                         case 20:
-                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Tmp__temp_offs) / 10M);                      break;
+                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Size) / 10M);                      break;
                         case 21:
-                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Tmp__temp_offs) / 100M);                      break;
+                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Size) / 100M);                      break;
                         case 22:
-                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Tmp__temp_offs) / 1000M);                      break;
+                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Size) / 1000M);                      break;
                         case 23:
-                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Tmp__temp_offs) / 10000M);                      break;
+                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Size) / 10000M);                      break;
                         case 24:
-                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Tmp__temp_offs) / 100000M);                      break;
+                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Size) / 100000M);                      break;
                         case 25:
-                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Tmp__temp_offs) / 1000000M);                      break;
+                            SellLimit5_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref SellLimit5_Size) / 1000000M);                      break;
                         default:
                             SellLimit5_Prop = 0D;                      break;
                         }
-                        offs += SellLimit5_Tmp__temp_offs; //увеличиваем смещение
+                        offs += SellLimit5_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 24, Limit, is decoded as a double.
@@ -1818,55 +1818,55 @@ namespace Torvano.Contracts.Trade
                 case 792:
                 case 793:
                     {
-                        int Limit_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int Limit_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            Limit_Prop = Converter.ToInt32(bytes, offs, ref Limit_Tmp__temp_offs);                      break;
+                            Limit_Prop = Converter.ToInt32(bytes, offs, ref Limit_Size);                      break;
                         case 4:
-                            Limit_Prop = Converter.ToUInt32(bytes, offs, ref Limit_Tmp__temp_offs);                      break;
+                            Limit_Prop = Converter.ToUInt32(bytes, offs, ref Limit_Size);                      break;
                         case 5:
-                            Limit_Prop = Converter.ToInt64(bytes, offs, ref Limit_Tmp__temp_offs);                      break;
+                            Limit_Prop = Converter.ToInt64(bytes, offs, ref Limit_Size);                      break;
                         case 6:
-                            Limit_Prop = Converter.ToUInt64(bytes, offs, ref Limit_Tmp__temp_offs);                      break;
+                            Limit_Prop = Converter.ToUInt64(bytes, offs, ref Limit_Size);                      break;
                         case 7:
-                            Limit_Prop = Converter.ToInt16(bytes, offs, ref Limit_Tmp__temp_offs);                      break;
+                            Limit_Prop = Converter.ToInt16(bytes, offs, ref Limit_Size);                      break;
                         case 8:
-                            Limit_Prop = Converter.ToUInt16(bytes, offs, ref Limit_Tmp__temp_offs);                      break;
+                            Limit_Prop = Converter.ToUInt16(bytes, offs, ref Limit_Size);                      break;
                         case 9:
-                            Limit_Prop = Converter.ToByte(bytes, offs, ref Limit_Tmp__temp_offs);                      break;
+                            Limit_Prop = Converter.ToByte(bytes, offs, ref Limit_Size);                      break;
                         case 12:
-                            Limit_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref Limit_Tmp__temp_offs);                      break;
+                            Limit_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref Limit_Size);                      break;
                         case 13:
                             // The sign survives the scaling: raw -25 with code 13 gives -2.5.
-                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Tmp__temp_offs) / 10M);                      break;
+                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Size) / 10M);                      break;
                         case 14:
-                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Tmp__temp_offs) / 100M);                      break;
+                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Size) / 100M);                      break;
                         case 15:
-                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Tmp__temp_offs) / 1000M);                      break;
+                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Size) / 1000M);                      break;
                         case 16:
-                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Tmp__temp_offs) / 10000M);                      break;
+                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Size) / 10000M);                      break;
                         case 17:
-                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Tmp__temp_offs) / 100000M);                      break;
+                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Size) / 100000M);                      break;
                         case 18:
-                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Tmp__temp_offs) / 1000000M);                      break;
+                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Size) / 1000000M);                      break;
                         case 19:
-                            Limit_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref Limit_Tmp__temp_offs);                      break;
+                            Limit_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref Limit_Size);                      break;
                         case 20:
-                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Tmp__temp_offs) / 10M);                      break;
+                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Size) / 10M);                      break;
                         case 21:
-                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Tmp__temp_offs) / 100M);                      break;
+                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Size) / 100M);                      break;
                         case 22:
-                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Tmp__temp_offs) / 1000M);                      break;
+                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Size) / 1000M);                      break;
                         case 23:
-                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Tmp__temp_offs) / 10000M);                      break;
+                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Size) / 10000M);                      break;
                         case 24:
-                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Tmp__temp_offs) / 100000M);                      break;
+                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Size) / 100000M);                      break;
                         case 25:
-                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Tmp__temp_offs) / 1000000M);                      break;
+                            Limit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref Limit_Size) / 1000000M);                      break;
                         default:
                             Limit_Prop = 0D;                      break;
                         }
-                        offs += Limit_Tmp__temp_offs; //увеличиваем смещение
+                        offs += Limit_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 25, Amount, is decoded to Int32.
@@ -1892,56 +1892,56 @@ namespace Torvano.Contracts.Trade
                 case 824:
                 case 825:
                     {
-                        int Amount_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int Amount_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            Amount_Prop = Converter.ToInt32(bytes, offs, ref Amount_Tmp__temp_offs);                      break;
+                            Amount_Prop = Converter.ToInt32(bytes, offs, ref Amount_Size);                      break;
                         case 4:
-                            Amount_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref Amount_Tmp__temp_offs);                      break;
+                            Amount_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref Amount_Size);                      break;
                         case 5:
                             // Code 5: raw 3000000000 is above Int32.MaxValue and becomes
                             // -1294967296 when unchecked.
-                            Amount_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref Amount_Tmp__temp_offs);                      break;
+                            Amount_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref Amount_Size);                      break;
                         case 6:
-                            Amount_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref Amount_Tmp__temp_offs);                      break;
+                            Amount_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref Amount_Size);                      break;
                         case 7:
-                            Amount_Prop = Converter.ToInt16(bytes, offs, ref Amount_Tmp__temp_offs);                      break;
+                            Amount_Prop = Converter.ToInt16(bytes, offs, ref Amount_Size);                      break;
                         case 8:
-                            Amount_Prop = Converter.ToUInt16(bytes, offs, ref Amount_Tmp__temp_offs);                      break;
+                            Amount_Prop = Converter.ToUInt16(bytes, offs, ref Amount_Size);                      break;
                         case 9:
-                            Amount_Prop = Converter.ToByte(bytes, offs, ref Amount_Tmp__temp_offs);                      break;
+                            Amount_Prop = Converter.ToByte(bytes, offs, ref Amount_Size);                      break;
                         case 12:
-                            Amount_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref Amount_Tmp__temp_offs);                      break;
+                            Amount_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref Amount_Size);                      break;
                         case 13:
-                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Tmp__temp_offs) / 10M);                      break;
+                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Size) / 10M);                      break;
                         case 14:
-                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Tmp__temp_offs) / 100M);                      break;
+                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Size) / 100M);                      break;
                         case 15:
-                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Tmp__temp_offs) / 1000M);                      break;
+                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Size) / 1000M);                      break;
                         case 16:
-                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Tmp__temp_offs) / 10000M);                      break;
+                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Size) / 10000M);                      break;
                         case 17:
-                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Tmp__temp_offs) / 100000M);                      break;
+                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Size) / 100000M);                      break;
                         case 18:
-                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Tmp__temp_offs) / 1000000M);                      break;
+                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Size) / 1000000M);                      break;
                         case 19:
-                            Amount_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref Amount_Tmp__temp_offs);                      break;
+                            Amount_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref Amount_Size);                      break;
                         case 20:
-                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Tmp__temp_offs) / 10M);                      break;
+                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Size) / 10M);                      break;
                         case 21:
-                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Tmp__temp_offs) / 100M);                      break;
+                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Size) / 100M);                      break;
                         case 22:
-                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Tmp__temp_offs) / 1000M);                      break;
+                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Size) / 1000M);                      break;
                         case 23:
-                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Tmp__temp_offs) / 10000M);                      break;
+                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Size) / 10000M);                      break;
                         case 24:
-                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Tmp__temp_offs) / 100000M);                      break;
+                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Size) / 100000M);                      break;
                         case 25:
-                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Tmp__temp_offs) / 1000000M);                      break;
+                            Amount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref Amount_Size) / 1000000M);                      break;
                         default:
                             Amount_Prop = 0;                      break;
                         }
-                        offs += Amount_Tmp__temp_offs; //увеличиваем смещение
+                        offs += Amount_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 26, BookLimit, is decoded as a double.
@@ -1967,54 +1967,54 @@ namespace Torvano.Contracts.Trade
                 case 856:
                 case 857:
                     {
-                        int BookLimit_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int BookLimit_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            BookLimit_Prop = Converter.ToInt32(bytes, offs, ref BookLimit_Tmp__temp_offs);                      break;
+                            BookLimit_Prop = Converter.ToInt32(bytes, offs, ref BookLimit_Size);                      break;
                         case 4:
-                            BookLimit_Prop = Converter.ToUInt32(bytes, offs, ref BookLimit_Tmp__temp_offs);                      break;
+                            BookLimit_Prop = Converter.ToUInt32(bytes, offs, ref BookLimit_Size);                      break;
                         case 5:
-                            BookLimit_Prop = Converter.ToInt64(bytes, offs, ref BookLimit_Tmp__temp_offs);                      break;
+                            BookLimit_Prop = Converter.ToInt64(bytes, offs, ref BookLimit_Size);                      break;
                         case 6:
-                            BookLimit_Prop = Converter.ToUInt64(bytes, offs, ref BookLimit_Tmp__temp_offs);                      break;
+                            BookLimit_Prop = Converter.ToUInt64(bytes, offs, ref BookLimit_Size);                      break;
                         case 7:
-                            BookLimit_Prop = Converter.ToInt16(bytes, offs, ref BookLimit_Tmp__temp_offs);                      break;
+                            BookLimit_Prop = Converter.ToInt16(bytes, offs, ref BookLimit_Size);                      break;
                         case 8:
-                            BookLimit_Prop = Converter.ToUInt16(bytes, offs, ref BookLimit_Tmp__temp_offs);                      break;
+                            BookLimit_Prop = Converter.ToUInt16(bytes, offs, ref BookLimit_Size);                      break;
                         case 9:
-                            BookLimit_Prop = Converter.ToByte(bytes, offs, ref BookLimit_Tmp__temp_offs);                      break;
+                            BookLimit_Prop = Converter.ToByte(bytes, offs, ref BookLimit_Size);                      break;
                         case 12:
-                            BookLimit_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref BookLimit_Tmp__temp_offs);                      break;
+                            BookLimit_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref BookLimit_Size);                      break;
                         case 13:
-                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Tmp__temp_offs) / 10M);                      break;
+                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 10M);                      break;
                         case 14:
-                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Tmp__temp_offs) / 100M);                      break;
+                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 100M);                      break;
                         case 15:
-                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Tmp__temp_offs) / 1000M);                      break;
+                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 1000M);                      break;
                         case 16:
-                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Tmp__temp_offs) / 10000M);                      break;
+                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 10000M);                      break;
                         case 17:
-                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Tmp__temp_offs) / 100000M);                      break;
+                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 100000M);                      break;
                         case 18:
-                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Tmp__temp_offs) / 1000000M);                      break;
+                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 1000000M);                      break;
                         case 19:
-                            BookLimit_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref BookLimit_Tmp__temp_offs);                      break;
+                            BookLimit_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref BookLimit_Size);                      break;
                         case 20:
-                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Tmp__temp_offs) / 10M);                      break;
+                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 10M);                      break;
                         case 21:
-                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Tmp__temp_offs) / 100M);                      break;
+                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 100M);                      break;
                         case 22:
-                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Tmp__temp_offs) / 1000M);                      break;
+                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 1000M);                      break;
                         case 23:
-                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Tmp__temp_offs) / 10000M);                      break;
+                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 10000M);                      break;
                         case 24:
-                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Tmp__temp_offs) / 100000M);                      break;
+                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 100000M);                      break;
                         case 25:
-                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Tmp__temp_offs) / 1000000M);                      break;
+                            BookLimit_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookLimit_Size) / 1000000M);                      break;
                         default:
                             BookLimit_Prop = 0D;                      break;
                         }
-                        offs += BookLimit_Tmp__temp_offs; //увеличиваем смещение
+                        offs += BookLimit_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 27, BookAmount, is decoded to Int32.
@@ -2040,54 +2040,54 @@ namespace Torvano.Contracts.Trade
                 case 888:
                 case 889:
                     {
-                        int BookAmount_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int BookAmount_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            BookAmount_Prop = Converter.ToInt32(bytes, offs, ref BookAmount_Tmp__temp_offs);                      break;
+                            BookAmount_Prop = Converter.ToInt32(bytes, offs, ref BookAmount_Size);                      break;
                         case 4:
-                            BookAmount_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref BookAmount_Tmp__temp_offs);                      break;
+                            BookAmount_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref BookAmount_Size);                      break;
                         case 5:
-                            BookAmount_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref BookAmount_Tmp__temp_offs);                      break;
+                            BookAmount_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref BookAmount_Size);                      break;
                         case 6:
-                            BookAmount_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref BookAmount_Tmp__temp_offs);                      break;
+                            BookAmount_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref BookAmount_Size);                      break;
                         case 7:
-                            BookAmount_Prop = Converter.ToInt16(bytes, offs, ref BookAmount_Tmp__temp_offs);                      break;
+                            BookAmount_Prop = Converter.ToInt16(bytes, offs, ref BookAmount_Size);                      break;
                         case 8:
-                            BookAmount_Prop = Converter.ToUInt16(bytes, offs, ref BookAmount_Tmp__temp_offs);                      break;
+                            BookAmount_Prop = Converter.ToUInt16(bytes, offs, ref BookAmount_Size);                      break;
                         case 9:
-                            BookAmount_Prop = Converter.ToByte(bytes, offs, ref BookAmount_Tmp__temp_offs);                      break;
+                            BookAmount_Prop = Converter.ToByte(bytes, offs, ref BookAmount_Size);                      break;
                         case 12:
-                            BookAmount_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref BookAmount_Tmp__temp_offs);                      break;
+                            BookAmount_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref BookAmount_Size);                      break;
                         case 13:
-                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Tmp__temp_offs) / 10M);                      break;
+                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 10M);                      break;
                         case 14:
-                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Tmp__temp_offs) / 100M);                      break;
+                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 100M);                      break;
                         case 15:
-                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Tmp__temp_offs) / 1000M);                      break;
+                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 1000M);                      break;
                         case 16:
-                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Tmp__temp_offs) / 10000M);                      break;
+                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 10000M);                      break;
                         case 17:
-                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Tmp__temp_offs) / 100000M);                      break;
+                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 100000M);                      break;
                         case 18:
-                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Tmp__temp_offs) / 1000000M);                      break;
+                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 1000000M);                      break;
                         case 19:
-                            BookAmount_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref BookAmount_Tmp__temp_offs);                      break;
+                            BookAmount_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref BookAmount_Size);                      break;
                         case 20:
-                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Tmp__temp_offs) / 10M);                      break;
+                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 10M);                      break;
                         case 21:
-                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Tmp__temp_offs) / 100M);                      break;
+                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 100M);                      break;
                         case 22:
-                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Tmp__temp_offs) / 1000M);                      break;
+                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 1000M);                      break;
                         case 23:
-                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Tmp__temp_offs) / 10000M);                      break;
+                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 10000M);                      break;
                         case 24:
-                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Tmp__temp_offs) / 100000M);                      break;
+                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 100000M);                      break;
                         case 25:
-                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Tmp__temp_offs) / 1000000M);                      break;
+                            BookAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref BookAmount_Size) / 1000000M);                      break;
                         default:
                             BookAmount_Prop = 0;                      break;
                         }
-                        offs += BookAmount_Tmp__temp_offs; //увеличиваем смещение
+                        offs += BookAmount_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 28, Buy, is accepted only as tag 898 (code 2). Buy sent under any other
@@ -2119,55 +2119,55 @@ namespace Torvano.Contracts.Trade
                 case 952:
                 case 953:
                     {
-                        int ExecutedAmount_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int ExecutedAmount_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            ExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref ExecutedAmount_Tmp__temp_offs);                      break;
+                            ExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref ExecutedAmount_Size);                      break;
                         case 4:
                             // Code 4: UInt32 2147483648 becomes -2147483648 when unchecked.
-                            ExecutedAmount_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref ExecutedAmount_Tmp__temp_offs);                      break;
+                            ExecutedAmount_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref ExecutedAmount_Size);                      break;
                         case 5:
-                            ExecutedAmount_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Tmp__temp_offs);                      break;
+                            ExecutedAmount_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size);                      break;
                         case 6:
-                            ExecutedAmount_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref ExecutedAmount_Tmp__temp_offs);                      break;
+                            ExecutedAmount_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref ExecutedAmount_Size);                      break;
                         case 7:
-                            ExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref ExecutedAmount_Tmp__temp_offs);                      break;
+                            ExecutedAmount_Prop = Converter.ToInt16(bytes, offs, ref ExecutedAmount_Size);                      break;
                         case 8:
-                            ExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref ExecutedAmount_Tmp__temp_offs);                      break;
+                            ExecutedAmount_Prop = Converter.ToUInt16(bytes, offs, ref ExecutedAmount_Size);                      break;
                         case 9:
-                            ExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref ExecutedAmount_Tmp__temp_offs);                      break;
+                            ExecutedAmount_Prop = Converter.ToByte(bytes, offs, ref ExecutedAmount_Size);                      break;
                         case 12:
-                            ExecutedAmount_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref ExecutedAmount_Tmp__temp_offs);                      break;
+                            ExecutedAmount_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref ExecutedAmount_Size);                      break;
                         case 13:
-                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Tmp__temp_offs) / 10M);                      break;
+                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 10M);                      break;
                         case 14:
-                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Tmp__temp_offs) / 100M);                      break;
+                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 100M);                      break;
                         case 15:
-                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Tmp__temp_offs) / 1000M);                      break;
+                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 1000M);                      break;
                         case 16:
-                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Tmp__temp_offs) / 10000M);                      break;
+                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 10000M);                      break;
                         case 17:
-                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Tmp__temp_offs) / 100000M);                      break;
+                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 100000M);                      break;
                         case 18:
-                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Tmp__temp_offs) / 1000000M);                      break;
+                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 1000000M);                      break;
                         case 19:
-                            ExecutedAmount_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref ExecutedAmount_Tmp__temp_offs);                      break;
+                            ExecutedAmount_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref ExecutedAmount_Size);                      break;
                         case 20:
-                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Tmp__temp_offs) / 10M);                      break;
+                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 10M);                      break;
                         case 21:
-                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Tmp__temp_offs) / 100M);                      break;
+                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 100M);                      break;
                         case 22:
-                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Tmp__temp_offs) / 1000M);                      break;
+                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 1000M);                      break;
                         case 23:
-                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Tmp__temp_offs) / 10000M);                      break;
+                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 10000M);                      break;
                         case 24:
-                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Tmp__temp_offs) / 100000M);                      break;
+                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 100000M);                      break;
                         case 25:
-                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Tmp__temp_offs) / 1000000M);                      break;
+                            ExecutedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedAmount_Size) / 1000000M);                      break;
                         default:
                             ExecutedAmount_Prop = 0;                      break;
                         }
-                        offs += ExecutedAmount_Tmp__temp_offs; //увеличиваем смещение
+                        offs += ExecutedAmount_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 30, TotalAmount, is decoded to Int32.
@@ -2193,54 +2193,54 @@ namespace Torvano.Contracts.Trade
                 case 984:
                 case 985:
                     {
-                        int TotalAmount_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int TotalAmount_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            TotalAmount_Prop = Converter.ToInt32(bytes, offs, ref TotalAmount_Tmp__temp_offs);                      break;
+                            TotalAmount_Prop = Converter.ToInt32(bytes, offs, ref TotalAmount_Size);                      break;
                         case 4:
-                            TotalAmount_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref TotalAmount_Tmp__temp_offs);                      break;
+                            TotalAmount_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref TotalAmount_Size);                      break;
                         case 5:
-                            TotalAmount_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref TotalAmount_Tmp__temp_offs);                      break;
+                            TotalAmount_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref TotalAmount_Size);                      break;
                         case 6:
-                            TotalAmount_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref TotalAmount_Tmp__temp_offs);                      break;
+                            TotalAmount_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref TotalAmount_Size);                      break;
                         case 7:
-                            TotalAmount_Prop = Converter.ToInt16(bytes, offs, ref TotalAmount_Tmp__temp_offs);                      break;
+                            TotalAmount_Prop = Converter.ToInt16(bytes, offs, ref TotalAmount_Size);                      break;
                         case 8:
-                            TotalAmount_Prop = Converter.ToUInt16(bytes, offs, ref TotalAmount_Tmp__temp_offs);                      break;
+                            TotalAmount_Prop = Converter.ToUInt16(bytes, offs, ref TotalAmount_Size);                      break;
                         case 9:
-                            TotalAmount_Prop = Converter.ToByte(bytes, offs, ref TotalAmount_Tmp__temp_offs);                      break;
+                            TotalAmount_Prop = Converter.ToByte(bytes, offs, ref TotalAmount_Size);                      break;
                         case 12:
-                            TotalAmount_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref TotalAmount_Tmp__temp_offs);                      break;
+                            TotalAmount_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref TotalAmount_Size);                      break;
                         case 13:
-                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Tmp__temp_offs) / 10M);                      break;
+                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Size) / 10M);                      break;
                         case 14:
-                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Tmp__temp_offs) / 100M);                      break;
+                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Size) / 100M);                      break;
                         case 15:
-                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Tmp__temp_offs) / 1000M);                      break;
+                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Size) / 1000M);                      break;
                         case 16:
-                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Tmp__temp_offs) / 10000M);                      break;
+                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Size) / 10000M);                      break;
                         case 17:
-                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Tmp__temp_offs) / 100000M);                      break;
+                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Size) / 100000M);                      break;
                         case 18:
-                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Tmp__temp_offs) / 1000000M);                      break;
+                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Size) / 1000000M);                      break;
                         case 19:
-                            TotalAmount_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref TotalAmount_Tmp__temp_offs);                      break;
+                            TotalAmount_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref TotalAmount_Size);                      break;
                         case 20:
-                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Tmp__temp_offs) / 10M);                      break;
+                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Size) / 10M);                      break;
                         case 21:
-                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Tmp__temp_offs) / 100M);                      break;
+                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Size) / 100M);                      break;
                         case 22:
-                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Tmp__temp_offs) / 1000M);                      break;
+                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Size) / 1000M);                      break;
                         case 23:
-                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Tmp__temp_offs) / 10000M);                      break;
+                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Size) / 10000M);                      break;
                         case 24:
-                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Tmp__temp_offs) / 100000M);                      break;
+                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Size) / 100000M);                      break;
                         case 25:
-                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Tmp__temp_offs) / 1000000M);                      break;
+                            TotalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref TotalAmount_Size) / 1000000M);                      break;
                         default:
                             TotalAmount_Prop = 0;                      break;
                         }
-                        offs += TotalAmount_Tmp__temp_offs; //увеличиваем смещение
+                        offs += TotalAmount_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 31, OrderedAmount, is decoded to Int32.
@@ -2266,54 +2266,54 @@ namespace Torvano.Contracts.Trade
                 case 1016:
                 case 1017:
                     {
-                        int OrderedAmount_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int OrderedAmount_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            OrderedAmount_Prop = Converter.ToInt32(bytes, offs, ref OrderedAmount_Tmp__temp_offs);                      break;
+                            OrderedAmount_Prop = Converter.ToInt32(bytes, offs, ref OrderedAmount_Size);                      break;
                         case 4:
-                            OrderedAmount_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref OrderedAmount_Tmp__temp_offs);                      break;
+                            OrderedAmount_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref OrderedAmount_Size);                      break;
                         case 5:
-                            OrderedAmount_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref OrderedAmount_Tmp__temp_offs);                      break;
+                            OrderedAmount_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref OrderedAmount_Size);                      break;
                         case 6:
-                            OrderedAmount_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref OrderedAmount_Tmp__temp_offs);                      break;
+                            OrderedAmount_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref OrderedAmount_Size);                      break;
                         case 7:
-                            OrderedAmount_Prop = Converter.ToInt16(bytes, offs, ref OrderedAmount_Tmp__temp_offs);                      break;
+                            OrderedAmount_Prop = Converter.ToInt16(bytes, offs, ref OrderedAmount_Size);                      break;
                         case 8:
-                            OrderedAmount_Prop = Converter.ToUInt16(bytes, offs, ref OrderedAmount_Tmp__temp_offs);                      break;
+                            OrderedAmount_Prop = Converter.ToUInt16(bytes, offs, ref OrderedAmount_Size);                      break;
                         case 9:
-                            OrderedAmount_Prop = Converter.ToByte(bytes, offs, ref OrderedAmount_Tmp__temp_offs);                      break;
+                            OrderedAmount_Prop = Converter.ToByte(bytes, offs, ref OrderedAmount_Size);                      break;
                         case 12:
-                            OrderedAmount_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref OrderedAmount_Tmp__temp_offs);                      break;
+                            OrderedAmount_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref OrderedAmount_Size);                      break;
                         case 13:
-                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Tmp__temp_offs) / 10M);                      break;
+                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Size) / 10M);                      break;
                         case 14:
-                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Tmp__temp_offs) / 100M);                      break;
+                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Size) / 100M);                      break;
                         case 15:
-                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Tmp__temp_offs) / 1000M);                      break;
+                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Size) / 1000M);                      break;
                         case 16:
-                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Tmp__temp_offs) / 10000M);                      break;
+                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Size) / 10000M);                      break;
                         case 17:
-                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Tmp__temp_offs) / 100000M);                      break;
+                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Size) / 100000M);                      break;
                         case 18:
-                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Tmp__temp_offs) / 1000000M);                      break;
+                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Size) / 1000000M);                      break;
                         case 19:
-                            OrderedAmount_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref OrderedAmount_Tmp__temp_offs);                      break;
+                            OrderedAmount_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref OrderedAmount_Size);                      break;
                         case 20:
-                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Tmp__temp_offs) / 10M);                      break;
+                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Size) / 10M);                      break;
                         case 21:
-                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Tmp__temp_offs) / 100M);                      break;
+                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Size) / 100M);                      break;
                         case 22:
-                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Tmp__temp_offs) / 1000M);                      break;
+                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Size) / 1000M);                      break;
                         case 23:
-                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Tmp__temp_offs) / 10000M);                      break;
+                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Size) / 10000M);                      break;
                         case 24:
-                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Tmp__temp_offs) / 100000M);                      break;
+                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Size) / 100000M);                      break;
                         case 25:
-                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Tmp__temp_offs) / 1000000M);                      break;
+                            OrderedAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref OrderedAmount_Size) / 1000000M);                      break;
                         default:
                             OrderedAmount_Prop = 0;                      break;
                         }
-                        offs += OrderedAmount_Tmp__temp_offs; //увеличиваем смещение
+                        offs += OrderedAmount_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 32, InitialAmount, is decoded to Int32; its first tag is 32 * 32 + 3 =
@@ -2340,54 +2340,54 @@ namespace Torvano.Contracts.Trade
                 case 1048:
                 case 1049:
                     {
-                        int InitialAmount_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int InitialAmount_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            InitialAmount_Prop = Converter.ToInt32(bytes, offs, ref InitialAmount_Tmp__temp_offs);                      break;
+                            InitialAmount_Prop = Converter.ToInt32(bytes, offs, ref InitialAmount_Size);                      break;
                         case 4:
-                            InitialAmount_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref InitialAmount_Tmp__temp_offs);                      break;
+                            InitialAmount_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref InitialAmount_Size);                      break;
                         case 5:
-                            InitialAmount_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref InitialAmount_Tmp__temp_offs);                      break;
+                            InitialAmount_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref InitialAmount_Size);                      break;
                         case 6:
-                            InitialAmount_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref InitialAmount_Tmp__temp_offs);                      break;
+                            InitialAmount_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref InitialAmount_Size);                      break;
                         case 7:
-                            InitialAmount_Prop = Converter.ToInt16(bytes, offs, ref InitialAmount_Tmp__temp_offs);                      break;
+                            InitialAmount_Prop = Converter.ToInt16(bytes, offs, ref InitialAmount_Size);                      break;
                         case 8:
-                            InitialAmount_Prop = Converter.ToUInt16(bytes, offs, ref InitialAmount_Tmp__temp_offs);                      break;
+                            InitialAmount_Prop = Converter.ToUInt16(bytes, offs, ref InitialAmount_Size);                      break;
                         case 9:
-                            InitialAmount_Prop = Converter.ToByte(bytes, offs, ref InitialAmount_Tmp__temp_offs);                      break;
+                            InitialAmount_Prop = Converter.ToByte(bytes, offs, ref InitialAmount_Size);                      break;
                         case 12:
-                            InitialAmount_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref InitialAmount_Tmp__temp_offs);                      break;
+                            InitialAmount_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref InitialAmount_Size);                      break;
                         case 13:
-                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Tmp__temp_offs) / 10M);                      break;
+                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Size) / 10M);                      break;
                         case 14:
-                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Tmp__temp_offs) / 100M);                      break;
+                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Size) / 100M);                      break;
                         case 15:
-                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Tmp__temp_offs) / 1000M);                      break;
+                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Size) / 1000M);                      break;
                         case 16:
-                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Tmp__temp_offs) / 10000M);                      break;
+                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Size) / 10000M);                      break;
                         case 17:
-                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Tmp__temp_offs) / 100000M);                      break;
+                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Size) / 100000M);                      break;
                         case 18:
-                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Tmp__temp_offs) / 1000000M);                      break;
+                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Size) / 1000000M);                      break;
                         case 19:
-                            InitialAmount_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref InitialAmount_Tmp__temp_offs);                      break;
+                            InitialAmount_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref InitialAmount_Size);                      break;
                         case 20:
-                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Tmp__temp_offs) / 10M);                      break;
+                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Size) / 10M);                      break;
                         case 21:
-                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Tmp__temp_offs) / 100M);                      break;
+                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Size) / 100M);                      break;
                         case 22:
-                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Tmp__temp_offs) / 1000M);                      break;
+                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Size) / 1000M);                      break;
                         case 23:
-                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Tmp__temp_offs) / 10000M);                      break;
+                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Size) / 10000M);                      break;
                         case 24:
-                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Tmp__temp_offs) / 100000M);                      break;
+                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Size) / 100000M);                      break;
                         case 25:
-                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Tmp__temp_offs) / 1000000M);                      break;
+                            InitialAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref InitialAmount_Size) / 1000000M);                      break;
                         default:
                             InitialAmount_Prop = 0;                      break;
                         }
-                        offs += InitialAmount_Tmp__temp_offs; //увеличиваем смещение
+                        offs += InitialAmount_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 33, AdditionalAmount, is decoded to Int32.
@@ -2413,54 +2413,54 @@ namespace Torvano.Contracts.Trade
                 case 1080:
                 case 1081:
                     {
-                        int AdditionalAmount_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int AdditionalAmount_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            AdditionalAmount_Prop = Converter.ToInt32(bytes, offs, ref AdditionalAmount_Tmp__temp_offs);                      break;
+                            AdditionalAmount_Prop = Converter.ToInt32(bytes, offs, ref AdditionalAmount_Size);                      break;
                         case 4:
-                            AdditionalAmount_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref AdditionalAmount_Tmp__temp_offs);                      break;
+                            AdditionalAmount_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref AdditionalAmount_Size);                      break;
                         case 5:
-                            AdditionalAmount_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Tmp__temp_offs);                      break;
+                            AdditionalAmount_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Size);                      break;
                         case 6:
-                            AdditionalAmount_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref AdditionalAmount_Tmp__temp_offs);                      break;
+                            AdditionalAmount_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref AdditionalAmount_Size);                      break;
                         case 7:
-                            AdditionalAmount_Prop = Converter.ToInt16(bytes, offs, ref AdditionalAmount_Tmp__temp_offs);                      break;
+                            AdditionalAmount_Prop = Converter.ToInt16(bytes, offs, ref AdditionalAmount_Size);                      break;
                         case 8:
-                            AdditionalAmount_Prop = Converter.ToUInt16(bytes, offs, ref AdditionalAmount_Tmp__temp_offs);                      break;
+                            AdditionalAmount_Prop = Converter.ToUInt16(bytes, offs, ref AdditionalAmount_Size);                      break;
                         case 9:
-                            AdditionalAmount_Prop = Converter.ToByte(bytes, offs, ref AdditionalAmount_Tmp__temp_offs);                      break;
+                            AdditionalAmount_Prop = Converter.ToByte(bytes, offs, ref AdditionalAmount_Size);                      break;
                         case 12:
-                            AdditionalAmount_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref AdditionalAmount_Tmp__temp_offs);                      break;
+                            AdditionalAmount_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref AdditionalAmount_Size);                      break;
                         case 13:
-                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Tmp__temp_offs) / 10M);                      break;
+                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Size) / 10M);                      break;
                         case 14:
-                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Tmp__temp_offs) / 100M);                      break;
+                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Size) / 100M);                      break;
                         case 15:
-                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Tmp__temp_offs) / 1000M);                      break;
+                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Size) / 1000M);                      break;
                         case 16:
-                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Tmp__temp_offs) / 10000M);                      break;
+                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Size) / 10000M);                      break;
                         case 17:
-                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Tmp__temp_offs) / 100000M);                      break;
+                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Size) / 100000M);                      break;
                         case 18:
-                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Tmp__temp_offs) / 1000000M);                      break;
+                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Size) / 1000000M);                      break;
                         case 19:
-                            AdditionalAmount_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref AdditionalAmount_Tmp__temp_offs);                      break;
+                            AdditionalAmount_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref AdditionalAmount_Size);                      break;
                         case 20:
-                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Tmp__temp_offs) / 10M);                      break;
+                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Size) / 10M);                      break;
                         case 21:
-                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Tmp__temp_offs) / 100M);                      break;
+                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Size) / 100M);                      break;
                         case 22:
-                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Tmp__temp_offs) / 1000M);                      break;
+                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Size) / 1000M);                      break;
                         case 23:
-                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Tmp__temp_offs) / 10000M);                      break;
+                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Size) / 10000M);                      break;
                         case 24:
-                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Tmp__temp_offs) / 100000M);                      break;
+                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Size) / 100000M);                      break;
                         case 25:
-                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Tmp__temp_offs) / 1000000M);                      break;
+                            AdditionalAmount_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref AdditionalAmount_Size) / 1000000M);                      break;
                         default:
                             AdditionalAmount_Prop = 0;                      break;
                         }
-                        offs += AdditionalAmount_Tmp__temp_offs; //увеличиваем смещение
+                        offs += AdditionalAmount_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 34, NumSplits, is decoded to Int32.
@@ -2486,55 +2486,55 @@ namespace Torvano.Contracts.Trade
                 case 1112:
                 case 1113:
                     {
-                        int NumSplits_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int NumSplits_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            NumSplits_Prop = Converter.ToInt32(bytes, offs, ref NumSplits_Tmp__temp_offs);                      break;
+                            NumSplits_Prop = Converter.ToInt32(bytes, offs, ref NumSplits_Size);                      break;
                         case 4:
-                            NumSplits_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref NumSplits_Tmp__temp_offs);                      break;
+                            NumSplits_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref NumSplits_Size);                      break;
                         case 5:
-                            NumSplits_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref NumSplits_Tmp__temp_offs);                      break;
+                            NumSplits_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref NumSplits_Size);                      break;
                         case 6:
-                            NumSplits_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref NumSplits_Tmp__temp_offs);                      break;
+                            NumSplits_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref NumSplits_Size);                      break;
                         case 7:
-                            NumSplits_Prop = Converter.ToInt16(bytes, offs, ref NumSplits_Tmp__temp_offs);                      break;
+                            NumSplits_Prop = Converter.ToInt16(bytes, offs, ref NumSplits_Size);                      break;
                         case 8:
-                            NumSplits_Prop = Converter.ToUInt16(bytes, offs, ref NumSplits_Tmp__temp_offs);                      break;
+                            NumSplits_Prop = Converter.ToUInt16(bytes, offs, ref NumSplits_Size);                      break;
                         case 9:
-                            NumSplits_Prop = Converter.ToByte(bytes, offs, ref NumSplits_Tmp__temp_offs);                      break;
+                            NumSplits_Prop = Converter.ToByte(bytes, offs, ref NumSplits_Size);                      break;
                         case 12:
                             // Code 12: a count sent as 4.999 becomes 4.
-                            NumSplits_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref NumSplits_Tmp__temp_offs);                      break;
+                            NumSplits_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref NumSplits_Size);                      break;
                         case 13:
-                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Tmp__temp_offs) / 10M);                      break;
+                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Size) / 10M);                      break;
                         case 14:
-                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Tmp__temp_offs) / 100M);                      break;
+                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Size) / 100M);                      break;
                         case 15:
-                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Tmp__temp_offs) / 1000M);                      break;
+                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Size) / 1000M);                      break;
                         case 16:
-                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Tmp__temp_offs) / 10000M);                      break;
+                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Size) / 10000M);                      break;
                         case 17:
-                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Tmp__temp_offs) / 100000M);                      break;
+                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Size) / 100000M);                      break;
                         case 18:
-                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Tmp__temp_offs) / 1000000M);                      break;
+                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Size) / 1000000M);                      break;
                         case 19:
-                            NumSplits_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref NumSplits_Tmp__temp_offs);                      break;
+                            NumSplits_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref NumSplits_Size);                      break;
                         case 20:
-                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Tmp__temp_offs) / 10M);                      break;
+                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Size) / 10M);                      break;
                         case 21:
-                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Tmp__temp_offs) / 100M);                      break;
+                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Size) / 100M);                      break;
                         case 22:
-                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Tmp__temp_offs) / 1000M);                      break;
+                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Size) / 1000M);                      break;
                         case 23:
-                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Tmp__temp_offs) / 10000M);                      break;
+                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Size) / 10000M);                      break;
                         case 24:
-                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Tmp__temp_offs) / 100000M);                      break;
+                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Size) / 100000M);                      break;
                         case 25:
-                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Tmp__temp_offs) / 1000000M);                      break;
+                            NumSplits_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref NumSplits_Size) / 1000000M);                      break;
                         default:
                             NumSplits_Prop = 0;                      break;
                         }
-                        offs += NumSplits_Tmp__temp_offs; //увеличиваем смещение
+                        offs += NumSplits_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 35, Completed, is accepted only as tag 1122 (code 2) and takes one byte.
@@ -2580,7 +2580,7 @@ namespace Torvano.Contracts.Trade
                         // the ticks fall outside DateTime's range. A value flagged Local is
                         // shifted into the reading machine's current time zone, so the same bytes
                         // can give different clock times on different machines.
-                        int StartDate_Tmp__temp_offs = 0; StartDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref StartDate_Tmp__temp_offs));  offs += StartDate_Tmp__temp_offs;
+                        int StartDate_Size = 0; StartDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref StartDate_Size));  offs += StartDate_Size;
                     }
                     break;
                 // Field 38, EndDate, is accepted only as tag 1242 (code 26) and decoded like
@@ -2589,7 +2589,7 @@ namespace Torvano.Contracts.Trade
                     {
                         // EndDate goes through the same FromBinary rules as StartDate, including
                         // the ArgumentException and the Local shift.
-                        int EndDate_Tmp__temp_offs = 0; EndDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref EndDate_Tmp__temp_offs));  offs += EndDate_Tmp__temp_offs;
+                        int EndDate_Size = 0; EndDate_Prop = DateTime.FromBinary(Converter.ToInt64(bytes, offs, ref EndDate_Size));  offs += EndDate_Size;
                     }
                     break;
                 // Field 51, Summ, is decoded to Int64. Fields 39 to 50 have no case, so tags 1248
@@ -2616,63 +2616,63 @@ namespace Torvano.Contracts.Trade
                 case 1656:
                 case 1657:
                     {
-                        int Summ_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int Summ_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            Summ_Prop = Converter.ToInt32(bytes, offs, ref Summ_Tmp__temp_offs);                      break;
+                            Summ_Prop = Converter.ToInt32(bytes, offs, ref Summ_Size);                      break;
                         case 4:
-                            Summ_Prop = Converter.ToUInt32(bytes, offs, ref Summ_Tmp__temp_offs);                      break;
+                            Summ_Prop = Converter.ToUInt32(bytes, offs, ref Summ_Size);                      break;
                         case 5:
-                            Summ_Prop = Converter.ToInt64(bytes, offs, ref Summ_Tmp__temp_offs);                      break;
+                            Summ_Prop = Converter.ToInt64(bytes, offs, ref Summ_Size);                      break;
                         case 6:
                             // Code 6: a UInt64 above Int64.MaxValue comes out negative when
                             // unchecked; 9223372036854775808 becomes -9223372036854775808.
-                            Summ_Prop = (System.Int64)Converter.ToUInt64(bytes, offs, ref Summ_Tmp__temp_offs);                      break;
+                            Summ_Prop = (System.Int64)Converter.ToUInt64(bytes, offs, ref Summ_Size);                      break;
                         case 7:
                             // Codes 3, 4, 7, 8 and 9 widen into Int64 exactly; UInt32 4294967295
                             // stays 4294967295 here, unlike in the Int32 fields.
-                            Summ_Prop = Converter.ToInt16(bytes, offs, ref Summ_Tmp__temp_offs);                      break;
+                            Summ_Prop = Converter.ToInt16(bytes, offs, ref Summ_Size);                      break;
                         case 8:
-                            Summ_Prop = Converter.ToUInt16(bytes, offs, ref Summ_Tmp__temp_offs);                      break;
+                            Summ_Prop = Converter.ToUInt16(bytes, offs, ref Summ_Size);                      break;
                         case 9:
-                            Summ_Prop = Converter.ToByte(bytes, offs, ref Summ_Tmp__temp_offs);                      break;
+                            Summ_Prop = Converter.ToByte(bytes, offs, ref Summ_Size);                      break;
                         case 12:
                             // Code 12: 1000.75 gives 1000, cut toward zero.
-                            Summ_Prop = (System.Int64)Converter.ToDouble(bytes, offs, ref Summ_Tmp__temp_offs);                      break;
+                            Summ_Prop = (System.Int64)Converter.ToDouble(bytes, offs, ref Summ_Size);                      break;
                         case 13:
                             // The fixed-point codes cannot overflow for this Int64 field, because
                             // an Int64 divided by 10 or more stays within Int64; the cast only
                             // drops the fraction. Raw 987654321 with code 16 is 98765.4321 and
                             // gives 98765.
-                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Tmp__temp_offs) / 10M);                      break;
+                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Size) / 10M);                      break;
                         case 14:
-                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Tmp__temp_offs) / 100M);                      break;
+                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Size) / 100M);                      break;
                         case 15:
-                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Tmp__temp_offs) / 1000M);                      break;
+                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Size) / 1000M);                      break;
                         case 16:
-                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Tmp__temp_offs) / 10000M);                      break;
+                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Size) / 10000M);                      break;
                         case 17:
-                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Tmp__temp_offs) / 100000M);                      break;
+                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Size) / 100000M);                      break;
                         case 18:
-                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Tmp__temp_offs) / 1000000M);                      break;
+                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Size) / 1000000M);                      break;
                         case 19:
-                            Summ_Prop = (System.Int64)Converter.ToSingle(bytes, offs, ref Summ_Tmp__temp_offs);                      break;
+                            Summ_Prop = (System.Int64)Converter.ToSingle(bytes, offs, ref Summ_Size);                      break;
                         case 20:
-                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Tmp__temp_offs) / 10M);                      break;
+                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Size) / 10M);                      break;
                         case 21:
-                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Tmp__temp_offs) / 100M);                      break;
+                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Size) / 100M);                      break;
                         case 22:
-                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Tmp__temp_offs) / 1000M);                      break;
+                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Size) / 1000M);                      break;
                         case 23:
-                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Tmp__temp_offs) / 10000M);                      break;
+                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Size) / 10000M);                      break;
                         case 24:
-                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Tmp__temp_offs) / 100000M);                      break;
+                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Size) / 100000M);                      break;
                         case 25:
-                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Tmp__temp_offs) / 1000000M);                      break;
+                            Summ_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref Summ_Size) / 1000000M);                      break;
                         default:
                             Summ_Prop = 0L;                      break;
                         }
-                        offs += Summ_Tmp__temp_offs; //увеличиваем смещение
+                        offs += Summ_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 52, ExecutedSumm, is decoded to Int64 by the same rules as Summ.
@@ -2698,54 +2698,54 @@ namespace Torvano.Contracts.Trade
                 case 1688:
                 case 1689:
                     {
-                        int ExecutedSumm_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int ExecutedSumm_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            ExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref ExecutedSumm_Tmp__temp_offs);                      break;
+                            ExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref ExecutedSumm_Size);                      break;
                         case 4:
-                            ExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref ExecutedSumm_Tmp__temp_offs);                      break;
+                            ExecutedSumm_Prop = Converter.ToUInt32(bytes, offs, ref ExecutedSumm_Size);                      break;
                         case 5:
-                            ExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref ExecutedSumm_Tmp__temp_offs);                      break;
+                            ExecutedSumm_Prop = Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size);                      break;
                         case 6:
-                            ExecutedSumm_Prop = (System.Int64)Converter.ToUInt64(bytes, offs, ref ExecutedSumm_Tmp__temp_offs);                      break;
+                            ExecutedSumm_Prop = (System.Int64)Converter.ToUInt64(bytes, offs, ref ExecutedSumm_Size);                      break;
                         case 7:
-                            ExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref ExecutedSumm_Tmp__temp_offs);                      break;
+                            ExecutedSumm_Prop = Converter.ToInt16(bytes, offs, ref ExecutedSumm_Size);                      break;
                         case 8:
-                            ExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref ExecutedSumm_Tmp__temp_offs);                      break;
+                            ExecutedSumm_Prop = Converter.ToUInt16(bytes, offs, ref ExecutedSumm_Size);                      break;
                         case 9:
-                            ExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref ExecutedSumm_Tmp__temp_offs);                      break;
+                            ExecutedSumm_Prop = Converter.ToByte(bytes, offs, ref ExecutedSumm_Size);                      break;
                         case 12:
-                            ExecutedSumm_Prop = (System.Int64)Converter.ToDouble(bytes, offs, ref ExecutedSumm_Tmp__temp_offs);                      break;
+                            ExecutedSumm_Prop = (System.Int64)Converter.ToDouble(bytes, offs, ref ExecutedSumm_Size);                      break;
                         case 13:
-                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Tmp__temp_offs) / 10M);                      break;
+                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 10M);                      break;
                         case 14:
-                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Tmp__temp_offs) / 100M);                      break;
+                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 100M);                      break;
                         case 15:
-                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Tmp__temp_offs) / 1000M);                      break;
+                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 1000M);                      break;
                         case 16:
-                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Tmp__temp_offs) / 10000M);                      break;
+                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 10000M);                      break;
                         case 17:
-                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Tmp__temp_offs) / 100000M);                      break;
+                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 100000M);                      break;
                         case 18:
-                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Tmp__temp_offs) / 1000000M);                      break;
+                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 1000000M);                      break;
                         case 19:
-                            ExecutedSumm_Prop = (System.Int64)Converter.ToSingle(bytes, offs, ref ExecutedSumm_Tmp__temp_offs);                      break;
+                            ExecutedSumm_Prop = (System.Int64)Converter.ToSingle(bytes, offs, ref ExecutedSumm_Size);                      break;
                         case 20:
-                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Tmp__temp_offs) / 10M);                      break;
+                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 10M);                      break;
                         case 21:
-                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Tmp__temp_offs) / 100M);                      break;
+                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 100M);                      break;
                         case 22:
-                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Tmp__temp_offs) / 1000M);                      break;
+                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 1000M);                      break;
                         case 23:
-                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Tmp__temp_offs) / 10000M);                      break;
+                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 10000M);                      break;
                         case 24:
-                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Tmp__temp_offs) / 100000M);                      break;
+                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 100000M);                      break;
                         case 25:
-                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Tmp__temp_offs) / 1000000M);                      break;
+                            ExecutedSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedSumm_Size) / 1000000M);                      break;
                         default:
                             ExecutedSumm_Prop = 0L;                      break;
                         }
-                        offs += ExecutedSumm_Tmp__temp_offs; //увеличиваем смещение
+                        offs += ExecutedSumm_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 53, RemainingSumm, is decoded to Int64 by the same rules as Summ.
@@ -2771,54 +2771,54 @@ namespace Torvano.Contracts.Trade
                 case 1720:
                 case 1721:
                     {
-                        int RemainingSumm_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int RemainingSumm_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            RemainingSumm_Prop = Converter.ToInt32(bytes, offs, ref RemainingSumm_Tmp__temp_offs);                      break;
+                            RemainingSumm_Prop = Converter.ToInt32(bytes, offs, ref RemainingSumm_Size);                      break;
                         case 4:
-                            RemainingSumm_Prop = Converter.ToUInt32(bytes, offs, ref RemainingSumm_Tmp__temp_offs);                      break;
+                            RemainingSumm_Prop = Converter.ToUInt32(bytes, offs, ref RemainingSumm_Size);                      break;
                         case 5:
-                            RemainingSumm_Prop = Converter.ToInt64(bytes, offs, ref RemainingSumm_Tmp__temp_offs);                      break;
+                            RemainingSumm_Prop = Converter.ToInt64(bytes, offs, ref RemainingSumm_Size);                      break;
                         case 6:
-                            RemainingSumm_Prop = (System.Int64)Converter.ToUInt64(bytes, offs, ref RemainingSumm_Tmp__temp_offs);                      break;
+                            RemainingSumm_Prop = (System.Int64)Converter.ToUInt64(bytes, offs, ref RemainingSumm_Size);                      break;
                         case 7:
-                            RemainingSumm_Prop = Converter.ToInt16(bytes, offs, ref RemainingSumm_Tmp__temp_offs);                      break;
+                            RemainingSumm_Prop = Converter.ToInt16(bytes, offs, ref RemainingSumm_Size);                      break;
                         case 8:
-                            RemainingSumm_Prop = Converter.ToUInt16(bytes, offs, ref RemainingSumm_Tmp__temp_offs);                      break;
+                            RemainingSumm_Prop = Converter.ToUInt16(bytes, offs, ref RemainingSumm_Size);                      break;
                         case 9:
-                            RemainingSumm_Prop = Converter.ToByte(bytes, offs, ref RemainingSumm_Tmp__temp_offs);                      break;
+                            RemainingSumm_Prop = Converter.ToByte(bytes, offs, ref RemainingSumm_Size);                      break;
                         case 12:
-                            RemainingSumm_Prop = (System.Int64)Converter.ToDouble(bytes, offs, ref RemainingSumm_Tmp__temp_offs);                      break;
+                            RemainingSumm_Prop = (System.Int64)Converter.ToDouble(bytes, offs, ref RemainingSumm_Size);                      break;
                         case 13:
-                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Tmp__temp_offs) / 10M);                      break;
+                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 10M);                      break;
                         case 14:
-                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Tmp__temp_offs) / 100M);                      break;
+                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 100M);                      break;
                         case 15:
-                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Tmp__temp_offs) / 1000M);                      break;
+                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 1000M);                      break;
                         case 16:
-                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Tmp__temp_offs) / 10000M);                      break;
+                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 10000M);                      break;
                         case 17:
-                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Tmp__temp_offs) / 100000M);                      break;
+                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 100000M);                      break;
                         case 18:
-                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Tmp__temp_offs) / 1000000M);                      break;
+                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 1000000M);                      break;
                         case 19:
-                            RemainingSumm_Prop = (System.Int64)Converter.ToSingle(bytes, offs, ref RemainingSumm_Tmp__temp_offs);                      break;
+                            RemainingSumm_Prop = (System.Int64)Converter.ToSingle(bytes, offs, ref RemainingSumm_Size);                      break;
                         case 20:
-                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Tmp__temp_offs) / 10M);                      break;
+                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 10M);                      break;
                         case 21:
-                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Tmp__temp_offs) / 100M);                      break;
+                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 100M);                      break;
                         case 22:
-                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Tmp__temp_offs) / 1000M);                      break;
+                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 1000M);                      break;
                         case 23:
-                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Tmp__temp_offs) / 10000M);                      break;
+                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 10000M);                      break;
                         case 24:
-                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Tmp__temp_offs) / 100000M);                      break;
+                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 100000M);                      break;
                         case 25:
-                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Tmp__temp_offs) / 1000000M);                      break;
+                            RemainingSumm_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref RemainingSumm_Size) / 1000000M);                      break;
                         default:
                             RemainingSumm_Prop = 0L;                      break;
                         }
-                        offs += RemainingSumm_Tmp__temp_offs; //увеличиваем смещение
+                        offs += RemainingSumm_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 54, BySumm, is accepted only as tag 1730 (code 2) and takes one byte.
@@ -2848,55 +2848,55 @@ namespace Torvano.Contracts.Trade
                 case 1784:
                 case 1785:
                     {
-                        int ExecutedPrice_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int ExecutedPrice_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            ExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref ExecutedPrice_Tmp__temp_offs);                      break;
+                            ExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref ExecutedPrice_Size);                      break;
                         case 4:
-                            ExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref ExecutedPrice_Tmp__temp_offs);                      break;
+                            ExecutedPrice_Prop = Converter.ToUInt32(bytes, offs, ref ExecutedPrice_Size);                      break;
                         case 5:
-                            ExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref ExecutedPrice_Tmp__temp_offs);                      break;
+                            ExecutedPrice_Prop = Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size);                      break;
                         case 6:
-                            ExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref ExecutedPrice_Tmp__temp_offs);                      break;
+                            ExecutedPrice_Prop = Converter.ToUInt64(bytes, offs, ref ExecutedPrice_Size);                      break;
                         case 7:
-                            ExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref ExecutedPrice_Tmp__temp_offs);                      break;
+                            ExecutedPrice_Prop = Converter.ToInt16(bytes, offs, ref ExecutedPrice_Size);                      break;
                         case 8:
-                            ExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref ExecutedPrice_Tmp__temp_offs);                      break;
+                            ExecutedPrice_Prop = Converter.ToUInt16(bytes, offs, ref ExecutedPrice_Size);                      break;
                         case 9:
-                            ExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref ExecutedPrice_Tmp__temp_offs);                      break;
+                            ExecutedPrice_Prop = Converter.ToByte(bytes, offs, ref ExecutedPrice_Size);                      break;
                         case 12:
-                            ExecutedPrice_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref ExecutedPrice_Tmp__temp_offs);                      break;
+                            ExecutedPrice_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref ExecutedPrice_Size);                      break;
                         case 13:
-                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Tmp__temp_offs) / 10M);                      break;
+                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 10M);                      break;
                         case 14:
-                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Tmp__temp_offs) / 100M);                      break;
+                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 100M);                      break;
                         case 15:
                             // Raw 101250 with code 15 gives 101.25.
-                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Tmp__temp_offs) / 1000M);                      break;
+                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 1000M);                      break;
                         case 16:
-                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Tmp__temp_offs) / 10000M);                      break;
+                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 10000M);                      break;
                         case 17:
-                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Tmp__temp_offs) / 100000M);                      break;
+                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 100000M);                      break;
                         case 18:
-                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Tmp__temp_offs) / 1000000M);                      break;
+                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 1000000M);                      break;
                         case 19:
-                            ExecutedPrice_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref ExecutedPrice_Tmp__temp_offs);                      break;
+                            ExecutedPrice_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref ExecutedPrice_Size);                      break;
                         case 20:
-                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Tmp__temp_offs) / 10M);                      break;
+                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 10M);                      break;
                         case 21:
-                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Tmp__temp_offs) / 100M);                      break;
+                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 100M);                      break;
                         case 22:
-                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Tmp__temp_offs) / 1000M);                      break;
+                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 1000M);                      break;
                         case 23:
-                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Tmp__temp_offs) / 10000M);                      break;
+                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 10000M);                      break;
                         case 24:
-                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Tmp__temp_offs) / 100000M);                      break;
+                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 100000M);                      break;
                         case 25:
-                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Tmp__temp_offs) / 1000000M);                      break;
+                            ExecutedPrice_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref ExecutedPrice_Size) / 1000000M);                      break;
                         default:
                             ExecutedPrice_Prop = 0D;                      break;
                         }
-                        offs += ExecutedPrice_Tmp__temp_offs; //увеличиваем смещение
+                        offs += ExecutedPrice_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 56, ShortConfirmed, is accepted only as tag 1794 (code 2) and takes one
@@ -2928,56 +2928,56 @@ namespace Torvano.Contracts.Trade
                 case 1912:
                 case 1913:
                     {
-                        int MarketVWAP_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int MarketVWAP_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            MarketVWAP_Prop = Converter.ToInt32(bytes, offs, ref MarketVWAP_Tmp__temp_offs);                      break;
+                            MarketVWAP_Prop = Converter.ToInt32(bytes, offs, ref MarketVWAP_Size);                      break;
                         case 4:
-                            MarketVWAP_Prop = Converter.ToUInt32(bytes, offs, ref MarketVWAP_Tmp__temp_offs);                      break;
+                            MarketVWAP_Prop = Converter.ToUInt32(bytes, offs, ref MarketVWAP_Size);                      break;
                         case 5:
-                            MarketVWAP_Prop = Converter.ToInt64(bytes, offs, ref MarketVWAP_Tmp__temp_offs);                      break;
+                            MarketVWAP_Prop = Converter.ToInt64(bytes, offs, ref MarketVWAP_Size);                      break;
                         case 6:
-                            MarketVWAP_Prop = Converter.ToUInt64(bytes, offs, ref MarketVWAP_Tmp__temp_offs);                      break;
+                            MarketVWAP_Prop = Converter.ToUInt64(bytes, offs, ref MarketVWAP_Size);                      break;
                         case 7:
-                            MarketVWAP_Prop = Converter.ToInt16(bytes, offs, ref MarketVWAP_Tmp__temp_offs);                      break;
+                            MarketVWAP_Prop = Converter.ToInt16(bytes, offs, ref MarketVWAP_Size);                      break;
                         case 8:
-                            MarketVWAP_Prop = Converter.ToUInt16(bytes, offs, ref MarketVWAP_Tmp__temp_offs);                      break;
+                            MarketVWAP_Prop = Converter.ToUInt16(bytes, offs, ref MarketVWAP_Size);                      break;
                         case 9:
-                            MarketVWAP_Prop = Converter.ToByte(bytes, offs, ref MarketVWAP_Tmp__temp_offs);                      break;
+                            MarketVWAP_Prop = Converter.ToByte(bytes, offs, ref MarketVWAP_Size);                      break;
                         case 12:
                             // Code 12 passes the double through unchanged, NaN and infinities
                             // included.
-                            MarketVWAP_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref MarketVWAP_Tmp__temp_offs);                      break;
+                            MarketVWAP_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref MarketVWAP_Size);                      break;
                         case 13:
-                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Tmp__temp_offs) / 10M);                      break;
+                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 10M);                      break;
                         case 14:
-                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Tmp__temp_offs) / 100M);                      break;
+                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 100M);                      break;
                         case 15:
-                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Tmp__temp_offs) / 1000M);                      break;
+                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 1000M);                      break;
                         case 16:
-                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Tmp__temp_offs) / 10000M);                      break;
+                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 10000M);                      break;
                         case 17:
-                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Tmp__temp_offs) / 100000M);                      break;
+                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 100000M);                      break;
                         case 18:
-                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Tmp__temp_offs) / 1000000M);                      break;
+                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 1000000M);                      break;
                         case 19:
-                            MarketVWAP_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref MarketVWAP_Tmp__temp_offs);                      break;
+                            MarketVWAP_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref MarketVWAP_Size);                      break;
                         case 20:
-                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Tmp__temp_offs) / 10M);                      break;
+                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 10M);                      break;
                         case 21:
-                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Tmp__temp_offs) / 100M);                      break;
+                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 100M);                      break;
                         case 22:
-                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Tmp__temp_offs) / 1000M);                      break;
+                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 1000M);                      break;
                         case 23:
-                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Tmp__temp_offs) / 10000M);                      break;
+                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 10000M);                      break;
                         case 24:
-                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Tmp__temp_offs) / 100000M);                      break;
+                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 100000M);                      break;
                         case 25:
-                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Tmp__temp_offs) / 1000000M);                      break;
+                            MarketVWAP_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAP_Size) / 1000000M);                      break;
                         default:
                             MarketVWAP_Prop = 0D;                      break;
                         }
-                        offs += MarketVWAP_Tmp__temp_offs; //увеличиваем смещение
+                        offs += MarketVWAP_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 60, MarketVolume, is decoded to Int64 by the same rules as Summ.
@@ -3003,55 +3003,55 @@ namespace Torvano.Contracts.Trade
                 case 1944:
                 case 1945:
                     {
-                        int MarketVolume_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int MarketVolume_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            MarketVolume_Prop = Converter.ToInt32(bytes, offs, ref MarketVolume_Tmp__temp_offs);                      break;
+                            MarketVolume_Prop = Converter.ToInt32(bytes, offs, ref MarketVolume_Size);                      break;
                         case 4:
-                            MarketVolume_Prop = Converter.ToUInt32(bytes, offs, ref MarketVolume_Tmp__temp_offs);                      break;
+                            MarketVolume_Prop = Converter.ToUInt32(bytes, offs, ref MarketVolume_Size);                      break;
                         case 5:
-                            MarketVolume_Prop = Converter.ToInt64(bytes, offs, ref MarketVolume_Tmp__temp_offs);                      break;
+                            MarketVolume_Prop = Converter.ToInt64(bytes, offs, ref MarketVolume_Size);                      break;
                         case 6:
-                            MarketVolume_Prop = (System.Int64)Converter.ToUInt64(bytes, offs, ref MarketVolume_Tmp__temp_offs);                      break;
+                            MarketVolume_Prop = (System.Int64)Converter.ToUInt64(bytes, offs, ref MarketVolume_Size);                      break;
                         case 7:
-                            MarketVolume_Prop = Converter.ToInt16(bytes, offs, ref MarketVolume_Tmp__temp_offs);                      break;
+                            MarketVolume_Prop = Converter.ToInt16(bytes, offs, ref MarketVolume_Size);                      break;
                         case 8:
-                            MarketVolume_Prop = Converter.ToUInt16(bytes, offs, ref MarketVolume_Tmp__temp_offs);                      break;
+                            MarketVolume_Prop = Converter.ToUInt16(bytes, offs, ref MarketVolume_Size);                      break;
                         case 9:
-                            MarketVolume_Prop = Converter.ToByte(bytes, offs, ref MarketVolume_Tmp__temp_offs);                      break;
+                            MarketVolume_Prop = Converter.ToByte(bytes, offs, ref MarketVolume_Size);                      break;
                         case 12:
                             // Code 12: a volume of 1500.9 becomes 1500.
-                            MarketVolume_Prop = (System.Int64)Converter.ToDouble(bytes, offs, ref MarketVolume_Tmp__temp_offs);                      break;
+                            MarketVolume_Prop = (System.Int64)Converter.ToDouble(bytes, offs, ref MarketVolume_Size);                      break;
                         case 13:
-                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Tmp__temp_offs) / 10M);                      break;
+                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 10M);                      break;
                         case 14:
-                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Tmp__temp_offs) / 100M);                      break;
+                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 100M);                      break;
                         case 15:
-                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Tmp__temp_offs) / 1000M);                      break;
+                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 1000M);                      break;
                         case 16:
-                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Tmp__temp_offs) / 10000M);                      break;
+                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 10000M);                      break;
                         case 17:
-                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Tmp__temp_offs) / 100000M);                      break;
+                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 100000M);                      break;
                         case 18:
-                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Tmp__temp_offs) / 1000000M);                      break;
+                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 1000000M);                      break;
                         case 19:
-                            MarketVolume_Prop = (System.Int64)Converter.ToSingle(bytes, offs, ref MarketVolume_Tmp__temp_offs);                      break;
+                            MarketVolume_Prop = (System.Int64)Converter.ToSingle(bytes, offs, ref MarketVolume_Size);                      break;
                         case 20:
-                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Tmp__temp_offs) / 10M);                      break;
+                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 10M);                      break;
                         case 21:
-                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Tmp__temp_offs) / 100M);                      break;
+                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 100M);                      break;
                         case 22:
-                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Tmp__temp_offs) / 1000M);                      break;
+                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 1000M);                      break;
                         case 23:
-                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Tmp__temp_offs) / 10000M);                      break;
+                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 10000M);                      break;
                         case 24:
-                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Tmp__temp_offs) / 100000M);                      break;
+                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 100000M);                      break;
                         case 25:
-                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Tmp__temp_offs) / 1000000M);                      break;
+                            MarketVolume_Prop = (System.Int64)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVolume_Size) / 1000000M);                      break;
                         default:
                             MarketVolume_Prop = 0L;                      break;
                         }
-                        offs += MarketVolume_Tmp__temp_offs; //увеличиваем смещение
+                        offs += MarketVolume_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 61, StartDealsIndex, is decoded to Int32.
@@ -3077,56 +3077,56 @@ namespace Torvano.Contracts.Trade
                 case 1976:
                 case 1977:
                     {
-                        int StartDealsIndex_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int StartDealsIndex_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            StartDealsIndex_Prop = Converter.ToInt32(bytes, offs, ref StartDealsIndex_Tmp__temp_offs);                      break;
+                            StartDealsIndex_Prop = Converter.ToInt32(bytes, offs, ref StartDealsIndex_Size);                      break;
                         case 4:
-                            StartDealsIndex_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref StartDealsIndex_Tmp__temp_offs);                      break;
+                            StartDealsIndex_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref StartDealsIndex_Size);                      break;
                         case 5:
-                            StartDealsIndex_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Tmp__temp_offs);                      break;
+                            StartDealsIndex_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size);                      break;
                         case 6:
-                            StartDealsIndex_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref StartDealsIndex_Tmp__temp_offs);                      break;
+                            StartDealsIndex_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref StartDealsIndex_Size);                      break;
                         case 7:
-                            StartDealsIndex_Prop = Converter.ToInt16(bytes, offs, ref StartDealsIndex_Tmp__temp_offs);                      break;
+                            StartDealsIndex_Prop = Converter.ToInt16(bytes, offs, ref StartDealsIndex_Size);                      break;
                         case 8:
-                            StartDealsIndex_Prop = Converter.ToUInt16(bytes, offs, ref StartDealsIndex_Tmp__temp_offs);                      break;
+                            StartDealsIndex_Prop = Converter.ToUInt16(bytes, offs, ref StartDealsIndex_Size);                      break;
                         case 9:
-                            StartDealsIndex_Prop = Converter.ToByte(bytes, offs, ref StartDealsIndex_Tmp__temp_offs);                      break;
+                            StartDealsIndex_Prop = Converter.ToByte(bytes, offs, ref StartDealsIndex_Size);                      break;
                         case 12:
                             // Code 12: an index sent as 41.999 becomes 41, so a double that is
                             // meant to hold a whole index must carry it exactly.
-                            StartDealsIndex_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref StartDealsIndex_Tmp__temp_offs);                      break;
+                            StartDealsIndex_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref StartDealsIndex_Size);                      break;
                         case 13:
-                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Tmp__temp_offs) / 10M);                      break;
+                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 10M);                      break;
                         case 14:
-                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Tmp__temp_offs) / 100M);                      break;
+                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 100M);                      break;
                         case 15:
-                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Tmp__temp_offs) / 1000M);                      break;
+                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 1000M);                      break;
                         case 16:
-                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Tmp__temp_offs) / 10000M);                      break;
+                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 10000M);                      break;
                         case 17:
-                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Tmp__temp_offs) / 100000M);                      break;
+                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 100000M);                      break;
                         case 18:
-                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Tmp__temp_offs) / 1000000M);                      break;
+                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 1000000M);                      break;
                         case 19:
-                            StartDealsIndex_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref StartDealsIndex_Tmp__temp_offs);                      break;
+                            StartDealsIndex_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref StartDealsIndex_Size);                      break;
                         case 20:
-                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Tmp__temp_offs) / 10M);                      break;
+                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 10M);                      break;
                         case 21:
-                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Tmp__temp_offs) / 100M);                      break;
+                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 100M);                      break;
                         case 22:
-                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Tmp__temp_offs) / 1000M);                      break;
+                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 1000M);                      break;
                         case 23:
-                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Tmp__temp_offs) / 10000M);                      break;
+                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 10000M);                      break;
                         case 24:
-                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Tmp__temp_offs) / 100000M);                      break;
+                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 100000M);                      break;
                         case 25:
-                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Tmp__temp_offs) / 1000000M);                      break;
+                            StartDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref StartDealsIndex_Size) / 1000000M);                      break;
                         default:
                             StartDealsIndex_Prop = 0;                      break;
                         }
-                        offs += StartDealsIndex_Tmp__temp_offs; //увеличиваем смещение
+                        offs += StartDealsIndex_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 62, EndDealsIndex, is decoded to Int32 by the same rules as
@@ -3153,54 +3153,54 @@ namespace Torvano.Contracts.Trade
                 case 2008:
                 case 2009:
                     {
-                        int EndDealsIndex_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int EndDealsIndex_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            EndDealsIndex_Prop = Converter.ToInt32(bytes, offs, ref EndDealsIndex_Tmp__temp_offs);                      break;
+                            EndDealsIndex_Prop = Converter.ToInt32(bytes, offs, ref EndDealsIndex_Size);                      break;
                         case 4:
-                            EndDealsIndex_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref EndDealsIndex_Tmp__temp_offs);                      break;
+                            EndDealsIndex_Prop = (System.Int32)Converter.ToUInt32(bytes, offs, ref EndDealsIndex_Size);                      break;
                         case 5:
-                            EndDealsIndex_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Tmp__temp_offs);                      break;
+                            EndDealsIndex_Prop = (System.Int32)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size);                      break;
                         case 6:
-                            EndDealsIndex_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref EndDealsIndex_Tmp__temp_offs);                      break;
+                            EndDealsIndex_Prop = (System.Int32)Converter.ToUInt64(bytes, offs, ref EndDealsIndex_Size);                      break;
                         case 7:
-                            EndDealsIndex_Prop = Converter.ToInt16(bytes, offs, ref EndDealsIndex_Tmp__temp_offs);                      break;
+                            EndDealsIndex_Prop = Converter.ToInt16(bytes, offs, ref EndDealsIndex_Size);                      break;
                         case 8:
-                            EndDealsIndex_Prop = Converter.ToUInt16(bytes, offs, ref EndDealsIndex_Tmp__temp_offs);                      break;
+                            EndDealsIndex_Prop = Converter.ToUInt16(bytes, offs, ref EndDealsIndex_Size);                      break;
                         case 9:
-                            EndDealsIndex_Prop = Converter.ToByte(bytes, offs, ref EndDealsIndex_Tmp__temp_offs);                      break;
+                            EndDealsIndex_Prop = Converter.ToByte(bytes, offs, ref EndDealsIndex_Size);                      break;
                         case 12:
-                            EndDealsIndex_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref EndDealsIndex_Tmp__temp_offs);                      break;
+                            EndDealsIndex_Prop = (System.Int32)Converter.ToDouble(bytes, offs, ref EndDealsIndex_Size);                      break;
                         case 13:
-                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Tmp__temp_offs) / 10M);                      break;
+                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 10M);                      break;
                         case 14:
-                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Tmp__temp_offs) / 100M);                      break;
+                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 100M);                      break;
                         case 15:
-                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Tmp__temp_offs) / 1000M);                      break;
+                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 1000M);                      break;
                         case 16:
-                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Tmp__temp_offs) / 10000M);                      break;
+                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 10000M);                      break;
                         case 17:
-                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Tmp__temp_offs) / 100000M);                      break;
+                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 100000M);                      break;
                         case 18:
-                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Tmp__temp_offs) / 1000000M);                      break;
+                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 1000000M);                      break;
                         case 19:
-                            EndDealsIndex_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref EndDealsIndex_Tmp__temp_offs);                      break;
+                            EndDealsIndex_Prop = (System.Int32)Converter.ToSingle(bytes, offs, ref EndDealsIndex_Size);                      break;
                         case 20:
-                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Tmp__temp_offs) / 10M);                      break;
+                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 10M);                      break;
                         case 21:
-                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Tmp__temp_offs) / 100M);                      break;
+                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 100M);                      break;
                         case 22:
-                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Tmp__temp_offs) / 1000M);                      break;
+                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 1000M);                      break;
                         case 23:
-                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Tmp__temp_offs) / 10000M);                      break;
+                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 10000M);                      break;
                         case 24:
-                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Tmp__temp_offs) / 100000M);                      break;
+                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 100000M);                      break;
                         case 25:
-                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Tmp__temp_offs) / 1000000M);                      break;
+                            EndDealsIndex_Prop = (System.Int32)((System.Decimal)Converter.ToInt64(bytes, offs, ref EndDealsIndex_Size) / 1000000M);                      break;
                         default:
                             EndDealsIndex_Prop = 0;                      break;
                         }
-                        offs += EndDealsIndex_Tmp__temp_offs; //увеличиваем смещение
+                        offs += EndDealsIndex_Size; //увеличиваем смещение
                     }
                     break;
                 // Field 63, MarketVWAPBounded, is decoded as a double. It is the highest field
@@ -3227,55 +3227,55 @@ namespace Torvano.Contracts.Trade
                 case 2040:
                 case 2041:
                     {
-                        int MarketVWAPBounded_Tmp__temp_offs = 0;
-                        switch (signLSB) {
+                        int MarketVWAPBounded_Size = 0;
+                        switch (typeCode) {
                         case 3:
-                            MarketVWAPBounded_Prop = Converter.ToInt32(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs);                      break;
+                            MarketVWAPBounded_Prop = Converter.ToInt32(bytes, offs, ref MarketVWAPBounded_Size);                      break;
                         case 4:
-                            MarketVWAPBounded_Prop = Converter.ToUInt32(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs);                      break;
+                            MarketVWAPBounded_Prop = Converter.ToUInt32(bytes, offs, ref MarketVWAPBounded_Size);                      break;
                         case 5:
-                            MarketVWAPBounded_Prop = Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs);                      break;
+                            MarketVWAPBounded_Prop = Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size);                      break;
                         case 6:
-                            MarketVWAPBounded_Prop = Converter.ToUInt64(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs);                      break;
+                            MarketVWAPBounded_Prop = Converter.ToUInt64(bytes, offs, ref MarketVWAPBounded_Size);                      break;
                         case 7:
-                            MarketVWAPBounded_Prop = Converter.ToInt16(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs);                      break;
+                            MarketVWAPBounded_Prop = Converter.ToInt16(bytes, offs, ref MarketVWAPBounded_Size);                      break;
                         case 8:
-                            MarketVWAPBounded_Prop = Converter.ToUInt16(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs);                      break;
+                            MarketVWAPBounded_Prop = Converter.ToUInt16(bytes, offs, ref MarketVWAPBounded_Size);                      break;
                         case 9:
-                            MarketVWAPBounded_Prop = Converter.ToByte(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs);                      break;
+                            MarketVWAPBounded_Prop = Converter.ToByte(bytes, offs, ref MarketVWAPBounded_Size);                      break;
                         case 12:
-                            MarketVWAPBounded_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs);                      break;
+                            MarketVWAPBounded_Prop = (System.Double)Converter.ToDouble(bytes, offs, ref MarketVWAPBounded_Size);                      break;
                         case 13:
-                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs) / 10M);                      break;
+                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 10M);                      break;
                         case 14:
-                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs) / 100M);                      break;
+                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 100M);                      break;
                         case 15:
-                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs) / 1000M);                      break;
+                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 1000M);                      break;
                         case 16:
-                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs) / 10000M);                      break;
+                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 10000M);                      break;
                         case 17:
-                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs) / 100000M);                      break;
+                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 100000M);                      break;
                         case 18:
-                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs) / 1000000M);                      break;
+                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 1000000M);                      break;
                         case 19:
                             // Code 19 keeps the Single's error: 1.1f arrives as 1.100000023841858.
-                            MarketVWAPBounded_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs);                      break;
+                            MarketVWAPBounded_Prop = (System.Double)Converter.ToSingle(bytes, offs, ref MarketVWAPBounded_Size);                      break;
                         case 20:
-                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs) / 10M);                      break;
+                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 10M);                      break;
                         case 21:
-                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs) / 100M);                      break;
+                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 100M);                      break;
                         case 22:
-                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs) / 1000M);                      break;
+                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 1000M);                      break;
                         case 23:
-                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs) / 10000M);                      break;
+                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 10000M);                      break;
                         case 24:
-                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs) / 100000M);                      break;
+                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 100000M);                      break;
                         case 25:
-                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Tmp__temp_offs) / 1000000M);                      break;
+                            MarketVWAPBounded_Prop = (System.Double)((System.Decimal)Converter.ToInt64(bytes, offs, ref MarketVWAPBounded_Size) / 1000000M);                      break;
                         default:
                             MarketVWAPBounded_Prop = 0D;                      break;
                         }
-                        offs += MarketVWAPBounded_Tmp__temp_offs; //увеличиваем смещение
+                        offs += MarketVWAPBounded_Size; //увеличиваем смещение
                     }
                     break;
                 // This is reached for field 0 with a nonzero code, for fields 39-50, 57, 58 and
@@ -3292,7 +3292,7 @@ namespace Torvano.Contracts.Trade
                     // on the encoding code alone, never on the field number. That is what lets a
                     // record carry fields this reader has no case for and still be read to its
                     // terminator.
-                    Converter.SkipField((int)signMSB & 31, bytes, ref offs);
+                    Converter.SkipField((int)fieldTag & 31, bytes, ref offs);
                 }
             } // while(true)
         }

@@ -94,7 +94,7 @@ namespace Torvano.Contracts.Trade
 			// up by one for each leading word that carries _nextFlag. For example, if words 0 and
 			// 1 have _nextFlag and word 2 does not, the count is 3, so words 0, 1 and 2 are
 			// applied and the method returns before word 3.
-			int mergeableInt = 1;
+			int flagWordCount = 1;
 			for (int i = 0; i < m_DirtyBitsLength; i++)
 			{
 				// The chain stops at the first word without _nextFlag. Later words are ignored
@@ -103,7 +103,7 @@ namespace Torvano.Contracts.Trade
 				{
 					break;
 				}
-				mergeableInt++;
+				flagWordCount++;
 			}
 
 			// _nextFlag is masked out so that a word holding only the chain marker copies nothing.
@@ -142,7 +142,7 @@ namespace Torvano.Contracts.Trade
 			}
 			// Word 0 is always applied. Each later word is applied only if every word before it
 			// carries _nextFlag.
-			if (mergeableInt < 2)
+			if (flagWordCount < 2)
 			{
 				return this;
 			}
@@ -178,7 +178,7 @@ namespace Torvano.Contracts.Trade
 					BuyLimit1 = o.BuyLimit1;
 				}
 			}
-			if (mergeableInt < 3)
+			if (flagWordCount < 3)
 			{
 				return this;
 			}
@@ -214,7 +214,7 @@ namespace Torvano.Contracts.Trade
 					SellLimit3 = o.SellLimit3;
 				}
 			}
-			if (mergeableInt < 4)
+			if (flagWordCount < 4)
 			{
 				return this;
 			}
@@ -250,7 +250,7 @@ namespace Torvano.Contracts.Trade
 					Buy = o.Buy;
 				}
 			}
-			if (mergeableInt < 5)
+			if (flagWordCount < 5)
 			{
 				return this;
 			}
@@ -286,7 +286,7 @@ namespace Torvano.Contracts.Trade
 					Completed = o.Completed;
 				}
 			}
-			if (mergeableInt < 6)
+			if (flagWordCount < 6)
 			{
 				return this;
 			}
@@ -322,7 +322,7 @@ namespace Torvano.Contracts.Trade
 					BySumm = o.BySumm;
 				}
 			}
-			if (mergeableInt < 7)
+			if (flagWordCount < 7)
 			{
 				return this;
 			}
@@ -380,14 +380,14 @@ namespace Torvano.Contracts.Trade
 
 			// The chain count works the same way as in Merge, but it is read from the incoming
 			// flags. It decides how many words of change are examined.
-			int mergeableInt = 1;
+			int flagWordCount = 1;
 			for (int i = 0; i < m_DirtyBitsLength; i++)
 			{
 				if ((c.m_DirtyBits[i] & _nextFlag) == 0)
 				{
 					break;
 				}
-				mergeableInt++;
+				flagWordCount++;
 			}
 
 			if ((c.m_DirtyBits[0] & ~_nextFlag) != 0)
@@ -449,7 +449,7 @@ namespace Torvano.Contracts.Trade
 			}
 			// The early returns match Merge, so a word that Merge would skip is never reported
 			// here either.
-			if (mergeableInt < 2)
+			if (flagWordCount < 2)
 			{
 				return ch;
 			}
@@ -506,7 +506,7 @@ namespace Torvano.Contracts.Trade
 					}
 				}
 			}
-			if (mergeableInt < 3)
+			if (flagWordCount < 3)
 			{
 				return ch;
 			}
@@ -563,7 +563,7 @@ namespace Torvano.Contracts.Trade
 					}
 				}
 			}
-			if (mergeableInt < 4)
+			if (flagWordCount < 4)
 			{
 				return ch;
 			}
@@ -620,7 +620,7 @@ namespace Torvano.Contracts.Trade
 					}
 				}
 			}
-			if (mergeableInt < 5)
+			if (flagWordCount < 5)
 			{
 				return ch;
 			}
@@ -677,7 +677,7 @@ namespace Torvano.Contracts.Trade
 					}
 				}
 			}
-			if (mergeableInt < 6)
+			if (flagWordCount < 6)
 			{
 				return ch;
 			}
@@ -734,7 +734,7 @@ namespace Torvano.Contracts.Trade
 					}
 				}
 			}
-			if (mergeableInt < 7)
+			if (flagWordCount < 7)
 			{
 				return ch;
 			}
@@ -810,14 +810,14 @@ namespace Torvano.Contracts.Trade
 
 			// The chain is read from the given flags, not from this entity's own flags. The given
 			// flags alone decide which words are turned into fields.
-			int mergeableInt = 1;
+			int flagWordCount = 1;
 			for (int i = 0; i < m_DirtyBitsLength; i++)
 			{
 				if ((c.m_DirtyBits[i] & _nextFlag) == 0)
 				{
 					break;
 				}
-				mergeableInt++;
+				flagWordCount++;
 			}
 
 			if ((c.m_DirtyBits[0] & ~_nextFlag) != 0)
@@ -853,7 +853,7 @@ namespace Torvano.Contracts.Trade
 					ch.BuyAmount4_Set(BuyAmount4);
 				}
 			}
-			if (mergeableInt < 2)
+			if (flagWordCount < 2)
 			{
 				return ch;
 			}
@@ -889,7 +889,7 @@ namespace Torvano.Contracts.Trade
 					ch.BuyLimit1_Set(BuyLimit1);
 				}
 			}
-			if (mergeableInt < 3)
+			if (flagWordCount < 3)
 			{
 				return ch;
 			}
@@ -925,7 +925,7 @@ namespace Torvano.Contracts.Trade
 					ch.SellLimit3_Set(SellLimit3);
 				}
 			}
-			if (mergeableInt < 4)
+			if (flagWordCount < 4)
 			{
 				return ch;
 			}
@@ -961,7 +961,7 @@ namespace Torvano.Contracts.Trade
 					ch.Buy_Set(Buy);
 				}
 			}
-			if (mergeableInt < 5)
+			if (flagWordCount < 5)
 			{
 				return ch;
 			}
@@ -997,7 +997,7 @@ namespace Torvano.Contracts.Trade
 					ch.Completed_Set(Completed);
 				}
 			}
-			if (mergeableInt < 6)
+			if (flagWordCount < 6)
 			{
 				return ch;
 			}
@@ -1033,7 +1033,7 @@ namespace Torvano.Contracts.Trade
 					ch.BySumm_Set(BySumm);
 				}
 			}
-			if (mergeableInt < 7)
+			if (flagWordCount < 7)
 			{
 				return ch;
 			}
