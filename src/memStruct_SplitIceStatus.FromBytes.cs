@@ -1655,7 +1655,7 @@ namespace Torvano.Contracts.Trade
                     // always replaces Monitor, and offs moves by the size the nested reader
                     // returns.
                     case 7389:
-                        var _s30_89 = new Torvano.Contracts.Trade.memStruct_OrderMonitorStats(); offs += _s30_89.FromBytes(bytes, offs); Monitor = _s30_89;
+                        var monitor = new Torvano.Contracts.Trade.memStruct_OrderMonitorStats(); offs += monitor.FromBytes(bytes, offs); Monitor = monitor;
                         break;
 
                     #endregion Monitor
