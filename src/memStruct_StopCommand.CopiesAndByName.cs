@@ -890,15 +890,15 @@ namespace Torvano.Contracts.Trade
 		public IDictionary<string, object> GetDirtyValues()
 		{
 			Dictionary<string, object> dictionary = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-			int num = 1;
-			int num2 = 0;
+			int dirtyByteCount = 1;
+			int byteIndex = 0;
 			// Counts how many dirty-bit bytes are in use: 0x80 in a byte means the next byte is
-			// also in use. num ends as the count, e.g. 0x80 set in bytes 0 and 1 only gives num =
-			// 3, so bytes 3 and 4 are not read even if they hold bits.
-			while ((this.m_DirtyBits[num2] & 0x80u) != 0)
+			// also in use. dirtyByteCount ends as the count, e.g. 0x80 set in bytes 0 and 1 only
+			// gives dirtyByteCount = 3, so bytes 3 and 4 are not read even if they hold bits.
+			while ((this.m_DirtyBits[byteIndex] & 0x80u) != 0)
 			{
-				num++;
-				num2++;
+				dirtyByteCount++;
+				byteIndex++;
 			}
 			// -129 is ~0x80, so this tests only the seven field bits 0x01..0x40 and ignores the
 			// continuation flag.
@@ -935,7 +935,7 @@ namespace Torvano.Contracts.Trade
 			}
 			// Stops once the bytes counted above are used up. A field bit in a later byte is not
 			// reported unless every earlier byte carries 0x80.
-			if (num < 2)
+			if (dirtyByteCount < 2)
 			{
 				return dictionary;
 			}
@@ -970,7 +970,7 @@ namespace Torvano.Contracts.Trade
 					dictionary.Add("account", this.account);
 				}
 			}
-			if (num < 3)
+			if (dirtyByteCount < 3)
 			{
 				return dictionary;
 			}
@@ -1005,7 +1005,7 @@ namespace Torvano.Contracts.Trade
 					dictionary.Add("limit", this.limit);
 				}
 			}
-			if (num < 4)
+			if (dirtyByteCount < 4)
 			{
 				return dictionary;
 			}
@@ -1040,7 +1040,7 @@ namespace Torvano.Contracts.Trade
 					dictionary.Add("ShortConfirmed", this.ShortConfirmed);
 				}
 			}
-			if (num < 5)
+			if (dirtyByteCount < 5)
 			{
 				return dictionary;
 			}

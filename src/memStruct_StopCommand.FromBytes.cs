@@ -336,11 +336,11 @@ namespace Torvano.Contracts.Trade {
 					case 3932: {
 							/// details ///
 #region details
-							byte array = Converter.ToByte( bytes, offs ); offs++;
+							byte listMarker = Converter.ToByte( bytes, offs ); offs++;
 							// After the type byte comes a marker byte. Only 29 is read here, as a
 							// counted list of detail entries. Any other marker sends the field to
 							// SkipField.
-							if( array == 29 ) {
+							if( listMarker == 29 ) {
 								Int32 details26 = 0;
 								var details27 = Converter.ToInt32( bytes, offs, ref details26 );
 								offs += details26;

@@ -168,7 +168,7 @@ namespace Torvano.Contracts.Trade {
             // whose 128 bit is set lets the scan go on to the next one. For example, bytes {0x81,
             // 0x03, ...} give 1 + 1 = 2, so bytes 0 and 1 are scanned; bytes {0x05, ...} give 1,
             // so only byte 0 is scanned.
-            int dirtyBitsr = 1;
+            int dirtyByteCount = 1;
             for (int i = 0; i < 5; ++i) {
                 // Bit 128 in each byte works as a "more bytes follow" flag, not as a field flag.
                 // Only the low seven bits (1 to 64) map to fields, in the order that GetFieldNames
@@ -176,7 +176,7 @@ namespace Torvano.Contracts.Trade {
                 if ((mergeFrom.m_DirtyBits[i] & 128) == 0) {
                     break;
                 }
-                ++dirtyBitsr;
+                ++dirtyByteCount;
             }
             // Details are not guarded by any dirty bit. The list is replaced by a shallow copy of
             // the source list on every merge, and a null source list clears this one.
@@ -214,7 +214,7 @@ namespace Torvano.Contracts.Trade {
             }
             // The scan stops here unless byte 0 had its continuation bit set. Fields that map to
             // the later bytes are then left untouched, whatever their own bits say.
-            if (dirtyBitsr < 2)
+            if (dirtyByteCount < 2)
                 return this;
 
             if ((mergeFrom.m_DirtyBits[1] & ~128) != 0) {
@@ -240,7 +240,7 @@ namespace Torvano.Contracts.Trade {
                     account = mergeFrom.account;
                 }
             }
-            if (dirtyBitsr < 3)
+            if (dirtyByteCount < 3)
                 return this;
 
             if ((mergeFrom.m_DirtyBits[2] & ~128) != 0) {
@@ -266,7 +266,7 @@ namespace Torvano.Contracts.Trade {
                     limit = mergeFrom.limit;
                 }
             }
-            if (dirtyBitsr < 4)
+            if (dirtyByteCount < 4)
                 return this;
 
             if ((mergeFrom.m_DirtyBits[3] & ~128) != 0) {
@@ -292,7 +292,7 @@ namespace Torvano.Contracts.Trade {
                     ShortConfirmed = mergeFrom.ShortConfirmed;
                 }
             }
-            if (dirtyBitsr < 5)
+            if (dirtyByteCount < 5)
                 return this;
 
             if ((mergeFrom.m_DirtyBits[4] & ~128) != 0) {
@@ -318,13 +318,13 @@ namespace Torvano.Contracts.Trade {
 
             var res = new memStruct_StopCommand();
             // Same continuation-bit count as in Merge, but read from the argument's dirty bytes.
-            int dirtyBitsr = 1;
+            int dirtyByteCount = 1;
 
             for (int i = 0; i < 5; ++i) {
                 if ((OldValues.m_DirtyBits[i] & 128) == 0) {
                     break;
                 }
-                ++dirtyBitsr;
+                ++dirtyByteCount;
             }
 
             // The key is always copied so the result can be matched to its record, even when no
@@ -382,7 +382,7 @@ namespace Torvano.Contracts.Trade {
                     }
                 }
             }
-            if (dirtyBitsr < 2)
+            if (dirtyByteCount < 2)
                 return res;
 
             if ((OldValues.m_DirtyBits[1] & ~128) != 0) {
@@ -425,7 +425,7 @@ namespace Torvano.Contracts.Trade {
                     }
                 }
             }
-            if (dirtyBitsr < 3)
+            if (dirtyByteCount < 3)
                 return res;
 
             if ((OldValues.m_DirtyBits[2] & ~128) != 0) {
@@ -465,7 +465,7 @@ namespace Torvano.Contracts.Trade {
                     }
                 }
             }
-            if (dirtyBitsr < 4)
+            if (dirtyByteCount < 4)
                 return res;
 
             if ((OldValues.m_DirtyBits[3] & ~128) != 0) {
@@ -505,7 +505,7 @@ namespace Torvano.Contracts.Trade {
                     }
                 }
             }
-            if (dirtyBitsr < 5)
+            if (dirtyByteCount < 5)
                 return res;
 
             if ((OldValues.m_DirtyBits[4] & ~128) != 0) {
@@ -533,13 +533,13 @@ namespace Torvano.Contracts.Trade {
             var OldValues = (memStruct_StopCommand_DirtyBits) change;
 
             var res = new memStruct_StopCommand();
-            int dirtyBitsr = 1;
+            int dirtyByteCount = 1;
 
             for (int i = 0; i < 5; ++i) {
                 if ((OldValues.m_DirtyBits[i] & 128) == 0) {
                     break;
                 }
-                ++dirtyBitsr;
+                ++dirtyByteCount;
             }
 
             // The key and details come from this record, unlike in GetRealChanges, where they come
@@ -573,7 +573,7 @@ namespace Torvano.Contracts.Trade {
                     res.executedPrice_Set(executedPrice);
                 }
             }
-            if (dirtyBitsr < 2)
+            if (dirtyByteCount < 2)
                 return res;
 
             if ((OldValues.m_DirtyBits[1] & ~128) != 0) {
@@ -599,7 +599,7 @@ namespace Torvano.Contracts.Trade {
                     res.account_Set(account);
                 }
             }
-            if (dirtyBitsr < 3)
+            if (dirtyByteCount < 3)
                 return res;
 
             if ((OldValues.m_DirtyBits[2] & ~128) != 0) {
@@ -625,7 +625,7 @@ namespace Torvano.Contracts.Trade {
                     res.limit_Set(limit);
                 }
             }
-            if (dirtyBitsr < 4)
+            if (dirtyByteCount < 4)
                 return res;
 
             if ((OldValues.m_DirtyBits[3] & ~128) != 0) {
@@ -651,7 +651,7 @@ namespace Torvano.Contracts.Trade {
                     res.ShortConfirmed_Set(ShortConfirmed);
                 }
             }
-            if (dirtyBitsr < 5)
+            if (dirtyByteCount < 5)
                 return res;
 
             if ((OldValues.m_DirtyBits[4] & ~128) != 0) {

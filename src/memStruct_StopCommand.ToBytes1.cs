@@ -137,9 +137,9 @@ namespace Torvano.Contracts.Trade
                     // A null string is written the same way as an empty one: length 0 with no
                     // bytes. The reader cannot tell the two apart. The length is the count of
                     // UTF-8 bytes, not of characters.
-                    byte[] __tmpVar__ = this.Username != null ? ASCIIEncoding.UTF8.GetBytes(this.Username) : new byte[0];
-                    unitedDataBytes.AddRange(Converter.GetBytes(__tmpVar__.Length));
-                    unitedDataBytes.AddRange(__tmpVar__);
+                    byte[] textBytes = this.Username != null ? ASCIIEncoding.UTF8.GetBytes(this.Username) : new byte[0];
+                    unitedDataBytes.AddRange(Converter.GetBytes(textBytes.Length));
+                    unitedDataBytes.AddRange(textBytes);
                 }
                 if ((m_DirtyBits[1] & 0x10) > 0)
                 {
@@ -173,16 +173,16 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[2] & 0x01) > 0)
                 {
                     unitedDataBytes.AddRange(Converter.GetBytes((uint)3361));
-                    byte[] __tmpVar__ = this.equityNumber != null ? ASCIIEncoding.UTF8.GetBytes(this.equityNumber) : new byte[0];
-                    unitedDataBytes.AddRange(Converter.GetBytes(__tmpVar__.Length));
-                    unitedDataBytes.AddRange(__tmpVar__);
+                    byte[] textBytes = this.equityNumber != null ? ASCIIEncoding.UTF8.GetBytes(this.equityNumber) : new byte[0];
+                    unitedDataBytes.AddRange(Converter.GetBytes(textBytes.Length));
+                    unitedDataBytes.AddRange(textBytes);
                 }
                 if ((m_DirtyBits[2] & 0x02) > 0)
                 {
                     unitedDataBytes.AddRange(Converter.GetBytes((uint)3393));
-                    byte[] __tmpVar__ = this.equityName != null ? ASCIIEncoding.UTF8.GetBytes(this.equityName) : new byte[0];
-                    unitedDataBytes.AddRange(Converter.GetBytes(__tmpVar__.Length));
-                    unitedDataBytes.AddRange(__tmpVar__);
+                    byte[] textBytes = this.equityName != null ? ASCIIEncoding.UTF8.GetBytes(this.equityName) : new byte[0];
+                    unitedDataBytes.AddRange(Converter.GetBytes(textBytes.Length));
+                    unitedDataBytes.AddRange(textBytes);
                 }
                 if ((m_DirtyBits[2] & 0x04) > 0)
                 {
@@ -280,9 +280,9 @@ namespace Torvano.Contracts.Trade
                 if ((m_DirtyBits[4] & 0x02) > 0)
                 {
                     unitedDataBytes.AddRange(Converter.GetBytes((uint)3873));
-                    byte[] __tmpVar__ = this.currencyCode != null ? ASCIIEncoding.UTF8.GetBytes(this.currencyCode) : new byte[0];
-                    unitedDataBytes.AddRange(Converter.GetBytes(__tmpVar__.Length));
-                    unitedDataBytes.AddRange(__tmpVar__);
+                    byte[] textBytes = this.currencyCode != null ? ASCIIEncoding.UTF8.GetBytes(this.currencyCode) : new byte[0];
+                    unitedDataBytes.AddRange(Converter.GetBytes(textBytes.Length));
+                    unitedDataBytes.AddRange(textBytes);
                 }
             }
 
