@@ -1689,7 +1689,7 @@ readonly DateTime ENTITY_DATE = new DateTime(2020, 10, 1, 13, 24, 53);
 			
 			// Low five bits of the header select the value's wire type. The full header selects
 			// the field.
-			uint fieldSyncInfo = (fieldId & 0x1f);
+			uint typeCode = (fieldId & 0x1f);
 
 			// Every field is written through its _Prop setter, so each numeric field read back is
 			// marked dirty in m_DirtyBits. Key fields are set without flags.
@@ -1753,7 +1753,7 @@ readonly DateTime ENTITY_DATE = new DateTime(2020, 10, 1, 13, 24, 53);
             case (uint)153:
             {
 			      offsetManage = 0;
-			      switch(fieldSyncInfo)
+			      switch(typeCode)
 					{
 		         case 3:
 		             // Integer wire types are widened to double on assignment. Code 6 (UInt64)
@@ -1860,7 +1860,7 @@ readonly DateTime ENTITY_DATE = new DateTime(2020, 10, 1, 13, 24, 53);
             case (uint)185:
             {
 			      offsetManage = 0;
-			      switch(fieldSyncInfo)
+			      switch(typeCode)
 					{
 		         case 3:
 		             creditSurplus_Prop = Converter.ToInt32(bytes, offs, ref offsetManage);
@@ -1958,7 +1958,7 @@ readonly DateTime ENTITY_DATE = new DateTime(2020, 10, 1, 13, 24, 53);
             case (uint)217:
             {
 			      offsetManage = 0;
-			      switch(fieldSyncInfo)
+			      switch(typeCode)
 					{
 		         case 3:
 		             existingColleteral_Prop = Converter.ToInt32(bytes, offs, ref offsetManage);
@@ -2056,7 +2056,7 @@ readonly DateTime ENTITY_DATE = new DateTime(2020, 10, 1, 13, 24, 53);
             case (uint)249:
             {
 			      offsetManage = 0;
-			      switch(fieldSyncInfo)
+			      switch(typeCode)
 					{
 		         case 3:
 		             requestedColleteral_Prop = Converter.ToInt32(bytes, offs, ref offsetManage);
@@ -2154,7 +2154,7 @@ readonly DateTime ENTITY_DATE = new DateTime(2020, 10, 1, 13, 24, 53);
             case (uint)281:
             {
 			      offsetManage = 0;
-			      switch(fieldSyncInfo)
+			      switch(typeCode)
 					{
 		         case 3:
 		             onlineSecurityNV_Prop = Converter.ToInt32(bytes, offs, ref offsetManage);
@@ -2252,7 +2252,7 @@ readonly DateTime ENTITY_DATE = new DateTime(2020, 10, 1, 13, 24, 53);
             case (uint)313:
             {
 			      offsetManage = 0;
-			      switch(fieldSyncInfo)
+			      switch(typeCode)
 					{
 		         case 3:
 		             onlineSecurityVL_Prop = Converter.ToInt32(bytes, offs, ref offsetManage);
@@ -2350,7 +2350,7 @@ readonly DateTime ENTITY_DATE = new DateTime(2020, 10, 1, 13, 24, 53);
             case (uint)345:
             {
 			      offsetManage = 0;
-			      switch(fieldSyncInfo)
+			      switch(typeCode)
 					{
 		         case 3:
 		             changeFromBase_Prop = Converter.ToInt32(bytes, offs, ref offsetManage);
@@ -2448,7 +2448,7 @@ readonly DateTime ENTITY_DATE = new DateTime(2020, 10, 1, 13, 24, 53);
             case (uint)377:
             {
 			      offsetManage = 0;
-			      switch(fieldSyncInfo)
+			      switch(typeCode)
 					{
 		         case 3:
 		             dailySecurityPL_Prop = Converter.ToInt32(bytes, offs, ref offsetManage);
@@ -3132,10 +3132,10 @@ readonly DateTime ENTITY_DATE = new DateTime(2020, 10, 1, 13, 24, 53);
    public object[] GetKeyValuesArr()
    {
       object[] retVal = new object[3];
-      int xyz = 0;
-      retVal[xyz++] = equityNumber;
-      retVal[xyz++] = exchange;
-      retVal[xyz++] = source;
+      int index = 0;
+      retVal[index++] = equityNumber;
+      retVal[index++] = exchange;
+      retVal[index++] = source;
       return retVal;
    }
 
