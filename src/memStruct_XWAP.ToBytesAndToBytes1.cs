@@ -306,240 +306,240 @@ namespace Torvano.Contracts.Trade
                 }
             }
             List<byte> res = new List<byte>(Converter.GetBytes(ENTITY_TYPE));
-            List<byte> res1 = new List<byte>();
+            List<byte> bodyBytes = new List<byte>();
             // Copies each dirty byte in use, including its 0x80 flag, so the reader can rebuild
             // hdrsize on its own.
             for (int i = 0; i < hdrsize; i++)
             {
-                res1.Add(m_DirtyBits[i]);
+                bodyBytes.Add(m_DirtyBits[i]);
             }
-            res1.AddRange(Converter.GetBytes(3235u));
-            res1.AddRange(Converter.GetBytes(orderId));
+            bodyBytes.AddRange(Converter.GetBytes(3235u));
+            bodyBytes.AddRange(Converter.GetBytes(orderId));
             // Replaces a null list on the instance, the same side effect as in ToBytes.
             if (details == null)
             {
                 details = new List<memStruct_AdvancedOrderDetail>();
             }
-            res1.AddRange(Converter.GetBytes(3932u));
-            res1.Add((byte)29);
-            res1.AddRange(Converter.GetBytes(details.Count));
+            bodyBytes.AddRange(Converter.GetBytes(3932u));
+            bodyBytes.Add((byte)29);
+            bodyBytes.AddRange(Converter.GetBytes(details.Count));
             foreach (memStruct_AdvancedOrderDetail item in details)
             {
-                res1.AddRange(item.ToBytes());
+                bodyBytes.AddRange(item.ToBytes());
             }
             if ((m_DirtyBits[0] & ~0x80) != 0)
             {
                 if ((m_DirtyBits[0] & 0x1) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes((uint)(32 | MaxParticipation_TypeCode)));
+                    bodyBytes.AddRange(Converter.GetBytes((uint)(32 | MaxParticipation_TypeCode)));
                     if ((int)MaxParticipation_precision >= 1)
                     {
-                        res1.AddRange(Converter.GetBytes((long)(MaxParticipation * (int)MaxParticipation_precision + (MaxParticipation < 0.0 ? -0.5 : 0.5))));
+                        bodyBytes.AddRange(Converter.GetBytes((long)(MaxParticipation * (int)MaxParticipation_precision + (MaxParticipation < 0.0 ? -0.5 : 0.5))));
                     }
                     else
                     {
-                        res1.AddRange(Converter.GetBytes(MaxParticipation));
+                        bodyBytes.AddRange(Converter.GetBytes(MaxParticipation));
                     }
                 }
                 if ((m_DirtyBits[0] & 0x2) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes((uint)(64 | IWouldPrice_TypeCode)));
+                    bodyBytes.AddRange(Converter.GetBytes((uint)(64 | IWouldPrice_TypeCode)));
                     if ((int)IWouldPrice_precision >= 1)
                     {
-                        res1.AddRange(Converter.GetBytes((long)(IWouldPrice * (int)IWouldPrice_precision + (IWouldPrice < 0.0 ? -0.5 : 0.5))));
+                        bodyBytes.AddRange(Converter.GetBytes((long)(IWouldPrice * (int)IWouldPrice_precision + (IWouldPrice < 0.0 ? -0.5 : 0.5))));
                     }
                     else
                     {
-                        res1.AddRange(Converter.GetBytes(IWouldPrice));
+                        bodyBytes.AddRange(Converter.GetBytes(IWouldPrice));
                     }
                 }
                 if ((m_DirtyBits[0] & 0x4) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(105u));
-                    res1.Add((byte)Behavior);
+                    bodyBytes.AddRange(Converter.GetBytes(105u));
+                    bodyBytes.Add((byte)Behavior);
                 }
                 if ((m_DirtyBits[0] & 0x8) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(131u));
-                    res1.AddRange(Converter.GetBytes(WindowSizeSec));
+                    bodyBytes.AddRange(Converter.GetBytes(131u));
+                    bodyBytes.AddRange(Converter.GetBytes(WindowSizeSec));
                 }
                 if ((m_DirtyBits[0] & 0x10) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(169u));
-                    res1.Add((byte)CompositionType);
+                    bodyBytes.AddRange(Converter.GetBytes(169u));
+                    bodyBytes.Add((byte)CompositionType);
                 }
                 if ((m_DirtyBits[0] & 0x20) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(194u));
-                    res1.AddRange(Converter.GetBytes(InOpen));
+                    bodyBytes.AddRange(Converter.GetBytes(194u));
+                    bodyBytes.AddRange(Converter.GetBytes(InOpen));
                 }
                 if ((m_DirtyBits[0] & 0x40) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(226u));
-                    res1.AddRange(Converter.GetBytes(InClose));
+                    bodyBytes.AddRange(Converter.GetBytes(226u));
+                    bodyBytes.AddRange(Converter.GetBytes(InClose));
                 }
             }
-            // The length is taken from res1 only at the end, so every early return must prefix it
+            // The length is taken from bodyBytes only at the end, so every early return must prefix it
             // in the same way.
             if (hdrsize < 2)
             {
-                res.AddRange(Converter.GetBytes(res1.Count));
-                res.AddRange(res1);
+                res.AddRange(Converter.GetBytes(bodyBytes.Count));
+                res.AddRange(bodyBytes);
                 return res.ToArray();
             }
             if ((m_DirtyBits[1] & ~0x80) != 0)
             {
                 if ((m_DirtyBits[1] & 0x1) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3843u));
-                    res1.AddRange(Converter.GetBytes(parentId));
+                    bodyBytes.AddRange(Converter.GetBytes(3843u));
+                    bodyBytes.AddRange(Converter.GetBytes(parentId));
                 }
                 if ((m_DirtyBits[1] & 0x2) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3937u));
+                    bodyBytes.AddRange(Converter.GetBytes(3937u));
                     byte[] array = Username != null ? Encoding.UTF8.GetBytes(Username) : new byte[0];
-                    res1.AddRange(Converter.GetBytes(array.Length));
-                    res1.AddRange(array);
+                    bodyBytes.AddRange(Converter.GetBytes(array.Length));
+                    bodyBytes.AddRange(array);
                 }
                 if ((m_DirtyBits[1] & 0x4) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3273u));
-                    res1.Add((byte)orderStatus);
+                    bodyBytes.AddRange(Converter.GetBytes(3273u));
+                    bodyBytes.Add((byte)orderStatus);
                 }
                 if ((m_DirtyBits[1] & 0x8) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3299u));
-                    res1.AddRange(Converter.GetBytes(branch));
+                    bodyBytes.AddRange(Converter.GetBytes(3299u));
+                    bodyBytes.AddRange(Converter.GetBytes(branch));
                 }
                 if ((m_DirtyBits[1] & 0x10) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3331u));
-                    res1.AddRange(Converter.GetBytes(account));
+                    bodyBytes.AddRange(Converter.GetBytes(3331u));
+                    bodyBytes.AddRange(Converter.GetBytes(account));
                 }
                 if ((m_DirtyBits[1] & 0x20) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3361u));
+                    bodyBytes.AddRange(Converter.GetBytes(3361u));
                     byte[] array2 = equityNumber != null ? Encoding.UTF8.GetBytes(equityNumber) : new byte[0];
-                    res1.AddRange(Converter.GetBytes(array2.Length));
-                    res1.AddRange(array2);
+                    bodyBytes.AddRange(Converter.GetBytes(array2.Length));
+                    bodyBytes.AddRange(array2);
                 }
                 if ((m_DirtyBits[1] & 0x40) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3393u));
+                    bodyBytes.AddRange(Converter.GetBytes(3393u));
                     byte[] array3 = equityName != null ? Encoding.UTF8.GetBytes(equityName) : new byte[0];
-                    res1.AddRange(Converter.GetBytes(array3.Length));
-                    res1.AddRange(array3);
+                    bodyBytes.AddRange(Converter.GetBytes(array3.Length));
+                    bodyBytes.AddRange(array3);
                 }
             }
             if (hdrsize < 3)
             {
-                res.AddRange(Converter.GetBytes(res1.Count));
-                res.AddRange(res1);
+                res.AddRange(Converter.GetBytes(bodyBytes.Count));
+                res.AddRange(bodyBytes);
                 return res.ToArray();
             }
             if ((m_DirtyBits[2] & ~0x80) != 0)
             {
                 if ((m_DirtyBits[2] & 0x1) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3433u));
-                    res1.Add((byte)direction);
+                    bodyBytes.AddRange(Converter.GetBytes(3433u));
+                    bodyBytes.Add((byte)direction);
                 }
                 if ((m_DirtyBits[2] & 0x2) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3459u));
-                    res1.AddRange(Converter.GetBytes(amount));
+                    bodyBytes.AddRange(Converter.GetBytes(3459u));
+                    bodyBytes.AddRange(Converter.GetBytes(amount));
                 }
                 if ((m_DirtyBits[2] & 0x4) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3493u));
-                    res1.AddRange(Converter.GetBytes(summ));
+                    bodyBytes.AddRange(Converter.GetBytes(3493u));
+                    bodyBytes.AddRange(Converter.GetBytes(summ));
                 }
                 if ((m_DirtyBits[2] & 0x8) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3522u));
-                    res1.AddRange(Converter.GetBytes(bySumm));
+                    bodyBytes.AddRange(Converter.GetBytes(3522u));
+                    bodyBytes.AddRange(Converter.GetBytes(bySumm));
                 }
                 if ((m_DirtyBits[2] & 0x10) != 0)
                 {
                     // Same scaled-long or raw-double choice as in ToBytes. Both methods must stay
                     // in step so that fields are encoded identically.
-                    res1.AddRange(Converter.GetBytes((uint)(3552 | limit_TypeCode)));
+                    bodyBytes.AddRange(Converter.GetBytes((uint)(3552 | limit_TypeCode)));
                     if ((int)limit_precision >= 1)
                     {
-                        res1.AddRange(Converter.GetBytes((long)(limit * (int)limit_precision + (limit < 0.0 ? -0.5 : 0.5))));
+                        bodyBytes.AddRange(Converter.GetBytes((long)(limit * (int)limit_precision + (limit < 0.0 ? -0.5 : 0.5))));
                     }
                     else
                     {
-                        res1.AddRange(Converter.GetBytes(limit));
+                        bodyBytes.AddRange(Converter.GetBytes(limit));
                     }
                 }
                 if ((m_DirtyBits[2] & 0x20) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3610u));
-                    res1.AddRange(Converter.GetBytes(startDate.ToBinary()));
+                    bodyBytes.AddRange(Converter.GetBytes(3610u));
+                    bodyBytes.AddRange(Converter.GetBytes(startDate.ToBinary()));
                 }
                 if ((m_DirtyBits[2] & 0x40) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3642u));
-                    res1.AddRange(Converter.GetBytes(endDate.ToBinary()));
+                    bodyBytes.AddRange(Converter.GetBytes(3642u));
+                    bodyBytes.AddRange(Converter.GetBytes(endDate.ToBinary()));
                 }
             }
             if (hdrsize < 4)
             {
-                res.AddRange(Converter.GetBytes(res1.Count));
-                res.AddRange(res1);
+                res.AddRange(Converter.GetBytes(bodyBytes.Count));
+                res.AddRange(bodyBytes);
                 return res.ToArray();
             }
             if ((m_DirtyBits[3] & ~0x80) != 0)
             {
                 if ((m_DirtyBits[3] & 0x1) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3674u));
-                    res1.AddRange(Converter.GetBytes(updateTime.ToBinary()));
+                    bodyBytes.AddRange(Converter.GetBytes(3674u));
+                    bodyBytes.AddRange(Converter.GetBytes(updateTime.ToBinary()));
                 }
                 if ((m_DirtyBits[3] & 0x2) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3685u));
-                    res1.AddRange(Converter.GetBytes(timeStamp));
+                    bodyBytes.AddRange(Converter.GetBytes(3685u));
+                    bodyBytes.AddRange(Converter.GetBytes(timeStamp));
                 }
                 if ((m_DirtyBits[3] & 0x4) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3714u));
-                    res1.AddRange(Converter.GetBytes(sendSMS));
+                    bodyBytes.AddRange(Converter.GetBytes(3714u));
+                    bodyBytes.AddRange(Converter.GetBytes(sendSMS));
                 }
                 if ((m_DirtyBits[3] & 0x8) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3753u));
-                    res1.Add((byte)advancedOrderType);
+                    bodyBytes.AddRange(Converter.GetBytes(3753u));
+                    bodyBytes.Add((byte)advancedOrderType);
                 }
                 if ((m_DirtyBits[3] & 0x10) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3778u));
-                    res1.AddRange(Converter.GetBytes(ShortConfirmed));
+                    bodyBytes.AddRange(Converter.GetBytes(3778u));
+                    bodyBytes.AddRange(Converter.GetBytes(ShortConfirmed));
                 }
                 if ((m_DirtyBits[3] & 0x20) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes((uint)(3808 | amountRemainder_TypeCode)));
+                    bodyBytes.AddRange(Converter.GetBytes((uint)(3808 | amountRemainder_TypeCode)));
                     if ((int)amountRemainder_precision >= 1)
                     {
-                        res1.AddRange(Converter.GetBytes((long)((double)amountRemainder * (int)amountRemainder_precision + (amountRemainder < 0f ? -0.5 : 0.5))));
+                        bodyBytes.AddRange(Converter.GetBytes((long)((double)amountRemainder * (int)amountRemainder_precision + (amountRemainder < 0f ? -0.5 : 0.5))));
                     }
                     else
                     {
-                        res1.AddRange(Converter.GetBytes(amountRemainder));
+                        bodyBytes.AddRange(Converter.GetBytes(amountRemainder));
                     }
                 }
                 if ((m_DirtyBits[3] & 0x40) != 0)
                 {
-                    res1.AddRange(Converter.GetBytes(3873u));
+                    bodyBytes.AddRange(Converter.GetBytes(3873u));
                     byte[] array4 = currencyCode != null ? Encoding.UTF8.GetBytes(currencyCode) : new byte[0];
-                    res1.AddRange(Converter.GetBytes(array4.Length));
-                    res1.AddRange(array4);
+                    bodyBytes.AddRange(Converter.GetBytes(array4.Length));
+                    bodyBytes.AddRange(array4);
                 }
             }
             // The body length excludes the ENTITY_TYPE prefix and the length field itself.
-            res.AddRange(Converter.GetBytes(res1.Count));
-            res.AddRange(res1);
+            res.AddRange(Converter.GetBytes(bodyBytes.Count));
+            res.AddRange(bodyBytes);
             return res.ToArray();
         }
 
