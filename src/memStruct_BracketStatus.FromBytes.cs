@@ -50,7 +50,7 @@ namespace Torvano.Contracts.Trade
 				// are: 1, a length-prefixed UTF-8 string; 2, a one-byte boolean; 3 to 9, integers
 				// of various widths; 12, a double; 19, a single; 13 to 18 and 20 to 25, an Int64
 				// scaled by a power of ten; 26, a DateTime in binary form; 29, a nested record.
-				var fieldNo = x & 0x1f;
+				var typeCode = x & 0x1f;
 				// The cases name whole tags, so a value is decoded only when both its slot and its
 				// code are listed. A known slot sent with an unlisted code, such as 10 or 11,
 				// reaches default and is skipped, leaving the property unchanged.
@@ -85,7 +85,7 @@ namespace Torvano.Contracts.Trade
 						// added to offs once after the switch, so every branch must read through a
 						// call that sets it.
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								// Code 3: an Int32 widens to double exactly.
@@ -198,7 +198,7 @@ namespace Torvano.Contracts.Trade
 					case 0x59:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								StopLossLimit_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -297,7 +297,7 @@ namespace Torvano.Contracts.Trade
 					case 0x79:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								TakeProfitTrigger_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -393,7 +393,7 @@ namespace Torvano.Contracts.Trade
 					case 0x99:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								TakeProfitLimit_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -525,7 +525,7 @@ namespace Torvano.Contracts.Trade
 					case 0x4b9:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								MaxParticipation_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -621,7 +621,7 @@ namespace Torvano.Contracts.Trade
 					case 0x619:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								LimitThreshold_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -786,7 +786,7 @@ namespace Torvano.Contracts.Trade
 					case 0x699:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								FailCodeOffload_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -922,7 +922,7 @@ namespace Torvano.Contracts.Trade
 					case 0xcb9:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								CommandId_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -1019,7 +1019,7 @@ namespace Torvano.Contracts.Trade
 					case 0xcd9:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								ParentId_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -1116,7 +1116,7 @@ namespace Torvano.Contracts.Trade
 					case 0xcf9:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								TimeStamp_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -1302,7 +1302,7 @@ namespace Torvano.Contracts.Trade
 					case 0xd79:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								FailCode_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -1398,7 +1398,7 @@ namespace Torvano.Contracts.Trade
 					case 0xd99:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								Branch_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -1495,7 +1495,7 @@ namespace Torvano.Contracts.Trade
 					case 0xdb9:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								Account_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -1611,7 +1611,7 @@ namespace Torvano.Contracts.Trade
 					case 0xe19:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								Amount_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -1708,7 +1708,7 @@ namespace Torvano.Contracts.Trade
 					case 0xe39:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								ExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -1805,7 +1805,7 @@ namespace Torvano.Contracts.Trade
 					case 0xe59:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								Summ_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -1901,7 +1901,7 @@ namespace Torvano.Contracts.Trade
 					case 0xe79:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								ExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -1997,7 +1997,7 @@ namespace Torvano.Contracts.Trade
 					case 0xe99:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								RemainingSumm_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -2101,7 +2101,7 @@ namespace Torvano.Contracts.Trade
 					case 0xed9:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								ExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -2197,7 +2197,7 @@ namespace Torvano.Contracts.Trade
 					case 0xef9:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								Limit_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -2312,7 +2312,7 @@ namespace Torvano.Contracts.Trade
 					case 0x6b9:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								StopLossExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -2409,7 +2409,7 @@ namespace Torvano.Contracts.Trade
 					case 0x6d9:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								StopLossExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -2505,7 +2505,7 @@ namespace Torvano.Contracts.Trade
 					case 0x6f9:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								StopLossExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -2601,7 +2601,7 @@ namespace Torvano.Contracts.Trade
 					case 0x719:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								TakeProfitExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -2698,7 +2698,7 @@ namespace Torvano.Contracts.Trade
 					case 0x739:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								TakeProfitExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -2794,7 +2794,7 @@ namespace Torvano.Contracts.Trade
 					case 0x759:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								TakeProfitExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -2890,7 +2890,7 @@ namespace Torvano.Contracts.Trade
 					case 0x3b9:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								OffloadBookLimit_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -2987,7 +2987,7 @@ namespace Torvano.Contracts.Trade
 					case 0x3d9:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								OffloadBookAmount_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -3083,7 +3083,7 @@ namespace Torvano.Contracts.Trade
 					case 0x3f9:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								OffloadExecutedAmount_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -3179,7 +3179,7 @@ namespace Torvano.Contracts.Trade
 					case 0x419:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								OffloadExecutedPrice_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -3275,7 +3275,7 @@ namespace Torvano.Contracts.Trade
 					case 0x439:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								OffloadExecutedSumm_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -3404,7 +3404,7 @@ namespace Torvano.Contracts.Trade
 					case 0x1c39:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								MarketVWAP_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -3500,7 +3500,7 @@ namespace Torvano.Contracts.Trade
 					case 0x1c59:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								MarketVolume_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -3597,7 +3597,7 @@ namespace Torvano.Contracts.Trade
 					case 0x1c79:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								StartDealsIndex_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -3694,7 +3694,7 @@ namespace Torvano.Contracts.Trade
 					case 0x1c99:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								EndDealsIndex_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -3790,7 +3790,7 @@ namespace Torvano.Contracts.Trade
 					case 0x1cb9:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								MarketVWAPBounded_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -3886,7 +3886,7 @@ namespace Torvano.Contracts.Trade
 					case 0x379:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								BookLimit_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -3983,7 +3983,7 @@ namespace Torvano.Contracts.Trade
 					case 0x399:
 					{
 						var valueSize = 0;
-						switch(fieldNo)
+						switch(typeCode)
 						{
 							case 3:
 								BookAmount_Prop = Converter.ToInt32(bytes, offs, ref valueSize);
@@ -4080,7 +4080,7 @@ namespace Torvano.Contracts.Trade
 				{
 					// SkipField receives only the low five bits, so the width of an unknown value
 					// must follow from its code alone; the slot number plays no part.
-					Converter.SkipField((int)fieldNo, bytes, ref offs);
+					Converter.SkipField((int)typeCode, bytes, ref offs);
 				}
 			}
 		}
