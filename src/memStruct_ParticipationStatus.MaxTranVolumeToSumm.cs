@@ -15,12 +15,12 @@ namespace Torvano.Contracts.Trade
 		/// </summary>
 		public void maxTranVolume_Set(string maxTranVolume_new, int defaultValue)
 		{
-			int minTranVolume_int;
-			if (!int.TryParse(maxTranVolume_new, out minTranVolume_int))
+			int maxTranVolume_int;
+			if (!int.TryParse(maxTranVolume_new, out maxTranVolume_int))
 			{
-				minTranVolume_int = defaultValue;
+				maxTranVolume_int = defaultValue;
 			}
-			maxTranVolume = minTranVolume_int;
+			maxTranVolume = maxTranVolume_int;
 			// Setting bit 128 in every byte above the field's own byte marks the path down to it,
 			// so a reader can stop at the first byte whose 128 bit is clear. maxTranVolume owns
 			// bit 2 of byte 3.
