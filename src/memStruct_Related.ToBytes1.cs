@@ -10,7 +10,7 @@ namespace Torvano{
 			public partial class memStruct_Related: memStruct_AdvancedOrder, IDataEntity, IMergeable, ICloneable
 			{
 				// The marker byte written before the element count of a list.
-				private enum programmtype : byte { LIST = 29 }
+				private enum ListMarker : byte { LIST = 29 }
 
 				/// <summary>
 				/// Writes the message as: entity type, total body length, then the body. The body
@@ -68,7 +68,7 @@ namespace Torvano{
                     bytes.AddRange( Converter.GetBytes(3932u) );
                     // A list is written as its tag, a type marker byte, the element count, and
                     // then each detail's own serialized bytes, one after another.
-                    bytes.Add((byte)programmtype.LIST);
+                    bytes.Add((byte)ListMarker.LIST);
                     bytes.AddRange( Converter.GetBytes(this.details.Count) );
                     foreach (memStruct_AdvancedOrderDetail d in this.details)
                     {
