@@ -1230,7 +1230,7 @@ namespace Torvano.Contracts.Trade
 			}
 			details = _c;
 		}
-		else skip = true;
+		else { offs--; skip = true; }
          break; }
         // Name="parentId" NullValue="0" Type="Int32" Id="120"
 		 case 3843: case 3844: case 3845: case 3846: case 3847: case 3848: case 3849:

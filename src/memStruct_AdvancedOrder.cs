@@ -3118,6 +3118,7 @@ namespace Torvano.Contracts.Trade
 						}
 						else
 						{
+							offs--;
 							skip = true;
 						}
 						break;

@@ -443,7 +443,7 @@ namespace Torvano.Contracts.Trade
 							{
 								byte objectType = Converter.ToByte(bytes, offs);
 								// The kind byte is consumed before the check. When it is not 29,
-								// SkipField starts after it.
+								// offs steps back to it, where SkipField starts.
 								offs += 1;
 								if (objectType == 29)
 								{
@@ -472,7 +472,10 @@ namespace Torvano.Contracts.Trade
 									details = lst;
 								}
 								else
+								{
+									offs -= 1;
 									skipField = true;
+								}
 								break;
 							}
 						// Field 1 is a string with the same length-prefixed UTF-8 layout.

@@ -1023,6 +1023,7 @@ namespace Torvano.Contracts.Trade {
                         byte elementType = Converter.ToByte(bytes, offs);
                         ++offs;
                         if (elementType != 29) {
+                            --offs;
                             skipProp = true;
                         } else {
                             // detailCount is the element count and read27 is the width of the count

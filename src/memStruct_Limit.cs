@@ -2367,7 +2367,7 @@ namespace Torvano.Contracts.Trade
             // The list arrives whole and replaces details entirely. No dirty bit covers details.
             details = list;
           } 
-          else processed = true;
+          else { offs -= 1; processed = true; }
         } break;
 
         default: processed = true; break;

@@ -2889,7 +2889,8 @@ public int executedAmount;
 							break;
 						}
 						// If the marker is not 29, the field is skipped using the type code in the
-						// property id. This matches the handling of unknown ids.
+						// property id, from the marker on. This matches the handling of unknown ids.
+						offs -= 1;
 						skipField = true;
 						break;
 					case 3937: // Username

@@ -2621,6 +2621,7 @@ namespace Torvano.Contracts.Trade
 						}
 						else
 						{
+						    offs -= 1;
 						    skipField = true;
 						}
 						break;

@@ -856,6 +856,7 @@ namespace Torvano.Contracts.Trade {
 								details = tmpList3932;
 							}
 							else {
+								offs--;
 								skip = true;
 							}
 						} break;

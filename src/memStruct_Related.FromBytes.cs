@@ -1040,6 +1040,7 @@ case 3932:
 			details = list;
 			break;
 		}
+		offs--;
 		skipField = true;
 		break;
 }

@@ -3459,8 +3459,8 @@ namespace Torvano.Contracts.Trade
                 	    byte _ic__details = Converter.ToByte(bytes,offs);
 	        		    offs += 1; 
                 	    // 29 is the type code ToBytes writes before the details count. With any
-                	    // other code the tag is handed to SkipField. The code byte has already
-                	    // been consumed at that point.
+                	    // other code the tag is handed to SkipField, which starts at the code
+                	    // byte again.
                 	    if (_ic__details == 29)
                 	    {
                 	        int _count = 0;
@@ -3483,7 +3483,10 @@ namespace Torvano.Contracts.Trade
                             this.details = array;
                 	    }
                 	    else // TypeCode Missmatch
+                	    {
+                	        offs -= 1;
                 	        skipTag = true;
+                	    }
 	                    }
 	            	    break;
                     case 35:

@@ -366,8 +366,8 @@ namespace Torvano.Contracts.Trade
                     // the element type. Only element type 29 (nested records) is decoded here.
                     case 1020:
                         byte ttype1_1055 = Torvano.Shared.Serialization.Base.Converter.ToByte(bytes, offs); offs++;
-                        // If the element type is anything else, the whole field is handed to
-                        // SkipField. At that point offs already sits past the element-type byte.
+                        // If the element type is anything else, offs steps back to the element-type
+                        // byte and the whole field is handed to SkipField.
                         if (ttype1_1055 == 29)
                         {
                             // The element count is read as a signed 32-bit value with a variable
@@ -393,6 +393,7 @@ namespace Torvano.Contracts.Trade
                         }
                         else
                         {
+                            offs--;
                             skip = true;
                         }
                         break;

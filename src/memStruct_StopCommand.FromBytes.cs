@@ -365,7 +365,7 @@ namespace Torvano.Contracts.Trade {
 								// in place.
 								this.details = details28;
 							}
-							else { isSkip = true; }
+							else { offs--; isSkip = true; }
 #endregion
 							break;
 						}

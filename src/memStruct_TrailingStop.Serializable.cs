@@ -1777,6 +1777,7 @@ namespace Torvano.Contracts.Trade
                 }
                 else
                 {
+                    offs -= 1;
                     skipped = true;
                     break;
                 }

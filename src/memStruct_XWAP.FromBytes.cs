@@ -205,7 +205,10 @@ namespace Torvano.Contracts.Trade
                             if (itemType == 29)
                                 details = ReadDetailsField(bytes, ref offs);
                             else
+                            {
+                                offs--;
                                 skip = true;
+                            }
                         }
                         else
                             skip = true;

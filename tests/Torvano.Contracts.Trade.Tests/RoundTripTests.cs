@@ -36,9 +36,12 @@ namespace Torvano.Contracts.Trade.Tests
 				var entity = Keyed(type);
 				entity.SetValue(field, value);
 				var record = entity.ToBytes();
-				// Read at an offset, with two fields the reader does not know before the zero tag.
+				// Read at an offset, with a details list (field 122) of another kind than 29 and two
+				// fields the reader does not know before the zero tag.
 				var bytes = new List<byte> { 7, 7 };
 				bytes.AddRange(record.Take(record.Length - 1));
+				bytes.AddRange(Converter.GetBytes((uint)(122 << 5 | 28)));
+				bytes.AddRange(new byte[] { 1, 0 });
 				bytes.AddRange(Converter.GetBytes((uint)(1000 << 5 | 1)));
 				bytes.AddRange(Converter.GetBytes(2));
 				bytes.AddRange(new byte[] { 65, 66 });
