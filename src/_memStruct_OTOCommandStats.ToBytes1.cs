@@ -606,7 +606,7 @@ namespace Torvano.Contracts.Trade
                     entityMarkup.AddRange(Converter.GetBytes(this.EndDate.ToBinary()));
                 }
 
-                /*BySumm_Boolean*/
+                /*BySumm_Double*/
                 if ((this.m_DirtyBits[0x6] & (Byte)0x08) != 0)
                 {
                     entityMarkup.AddRange(Converter.GetBytes((UInt32)1730));
